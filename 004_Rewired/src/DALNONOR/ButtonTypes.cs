@@ -1,0 +1,10 @@
+namespace DALNONOR {
+	/// <summary>
+	/// NotDefined is zero, so an unassigned field defaults to it.
+	/// </summary>
+	public enum ButtonTypes{
+		NotDefined,
+		Previous,
+		Next
+	}
+}

@@ -1,0 +1,6 @@
+namespace Rewired;
+
+public partial class ControllerMap : Il2CppSystem.Object
+{
+
+}

@@ -1,0 +1,19 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Fields;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+using Rewired.Utils.Classes;
+using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
+
+namespace Rewired;
+
+public sealed partial class Player : Il2CppSystem.Object
+{
+    public sealed partial class ControllerHelper : Il2CppSystem.Object
+    {
+        public sealed partial class PollingHelper : CodeHelper
+        {
+        }
+    }
+}

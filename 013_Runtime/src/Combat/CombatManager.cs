@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using Cysharp.Threading.Tasks;
+using Runtime.Player;
+using Runtime.Progression.Skills;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+namespace Runtime.Combat
+{
+    public class CombatManager : Singleton<CombatManager>
+    {
+        // PUBLIC - EVENTS
+        public event Action<DiedEventArgs> DeathOccured;
+        public event Action<DamageEventArgs> DamageOccured;
+        
+        [HideInInspector] public PlayerCombatant _playerCombatant;
+        [HideInInspector] public Skill _survivalSkill;
+        
+        [HideInInspector] public HashSet<Damageable> _activeDamageables = new HashSet<Damageable>();
+        /// <summary>
+        /// Holds damageables that are still listed as active but have a deferred removal pending.
+        /// Membership here means "leaving after the yield".
+        /// </summary>
+        [HideInInspector] public HashSet<Damageable> _awaitingRemovalDamageables = new HashSet<Damageable>();
+        
+        [HideInInspector] public HashSet<SharedPoolDamageable> _activeSharedPoolDamageables = new HashSet<SharedPoolDamageable>();
+        [HideInInspector] public HashSet<SharedPoolDamageable> _awaitingRemovalSharedPoolDamageables = new HashSet<SharedPoolDamageable>();
+
+        public void AddActiveDamageable(Damageable damageable)
+        {
+            // Since this is a HashSet, adding the same damageable twice leaves a single entry.
+            _activeDamageables.Add(damageable);
+            
+            // Subscribe to incase it dies and we need to remove from the hashset
+            damageable.DeathOccured += OnDamageableDied;
+            damageable.DamageOccured += OnDamageableDamaged;
+
+        }
+
+        public void RemoveActiveDamageable(Damageable damageable)
+        {
+            _awaitingRemovalDamageables.Add(damageable);
+            // This is fire-and-forget (UniTaskVoid), so the removal has not happened yet when this
+            // method returns.
+            RemoveActiveDamageableNextFrame(damageable);
+        }
+        
+        public void AddActiveSharedPoolDamageable(SharedPoolDamageable damageable)
+        {
+            _activeSharedPoolDamageables.Add(damageable);
+            
+            // Subscribe to incase it dies and we need to remove from the hashset
+            damageable.DeathOccured += OnSharedPoolDamageableDied;
+            damageable.DamageOccured += OnSharedPoolDamageableDamaged;
+
+        }
+
+        public void RemoveActiveSharedPoolDamageable(SharedPoolDamageable damageable)
+        {
+            _awaitingRemovalSharedPoolDamageables.Add(damageable);
+            // The damageable stays in _activeSharedPoolDamageables until the deferred removal
+            // runs.
+            RemoveActiveSharedPoolDamageableNextFrame(damageable);
+        }
+
+        void OnDamageableDied(DiedEventArgs diedEventArgs)
+        {
+        }
+
+        void OnDamageableDamaged(DamageEventArgs damageEventArgs)
+        {
+        }
+
+        /// <summary>
+        /// Removal happens after one UniTask.Yield, so for the rest of this frame the damageable is
+        /// still in _activeDamageables as well as in _awaitingRemovalDamageables.
+        /// </summary>
+        async UniTaskVoid RemoveActiveDamageableNextFrame(Damageable damageable)
+        {
+            // We do this so that the pool doesn't accidentally catch and despawn if the frame misses spawning on the next
+            await UniTask.Yield();
+            // Both sets are cleared together, so after this point the damageable is in neither.
+            _activeDamageables.Remove(damageable);
+            _awaitingRemovalDamageables.Remove(damageable);
+        }
+
+        void OnSharedPoolDamageableDied(DiedEventArgs diedEventArgs)
+        {
+        }
+
+        void OnSharedPoolDamageableDamaged(DamageEventArgs damageEventArgs)
+        {
+        }
+
+        /// <summary>
+        /// This is the shared-pool counterpart of RemoveActiveDamageableNextFrame and follows the
+        /// same one-yield delay.
+        /// </summary>
+        async UniTaskVoid RemoveActiveSharedPoolDamageableNextFrame(SharedPoolDamageable damageable)
+        {
+            // We do this so that the pool doesn't accidentally catch and despawn if the frame misses spawning on the next
+            await UniTask.Yield();
+            _activeSharedPoolDamageables.Remove(damageable);
+            _awaitingRemovalSharedPoolDamageables.Remove(damageable);
+        }
+    }
+}

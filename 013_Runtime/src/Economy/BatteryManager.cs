@@ -1,0 +1,92 @@
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.Events;
+using Cysharp.Threading.Tasks;
+
+using Runtime.Enums;
+using Runtime.Data;
+using Runtime.SO;
+using Runtime.GameManagement;
+
+namespace Runtime.Economy
+{
+    /// <summary>
+    /// Manages all the money-related activity in the game.
+    /// </summary>
+    public class BatteryManager : Singleton<BatteryManager>
+    {
+        /// <summary>
+        /// The currency used with this manager.
+        /// </summary>
+        public CurrencyData BatteryCurrency => _batteryCurrency;
+
+        /// <summary>
+        /// All income transactions grouped by their categories, for access.
+        /// </summary>
+        public Dictionary<TransactionCategory, int> Income { get; private set; }
+
+        /// <summary>
+        /// All expense transactions grouped by their categories, for access.
+        /// </summary>
+        public Dictionary<TransactionCategory, int> Expenses { get; private set; }
+
+        private CurrencyData _batteryCurrency;
+        private TransactionCategory _defaultCategory;
+
+        private void OnEnable()
+        {
+            Income = new Dictionary<TransactionCategory, int>();
+            Expenses = new Dictionary<TransactionCategory, int>();
+            GameStates.OnDayChanged += OnDayChanged;
+        }
+
+        private void OnDisable()
+        {
+            GameStates.OnDayChanged -= OnDayChanged;
+        }
+
+        /// <summary>
+        /// Add more money into this manager.
+        /// </summary>
+        public void Add(int amount, TransactionCategory category)
+        {
+            _batteryCurrency.Amount += amount;
+            if (Income.ContainsKey(category))
+                Income[category] += amount;
+            else
+                Income.Add(category, amount);
+        }
+
+        /// <summary>
+        /// Deduct some funds from this manager.
+        /// </summary>
+        /// <returns>False if you don't have enough money to spend.</returns>
+        public bool TryRemove(int amount, TransactionCategory category)
+        {
+            if (_batteryCurrency.Amount >= amount)
+            {
+                _batteryCurrency.Amount -= amount;
+                if (Expenses.ContainsKey(category))
+                    Expenses[category] += amount;
+                else
+                    Expenses.Add(category, amount);
+                return true;
+            }
+            return false;
+        }
+
+        private void OnDayChanged()
+        {
+            _batteryCurrency.Amount -= UpkeepingManager.Instance.DailyUpkeep;
+            if (Expenses.ContainsKey(_defaultCategory))
+                Expenses[_defaultCategory] += UpkeepingManager.Instance.DailyUpkeep;
+            else
+                Expenses.Add(_defaultCategory, UpkeepingManager.Instance.DailyUpkeep);
+            DebugLogger.LogFormat("Upkeep = {0}", UpkeepingManager.Instance.DailyUpkeep);
+            DebugLogger.LogFormat("{0}", Expenses);
+
+        }
+
+    }
+}

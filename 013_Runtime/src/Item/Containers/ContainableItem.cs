@@ -1,0 +1,66 @@
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppSystem.Collections.Generic;
+using Runtime.Audio;
+using Runtime.Item.Shelving;
+using Runtime.Player.View;
+using UnityEngine;
+
+
+namespace Runtime.Item.Containers
+{
+    public class ContainableItem : MonoBehaviour
+    {
+        public enum ContainedItemPhysicsMode { None, NonFPS, FPS }
+
+        #region FIELDS
+
+        /// <summary>
+        /// Static, so one layer name is shared by every ContainableItem instance.
+        /// </summary>
+        public static string NonFPSPhysicsLayerName;
+
+        public ItemObject ItemObject;
+
+        public OutlineHandler _outlineHandler;
+
+        public GameObject _interactionViewPrefab;
+
+        public AudioSourceController _audioSourceController;
+
+        public GameObject _view;
+
+        public Il2CppReferenceArray<Collider> _viewColliders;
+
+        public AudioOnCollision _audioOnCollision;
+
+        public Rigidbody _viewRigidbody;
+
+        public Vector3 _initialScale;
+
+        public bool _isContained;
+
+        /// <summary>
+        /// Layer per Transform, so each child's own layer index can be stored separately rather
+        /// than one value for the whole hierarchy.
+        /// </summary>
+        public Dictionary<Transform, int> _defaultLayers;
+
+        #endregion
+
+        #region PROPERTIES
+
+        /// <summary>
+        /// Private setters: only this class assigns these four values; other code can only read
+        /// them.
+        /// </summary>
+        public float ViewScaleMultiplier { get; private set; }
+
+        public float Size { get; private set; }
+
+        public ShelvableObject Shelvable { get; private set; }
+
+        public PackableObject Packable { get; private set; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,18 @@
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Runtime.Item.Containers;
+
+/// <summary>
+/// UprightOnly is 0, so an unset field keeps pallets upright.
+/// </summary>
+public enum PalletOrientationMode
+{
+    UprightOnly,
+    AllowXZSwap
+}

@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Generic;
+using Runtime.Businesses;
+using Runtime.Businesses.Vfx;
+using Runtime.Combat;
+using Runtime.Combat.CombatEvents;
+using Runtime.Combat.Weapons;
+using Runtime.Dependencies.Animation;
+using Runtime.Environment;
+using Runtime.Environment.Interactable;
+using Runtime.Environment.MapLocation;
+using Runtime.Environment.MapProviders;
+using Runtime.Environment.SpawnLocationFilter;
+using Runtime.Environment.Tiles;
+using Runtime.Environment.Waypoint;
+using Runtime.Mob.Bonus;
+using Runtime.Mob.Customer.Combat;
+using Runtime.Mob.Goals;
+using Runtime.Mob.Goals.Utils;
+using Runtime.Mob.Outline;
+using Runtime.Mob.View;
+using Runtime.Player;
+using Runtime.Pooling;
+using Runtime.Utilities;
+using Runtime.Utilities.Collections;
+using UnityEngine;
+using UnityEngine.AI;
+using Random = UnityEngine.Random;
+
+namespace Runtime.Mob.Zombie
+{
+    public class ZombieMobObject : BaseMobObject
+    {
+        public static readonly HashSet<ZombieMobObject> ActiveZombies = new();
+        
+        public static int _zombieCount = 0;
+        public event Action<ZombieMobObject> Despawned;
+        private string _nameTerm;
+        
+        private MobGoalStateController _goalStateController;
+        private Damageable _damageable;
+        private ZombieMobCombatant _mobCombatant;
+        private MeleeWeaponObject _forcedMeleeWeapon;
+        private MobRagdollSpawner _ragdollSpawner;
+        private ZombieMobBuffController _zombieMobBuffController;
+
+        private bool _isBoss;
+
+        public override string Name => _nameTerm;
+
+        public virtual GameObject GameObject => gameObject;
+
+        public MobGoalStateController GoalStateController => _goalStateController ??= GetComponent<MobGoalStateController>();
+
+        public virtual BaseMobObject MobObject => this;
+
+        public ZombieMobBuffController ZombieMobBuffController =>
+            _zombieMobBuffController ??= GetComponent<ZombieMobBuffController>();
+
+        public MobRagdollSpawner RagdollSpawner => _ragdollSpawner ??= GetComponent<MobRagdollSpawner>();
+
+        public bool IsBoss => _isBoss;
+        
+        private ObjectPool<ZombieMobObject> _pool;
+        private IPoolableComponent[] _poolableComponents;
+
+        protected void OnEnable()
+        {
+            // The count and the active set change only in OnEnable and OnDisable, so disabling a
+            // pooled zombie removes it from both.
+            _zombieCount++;
+            ActiveZombies.Add(this);
+
+            // The component list is fetched again on each enable, so it matches whatever
+            // components the pooled object has at that point.
+            if (GetComponents<IPoolableComponent>() is { } components)
+            {
+                _poolableComponents = components;
+            }
+            else
+            {
+                _poolableComponents = Array.Empty<IPoolableComponent>();
+            }
+        }
+
+        protected void OnDisable()
+        {
+            ActiveZombies.Remove(this);
+            _zombieCount--;
+        }
+
+        public virtual void OnInstantiated(ObjectPool<ZombieMobObject> pool)
+        {
+            _pool = pool;
+        }
+
+        public virtual void OnRetrieved()
+        {
+            // This uses the field directly, so it needs _goalStateController to have been set
+            // earlier, for example through GoalStateController; otherwise it throws. The order
+            // leaves the mob with only its execute goals running when it is reused.
+            _goalStateController.DeactivateIdleGoals();
+            _goalStateController.ActivateExecuteGoals();
+        }
+
+        public virtual void OnPooled()
+        {
+        }
+
+        public override void Despawn()
+        {
+            base.Despawn();
+        }
+
+        public virtual void AddNewGoal(BaseMobGoal goal)
+        {
+            // This reads the field directly, so it throws if the controller has not yet been
+            // fetched through GoalStateController.
+            _goalStateController.AddNewGoal(goal);
+        }
+
+        protected override void OnDied(DiedEventArgs diedEventArgs)
+        {
+            base.OnDied(diedEventArgs);
+            
+            hudController.Deactivate();
+            _mobCombatant.RemoveCurrentTarget();
+
+            Debug.Log("[MOB] Zombie mob called OnDied");
+
+            GoalStateController.DeactivateExecuteGoals();
+            
+            // Instantly stop the zombies moving and stop them for colliding with other zombies.
+            NavMeshAgent.velocity = Vector3.zero;
+            // Setting speed to zero stops the agent from speeding up again after the velocity is
+            // cleared.
+            NavMeshAgent.speed = 0;
+            
+            var seconds = ZombieMobConfigurationManager.Instance.MobData.CorpseRemainInSeconds;
+            // The corpse stays for one and a half times the configured time; with
+            // CorpseRemainInSeconds at 10, despawn is 15 seconds after death. If the value is an
+            // integer, the halving rounds down first, so 5 gives 2 + 5 = 7.
+            var updated = (seconds / 2) + seconds;
+            TimeToDespawnNetworked = Timestamp.AfterSeconds(updated);
+        }
+
+        void OnNewHighestThreat(ICombatant combatant)
+        {
+            var brain = _goalStateController._brain;
+            // Only one target stays in memory, and it is replaced by the combatant with the
+            // highest threat.
+            brain.RemoveMemory<ITarget>();
+            brain.AddMemory(combatant.FromCombatant().ToTarget());
+        }
+    }
+}

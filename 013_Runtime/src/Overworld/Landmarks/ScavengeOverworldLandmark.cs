@@ -1,0 +1,69 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using Newtonsoft.Json;
+using Runtime.Base;
+using Runtime.Enums;
+using Runtime.Extensions;
+using Runtime.Item;
+using Runtime.Overworld.Landmarks.Data;
+using Runtime.Progression.Requisites;
+using UnityEngine;
+using UnityEngine.Serialization;
+using Random = System.Random;
+
+namespace Runtime.Overworld.Landmarks
+{
+    public class ScavengeOverworldLandmark : JobOverworldLandmark
+    {
+        public ScavengeOverworldLandmarkData Data { get; private set; }
+        public override BaseOverworldLandmarkData BaseData => Data;
+
+        public struct LootItemChance
+        {
+            public ItemData Item;
+            public int MinAmount;
+            public int MaxAmount;
+            public float Percent;
+        }
+
+        /// <summary>
+        /// This is an iterator, so the filtering runs on each enumeration and the requisites are
+        /// rechecked each time.
+        /// </summary>
+        public IEnumerable<LootItemChance> GetAvailableItemsWithChances()
+        {
+            var filtered = new Dictionary<ItemData, (int min,int max, float percent)>();
+            for (var i = 0; i < Data.LootTable.Items.Count; i++)
+            {
+                var lootTableItem = Data.LootTable.Items[i];
+                // A requisite with no landmark of its own is checked against the controller's
+                // current location.
+                var canGetItem = lootTableItem.Requisites.All(r => r.IsMet(r.OverworldLandmark.IsUnityNull() ? Controller.Location : r.OverworldLandmark));
+                if(!canGetItem) 
+                    continue;
+                    
+                // On a duplicate item, the first qualifying entry's amounts and percent are kept
+                // and later ones are only logged.
+                if(!filtered.TryAdd(lootTableItem.Item, (lootTableItem.MinAmount, lootTableItem.MaxAmount, lootTableItem.Percent)))
+                    Debug.Log($"{lootItemsName} attempt to add duplicate item {lootTableItem.Item.Name}", controller);
+            }
+
+            var sum = filtered.Values.Sum(v => v.percent);
+            foreach (var (item, (min, max, percent)) in filtered)
+            {
+                // This rescales over the items that passed the filter only. For example, percents
+                // of 30 and 10 become 0.75 and 0.25.
+                var f = percent / sum;
+                yield return new LootItemChance
+                {
+                    Item = item,
+                    MinAmount = min,
+                    MaxAmount = max,
+                    Percent = f,
+                };
+            }
+        }
+    }
+}

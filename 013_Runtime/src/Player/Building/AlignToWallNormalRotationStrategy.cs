@@ -1,0 +1,53 @@
+using Il2CppInterop.Runtime;
+using UnityEngine;
+
+namespace Runtime.Player.Building {
+    /// <summary>
+    /// Managed view of the native wall-aligned rotation strategy; fields are read and written in
+    /// place in native memory.
+    /// </summary>
+    public class AlignToWallNormalRotationStrategy : BuildableRotationStrategy {
+        private static readonly nint RotationLerpSpeedField;
+        private static readonly nint DesiredRotationField;
+        private static readonly nint ConstructorMethod;
+
+        /// <summary>
+        /// Class lookup and static init must finish before field offsets and the constructor token
+        /// are resolved.
+        /// </summary>
+        static AlignToWallNormalRotationStrategy() {
+            nint classPointer = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Player.Building", "AlignToWallNormalRotationStrategy");
+            Il2CppClassPointerStore<AlignToWallNormalRotationStrategy>.NativeClassPtr = classPointer;
+            IL2CPP.il2cpp_runtime_class_init(classPointer);
+            RotationLerpSpeedField = IL2CPP.GetIl2CppField(classPointer, "_rotationLerpSpeed");
+            DesiredRotationField = IL2CPP.GetIl2CppField(classPointer, "_desiredRotation");
+            ConstructorMethod = IL2CPP.GetIl2CppMethodByToken(classPointer, 100669197);
+        }
+
+        /// <summary>
+        /// Runs the native constructor after allocation and throws if it raised an exception.
+        /// </summary>
+        public AlignToWallNormalRotationStrategy() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AlignToWallNormalRotationStrategy>.NativeClassPtr)) {
+            nint exception;
+            IL2CPP.il2cpp_runtime_invoke(ConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public AlignToWallNormalRotationStrategy(nint memoryPointer) : base(memoryPointer) { }
+
+        public unsafe float _rotationLerpSpeed {
+            get => *(float*)FieldAddress(RotationLerpSpeedField);
+            set => *(float*)FieldAddress(RotationLerpSpeedField) = value;
+        }
+
+        public unsafe Quaternion _desiredRotation {
+            // Reinterprets the native field bytes as a Quaternion, so the layouts must match.
+            get => *(Quaternion*)FieldAddress(DesiredRotationField);
+            set => *(Quaternion*)FieldAddress(DesiredRotationField) = value;
+        }
+
+        private nint FieldAddress(nint field) {
+            return IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field);
+        }
+    }
+}

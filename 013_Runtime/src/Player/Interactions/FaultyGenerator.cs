@@ -1,0 +1,16 @@
+using Newtonsoft.Json.Linq;
+using Runtime.Stage;
+
+namespace Runtime.Player.Interactions;
+
+public class FaultyGenerator : LockedDoor
+{
+	/// <summary>
+	/// Get-only, so it can only be assigned from a constructor.
+	/// </summary>
+	public bool IsFixed { get; }
+
+	public override void RestoreState(JToken state)
+	{
+	}
+}

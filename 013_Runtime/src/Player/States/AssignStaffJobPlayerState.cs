@@ -1,0 +1,46 @@
+namespace Runtime.Player.States;
+
+using System;
+using Gameplay;
+using Gameplay.Camera;
+using Mob;
+using Mob.Components.Staff;
+using Mob.Object;
+using Mob.Staff;
+using Player.MonoTraits;
+using Settings;
+using Staff.Collision;
+using Staff.View;
+using UI.CursorManager;
+using UI.System.System.Property.Statemachine.Data;
+using Unity.Collections;
+using UnityEngine;
+using Input = Input.Input;
+
+/// <summary>
+/// Player mode for giving a staff member a job.
+/// </summary>
+public class AssignStaffJobPlayerState : BasePlayerState
+{
+    private AssignStaffJobPlayerStateView _view = null!;
+    private BasePlayerState _defaultState = null!;
+
+    private StaffMobObject _staff = null!;
+    private OverrideHandle _cursorHandle = null!;
+
+    public override void Enter(Il2CppSystem.Object data)
+    {
+    }
+
+    public override void Exit()
+    {
+    }
+
+    /// <summary>
+    /// Returns to the default mode without data, so that state's Enter receives null.
+    /// </summary>
+    private void OnComplete()
+    {
+        RequestStateTransition(_defaultState);
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+using Runtime.Combat;
+using Runtime.Environment;
+using UnityEngine;
+
+namespace Runtime.Player.States
+{
+    public class PlayerStateController : MonoBehaviour
+    {
+        public BasePlayerState CurrentState => _currentState;
+
+        [SerializeField]
+        private BasePlayerState _initialState;
+
+        [SerializeField]
+        private BasePlayerState _defaultState;
+
+        [SerializeField]
+        private BasePlayerState _deadState;
+        
+        [SerializeField]
+        private BasePlayerState _sleepState;
+
+        [SerializeField]
+        private Damageable _damageable;
+
+        private BasePlayerState _currentState;
+
+        private void Start()
+        {
+            SetState(_initialState);
+            var time = TimeManager.Instance;
+            if (time)
+                time.HourPassed += OnHourPassed;
+        }
+
+        private void OnDestroy()
+        {
+            // Unsubscribing here stops the time manager from calling into a destroyed controller.
+            var time = TimeManager.Instance;
+            if (time)
+                time.HourPassed -= OnHourPassed;
+        }
+
+        public void SetState(BasePlayerState state, System.Object data = null)
+        {
+            // The old state exits before the new one is stored, so its Exit runs while it is still
+            // current. On the first call nothing is current and no Exit runs.
+            _currentState?.Exit();
+
+            _currentState = state;
+            // The callback is rebound on every entry, so a state only requests transitions through
+            // the controller that entered it last.
+            state.TransitionRequested = OnStateTransitionRequested;
+            state.Initialise(gameObject, gameObject.transform);
+            _currentState.Enter(data);
+        }
+
+        private void OnStateTransitionRequested(BasePlayerState state, System.Object data)
+        {
+            SetState(state, data);
+        }
+
+        private void Update()
+        {
+            _currentState.UpdateLogic();
+        }
+
+        private void FixedUpdate()
+        {
+            _currentState.UpdatePhysics();
+        }
+
+        private void OnDamaged(DamageEventArgs args)
+        {
+            // Further damage while dead does not re-enter the dead state.
+            if (CurrentState == _deadState)
+                return;
+            
+            if (_damageable.CurrentHealth == 0)
+                SetState(_deadState);
+        }
+
+        private void OnHourPassed()
+        {
+            // Every state other than the sleep state, the dead state included, is replaced by the
+            // default state on each hour.
+            if (CurrentState != _sleepState)
+                SetState(_defaultState);
+        }
+    }
+}

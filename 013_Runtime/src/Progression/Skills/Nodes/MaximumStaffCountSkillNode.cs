@@ -1,0 +1,24 @@
+using System;
+using Runtime.Progression.Skills.Models;
+using UnityEngine;
+
+namespace Runtime.Progression.Skills.Nodes
+{
+    [Serializable]
+    public class MaximumStaffCountSkillNode : SkillNode
+    {
+        /// <summary>
+        /// Virtual so a subclass can report its own staff count; the private setter keeps other
+        /// classes from assigning it.
+        /// </summary>
+        public virtual int Value
+        {
+            get;
+            private set;
+        }
+
+        public MaximumStaffCountSkillNode()
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using Runtime.Progression.Skills.Models;
+using UnityEngine;
+
+namespace Runtime.Progression.Skills.Nodes
+{
+    [Serializable]
+    public class MeleeWeaponDamageMultiplierSkillNode : SkillNode
+    {
+        /// <summary>
+        /// A float because it multiplies melee damage; virtual for subclass overrides, while the
+        /// private setter blocks outside assignment.
+        /// </summary>
+        public virtual float Value
+        {
+            get;
+            private set;
+        }
+
+        public MeleeWeaponDamageMultiplierSkillNode()
+        {
+        }
+    }
+}

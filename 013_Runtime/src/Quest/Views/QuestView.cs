@@ -1,0 +1,130 @@
+using I2.Loc;
+using Runtime.Audio;
+using Runtime.UI;
+using System.Collections;
+using TMPro;
+using UnityEngine;
+using UnityEngine.Events;
+
+namespace Runtime.Quest.Views
+{
+    public class QuestView : MonoBehaviour
+    {
+        public Quest Quest => _quest;
+
+        public Localize _questDescriptionText;
+        public TextMeshProUGUI _questDescriptionTextMeshPro;
+        public LocalizationParamsManager _localizationParamsManager;
+        public FadeUIElement _fader;
+        public AudioSourceController _audioSourceController;
+        public AudioClip _newQuestClip;
+        public AudioClip _questCompleteClip;
+        public Color _topPriorityColor;
+        public Color _defaultTextColor;
+        public UnityEvent _onUpdated;
+        public UnityEvent _onComplete;
+
+        public Quest _quest;
+        public Il2CppSystem.Action _onCompleteCallback;
+
+        public Coroutine _coroutine;
+
+        private void Awake()
+        {
+            gameObject.SetActive(false);
+        }
+
+        /// <summary>
+        /// OnDisable stops the running coroutine, so the completion callback is lost if the view is
+        /// deactivated before the fade ends.
+        /// </summary>
+        private void OnDisable()
+        {
+            if (_coroutine != null)
+            {
+                StopCoroutine(_coroutine);
+                _coroutine = null;
+            }
+        }
+
+        public void SetData(Quest quest)
+        {
+            _quest = quest;
+            UpdateQuest(quest);
+        }
+
+        private void OnDestroy()
+        {
+            // Unsubscribes UpdateQuest; nothing shown here subscribes it.
+            if (_quest is not null)
+                _quest.OnUpdated -= UpdateQuest;
+        }
+
+        private void UpdateQuest(Quest quest)
+        {
+            // Read before the assignment, because SetData has already set _quest to the incoming
+            // quest; the completion branch then runs only when the quest moves from incomplete to
+            // complete.
+            bool isOldQuestComplete = _quest != null && _quest.Complete;
+
+            _quest = quest;
+
+            if (_quest.Complete)
+            {
+                if (!isOldQuestComplete)
+                {
+                    PlayCompletionAnimation(_onCompleteCallback);
+                    _onComplete.Invoke();
+                }
+            }
+            else
+            {
+                if (gameObject.activeInHierarchy)
+                {
+                    if (_audioSourceController.CanPlay())
+                        _audioSourceController.Play(_newQuestClip);
+
+                    _fader.Show();
+                }
+                else
+                {
+                    // Hides the fader before activating so the first frame shows no text; the view
+                    // then appears without the new-quest sound.
+                    _fader.HideImmediately();
+                    gameObject.SetActive(true);
+                }
+
+                // Progress text such as "3 / 10", built from Progress and GoldRequired.
+                _localizationParamsManager.SetParameterValue(Config.PARAM_TARGET, $"{_quest.Progress} / {_quest.GoldRequired}");
+                _onUpdated.Invoke();
+            }
+        }
+
+        public void PlayCompletionAnimation(Il2CppSystem.Action onComplete)
+        {
+            if (_audioSourceController.CanPlay())
+                _audioSourceController.Play(_questCompleteClip);
+
+            _onCompleteCallback = onComplete;
+            // StartCoroutine needs an active object, so this coroutine cannot start while the view
+            // is still hidden from Awake.
+            _coroutine = StartCoroutine(PlayAnimationThenCallback());
+        }
+
+        private IEnumerator PlayAnimationThenCallback()
+        {
+            // Waits one frame before forcing the fader hidden and activating the object.
+            yield return null;
+            _fader.HideImmediately();
+            gameObject.SetActive(true);
+            _fader.Show();
+
+            yield return new WaitUntil(delegate ()
+            {
+                return !_fader.IsRunning;
+            });
+
+            _onCompleteCallback?.Invoke();
+        }
+    }
+}

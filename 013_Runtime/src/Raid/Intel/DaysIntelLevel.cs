@@ -1,0 +1,19 @@
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Runtime.Raid.Intel;
+
+/// <summary>
+/// Window3 is 0, so an unset field holds the first and default level.
+/// </summary>
+public enum DaysIntelLevel
+{
+    Window3,
+    Window2,
+    Exact
+}

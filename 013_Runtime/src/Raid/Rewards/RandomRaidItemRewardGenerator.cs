@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using System.Linq;
+using Runtime.Item;
+using Runtime.Item.Generation;
+
+namespace Runtime.Raid.Rewards;
+
+public class RandomRaidItemRewardGenerator : BaseRaidItemRewardGenerator
+{
+	public ItemGeneratorEntry[] _entries;
+
+	public float _startingBudget;
+
+	public List<ItemGeneratorEntry> _candidates;
+
+	public override Dictionary<ItemData, int> Generate()
+	{
+		Dictionary<ItemData, int> dictionary = new Dictionary<ItemData, int>();
+		_candidates = _entries.ToList();
+		if (_candidates.Count == 0)
+		{
+			return dictionary;
+		}
+		_currentBudget = _startingBudget;
+		// The loop stops only when the budget is positive but below 5% of the start. For example,
+		// with a start of 100, a remaining budget of 3 stops it. At zero or below, it keeps
+		// picking until the candidates run out.
+		while (_candidates.Count > 0 && (!(_currentBudget < _startingBudget * 0.05f) || !(_currentBudget > 0f)))
+		{
+			ItemGeneratorEntry itemGeneratorEntry = ItemGeneratorHelper.PickRandomWeighted(_candidates);
+			ItemData data = itemGeneratorEntry.Data;
+			dictionary.TryAdd(data, 0);
+			int num = itemGeneratorEntry.Random.GetRandomWeightedValue();
+			if ((float)num > _currentBudget)
+			{
+				// A pick is cut to the whole budget left. For example, a roll of 30 against 20
+				// remaining gives 20.
+				num = (int)_currentBudget;
+			}
+			dictionary[data] += num;
+			_currentBudget -= num;
+			if (_currentBudget <= 0f)
+			{
+				// Once the budget is spent, each later pick adds nothing and removes its own
+				// entry, which drains the list.
+				_candidates.RemoveAll((ItemGeneratorEntry e) => e.Data.ID == data.ID);
+			}
+		}
+		return dictionary;
+	}
+}

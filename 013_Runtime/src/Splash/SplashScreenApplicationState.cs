@@ -1,0 +1,35 @@
+using Cysharp.Threading.Tasks;
+using Il2CppSystem;
+using Runtime.Application.Abstractions;
+using Runtime.Application.States;
+using UnityEngine.Scripting;
+using static Runtime.Application.Controllers.ApplicationController;
+
+namespace Runtime.Splash
+{
+    public class SplashScreenApplicationState : ScenePrefabApplicationState<SplashScreenController>
+    {
+
+        public override UniTask EnterAsync(Il2CppSystem.Object data)
+        {
+            // These steps run only after the base enter completes, which loads the splash scene.
+            return base.EnterAsync(data).ContinueWith(() =>
+            {
+                // Moving the view to the last sibling draws it above the other children of its
+                // parent.
+                _splashScreenView.transform.SetAsLastSibling();
+                _splashScreenView.PlayLogo();
+                var controller = (SplashScreenController)_screenController;
+                controller.OnSplashScreenCompleted.AddListener((UnityEngine.Events.UnityAction)OnSplashScreenCompleted);
+            });
+        }
+
+        void OnSplashScreenCompleted()
+        {
+            // Not awaited, so this handler returns before the next stage has finished entering.
+            _nextState.EnterAsync();
+        }
+
+        public BaseApplicationState _nextState;
+    }
+}

@@ -1,0 +1,19 @@
+namespace Runtime.Vehicle
+{
+    public class VehicleSpawnData
+    {
+        /// <summary>
+        /// Both properties are get-only and set once in the constructor, so the pairing never
+        /// changes.
+        /// </summary>
+        public BaseVehicle VehiclePrefab { get; }
+
+        public object Data { get; }
+
+        public VehicleSpawnData(BaseVehicle vehiclePrefab, object data)
+        {
+            VehiclePrefab = vehiclePrefab;
+            Data = data;
+        }
+    }
+}
