@@ -86,7 +86,7 @@ namespace CartoonFX
             IntPtr exception = default;
             // Null arguments, because every method invoked here takes no parameters.
             void** arguments = null;
-            IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             // A native exception comes back through the out pointer and is raised here as a
             // managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);

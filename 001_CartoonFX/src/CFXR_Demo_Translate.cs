@@ -118,7 +118,7 @@ namespace CartoonFX
             IntPtr exception = default;
             // Null arguments, because none of the methods invoked through here takes parameters.
             void** arguments = null;
-            IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             // Converts a native exception returned through the out pointer into a managed throw.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -1,0 +1,376 @@
+// Stand-in for Il2CppInterop.Runtime.IL2CPP and the game's native IL2CPP runtime behind it. The
+// runtime is a host and is not rebuilt: this one lives in memory and holds no game logic. Classes,
+// fields and methods get stable handles by name, objects are zeroed native memory whose fields read
+// back what was written, and a native method call runs nothing and returns a blank object. A zero
+// class, field or method handle is refused, as the native runtime would fail on one.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Text;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2CppInterop.Runtime
+{
+    public static unsafe class IL2CPP
+    {
+        // Native object layout: class pointer, monitor, then the fields.
+        internal const int ObjectHeaderSize = 16;
+        // Every field of every class has its own offset, so the fields of a base and a derived class
+        // never overlap in one object; each object is given room for all of them.
+        internal const int ObjectStride = 1 << 20;
+        private const int UnknownFieldSize = 64;
+
+        private sealed class ClassInfo
+        {
+            public string Name;
+            public Type ManagedType;
+            public readonly Dictionary<string, IntPtr> Fields = new Dictionary<string, IntPtr>();
+        }
+
+        private sealed class FieldInfo
+        {
+            public IntPtr Class;
+            public string Name;
+            public int Offset;
+            public int Size;
+            public bool IsReference;
+            public IntPtr StaticData;
+        }
+
+        private static readonly object Lock = new object();
+        private static readonly Dictionary<string, IntPtr> ClassesByName = new Dictionary<string, IntPtr>();
+        private static readonly Dictionary<IntPtr, ClassInfo> Classes = new Dictionary<IntPtr, ClassInfo>();
+        private static readonly Dictionary<IntPtr, FieldInfo> Fields = new Dictionary<IntPtr, FieldInfo>();
+        private static readonly Dictionary<string, IntPtr> Methods = new Dictionary<string, IntPtr>();
+        private static int _nextFieldOffset = ObjectHeaderSize;
+        private static byte* _arena;
+        private static long _arenaUsed;
+
+        [DllImport("libc", SetLastError = true)]
+        private static extern IntPtr mmap(IntPtr addr, UIntPtr length, int prot, int flags, int fd, IntPtr offset);
+
+        private static IntPtr NewHandle(int size = 32) => (IntPtr)NativeMemory.AllocZeroed((nuint)size);
+
+        private static void Refuse(IntPtr handle, string what)
+        {
+            if (handle == IntPtr.Zero)
+                throw new ArgumentException($"IL2CPP: zero {what} handle");
+        }
+
+        private static IntPtr ClassByKey(string key)
+        {
+            lock (Lock)
+            {
+                if (!ClassesByName.TryGetValue(key, out var klass))
+                {
+                    klass = NewHandle();
+                    ClassesByName[key] = klass;
+                    Classes[klass] = new ClassInfo { Name = key };
+                }
+                return klass;
+            }
+        }
+
+        private static ClassInfo Class(IntPtr klass)
+        {
+            Refuse(klass, "class");
+            lock (Lock)
+            {
+                return Classes.TryGetValue(klass, out var info) ? info : throw new ArgumentException("IL2CPP: unknown class handle");
+            }
+        }
+
+        /// <summary>Records which managed wrapper stands for a native class.</summary>
+        internal static void BindManagedType(IntPtr klass, Type type)
+        {
+            if (klass == IntPtr.Zero) return;
+            var info = Class(klass);
+            info.ManagedType ??= type;
+        }
+
+        internal static Type ManagedTypeOf(IntPtr klass)
+        {
+            lock (Lock) return Classes.TryGetValue(klass, out var info) ? info.ManagedType : null;
+        }
+
+        public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className)
+        {
+            return ClassByKey(string.IsNullOrEmpty(namespaze) ? className : namespaze + "." + className);
+        }
+
+        public static IntPtr GetIl2CppNestedType(IntPtr enclosingType, string nestedTypeName)
+        {
+            return ClassByKey(Class(enclosingType).Name + "/" + nestedTypeName);
+        }
+
+        internal static IntPtr MakeGenericClass(IntPtr genericClass, IntPtr[] argumentClasses)
+        {
+            var names = new List<string>();
+            foreach (var argument in argumentClasses) names.Add(Class(argument).Name);
+            return ClassByKey(Class(genericClass).Name + "[" + string.Join(",", names) + "]");
+        }
+
+        public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName)
+        {
+            var info = Class(clazz);
+            lock (Lock)
+            {
+                if (info.Fields.TryGetValue(fieldName, out var existing)) return existing;
+                var (size, isReference) = FieldShape(info.ManagedType, fieldName);
+                int offset = _nextFieldOffset;
+                _nextFieldOffset += (Math.Max(size, 8) + 7) & ~7;
+                if (_nextFieldOffset > ObjectStride) throw new InvalidOperationException("IL2CPP: out of field room");
+                var field = NewHandle();
+                Fields[field] = new FieldInfo
+                {
+                    Class = clazz, Name = fieldName, Offset = offset, Size = size, IsReference = isReference,
+                    StaticData = (IntPtr)NativeMemory.AllocZeroed((nuint)Math.Max(size, 8)),
+                };
+                info.Fields[fieldName] = field;
+                return field;
+            }
+        }
+
+        // The size of a field comes from the wrapper member of the same name, where there is one.
+        private static (int Size, bool IsReference) FieldShape(Type wrapper, string fieldName)
+        {
+            Type memberType = null;
+            const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+            var cleaned = new StringBuilder();
+            foreach (char c in fieldName) cleaned.Append(char.IsLetterOrDigit(c) || c == '_' ? c : '_');
+            for (var type = wrapper; type != null && memberType == null; type = null)
+            {
+                foreach (var name in new[] { fieldName, cleaned.ToString() })
+                {
+                    memberType = type.GetProperty(name, all)?.PropertyType ?? type.GetField(name, all)?.FieldType;
+                    if (memberType != null) break;
+                }
+            }
+            if (memberType == null) return (UnknownFieldSize, false);
+            if (!memberType.IsValueType) return (IntPtr.Size, true);
+            return (SizeOf(memberType), false);
+        }
+
+        internal static int SizeOf(Type type)
+        {
+            return (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf)).MakeGenericMethod(type).Invoke(null, null);
+        }
+
+        private static FieldInfo Field(IntPtr field)
+        {
+            Refuse(field, "field");
+            lock (Lock)
+            {
+                return Fields.TryGetValue(field, out var info) ? info : throw new ArgumentException("IL2CPP: unknown field handle");
+            }
+        }
+
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
+        {
+            return MethodByKey(Class(clazz).Name + "#" + token);
+        }
+
+        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
+        {
+            return MethodByKey(Class(clazz).Name + "::" + methodName + "(" + string.Join(",", argTypes) + ")" + returnTypeName);
+        }
+
+        internal static IntPtr MakeGenericMethod(IntPtr method, IntPtr[] argumentClasses)
+        {
+            Refuse(method, "method");
+            var names = new List<string>();
+            foreach (var argument in argumentClasses) names.Add(Class(argument).Name);
+            return MethodByKey(method.ToString("x") + "<" + string.Join(",", names) + ">");
+        }
+
+        private static IntPtr MethodByKey(string key)
+        {
+            lock (Lock)
+            {
+                if (!Methods.TryGetValue(key, out var method))
+                {
+                    method = NewHandle();
+                    Methods[key] = method;
+                }
+                return method;
+            }
+        }
+
+        public static void il2cpp_runtime_class_init(IntPtr klass) => Class(klass);
+
+        public static IntPtr il2cpp_object_new(IntPtr klass)
+        {
+            Class(klass);
+            return NewObject(klass);
+        }
+
+        internal static IntPtr NewObject(IntPtr klass)
+        {
+            lock (Lock)
+            {
+                if (_arena == null)
+                {
+                    const int protReadWrite = 3, mapPrivateAnonymousNoReserve = 0x02 | 0x20 | 0x4000;
+                    var arena = mmap(IntPtr.Zero, (UIntPtr)(1UL << 40), protReadWrite, mapPrivateAnonymousNoReserve, -1, IntPtr.Zero);
+                    if (arena == new IntPtr(-1)) throw new OutOfMemoryException("IL2CPP: no room for native objects");
+                    _arena = (byte*)arena;
+                }
+                var obj = (IntPtr)(_arena + _arenaUsed);
+                _arenaUsed += ObjectStride;
+                *(IntPtr*)obj = klass;
+                return obj;
+            }
+        }
+
+        public static uint il2cpp_field_get_offset(IntPtr field) => (uint)Field(field).Offset;
+
+        public static void il2cpp_field_static_get_value(IntPtr field, void* value)
+        {
+            var info = Field(field);
+            Buffer.MemoryCopy((void*)info.StaticData, value, info.Size, info.Size);
+        }
+
+        public static void il2cpp_field_static_set_value(IntPtr field, void* value)
+        {
+            var info = Field(field);
+            // A reference field is set from the object pointer itself, a value field from its data.
+            if (info.IsReference) *(IntPtr*)info.StaticData = (IntPtr)value;
+            else Buffer.MemoryCopy(value, (void*)info.StaticData, info.Size, info.Size);
+        }
+
+        public static void il2cpp_field_get_value(IntPtr obj, IntPtr field, void* value)
+        {
+            var info = Field(field);
+            Buffer.MemoryCopy((byte*)obj + info.Offset, value, info.Size, info.Size);
+        }
+
+        public static void il2cpp_field_set_value(IntPtr obj, IntPtr field, void* value)
+        {
+            var info = Field(field);
+            Buffer.MemoryCopy(value, (byte*)obj + info.Offset, info.Size, info.Size);
+        }
+
+        public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr gcObj)
+        {
+            *(IntPtr*)targetAddress = gcObj;
+        }
+
+        public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj + ObjectHeaderSize;
+
+        public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data)
+        {
+            var obj = il2cpp_object_new(klass);
+            int size = ValueSize(klass);
+            Buffer.MemoryCopy((void*)data, (byte*)obj + ObjectHeaderSize, size, size);
+            return obj;
+        }
+
+        private static int ValueSize(IntPtr klass)
+        {
+            var type = ManagedTypeOf(klass);
+            return type != null && type.IsValueType ? SizeOf(type) : UnknownFieldSize;
+        }
+
+        public static uint il2cpp_class_value_size(IntPtr klass, ref uint align)
+        {
+            Class(klass);
+            align = 8;
+            return (uint)ValueSize(klass);
+        }
+
+        public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method)
+        {
+            Refuse(method, "method");
+            return method;
+        }
+
+        // A type handle sits inside its class's handle block, so the two convert both ways.
+        public static IntPtr il2cpp_class_get_type(IntPtr klass)
+        {
+            Class(klass);
+            return klass + 16;
+        }
+
+        public static IntPtr il2cpp_class_from_type(IntPtr type)
+        {
+            Refuse(type, "type");
+            return Class(type - 16) != null ? type - 16 : IntPtr.Zero;
+        }
+
+        private static readonly IntPtr ReflectionMethodClass = GetIl2CppClass("mscorlib.dll", "System.Reflection", "MethodInfo");
+
+        // A reflection object holds its method handle as its first field.
+        public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass)
+        {
+            Refuse(method, "method");
+            var obj = NewObject(ReflectionMethodClass);
+            *(IntPtr*)(obj + ObjectHeaderSize) = method;
+            return obj;
+        }
+
+        public static IntPtr il2cpp_method_get_from_reflection(IntPtr method)
+        {
+            Refuse(method, "reflection method");
+            return *(IntPtr*)(method + ObjectHeaderSize);
+        }
+
+        private static readonly IntPtr BlankClass = GetIl2CppClass("", "", "<blank>");
+
+        /// <summary>
+        /// The native bodies are the host's: nothing runs, the result is a blank object (a value
+        /// result unboxes to its default) and no exception is raised.
+        /// </summary>
+        public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
+        {
+            Refuse(method, "method");
+            exc = IntPtr.Zero;
+            return NewObject(BlankClass);
+        }
+
+        public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
+
+        public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
+        {
+            return obj?.Pointer ?? throw new NullReferenceException();
+        }
+
+        private static readonly IntPtr StringClass = GetIl2CppClass("mscorlib.dll", "System", "String");
+
+        // String layout: header, 32-bit length, UTF-16 characters.
+        public static IntPtr ManagedStringToIl2Cpp(string str)
+        {
+            if (str == null) return IntPtr.Zero;
+            var obj = (IntPtr)NativeMemory.AllocZeroed((nuint)(ObjectHeaderSize + 4 + 2 * str.Length + 2));
+            *(IntPtr*)obj = StringClass;
+            *(int*)(obj + ObjectHeaderSize) = str.Length;
+            fixed (char* chars = str)
+                Buffer.MemoryCopy(chars, (void*)(obj + ObjectHeaderSize + 4), 2 * str.Length, 2 * str.Length);
+            return obj;
+        }
+
+        public static string Il2CppStringToManaged(IntPtr il2CppString)
+        {
+            if (il2CppString == IntPtr.Zero) return null;
+            return new string((char*)(il2CppString + ObjectHeaderSize + 4), 0, *(int*)(il2CppString + ObjectHeaderSize));
+        }
+
+        public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
+        {
+            if (isFieldPointer)
+            {
+                if (typeof(T).IsValueType) return Unsafe.Read<T>((void*)objectPointer);
+                objectPointer = *(IntPtr*)objectPointer;
+            }
+            else if (typeof(T).IsValueType)
+            {
+                if (objectPointer == IntPtr.Zero) return default;
+                return Unsafe.Read<T>((void*)(valueTypeWouldBeBoxed ? il2cpp_object_unbox(objectPointer) : objectPointer));
+            }
+            if (typeof(T) == typeof(string)) return (T)(object)Il2CppStringToManaged(objectPointer);
+            return objectPointer == IntPtr.Zero ? default : Il2CppObjectPool.Get<T>(objectPointer);
+        }
+    }
+}

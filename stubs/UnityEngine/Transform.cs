@@ -1,0 +1,103 @@
+// Stand-in for UnityEngine.Transform: the scene hierarchy and the position, rotation and scale it
+// is given. World values follow the parent's position; nothing is rendered.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Transform : Component, IEnumerable
+    {
+        internal readonly List<Transform> Children = new List<Transform>();
+        private Transform _parent;
+
+        public Transform()
+        {
+        }
+
+        public Transform(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Vector3 localPosition { get; set; }
+        public Quaternion localRotation { get; set; } = Quaternion.identity;
+        public Vector3 localScale { get; set; } = Vector3.one;
+
+        public Vector3 position
+        {
+            get => _parent == null ? localPosition : _parent.position + localPosition;
+            set => localPosition = _parent == null ? value : value - _parent.position;
+        }
+
+        public Quaternion rotation
+        {
+            get => localRotation;
+            set => localRotation = value;
+        }
+
+        public Vector3 eulerAngles
+        {
+            get => rotation.eulerAngles;
+            set => rotation = Quaternion.Euler(value);
+        }
+
+        public Vector3 forward => rotation * Vector3.forward;
+        public Vector3 right => rotation * Vector3.right;
+        public Vector3 up => rotation * Vector3.up;
+
+        public Transform parent
+        {
+            get => _parent;
+            set => SetParent(value);
+        }
+
+        public Transform root => _parent == null ? this : _parent.root;
+
+        public int childCount => Children.Count;
+
+        public Transform GetChild(int index) => Children[index];
+
+        public void SetParent(Transform parent) => SetParent(parent, true);
+
+        public void SetParent(Transform parent, bool worldPositionStays)
+        {
+            var world = position;
+            bool wasActive = gameObject.activeInHierarchy;
+            _parent?.Children.Remove(this);
+            _parent = parent;
+            parent?.Children.Add(this);
+            if (worldPositionStays) position = world;
+            if (wasActive != gameObject.activeInHierarchy) NotifyActive(gameObject.activeInHierarchy);
+        }
+
+        public Transform Find(string name)
+        {
+            foreach (var child in Children)
+                if (child.gameObject.name == name) return child;
+            return null;
+        }
+
+        public void SetPositionAndRotation(Vector3 position, Quaternion rotation)
+        {
+            this.position = position;
+            this.rotation = rotation;
+        }
+
+        public IEnumerator GetEnumerator() => Children.ToArray().GetEnumerator();
+
+        internal void CopyFrom(Transform other)
+        {
+            localPosition = other.localPosition;
+            localRotation = other.localRotation;
+            localScale = other.localScale;
+        }
+
+        internal void NotifyActive(bool active)
+        {
+            foreach (var component in gameObject.Components.ToArray())
+                if (component is Behaviour behaviour) behaviour.ActiveChanged(active);
+            foreach (var child in Children.ToArray())
+                if (child.gameObject.activeSelf) child.NotifyActive(active);
+        }
+    }
+}
