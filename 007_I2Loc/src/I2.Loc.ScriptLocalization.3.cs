@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using UnityEngine.Events;
 
 namespace I2.Loc
 {

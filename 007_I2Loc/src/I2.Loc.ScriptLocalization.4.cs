@@ -9,16 +9,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
-using Boolean = Il2CppSystem.Boolean;
-using Byte = Il2CppSystem.Byte;
-using Char = Il2CppSystem.Char;
-using Double = Il2CppSystem.Double;
 using I2.Loc;
-using Int32 = Il2CppSystem.Int32;
 using IntPtr = System.IntPtr;
-using Single = Il2CppSystem.Single;
-using UInt32 = Il2CppSystem.UInt32;
-using UInt64 = Il2CppSystem.UInt64;
 
 namespace I2.Loc;
 

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
-using UnityEngine.Rendering;
 
 namespace I2.Loc;
 
@@ -31,7 +30,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 			// The getter is static, so the instance pointer is zero. It takes no parameters, so
 			// the argument array is null. The result is a pointer to a native string and is only
 			// meaningful if no exception was reported.
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_low_grade_flooring_materials_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_low_grade_flooring_materials_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			// This check has to come before the conversion. If the native getter threw, the
 			// returned pointer is not a valid string, and the exception is raised here as a
 			// managed exception instead.
@@ -56,7 +55,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 			IntPtr val = IntPtr.Zero;
 			// Passing a different method pointer here would silently return another entry's text.
 			// Each property must keep its own pointer.
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_low_grade_flooring_materials_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_low_grade_flooring_materials_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -74,7 +73,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 			// The slot is reset on every call, because it is a local variable, so an earlier
 			// failure cannot leak into this read.
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_low_grade_paint_bucket_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_low_grade_paint_bucket_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -90,7 +89,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_low_grade_paint_bucket_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_low_grade_paint_bucket_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -108,7 +107,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 			// The same exception slot rule applies here: zero in, and non-zero only if the native
 			// call threw.
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_medium_storage_crate_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_medium_storage_crate_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -124,7 +123,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_medium_storage_crate_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_medium_storage_crate_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -140,7 +139,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_mid_grade_flooring_materials_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_mid_grade_flooring_materials_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			// If the native getter throws, this line propagates the exception and the conversion
 			// below is never reached.
 			Il2CppException.RaiseExceptionIfNecessary(val);
@@ -158,7 +157,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_mid_grade_flooring_materials_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_mid_grade_flooring_materials_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -174,7 +173,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_mid_grade_paint_bucket_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_mid_grade_paint_bucket_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -190,7 +189,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_mid_grade_paint_bucket_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_mid_grade_paint_bucket_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -208,7 +207,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 			IntPtr val = IntPtr.Zero;
 			// Static call with no arguments. A null argument array is valid only because this
 			// getter has no parameters.
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_pallet_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_pallet_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -224,7 +223,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_pallet_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_pallet_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -240,7 +239,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_refrigerator_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_refrigerator_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -256,7 +255,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_refrigerator_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_refrigerator_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -272,7 +271,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_rusted_barrel_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_rusted_barrel_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -288,7 +287,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_rusted_barrel_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_rusted_barrel_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -304,7 +303,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_secure_shelf_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_secure_shelf_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -320,7 +319,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_secure_shelf_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_secure_shelf_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -336,7 +335,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_secure_table_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_secure_table_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -352,7 +351,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_secure_table_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_secure_table_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -368,7 +367,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_shopping_basket_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_shopping_basket_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -384,7 +383,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_shopping_basket_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_shopping_basket_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -400,7 +399,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_slat_crate_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_slat_crate_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -416,7 +415,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_slat_crate_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_slat_crate_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -432,7 +431,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_small_storage_crate_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_small_storage_crate_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -448,7 +447,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_small_storage_crate_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_small_storage_crate_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -464,7 +463,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_special_item_unit_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_special_item_unit_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -480,7 +479,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_special_item_unit_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_special_item_unit_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -497,7 +496,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_supermarket_shelf_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_supermarket_shelf_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -513,7 +512,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_supermarket_shelf_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_supermarket_shelf_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -530,7 +529,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_supermarket_shelves_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_supermarket_shelves_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -546,7 +545,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_supermarket_shelves_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_supermarket_shelves_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -562,7 +561,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_supermarket_unit_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_supermarket_unit_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}
@@ -581,7 +580,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 			IntPtr val = IntPtr.Zero;
 			// The call and the check must stay in this order. Converting first would read a
 			// pointer that may be invalid if the getter threw.
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_supermarket_unit_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ScriptLocalization.NativeMethodInfoPtr_get_item_shop_supermarket_unit_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(val2);
 		}

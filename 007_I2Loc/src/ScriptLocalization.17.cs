@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Runtime;
 
 namespace I2.Loc;
@@ -15,10 +16,10 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			// The target is null (nint.Zero) because the native getter is static, and the argument
+			// The target is null (IntPtr.Zero) because the native getter is static, and the argument
 			// array is null because it takes no parameters. The method pointer is a static field
 			// declared with the rest of this partial class.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_shop_trolley_corpse_desc_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_shop_trolley_corpse_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			// This has to run before the result is used. When the native call fails, the result
 			// pointer carries no usable string, and this line turns the error into a managed
 			// exception thrown to the caller.
@@ -39,7 +40,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_shop_trolley_corpse_name_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_shop_trolley_corpse_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -50,7 +51,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_shop_weapon_rack_desc_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_shop_weapon_rack_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -61,7 +62,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_shop_weapon_rack_name_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_shop_weapon_rack_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -76,7 +77,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_stat_clip_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_stat_clip_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -87,7 +88,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_stat_damage_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_stat_damage_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -98,7 +99,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_stat_firerate_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_stat_firerate_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -113,7 +114,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_stat_is_auto_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_stat_is_auto_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -124,7 +125,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_stat_range_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_stat_range_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -135,7 +136,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_stat_recoil_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_stat_recoil_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -146,7 +147,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_stat_speed_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_stat_speed_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -161,7 +162,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_stat_throw_damage_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_stat_throw_damage_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -172,7 +173,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_stat_throw_range_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_stat_throw_range_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -188,7 +189,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_barrel_desc_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_barrel_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -199,7 +200,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_barrel_name_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_barrel_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -210,7 +211,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_dual_shelving_unit_desc_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_dual_shelving_unit_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -221,7 +222,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_dual_shelving_unit_name_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_dual_shelving_unit_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -232,7 +233,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_dumpster_barrel_desc_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_dumpster_barrel_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -243,7 +244,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_dumpster_barrel_name_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_dumpster_barrel_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -254,7 +255,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_flimsy_wooden_shelf_desc_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_flimsy_wooden_shelf_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -265,7 +266,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_flimsy_wooden_shelf_name_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_flimsy_wooden_shelf_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -276,7 +277,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_high_value_cabinet_desc_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_high_value_cabinet_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -287,7 +288,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_high_value_cabinet_name_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_high_value_cabinet_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -298,7 +299,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_long_secure_shelf_desc_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_long_secure_shelf_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -309,7 +310,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_long_secure_shelf_name_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_long_secure_shelf_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -320,7 +321,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_long_weapon_rack_desc_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_long_weapon_rack_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -331,7 +332,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_long_weapon_rack_name_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_long_weapon_rack_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -342,7 +343,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_pallet_desc_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_pallet_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -353,7 +354,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_pallet_name_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_pallet_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -364,7 +365,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_refrigerator_desc_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_refrigerator_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -375,7 +376,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_refrigerator_name_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_refrigerator_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -386,7 +387,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_secure_shelf_desc_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_secure_shelf_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -397,7 +398,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_secure_shelf_name_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_secure_shelf_name_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -412,7 +413,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_secure_table_desc_Public_Static_get_String_0, nint.Zero, (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_item_storage_secure_table_desc_Public_Static_get_String_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
-using UnityEngine.Video;
 namespace I2.Loc
 {
     public unsafe abstract partial class ScriptLocalization : Il2CppSystem.Object

@@ -4,9 +4,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.Globalization;
-using UnityEngine.Events;
-using UnityEngine.Rendering;
 
 using Object = UnityEngine.Object;
 using Il2CppInterop.Common;

@@ -31,7 +31,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 			// The instance pointer is zero because the native getter is static. The argument array
 			// is null because the getter takes no parameters. The method-info pointer must match
 			// this property's name, or a different entry of the table is returned with no error.
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_claire_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_claire_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			// This check has to come before the string is converted. When the native getter
 			// throws, the returned pointer does not refer to a valid string, and converting it
 			// first could read an invalid object. The native exception is raised here as a managed
@@ -57,7 +57,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 			// The exception slot must be zero before the call, so that a value left in it can only
 			// have come from the native getter throwing.
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_clarissa_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_clarissa_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			// The check comes before conversion, because the returned pointer is not usable when
 			// the native getter threw.
 			Il2CppException.RaiseExceptionIfNecessary(val);
@@ -76,7 +76,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_clark_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_clark_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			// Throw before converting, for the same reason as in the getters above.
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -94,7 +94,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_clayton_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_clayton_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -111,7 +111,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_clifford_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_clifford_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -128,7 +128,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_cody_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_cody_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -144,7 +144,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_colin_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_colin_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -160,7 +160,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_colleen_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_colleen_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -176,7 +176,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_connor_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_connor_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -192,7 +192,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_courtney_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_courtney_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -208,7 +208,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_craig_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_craig_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -225,7 +225,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_crystal_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_crystal_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -241,7 +241,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_curtis_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_curtis_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -257,7 +257,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_cynthia_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_cynthia_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -274,7 +274,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_daisy_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_daisy_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -290,7 +290,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_damian_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_damian_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -308,7 +308,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_daniel_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_daniel_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -325,7 +325,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_danielle_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_danielle_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -341,7 +341,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_danny_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_danny_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -357,7 +357,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_darren_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_darren_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -373,7 +373,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_david_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_david_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -389,7 +389,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_dean_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_dean_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -405,7 +405,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_deborah_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_deborah_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -421,7 +421,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_delilah_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_delilah_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -437,7 +437,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_denise_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_denise_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -454,7 +454,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_dennis_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_dennis_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -470,7 +470,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_derek_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_derek_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -486,7 +486,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_destiny_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_destiny_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -502,7 +502,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_diane_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_diane_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -518,7 +518,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_dolores_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_dolores_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -534,7 +534,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_dominic_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_dominic_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -550,7 +550,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_donna_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_donna_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -566,7 +566,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_dorothy_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_dorothy_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -582,7 +582,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_douglas_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_douglas_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -599,7 +599,7 @@ public abstract partial class ScriptLocalization : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr val = System.IntPtr.Zero;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_dustin_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, ref val);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mob_name_dustin_Public_Static_get_String_0, System.IntPtr.Zero, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}

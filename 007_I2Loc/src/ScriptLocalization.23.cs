@@ -6,8 +6,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppSystem.Collections;
-using Il2CppSystem.Linq;
 using UnityEngine;
 using Object = UnityEngine.Object;
 

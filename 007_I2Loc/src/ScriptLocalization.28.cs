@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 namespace I2.Loc
 {
     public abstract partial class ScriptLocalization : Il2CppSystem.Object

@@ -3,12 +3,8 @@ using System.Diagnostics.CodeAnalysis;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.IO;
 using Il2CppSystem.Reflection;
-using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Runtime.InteropServices;
 using UnityEngine;
-using UnityEngine.UI;
 using IntPtr = System.IntPtr;
 
 namespace I2.Loc;

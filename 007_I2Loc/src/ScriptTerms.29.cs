@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem;
-using Il2CppSystem.Collections.Generic;
 
 namespace I2.Loc;
 

@@ -2,17 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
-using Il2CppSystem.Collections;
-using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.ComponentModel;
-using Il2CppSystem.Diagnostics;
-using Il2CppSystem.Globalization;
-using Il2CppSystem.IO;
 using Il2CppSystem.Reflection;
-using Il2CppSystem.Runtime.InteropServices;
-using Il2CppSystem.Security.Cryptography;
-using Il2CppSystem.Text;
-using Il2CppSystem.Text.RegularExpressions;
 #pragma warning disable CS0067
 #pragma warning disable CS0108
 #pragma warning disable CS0114

@@ -323,7 +323,7 @@ namespace Il2CppInterop.Runtime
         /// The native bodies are the host's: nothing runs, the result is a blank object (a value
         /// result unboxes to its default) and no exception is raised.
         /// </summary>
-        public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
+        public static IntPtr il2cpp_runtime_invoke(IntPtr method, nint obj, void** param, out IntPtr exc)
         {
             Refuse(method, "method");
             exc = IntPtr.Zero;

@@ -1,0 +1,25 @@
+// Stand-in for Il2CppInterop.Runtime.Injection.ClassInjector: registers a managed class that
+// derives from a wrapper as a native class of the in-memory runtime, and gives each new instance
+// a blank native object of that class.
+using System;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Il2CppInterop.Runtime.Injection
+{
+    public static class ClassInjector
+    {
+        public static void RegisterTypeInIl2Cpp<T>() where T : class
+        {
+            if (Il2CppClassPointerStore<T>.NativeClassPtr != IntPtr.Zero) return;
+            var type = typeof(T);
+            Il2CppClassPointerStore<T>.NativeClassPtr = IL2CPP.GetIl2CppClass(type.Assembly.GetName().Name + ".dll", type.Namespace, type.Name);
+        }
+
+        /// <summary>A new native object of a registered class; an unregistered one is refused.</summary>
+        public static IntPtr DerivedConstructorPointer<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+
+        public static void DerivedConstructorBody(Il2CppObjectBase objectBase)
+        {
+        }
+    }
+}
