@@ -38,8 +38,10 @@ namespace Tests
                     unjoined.Add($"{type.FullName}: {e.InnerException?.Message}");
                     continue;
                 }
+                // A static class is no type argument in C#: its class is checked through its handles,
+                // which a zero class would leave unresolved.
                 var store = typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr");
-                if ((IntPtr)store.GetValue(null) == IntPtr.Zero) unjoined.Add($"{type.FullName}: class");
+                if (!(type.IsAbstract && type.IsSealed) && (IntPtr)store.GetValue(null) == IntPtr.Zero) unjoined.Add($"{type.FullName}: class");
                 foreach (var handle in handles)
                     if ((IntPtr)handle.GetValue(null) == IntPtr.Zero) unjoined.Add($"{type.FullName}.{handle.Name}");
             }

@@ -16,7 +16,7 @@ namespace Coffee.UISoftMask
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
             // The abstract interface slot is resolved against this object's runtime class, so the
             // implementing override runs.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Register_Public_Abstract_Virtual_New_Void_MaskingShapeContainer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Register_Public_Abstract_Virtual_New_Void_MaskingShapeContainer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             // Native exceptions come back through num and are rethrown here as managed ones.
             Il2CppException.RaiseExceptionIfNecessary(num);
         }

@@ -17,6 +17,15 @@ public static class AsyncOperationAwaitableExtensions
 {
     private static readonly unsafe nint NativeMethodInfoPtr_GetAwaiter_Public_Static_Awaiter_AsyncOperation_0;
 
+    static AsyncOperationAwaitableExtensions()
+    {
+        // A static class is no type argument, so its native class is held only to find the method,
+        // which no token is recorded for: it is found by its name and signature.
+        nint klass = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "AsyncOperationAwaitableExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_GetAwaiter_Public_Static_Awaiter_AsyncOperation_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetAwaiter", "UnityEngine.Awaitable/Awaiter", "UnityEngine.AsyncOperation");
+    }
+
     [CallerCount(0)]
     [CachedScanResults(
         RefRangeStart = 0,

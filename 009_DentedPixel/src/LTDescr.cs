@@ -309,4 +309,128 @@ public partial class LTDescr : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__setTextAlpha_b__94_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
+
+	private static readonly IntPtr NativeMethodInfoPtr__setMoveLocalZ_b__78_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setMoveLocalZ_b__78_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setMoveCurved_b__81_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setMoveCurvedLocal_b__82_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setMoveSpline_b__83_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setMoveSplineLocal_b__84_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setScaleX_b__85_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setScaleX_b__85_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setScaleY_b__86_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setScaleY_b__86_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setScaleZ_b__87_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setScaleZ_b__87_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateX_b__88_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateX_b__88_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateY_b__89_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateY_b__89_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateZ_b__90_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateZ_b__90_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateAround_b__91_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateAround_b__91_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateAroundLocal_b__92_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateAroundLocal_b__92_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setAlpha_b__93_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setAlpha_b__93_2_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setAlpha_b__93_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setTextAlpha_b__94_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setTextAlpha_b__94_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setAlphaVertex_b__95_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setAlphaVertex_b__95_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setColor_b__96_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setColor_b__96_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCallbackColor_b__97_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCallbackColor_b__97_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setTextColor_b__98_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setTextColor_b__98_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasAlpha_b__99_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasAlpha_b__99_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasGroupAlpha_b__100_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasGroupAlpha_b__100_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasColor_b__101_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasColor_b__101_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveX_b__102_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveX_b__102_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveY_b__103_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveY_b__103_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveZ_b__104_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveZ_b__104_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasRotateAround_b__106_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasRotateAroundLocal_b__107_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasPlaySprite_b__108_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasPlaySprite_b__108_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasMove_b__109_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasMove_b__109_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasScale_b__110_0_Private_Void_0;
+
+	static LTDescr()
+	{
+		Il2CppClassPointerStore<LTDescr>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DentedPixel", "LTDescr");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LTDescr>.NativeClassPtr);
+		// No token is recorded for these callbacks, so each is found by its name and signature.
+		IntPtr klass = Il2CppClassPointerStore<LTDescr>.NativeClassPtr;
+		NativeMethodInfoPtr__setMoveLocalZ_b__78_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setMoveLocalZ>b__78_0", "System.Void");
+		NativeMethodInfoPtr__setMoveLocalZ_b__78_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setMoveLocalZ>b__78_1", "System.Void");
+		NativeMethodInfoPtr__setMoveCurved_b__81_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setMoveCurved>b__81_0", "System.Void");
+		NativeMethodInfoPtr__setMoveCurvedLocal_b__82_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setMoveCurvedLocal>b__82_0", "System.Void");
+		NativeMethodInfoPtr__setMoveSpline_b__83_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setMoveSpline>b__83_0", "System.Void");
+		NativeMethodInfoPtr__setMoveSplineLocal_b__84_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setMoveSplineLocal>b__84_0", "System.Void");
+		NativeMethodInfoPtr__setScaleX_b__85_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setScaleX>b__85_0", "System.Void");
+		NativeMethodInfoPtr__setScaleX_b__85_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setScaleX>b__85_1", "System.Void");
+		NativeMethodInfoPtr__setScaleY_b__86_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setScaleY>b__86_0", "System.Void");
+		NativeMethodInfoPtr__setScaleY_b__86_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setScaleY>b__86_1", "System.Void");
+		NativeMethodInfoPtr__setScaleZ_b__87_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setScaleZ>b__87_0", "System.Void");
+		NativeMethodInfoPtr__setScaleZ_b__87_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setScaleZ>b__87_1", "System.Void");
+		NativeMethodInfoPtr__setRotateX_b__88_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setRotateX>b__88_0", "System.Void");
+		NativeMethodInfoPtr__setRotateX_b__88_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setRotateX>b__88_1", "System.Void");
+		NativeMethodInfoPtr__setRotateY_b__89_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setRotateY>b__89_0", "System.Void");
+		NativeMethodInfoPtr__setRotateY_b__89_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setRotateY>b__89_1", "System.Void");
+		NativeMethodInfoPtr__setRotateZ_b__90_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setRotateZ>b__90_0", "System.Void");
+		NativeMethodInfoPtr__setRotateZ_b__90_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setRotateZ>b__90_1", "System.Void");
+		NativeMethodInfoPtr__setRotateAround_b__91_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setRotateAround>b__91_0", "System.Void");
+		NativeMethodInfoPtr__setRotateAround_b__91_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setRotateAround>b__91_1", "System.Void");
+		NativeMethodInfoPtr__setRotateAroundLocal_b__92_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setRotateAroundLocal>b__92_0", "System.Void");
+		NativeMethodInfoPtr__setRotateAroundLocal_b__92_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setRotateAroundLocal>b__92_1", "System.Void");
+		NativeMethodInfoPtr__setAlpha_b__93_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setAlpha>b__93_0", "System.Void");
+		NativeMethodInfoPtr__setAlpha_b__93_2_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setAlpha>b__93_2", "System.Void");
+		NativeMethodInfoPtr__setAlpha_b__93_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setAlpha>b__93_1", "System.Void");
+		NativeMethodInfoPtr__setTextAlpha_b__94_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setTextAlpha>b__94_0", "System.Void");
+		NativeMethodInfoPtr__setTextAlpha_b__94_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setTextAlpha>b__94_1", "System.Void");
+		NativeMethodInfoPtr__setAlphaVertex_b__95_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setAlphaVertex>b__95_0", "System.Void");
+		NativeMethodInfoPtr__setAlphaVertex_b__95_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setAlphaVertex>b__95_1", "System.Void");
+		NativeMethodInfoPtr__setColor_b__96_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setColor>b__96_0", "System.Void");
+		NativeMethodInfoPtr__setColor_b__96_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setColor>b__96_1", "System.Void");
+		NativeMethodInfoPtr__setCallbackColor_b__97_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCallbackColor>b__97_0", "System.Void");
+		NativeMethodInfoPtr__setCallbackColor_b__97_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCallbackColor>b__97_1", "System.Void");
+		NativeMethodInfoPtr__setTextColor_b__98_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setTextColor>b__98_0", "System.Void");
+		NativeMethodInfoPtr__setTextColor_b__98_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setTextColor>b__98_1", "System.Void");
+		NativeMethodInfoPtr__setCanvasAlpha_b__99_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasAlpha>b__99_0", "System.Void");
+		NativeMethodInfoPtr__setCanvasAlpha_b__99_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasAlpha>b__99_1", "System.Void");
+		NativeMethodInfoPtr__setCanvasGroupAlpha_b__100_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasGroupAlpha>b__100_0", "System.Void");
+		NativeMethodInfoPtr__setCanvasGroupAlpha_b__100_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasGroupAlpha>b__100_1", "System.Void");
+		NativeMethodInfoPtr__setCanvasColor_b__101_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasColor>b__101_0", "System.Void");
+		NativeMethodInfoPtr__setCanvasColor_b__101_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasColor>b__101_1", "System.Void");
+		NativeMethodInfoPtr__setCanvasMoveX_b__102_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasMoveX>b__102_0", "System.Void");
+		NativeMethodInfoPtr__setCanvasMoveX_b__102_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasMoveX>b__102_1", "System.Void");
+		NativeMethodInfoPtr__setCanvasMoveY_b__103_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasMoveY>b__103_0", "System.Void");
+		NativeMethodInfoPtr__setCanvasMoveY_b__103_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasMoveY>b__103_1", "System.Void");
+		NativeMethodInfoPtr__setCanvasMoveZ_b__104_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasMoveZ>b__104_0", "System.Void");
+		NativeMethodInfoPtr__setCanvasMoveZ_b__104_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasMoveZ>b__104_1", "System.Void");
+		NativeMethodInfoPtr__setCanvasRotateAround_b__106_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasRotateAround>b__106_0", "System.Void");
+		NativeMethodInfoPtr__setCanvasRotateAroundLocal_b__107_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasRotateAroundLocal>b__107_0", "System.Void");
+		NativeMethodInfoPtr__setCanvasPlaySprite_b__108_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasPlaySprite>b__108_0", "System.Void");
+		NativeMethodInfoPtr__setCanvasPlaySprite_b__108_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasPlaySprite>b__108_1", "System.Void");
+		NativeMethodInfoPtr__setCanvasMove_b__109_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasMove>b__109_0", "System.Void");
+		NativeMethodInfoPtr__setCanvasMove_b__109_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasMove>b__109_1", "System.Void");
+		NativeMethodInfoPtr__setCanvasScale_b__110_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasScale>b__110_0", "System.Void");
+	}
+
+	/// <summary>
+	/// Wraps an existing native tween, as Il2CppObjectPool does for the views that hold one.
+	/// </summary>
+	public LTDescr(IntPtr pointer) : base(pointer)
+	{
+	}
 }

@@ -35,7 +35,7 @@ namespace Priority_Queue
         IntPtr exc = IntPtr.Zero;
         // The native getter takes no arguments, so the argument array is null.
         void** intPtr2 = null;
-        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FastPriorityQueueNode.NativeMethodInfoPtr_get_Priority_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), intPtr2, ref exc);
+        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FastPriorityQueueNode.NativeMethodInfoPtr_get_Priority_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), intPtr2, out exc);
         // Turns a native exception thrown by the getter into a managed one. Without this the unbox
         // below would read from a null result.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -55,7 +55,7 @@ namespace Priority_Queue
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         IntPtr exc = IntPtr.Zero;
         void** intPtr2 = null;
-        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FastPriorityQueueNode.NativeMethodInfoPtr_get_QueueIndex_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), intPtr2, ref exc);
+        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FastPriorityQueueNode.NativeMethodInfoPtr_get_QueueIndex_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), intPtr2, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // Same pattern as Priority: the int comes back boxed and is unboxed after the exception
         // check.
@@ -92,7 +92,7 @@ namespace Priority_Queue
     {
       IntPtr exc = (IntPtr)0;
       void** intPtr = null;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FastPriorityQueueNode.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), intPtr, ref exc);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FastPriorityQueueNode.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), intPtr, out exc);
       // If the native constructor throws, the wrapper object already exists but the exception
       // still reaches the caller.
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

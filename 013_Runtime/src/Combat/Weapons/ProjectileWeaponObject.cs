@@ -1,5 +1,6 @@
 using System;
 using Combat.Weapons.Data;
+using DentedPixel;
 using Runtime.Audio;
 using UnityEngine;
 

@@ -1,5 +1,6 @@
 #pragma warning disable CS0109
 using System;
+using DentedPixel;
 using I2.Loc;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -216,7 +216,7 @@ namespace Runtime.Progression.Skills.Views
         }
         
         // LTDescr _canUnlockTween;
-        public unsafe global::LTDescr _canUnlockTween
+        public unsafe global::DentedPixel.LTDescr _canUnlockTween
         {
             get
             {
@@ -224,7 +224,7 @@ namespace Runtime.Progression.Skills.Views
                 global::System.IntPtr other = *(global::System.IntPtr*)one;
                 // The tween descriptor may be absent, in which case the slot is zero and null
                 // comes back; callers must handle null before touching the tween.
-                return other == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::LTDescr>(other);
+                return other == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DentedPixel.LTDescr>(other);
             }
             set
             {

@@ -1,3 +1,4 @@
+using DentedPixel;
 using Runtime.Progression.Skills.Nodes;
 using UnityEngine;
 
