@@ -1,14 +1,11 @@
 using System;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using Input = UnityEngine.Input;
 
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Common.Attributes;
 
 /// <summary>

@@ -6,7 +6,6 @@ using System;
 using System.Linq.Expressions;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 
 public sealed unsafe class LocalizationContext : LocalizationSource

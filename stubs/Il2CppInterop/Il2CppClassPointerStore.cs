@@ -1,6 +1,6 @@
 // Stand-in for Il2CppInterop.Runtime.Il2CppClassPointerStore<T>: the native class of a managed
 // type. Reading it first runs the type's static constructor, which stores the pointer; the
-// runtime's own System types are looked up by name.
+// runtime's own System types and enums are looked up by name.
 using System;
 using System.Runtime.CompilerServices;
 
@@ -16,6 +16,9 @@ namespace Il2CppInterop.Runtime
             if (!type.IsEnum) RuntimeHelpers.RunClassConstructor(type.TypeHandle);
             if (_nativeClassPtr == IntPtr.Zero && (type.IsPrimitive || type == typeof(string) || type == typeof(void)))
                 NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", type.Namespace, type.Name);
+            // An enum has no static constructor of its own: its native class is found by its name.
+            else if (_nativeClassPtr == IntPtr.Zero && type.IsEnum)
+                NativeClassPtr = IL2CPP.GetIl2CppClass(type.Assembly.GetName().Name + ".dll", type.Namespace, type.Name);
         }
 
         public static IntPtr NativeClassPtr

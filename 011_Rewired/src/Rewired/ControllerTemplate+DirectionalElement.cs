@@ -1,6 +1,5 @@
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Rewired;
 using System;
 using Il2CppInterop.Runtime.InteropTypes;

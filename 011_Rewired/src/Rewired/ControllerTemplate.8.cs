@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
-using Rewired.ControllerTemplateExtensions;
 using Rewired.Data.Mapping;
 using Rewired.Utils;
 using Rewired.Utils.Interfaces;

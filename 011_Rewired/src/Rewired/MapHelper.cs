@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.UI;
 using static Rewired.Utils.Classes.CodeHelper;
 
 #pragma warning disable CS1591

@@ -3,14 +3,11 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Rewired.Config;
-using Rewired.Crosscutting;
 using Rewired.Data;
 using Rewired.Data.Mapping;
 using Rewired.Interfaces;
 using Rewired.Utils;
-using Rewired.Utils.Libraries.TinyJson;
 using UnityEngine;
-using UnityEngine.UI;
 
 namespace Rewired
 {

@@ -6,16 +6,11 @@ using Il2CppInterop.Runtime.Runtime;
 using Rewired.Utils.Classes;
 using System.Collections;
 using Rewired.Utils.Interfaces;
-using Rewired.UI;
 using Rewired.Data;
 using Rewired.Data.Mapping;
 using Rewired.Interfaces;
 using Rewired.Config;
-using Rewired.Integration.UnityUI;
-using Rewired.ComponentControls.Effects;
 using Rewired.Utils;
-using Rewired.Dev;
-using Rewired.ComponentControls.Data;
 using Rewired.ComponentControls;
 using Rewired.Platforms;
 

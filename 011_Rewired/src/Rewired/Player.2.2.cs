@@ -1,9 +1,7 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using System;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 
 namespace Rewired;
 

@@ -7,15 +7,10 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Runtime.InteropServices;
-using Il2CppSystem.Xml;
-using Il2CppInterop.Runtime.Injection;
 using System;
 using System.Collections.Generic;
 
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.UI;
 
 namespace Rewired
 {

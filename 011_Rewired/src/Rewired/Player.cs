@@ -1,7 +1,6 @@
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Reflection;
 using System;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

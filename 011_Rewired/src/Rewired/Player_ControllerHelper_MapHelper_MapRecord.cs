@@ -1,19 +1,9 @@
 using System;
 using Rewired;
-using ND;
 using UnityEngine;
-using Rewired.UI;
 using Rewired.Utils.Interfaces;
 using Il2CppInterop.Runtime;
 using Rewired.ComponentControls;
-using Rewired.Demos;
-using Rewired.State;
-using Rewired.Integration.UnityUI;
-using Rewired.UI.CGUI;
-using Rewired.UI.ControlMapper;
-using Rewired.UI.MouseKeyboard;
-using Rewired.Integration.UnityUI.DOTween;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace Rewired

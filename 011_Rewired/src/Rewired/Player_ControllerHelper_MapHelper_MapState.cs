@@ -6,7 +6,6 @@ using Rewired;
 using Rewired.Utils.Interfaces;
 using UnityEngine;
 using Object = Il2CppSystem.Object;
-using String = Il2CppSystem.String;
 
 namespace Rewired
 {

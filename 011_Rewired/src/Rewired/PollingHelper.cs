@@ -1,10 +1,8 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using Rewired.Utils.Classes;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 
 namespace Rewired;
 

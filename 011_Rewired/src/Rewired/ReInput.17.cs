@@ -6,10 +6,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Rewired.Data.Mapping;
-using Rewired.UI.ControlMapper;
 using Rewired.Utils;
 using Rewired.Utils.Classes;
-using Rewired.Utils.Libraries.TinyJson;
 using UnityEngine;
 
 namespace Rewired;

@@ -6,15 +6,12 @@ using UnityEngine;
 using Rewired;
 using Rewired.Data.Mapping;
 using Rewired.Config;
-using Rewired.ControllerExtensions;
 using Rewired.Interfaces;
 using Rewired.Utils;
 using Rewired.Data;
 using Rewired.Data.Mapping;
 using Rewired.Platforms;
 using Rewired.Utils.Interfaces;
-using Rewired.Utils.Libraries.TinyJson;
-using Rewired.Error;
 using Rewired.Internal;
 
 namespace Rewired

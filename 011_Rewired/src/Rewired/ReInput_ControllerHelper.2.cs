@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Rewired;
 using Rewired.Utils;
 using Rewired.Utils.Classes;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Common.Attributes;
 
 #pragma warning disable CS0169, CS0649, CS1591, CS0108

@@ -5,26 +5,15 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Rewired;
-using Rewired.AccountSystems;
 using Rewired.Config;
-using Rewired.ControllerExtensions;
-using Rewired.Custom;
 using Rewired.Data;
 using Rewired.Data.Mapping;
-using Rewired.HID;
 using Rewired.Interfaces;
 using Rewired.Internal;
-using Rewired.Joysticks;
 using Rewired.Platforms;
 using Rewired.Utils;
 using Rewired.Utils.Interfaces;
-using Rewired.Utils.Libraries.TinyJson;
-using Rewired.Utils.Platforms.Windows;
-using Rewired.Utils.Platforms.Windows.XInput;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 
 namespace Rewired;
 

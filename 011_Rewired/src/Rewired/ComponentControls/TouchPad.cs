@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.Events;
 using Rewired.Utils;
 using Rewired.Utils.Interfaces;
 

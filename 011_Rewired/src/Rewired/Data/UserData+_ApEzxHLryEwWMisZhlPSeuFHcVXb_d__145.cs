@@ -14,15 +14,9 @@ using Rewired.Utils.Classes.Data;
 using Rewired.Utils.Classes.Utility;
 using Rewired.Internal;
 using Rewired.Config;
-using Rewired.Controllers;
 using Rewired.ComponentControls;
-using Rewired.ComponentControls.Effects;
-using Rewired.ComponentControls.Data;
-using Rewired.AutoAssign;
-using Rewired.Integration.UnityUI;
 using Il2CppObjectBase = Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase;
 using Il2CppSystem.Collections;
-using Il2CppSystem.Xml;
 using SysMathf = System.Math;
 
 namespace Rewired.Data

@@ -1,6 +1,5 @@
 #pragma warning disable CS0109
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -9,12 +8,9 @@ using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Rewired;
-using Rewired.DataStores;
-using Rewired.ExternalTools;
 using Rewired.Interfaces;
 using Rewired.Platforms.Custom;
 using Rewired.Utils;
-using Rewired.Utils.Attributes;
 using Rewired.Utils.Interfaces;
 using System;
 using System.Runtime.CompilerServices;

@@ -1,9 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 namespace Rewired.Utils
 {

@@ -1,0 +1,15 @@
+using System;
+using Il2CppInterop.Runtime;
+
+public class LocalizedString : Il2CppSystem.Object
+{
+	static LocalizedString()
+	{
+		Il2CppClassPointerStore<LocalizedString>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "LocalizedString");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LocalizedString>.NativeClassPtr);
+	}
+
+	public LocalizedString(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Rewired
+{
+	[Flags]
+	public enum ButtonStateFlags : int
+	{
+	}
+}

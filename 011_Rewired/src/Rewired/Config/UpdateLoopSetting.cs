@@ -1,0 +1,8 @@
+using System;
+
+namespace Rewired.Config
+{
+	public enum UpdateLoopSetting : int
+	{
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+	public class CustomController : Il2CppSystem.Object
+	{
+		static CustomController()
+		{
+			Il2CppClassPointerStore<CustomController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "CustomController");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CustomController>.NativeClassPtr);
+		}
+
+		public CustomController(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+	public class InputBehavior : Il2CppSystem.Object
+	{
+		static InputBehavior()
+		{
+			Il2CppClassPointerStore<InputBehavior>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "InputBehavior");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputBehavior>.NativeClassPtr);
+		}
+
+		public InputBehavior(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+	public class Joystick : Il2CppSystem.Object
+	{
+		static Joystick()
+		{
+			Il2CppClassPointerStore<Joystick>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "Joystick");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Joystick>.NativeClassPtr);
+		}
+
+		public Joystick(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

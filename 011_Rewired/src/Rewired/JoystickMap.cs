@@ -1,0 +1,18 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+	public class JoystickMap : Il2CppSystem.Object
+	{
+		static JoystickMap()
+		{
+			Il2CppClassPointerStore<JoystickMap>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "JoystickMap");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JoystickMap>.NativeClassPtr);
+		}
+
+		public JoystickMap(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Rewired.Platforms
+{
+	public enum WindowsUWPPrimaryInputSource : int
+	{
+	}
+}

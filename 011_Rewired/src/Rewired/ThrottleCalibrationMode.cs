@@ -1,0 +1,8 @@
+using System;
+
+namespace Rewired
+{
+	public enum ThrottleCalibrationMode : int
+	{
+	}
+}

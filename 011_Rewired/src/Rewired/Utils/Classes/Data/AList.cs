@@ -1,0 +1,20 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Rewired.Utils.Classes.Data
+{
+	public class AList<T> : Il2CppSystem.Object
+	{
+		static AList()
+		{
+			IntPtr open = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Utils.Classes.Data", "AList`1");
+			Il2CppClassPointerStore<AList<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(open)).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppType.Of<T>() })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AList<T>>.NativeClassPtr);
+		}
+
+		public AList(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

@@ -1,0 +1,16 @@
+// Stand-in for Il2CppSystem.Collections.IList of the runtime's mscorlib: a native object of that class, with no behaviour of its own.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem.Collections
+{
+    public class IList : Il2CppSystem.Object
+    {
+        static IList()
+        {
+            Il2CppClassPointerStore<IList>.NativeClassPtr = GenericClass.Of("System.Collections", "IList");
+        }
+
+        public IList(IntPtr pointer) : base(pointer) { }
+    }
+}
