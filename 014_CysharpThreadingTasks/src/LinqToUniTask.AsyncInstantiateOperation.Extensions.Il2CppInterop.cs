@@ -13,6 +13,20 @@ namespace Cysharp.Threading.Tasks
         private static readonly nint NativeMethodInfoPtr_WithCancellation_Public_Static_UniTask_1_Il2CppArrayBase_1_T_AsyncInstantiateOperation_1_T_CancellationToken_Boolean_0;
         
         private static readonly nint NativeMethodInfoPtr_ToUniTask_Public_Static_UniTask_1_Il2CppArrayBase_1_T_AsyncInstantiateOperation_1_T_IProgress_1_Single_PlayerLoopTiming_CancellationToken_Boolean_0;
+
+        static AsyncInstantiateOperationExtensions()
+        {
+            // A static class is no type argument, so its native class is held here only to find
+            // its methods, for which no token is recorded: they are found by name and signature.
+            nint klass = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "AsyncInstantiateOperationExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_WithCancellation_Public_Static_UniTask_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "WithCancellation", "Cysharp.Threading.Tasks.UniTask<UnityEngine.Object[]>", "UnityEngine.AsyncInstantiateOperation", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_WithCancellation_Public_Static_UniTask_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_CancellationToken_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "WithCancellation", "Cysharp.Threading.Tasks.UniTask<UnityEngine.Object[]>", "UnityEngine.AsyncInstantiateOperation", "System.Threading.CancellationToken", "System.Boolean");
+            NativeMethodInfoPtr_ToUniTask_Public_Static_UniTask_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_IProgress_1_Single_PlayerLoopTiming_CancellationToken_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "ToUniTask", "Cysharp.Threading.Tasks.UniTask<UnityEngine.Object[]>", "UnityEngine.AsyncInstantiateOperation", "System.IProgress<System.Single>", "Cysharp.Threading.Tasks.PlayerLoopTiming", "System.Threading.CancellationToken", "System.Boolean");
+            NativeMethodInfoPtr_WithCancellation_Public_Static_UniTask_1_Il2CppArrayBase_1_T_AsyncInstantiateOperation_1_T_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, true, "WithCancellation", "Cysharp.Threading.Tasks.UniTask<T[]>", "UnityEngine.AsyncInstantiateOperation<T>", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_WithCancellation_Public_Static_UniTask_1_Il2CppArrayBase_1_T_AsyncInstantiateOperation_1_T_CancellationToken_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, true, "WithCancellation", "Cysharp.Threading.Tasks.UniTask<T[]>", "UnityEngine.AsyncInstantiateOperation<T>", "System.Threading.CancellationToken", "System.Boolean");
+            NativeMethodInfoPtr_ToUniTask_Public_Static_UniTask_1_Il2CppArrayBase_1_T_AsyncInstantiateOperation_1_T_IProgress_1_Single_PlayerLoopTiming_CancellationToken_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, true, "ToUniTask", "Cysharp.Threading.Tasks.UniTask<T[]>", "UnityEngine.AsyncInstantiateOperation<T>", "System.IProgress<System.Single>", "Cysharp.Threading.Tasks.PlayerLoopTiming", "System.Threading.CancellationToken", "System.Boolean");
+        }
         
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 803662, XrefRangeEnd = 803663, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -29,7 +43,7 @@ namespace Cysharp.Threading.Tasks
             args[1] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) cancellationToken));
             // The method is static on the native side, so the instance argument is zero. The value
             // is the pointer stored for this T, not one shared across instantiations.
-            global::System.IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.MethodInfoStoreGeneric_WithCancellation_Public_Static_UniTask_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_CancellationToken_0<T>.Pointer, global::System.IntPtr.Zero, (void**) args, out exception);
+            global::System.IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.NativeMethodInfoPtr_WithCancellation_Public_Static_UniTask_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_CancellationToken_0, global::System.IntPtr.Zero, (void**) args, out exception);
             // A native exception left in the out slot is rethrown here as a managed exception,
             // before the returned pointer is used.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -64,26 +78,51 @@ namespace Cysharp.Threading.Tasks
         private sealed class MethodInfoStoreGeneric_WithCancellation_Public_Static_UniTask_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_CancellationToken_0<T>
         {
             internal static nint Pointer;
+
+            static MethodInfoStoreGeneric_WithCancellation_Public_Static_UniTask_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_CancellationToken_0()
+            {
+                Pointer = UniTask.GenericMethod(NativeMethodInfoPtr_WithCancellation_Public_Static_UniTask_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_CancellationToken_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr);
+            }
         }
 
         private sealed class MethodInfoStoreGeneric_WithCancellation_Public_Static_UniTask_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_CancellationToken_Boolean_0<T>
         {
             internal static nint Pointer;
+
+            static MethodInfoStoreGeneric_WithCancellation_Public_Static_UniTask_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_CancellationToken_Boolean_0()
+            {
+                Pointer = UniTask.GenericMethod(NativeMethodInfoPtr_WithCancellation_Public_Static_UniTask_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_CancellationToken_Boolean_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr);
+            }
         }
 
         private sealed class MethodInfoStoreGeneric_WithCancellation_Public_Static_UniTask_1_Il2CppArrayBase_1_T_AsyncInstantiateOperation_1_T_CancellationToken_0<T>
         {
             internal static nint Pointer;
+
+            static MethodInfoStoreGeneric_WithCancellation_Public_Static_UniTask_1_Il2CppArrayBase_1_T_AsyncInstantiateOperation_1_T_CancellationToken_0()
+            {
+                Pointer = UniTask.GenericMethod(NativeMethodInfoPtr_WithCancellation_Public_Static_UniTask_1_Il2CppArrayBase_1_T_AsyncInstantiateOperation_1_T_CancellationToken_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr);
+            }
         }
 
         private sealed class MethodInfoStoreGeneric_WithCancellation_Public_Static_UniTask_1_Il2CppArrayBase_1_T_AsyncInstantiateOperation_1_T_CancellationToken_Boolean_0<T>
         {
             internal static nint Pointer;
+
+            static MethodInfoStoreGeneric_WithCancellation_Public_Static_UniTask_1_Il2CppArrayBase_1_T_AsyncInstantiateOperation_1_T_CancellationToken_Boolean_0()
+            {
+                Pointer = UniTask.GenericMethod(NativeMethodInfoPtr_WithCancellation_Public_Static_UniTask_1_Il2CppArrayBase_1_T_AsyncInstantiateOperation_1_T_CancellationToken_Boolean_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr);
+            }
         }
 
         private sealed class MethodInfoStoreGeneric_ToUniTask_Public_Static_UniTask_1_Il2CppArrayBase_1_T_AsyncInstantiateOperation_1_T_IProgress_1_Single_PlayerLoopTiming_CancellationToken_Boolean_0<T>
         {
             internal static nint Pointer;
+
+            static MethodInfoStoreGeneric_ToUniTask_Public_Static_UniTask_1_Il2CppArrayBase_1_T_AsyncInstantiateOperation_1_T_IProgress_1_Single_PlayerLoopTiming_CancellationToken_Boolean_0()
+            {
+                Pointer = UniTask.GenericMethod(NativeMethodInfoPtr_ToUniTask_Public_Static_UniTask_1_Il2CppArrayBase_1_T_AsyncInstantiateOperation_1_T_IProgress_1_Single_PlayerLoopTiming_CancellationToken_Boolean_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr);
+            }
         }
 
         /// <summary>
@@ -210,6 +249,35 @@ namespace Cysharp.Threading.Tasks
             /// Wraps an existing native object without running any native constructor; used when
             /// the runtime hands back a pointer.
             /// </summary>
+            static AsyncInstantiateOperationConfiguredSource()
+            {
+                // No tokens are recorded for this class: its fields and methods are found by name.
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.AsyncInstantiateOperationConfiguredSource>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "AsyncInstantiateOperationExtensions"), "AsyncInstantiateOperationConfiguredSource");
+                nint klass = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.AsyncInstantiateOperationConfiguredSource>.NativeClassPtr;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+                NativeFieldInfoPtr_pool = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "pool");
+                NativeFieldInfoPtr_nextNode = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "nextNode");
+                NativeFieldInfoPtr_asyncOperation = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "asyncOperation");
+                NativeFieldInfoPtr_progress = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "progress");
+                NativeFieldInfoPtr_cancellationToken = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "cancellationToken");
+                NativeFieldInfoPtr_cancellationTokenRegistration = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "cancellationTokenRegistration");
+                NativeFieldInfoPtr_cancelImmediately = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "cancelImmediately");
+                NativeFieldInfoPtr_completed = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "completed");
+                NativeFieldInfoPtr_core = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "core");
+                NativeFieldInfoPtr_continuationAction = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "continuationAction");
+                NativeMethodInfoPtr_get_NextNode_Public_Virtual_Final_New_get_byref_AsyncInstantiateOperationConfiguredSource_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "get_NextNode", "Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions/AsyncInstantiateOperationConfiguredSource&");
+                NativeMethodInfoPtr__ctor_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr_Create_Public_Static_IUniTaskSource_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_PlayerLoopTiming_IProgress_1_Single_CancellationToken_Boolean_byref_Int16_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "Create", "Cysharp.Threading.Tasks.IUniTaskSource<UnityEngine.Object[]>", "UnityEngine.AsyncInstantiateOperation", "Cysharp.Threading.Tasks.PlayerLoopTiming", "System.IProgress<System.Single>", "System.Threading.CancellationToken", "System.Boolean", "System.Int16&");
+                NativeMethodInfoPtr_GetResult_Public_Virtual_Final_New_Il2CppReferenceArray_1_Object_Int16_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "GetResult", "UnityEngine.Object[]", "System.Int16");
+                NativeMethodInfoPtr_Cysharp_Threading_Tasks_IUniTaskSource_GetResult_Private_Virtual_Final_New_Void_Int16_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "Cysharp.Threading.Tasks.IUniTaskSource.GetResult", "System.Void", "System.Int16");
+                NativeMethodInfoPtr_GetStatus_Public_Virtual_Final_New_UniTaskStatus_Int16_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "GetStatus", "Cysharp.Threading.Tasks.UniTaskStatus", "System.Int16");
+                NativeMethodInfoPtr_UnsafeGetStatus_Public_Virtual_Final_New_UniTaskStatus_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "UnsafeGetStatus", "Cysharp.Threading.Tasks.UniTaskStatus");
+                NativeMethodInfoPtr_OnCompleted_Public_Virtual_Final_New_Void_Action_1_Object_Object_Int16_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "OnCompleted", "System.Void", "System.Action<System.Object>", "System.Object", "System.Int16");
+                NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr_TryReturn_Private_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "TryReturn", "System.Boolean");
+                NativeMethodInfoPtr_Continuation_Private_Void_AsyncOperation_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "Continuation", "System.Void", "UnityEngine.AsyncOperation");
+            }
+
             public AsyncInstantiateOperationConfiguredSource(global::System.IntPtr pointer) : base(pointer)
             {
             }
@@ -236,7 +304,7 @@ namespace Cysharp.Threading.Tasks
                     global::System.IntPtr obj = *(nint*) ptr;
                     global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.AsyncInstantiateOperationConfiguredSource result;
                     // A zero native reference maps to null instead of an empty wrapper.
-                    if (obj == 0) 
+                    if (obj == global::System.IntPtr.Zero) 
                     {
                         result = null;
                     }
@@ -265,7 +333,7 @@ namespace Cysharp.Threading.Tasks
                     global::System.IntPtr ptr = (nint) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.AsyncInstantiateOperationConfiguredSource.NativeFieldInfoPtr_asyncOperation));
                     global::System.IntPtr obj = *(nint*) ptr;
                     global::UnityEngine.AsyncInstantiateOperation result;
-                    if (obj == 0) 
+                    if (obj == global::System.IntPtr.Zero) 
                     {
                         result = null;
                     }
@@ -290,7 +358,7 @@ namespace Cysharp.Threading.Tasks
                     global::System.IntPtr ptr = (nint) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.AsyncInstantiateOperationConfiguredSource.NativeFieldInfoPtr_progress));
                     global::System.IntPtr obj = *(nint*) ptr;
                     global::Il2CppSystem.IProgress<float> result;
-                    if (obj == 0) 
+                    if (obj == global::System.IntPtr.Zero) 
                     {
                         result = null;
                     }
@@ -379,7 +447,7 @@ namespace Cysharp.Threading.Tasks
                     global::System.IntPtr ptr = (nint) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.AsyncInstantiateOperationConfiguredSource.NativeFieldInfoPtr_continuationAction));
                     global::System.IntPtr obj = *(nint*) ptr;
                     global::Il2CppSystem.Action<global::UnityEngine.AsyncOperation> result;
-                    if (obj == 0) 
+                    if (obj == global::System.IntPtr.Zero) 
                     {
                         result = null;
                     }
@@ -487,7 +555,7 @@ namespace Cysharp.Threading.Tasks
                         global::System.IntPtr obj = fieldValue;
                         global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.AsyncInstantiateOperationConfiguredSource.__c result;
                         // A zero value means the field is not set yet, and null is returned.
-                        if (obj == 0) 
+                        if (obj == global::System.IntPtr.Zero) 
                         {
                             result = null;
                         }
@@ -516,7 +584,7 @@ namespace Cysharp.Threading.Tasks
                         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.AsyncInstantiateOperationConfiguredSource.__c.NativeFieldInfoPtr___9__14_0, (void*) (&fieldValue));
                         global::System.IntPtr obj = fieldValue;
                         global::Il2CppSystem.Action<global::Il2CppSystem.Object> result;
-                        if (obj == 0) 
+                        if (obj == global::System.IntPtr.Zero) 
                         {
                             result = null;
                         }
@@ -650,6 +718,35 @@ namespace Cysharp.Threading.Tasks
             /// <summary>
             /// Binds to an existing native object without constructing a new one.
             /// </summary>
+            static AsyncInstantiateOperationConfiguredSource()
+            {
+                // No tokens are recorded for this class: its fields and methods are found by name.
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.AsyncInstantiateOperationConfiguredSource<T>>.NativeClassPtr = global::Cysharp.Threading.Tasks.UniTask.GenericClass(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "AsyncInstantiateOperationExtensions"), "AsyncInstantiateOperationConfiguredSource`1"), global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr);
+                nint klass = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.AsyncInstantiateOperationConfiguredSource<T>>.NativeClassPtr;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+                NativeFieldInfoPtr_pool = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "pool");
+                NativeFieldInfoPtr_nextNode = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "nextNode");
+                NativeFieldInfoPtr_asyncOperation = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "asyncOperation");
+                NativeFieldInfoPtr_progress = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "progress");
+                NativeFieldInfoPtr_cancellationToken = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "cancellationToken");
+                NativeFieldInfoPtr_cancellationTokenRegistration = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "cancellationTokenRegistration");
+                NativeFieldInfoPtr_cancelImmediately = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "cancelImmediately");
+                NativeFieldInfoPtr_completed = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "completed");
+                NativeFieldInfoPtr_core = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "core");
+                NativeFieldInfoPtr_continuationAction = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "continuationAction");
+                NativeMethodInfoPtr_get_NextNode_Public_Virtual_Final_New_get_byref_AsyncInstantiateOperationConfiguredSource_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "get_NextNode", "Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions/AsyncInstantiateOperationConfiguredSource<T>&");
+                NativeMethodInfoPtr__ctor_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr_Create_Public_Static_IUniTaskSource_1_Il2CppArrayBase_1_T_AsyncInstantiateOperation_1_T_PlayerLoopTiming_IProgress_1_Single_CancellationToken_Boolean_byref_Int16_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "Create", "Cysharp.Threading.Tasks.IUniTaskSource<T[]>", "UnityEngine.AsyncInstantiateOperation<T>", "Cysharp.Threading.Tasks.PlayerLoopTiming", "System.IProgress<System.Single>", "System.Threading.CancellationToken", "System.Boolean", "System.Int16&");
+                NativeMethodInfoPtr_GetResult_Public_Virtual_Final_New_Il2CppArrayBase_1_T_Int16_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "GetResult", "T[]", "System.Int16");
+                NativeMethodInfoPtr_Cysharp_Threading_Tasks_IUniTaskSource_GetResult_Private_Virtual_Final_New_Void_Int16_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "Cysharp.Threading.Tasks.IUniTaskSource.GetResult", "System.Void", "System.Int16");
+                NativeMethodInfoPtr_GetStatus_Public_Virtual_Final_New_UniTaskStatus_Int16_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "GetStatus", "Cysharp.Threading.Tasks.UniTaskStatus", "System.Int16");
+                NativeMethodInfoPtr_UnsafeGetStatus_Public_Virtual_Final_New_UniTaskStatus_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "UnsafeGetStatus", "Cysharp.Threading.Tasks.UniTaskStatus");
+                NativeMethodInfoPtr_OnCompleted_Public_Virtual_Final_New_Void_Action_1_Object_Object_Int16_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "OnCompleted", "System.Void", "System.Action<System.Object>", "System.Object", "System.Int16");
+                NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr_TryReturn_Private_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "TryReturn", "System.Boolean");
+                NativeMethodInfoPtr_Continuation_Private_Void_AsyncOperation_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "Continuation", "System.Void", "UnityEngine.AsyncOperation");
+            }
+
             public AsyncInstantiateOperationConfiguredSource(global::System.IntPtr pointer) : base(pointer)
             {
             }
@@ -673,7 +770,7 @@ namespace Cysharp.Threading.Tasks
                     global::System.IntPtr obj = *(nint*) ptr;
                     global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.AsyncInstantiateOperationConfiguredSource<T> result;
                     // A zero reference yields null.
-                    if (obj == 0) 
+                    if (obj == global::System.IntPtr.Zero) 
                     {
                         result = null;
                     }
@@ -780,7 +877,7 @@ namespace Cysharp.Threading.Tasks
                         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.AsyncInstantiateOperationConfiguredSource<T>.__c.NativeFieldInfoPtr___9, (void*) (&fieldValue));
                         global::System.IntPtr obj = fieldValue;
                         global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.AsyncInstantiateOperationConfiguredSource<T>.__c result;
-                        if (obj == 0) 
+                        if (obj == global::System.IntPtr.Zero) 
                         {
                             result = null;
                         }
@@ -806,7 +903,7 @@ namespace Cysharp.Threading.Tasks
                         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.AsyncInstantiateOperationConfiguredSource<T>.__c.NativeFieldInfoPtr___9__14_0, (void*) (&fieldValue));
                         global::System.IntPtr obj = fieldValue;
                         global::Il2CppSystem.Action<global::Il2CppSystem.Object> result;
-                        if (obj == 0) 
+                        if (obj == global::System.IntPtr.Zero) 
                         {
                             result = null;
                         }
@@ -835,7 +932,7 @@ namespace Cysharp.Threading.Tasks
                     global::System.IntPtr ptr = (nint) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.AsyncInstantiateOperationConfiguredSource<T>.NativeFieldInfoPtr_asyncOperation));
                     global::System.IntPtr obj = *(nint*) ptr;
                     global::UnityEngine.AsyncInstantiateOperation<T> result;
-                    if (obj == 0) 
+                    if (obj == global::System.IntPtr.Zero) 
                     {
                         result = null;
                     }
@@ -861,7 +958,7 @@ namespace Cysharp.Threading.Tasks
                     global::System.IntPtr ptr = (nint) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.AsyncInstantiateOperationConfiguredSource<T>.NativeFieldInfoPtr_progress));
                     global::System.IntPtr obj = *(nint*) ptr;
                     global::Il2CppSystem.IProgress<float> result;
-                    if (obj == 0) 
+                    if (obj == global::System.IntPtr.Zero) 
                     {
                         result = null;
                     }
@@ -950,7 +1047,7 @@ namespace Cysharp.Threading.Tasks
                     global::System.IntPtr ptr = (nint) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.AsyncInstantiateOperationConfiguredSource<T>.NativeFieldInfoPtr_continuationAction));
                     global::System.IntPtr obj = *(nint*) ptr;
                     global::Il2CppSystem.Action<global::UnityEngine.AsyncOperation> result;
-                    if (obj == 0) 
+                    if (obj == global::System.IntPtr.Zero) 
                     {
                         result = null;
                     }

@@ -130,10 +130,23 @@ namespace Cysharp.Threading.Tasks
         /// <summary>The native class of a UniTask generic type closed over one argument class (zero where the argument has none).</summary>
         internal static IntPtr GenericClass(string name, IntPtr argumentClass)
         {
+            return GenericClass(IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", name), argumentClass);
+        }
+
+        internal static IntPtr GenericClass(IntPtr definitionClass, IntPtr argumentClass)
+        {
             if (argumentClass == IntPtr.Zero) return IntPtr.Zero;
-            var definition = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", name)));
+            var definition = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(definitionClass));
             var argument = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(argumentClass));
             return IL2CPP.il2cpp_class_from_type(definition.MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { argument })).TypeHandle.value);
+        }
+
+        /// <summary>A generic native method made over one argument class, as a wrapper's per-T method store holds it.</summary>
+        internal static IntPtr GenericMethod(IntPtr method, IntPtr argumentClass)
+        {
+            var argument = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(argumentClass));
+            var definition = new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, IntPtr.Zero));
+            return IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(definition.MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { argument }))));
         }
     }
 }

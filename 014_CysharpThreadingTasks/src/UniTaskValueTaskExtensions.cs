@@ -18,7 +18,7 @@ namespace Cysharp.Threading.Tasks
             // A single argument slot. The native invoke reads an array of argument pointers, so
             // one stackalloc'd entry is enough and is freed when the method returns.
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(task);
+            *ptr = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref task);
             IntPtr intPtr;
             // The instance argument is zero because the target is static. A thrown native
             // exception comes back through the out pointer, not as a managed throw.
@@ -34,7 +34,7 @@ namespace Cysharp.Threading.Tasks
         public unsafe static ValueTask<T> AsValueTask<T>([In] ref UniTask<T> task)
         {
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(task);
+            *ptr = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref task);
             IntPtr intPtr;
             // The generic method pointer comes from a holder class closed over T. Each T therefore
             // has its own static slot, and one T's pointer is never used for another.
@@ -75,6 +75,18 @@ namespace Cysharp.Threading.Tasks
 
         private static readonly IntPtr NativeMethodInfoPtr_AsUniTask_Public_Static_UniTask_ValueTask_0;
 
+        static UniTaskValueTaskExtensions()
+        {
+            // A static class is no type argument, so its native class is held here only to find
+            // its methods, for which no token is recorded: they are found by name and signature.
+            IntPtr klass = IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UniTaskValueTaskExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_AsValueTask_Public_Static_ValueTask_byref_UniTask_0 = IL2CPP.GetIl2CppMethod(klass, false, "AsValueTask", "System.Threading.Tasks.ValueTask", "Cysharp.Threading.Tasks.UniTask&");
+            NativeMethodInfoPtr_AsValueTask_Public_Static_ValueTask_1_T_byref_UniTask_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "AsValueTask", "System.Threading.Tasks.ValueTask<T>", "Cysharp.Threading.Tasks.UniTask<T>&");
+            NativeMethodInfoPtr_AsUniTask_Public_Static_UniTask_1_T_ValueTask_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "AsUniTask", "Cysharp.Threading.Tasks.UniTask<T>", "System.Threading.Tasks.ValueTask<T>");
+            NativeMethodInfoPtr_AsUniTask_Public_Static_UniTask_ValueTask_0 = IL2CPP.GetIl2CppMethod(klass, false, "AsUniTask", "Cysharp.Threading.Tasks.UniTask", "System.Threading.Tasks.ValueTask");
+        }
+
         /// <summary>
         /// Boxed view of the state machine behind the generic AsUniTask. Its fields are read and
         /// written at native offsets inside that box.
@@ -111,6 +123,19 @@ namespace Cysharp.Threading.Tasks
             /// <summary>
             /// Wraps an existing native box. Nothing is allocated or copied.
             /// </summary>
+            static _AsUniTask_d__2()
+            {
+                Il2CppClassPointerStore<UniTaskValueTaskExtensions._AsUniTask_d__2<T>>.NativeClassPtr = UniTask.GenericClass(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UniTaskValueTaskExtensions"), "<AsUniTask>d__2`1"), Il2CppClassPointerStore<T>.NativeClassPtr);
+                IntPtr klass = Il2CppClassPointerStore<UniTaskValueTaskExtensions._AsUniTask_d__2<T>>.NativeClassPtr;
+                IL2CPP.il2cpp_runtime_class_init(klass);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(klass, "<>1__state");
+                NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(klass, "<>t__builder");
+                NativeFieldInfoPtr_task = IL2CPP.GetIl2CppField(klass, "task");
+                NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(klass, "<>u__1");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "MoveNext", "System.Void");
+                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+            }
+
             public _AsUniTask_d__2(IntPtr pointer) : base(pointer)
             {
             }
@@ -219,6 +244,19 @@ namespace Cysharp.Threading.Tasks
             /// <summary>
             /// Wraps an existing box without copying it.
             /// </summary>
+            static _AsUniTask_d__3()
+            {
+                Il2CppClassPointerStore<UniTaskValueTaskExtensions._AsUniTask_d__3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UniTaskValueTaskExtensions"), "<AsUniTask>d__3");
+                IntPtr klass = Il2CppClassPointerStore<UniTaskValueTaskExtensions._AsUniTask_d__3>.NativeClassPtr;
+                IL2CPP.il2cpp_runtime_class_init(klass);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(klass, "<>1__state");
+                NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(klass, "<>t__builder");
+                NativeFieldInfoPtr_task = IL2CPP.GetIl2CppField(klass, "task");
+                NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(klass, "<>u__1");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "MoveNext", "System.Void");
+                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+            }
+
             public _AsUniTask_d__3(IntPtr pointer) : base(pointer)
             {
             }
@@ -292,6 +330,11 @@ namespace Cysharp.Threading.Tasks
         private sealed class MethodInfoStoreGeneric_AsValueTask_Public_Static_ValueTask_1_T_byref_UniTask_1_T_0<T>
         {
             internal static IntPtr Pointer;
+
+            static MethodInfoStoreGeneric_AsValueTask_Public_Static_ValueTask_1_T_byref_UniTask_1_T_0()
+            {
+                Pointer = UniTask.GenericMethod(NativeMethodInfoPtr_AsValueTask_Public_Static_ValueTask_1_T_byref_UniTask_1_T_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr);
+            }
         }
 
         /// <summary>
@@ -301,6 +344,11 @@ namespace Cysharp.Threading.Tasks
         private sealed class MethodInfoStoreGeneric_AsUniTask_Public_Static_UniTask_1_T_ValueTask_1_T_0<T>
         {
             internal static IntPtr Pointer;
+
+            static MethodInfoStoreGeneric_AsUniTask_Public_Static_UniTask_1_T_ValueTask_1_T_0()
+            {
+                Pointer = UniTask.GenericMethod(NativeMethodInfoPtr_AsUniTask_Public_Static_UniTask_1_T_ValueTask_1_T_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr);
+            }
         }
     }
 }

@@ -65,6 +65,19 @@ public static class UnityAwaitableExtensions
         /// Wraps a native object that already exists; the pointer must point to a boxed instance of
         /// this exact type.
         /// </summary>
+        static _AsUniTask_d__0()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<Cysharp.Threading.Tasks.UnityAwaitableExtensions._AsUniTask_d__0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UnityAwaitableExtensions"), "<AsUniTask>d__0");
+            IntPtr klass = Il2CppInterop.Runtime.Il2CppClassPointerStore<Cysharp.Threading.Tasks.UnityAwaitableExtensions._AsUniTask_d__0>.NativeClassPtr;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "<>1__state");
+            NativeFieldInfoPtr___t__builder = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "<>t__builder");
+            NativeFieldInfoPtr_awaitable = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "awaitable");
+            NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "<>u__1");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "MoveNext", "System.Void");
+            NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+        }
+
         public _AsUniTask_d__0(IntPtr pointer) : base(pointer)
         {
         }
@@ -185,6 +198,19 @@ public static class UnityAwaitableExtensions
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        static _AsUniTask_d__1()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<Cysharp.Threading.Tasks.UnityAwaitableExtensions._AsUniTask_d__1<T>>.NativeClassPtr = UniTask.GenericClass(Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UnityAwaitableExtensions"), "<AsUniTask>d__1`1"), Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr);
+            IntPtr klass = Il2CppInterop.Runtime.Il2CppClassPointerStore<Cysharp.Threading.Tasks.UnityAwaitableExtensions._AsUniTask_d__1<T>>.NativeClassPtr;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "<>1__state");
+            NativeFieldInfoPtr___t__builder = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "<>t__builder");
+            NativeFieldInfoPtr_awaitable = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "awaitable");
+            NativeFieldInfoPtr___u__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "<>u__1");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "MoveNext", "System.Void");
+            NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+        }
+
         public _AsUniTask_d__1(IntPtr pointer) : base(pointer)
         {
         }
@@ -251,6 +277,11 @@ public static class UnityAwaitableExtensions
     private sealed class MethodInfoStoreGeneric_AsUniTask_Public_Static_UniTask_1_T_Awaitable_1_T_0<T>
     {
         internal static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_AsUniTask_Public_Static_UniTask_1_T_Awaitable_1_T_0()
+        {
+            Pointer = UniTask.GenericMethod(NativeMethodInfoPtr_AsUniTask_Public_Static_UniTask_1_T_Awaitable_1_T_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     [CallerCount(0)]
@@ -290,4 +321,14 @@ public static class UnityAwaitableExtensions
     private static readonly IntPtr NativeMethodInfoPtr_AsUniTask_Public_Static_UniTask_Awaitable_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_AsUniTask_Public_Static_UniTask_1_T_Awaitable_1_T_0;
+
+    static UnityAwaitableExtensions()
+    {
+        // A static class is no type argument, so its native class is held here only to find its
+        // methods, for which no token is recorded: they are found by name and signature.
+        IntPtr klass = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UnityAwaitableExtensions");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_AsUniTask_Public_Static_UniTask_Awaitable_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "AsUniTask", "Cysharp.Threading.Tasks.UniTask", "UnityEngine.Awaitable");
+        NativeMethodInfoPtr_AsUniTask_Public_Static_UniTask_1_T_Awaitable_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, true, "AsUniTask", "Cysharp.Threading.Tasks.UniTask<T>", "UnityEngine.Awaitable<T>");
+    }
 }

@@ -44,9 +44,7 @@ public sealed class WhenEachResult<T> : Il2CppSystem.ValueType
 			// A native exception raised by the call comes back through exc. It is rethrown here as
 			// a managed exception before the pointer it returned is read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			// The returned pointer is read as a field pointer, not as a boxed value, which is the
-			// opposite of the backing-field getter below.
-			return IL2CPP.PointerToValueGeneric<T>(ptr, valueTypeWasBoxed: false, isFieldPointer: true);
+			return IL2CPP.PointerToValueGeneric<T>(ptr, valueTypeWouldBeBoxed: true, isFieldPointer: false);
 		}
 	}
 
@@ -131,7 +129,7 @@ public sealed class WhenEachResult<T> : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResult_Public_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.PointerToValueGeneric<T>(ptr, valueTypeWasBoxed: false, isFieldPointer: true);
+		return IL2CPP.PointerToValueGeneric<T>(ptr, valueTypeWouldBeBoxed: true, isFieldPointer: false);
 	}
 
 	[CallerCount(0)]
@@ -193,7 +191,7 @@ public sealed class WhenEachResult<T> : Il2CppSystem.ValueType
 		{
 			// Reads the field straight from the boxed object at the runtime-reported offset,
 			// without calling any native code.
-			return IL2CPP.PointerToValueGeneric<T>((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Result_k__BackingField)), valueTypeWasBoxed: true, isFieldPointer: false);
+			return IL2CPP.PointerToValueGeneric<T>((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Result_k__BackingField)), valueTypeWouldBeBoxed: false, isFieldPointer: true);
 		}
 	}
 
