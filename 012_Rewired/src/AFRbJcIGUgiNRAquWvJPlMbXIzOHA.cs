@@ -734,7 +734,7 @@ public class AFRbJcIGUgiNRAquWvJPlMbXIzOHA : Il2CppSystem.Object
 		// The native constructor takes no arguments, so the argument array is null.
 		// Il2CppObjectBaseToPtrNotNull throws instead of passing a null object if this wrapper
 		// holds no native pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Turns a native exception into a managed one at this point. Without this check, a failing
 		// native constructor would return a wrapper around a partly built object and raise no
 		// error.

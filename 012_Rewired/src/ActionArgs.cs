@@ -17,7 +17,7 @@ public sealed class ActionArgs : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ao = default;
             IntPtr* ap = null;
-            IntPtr aq = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            IntPtr aq = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
             // A native exception is rethrown as a managed one before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(ao);
             IntPtr ar = aq;
@@ -44,7 +44,7 @@ public sealed class ActionArgs : Il2CppSystem.Object
         // instance.
         IntPtr ao = default;
         IntPtr* ap = null;
-        IntPtr aq = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+        IntPtr aq = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
         Il2CppException.RaiseExceptionIfNecessary(ao);
     }
 

@@ -40,7 +40,7 @@ public sealed class ActionDelegate : Il2CppSystem.MulticastDelegate
 		IntPtr exception = IntPtr.Zero;
 		// Invoke takes no parameters, so a null argument array is passed.
 		IntPtr* args = null;
-		IntPtr returned = __IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, __IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr returned = __IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, __IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
 		// exception; without this it would be silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -57,7 +57,7 @@ public sealed class ActionDelegate : Il2CppSystem.MulticastDelegate
 		// check and pass as zero pointers.
 		args[0] = __IL2CPP.Il2CppObjectBaseToPtr(callback);
 		args[1] = __IL2CPP.Il2CppObjectBaseToPtr(@object);
-		IntPtr returned = __IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, __IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr returned = __IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, __IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr resultPtr = returned;
 		Il2CppSystem.IAsyncResult asyncResult;
@@ -81,7 +81,7 @@ public sealed class ActionDelegate : Il2CppSystem.MulticastDelegate
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = __IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr returned = __IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, __IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr returned = __IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, __IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

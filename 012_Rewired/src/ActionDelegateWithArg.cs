@@ -45,7 +45,7 @@ public sealed class ActionDelegateWithArg<T0, T1> : Il2CppSystem.MulticastDelega
 		IntPtr* args = stackalloc IntPtr[1];
 		// The async result may be null and is passed as a zero pointer.
 		args[0] = __IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr returned = __IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, __IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr returned = __IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, __IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

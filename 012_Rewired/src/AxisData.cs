@@ -139,7 +139,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
     // The instance pointer is taken with the not-null variant, so a wrapper without a native
     // object fails here instead of passing a null target. The return value is not needed for a
     // void constructor.
-    nint aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputBindingSet.AxisData.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+    nint aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputBindingSet.AxisData.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
     // Rethrows a native exception as a managed one. Without this step, a failed native constructor
     // would go unnoticed and leave a half-built object.
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);

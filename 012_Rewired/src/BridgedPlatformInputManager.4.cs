@@ -26,7 +26,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				// il2cpp_runtime_invoke does not throw on a native exception. It writes the
 				// exception object into obj, so obj must start as zero for the check below to mean
 				// anything.
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nlvnTpeZZrVHMjinBStZIckCOsVI_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nlvnTpeZZrVHMjinBStZIckCOsVI_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 				// This must run before the result is used. When obj holds a native exception, the
 				// returned pointer is not a valid result, and converting or unboxing it would hide
 				// the real failure.
@@ -47,7 +47,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj = default(IntPtr);
 				IntPtr* exc = null;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gfPHyUCZHmszNpkgZHTlcCoMPLFAb_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gfPHyUCZHmszNpkgZHTlcCoMPLFAb_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 				string result2 = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
 				return result2;
@@ -63,7 +63,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj = default(IntPtr);
 				IntPtr* exc = null;
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fxBcVUQyxdkePtJvCfdXxVFdRnxc_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fxBcVUQyxdkePtJvCfdXxVFdRnxc_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 				// The Boolean comes back boxed as a native object. il2cpp_object_unbox gives a
 				// pointer to its payload, which is read as a bool. This has to follow the
@@ -80,7 +80,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj = default(IntPtr);
 				IntPtr* exc = null;
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 				// This is the same unboxing as IsActive3, with the payload read as a 32-bit int.
 				return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -95,7 +95,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj = default(IntPtr);
 				IntPtr* exc = null;
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 				return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -110,7 +110,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj = default(IntPtr);
 				IntPtr* exc = null;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 				string result2 = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
 				return result2;
@@ -126,7 +126,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj = default(IntPtr);
 				IntPtr* exc = null;
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 				// Unlike the int and bool getters, this value is not unboxed here. The returned
 				// pointer is handed to the Nullable<long> wrapper constructor.
@@ -144,7 +144,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj = default(IntPtr);
 				IntPtr* exc = null;
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 				return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -158,7 +158,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj = default(IntPtr);
 				IntPtr* exc = null;
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 				IntPtr utf = intPtr;
 				// A zero pointer means the native getter returned null. It is passed on as null
@@ -181,7 +181,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj = default(IntPtr);
 				IntPtr* exc = null;
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 				// The Guid is copied out of the box by value, so the caller gets a snapshot, not a
 				// live reference.
@@ -197,7 +197,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj = default(IntPtr);
 				IntPtr* exc = null;
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 				return *(Il2CppSystem.Guid*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -211,7 +211,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			IntPtr obj = default(IntPtr);
 			IntPtr* exc = null;
 			// The method returns void, so only the exception slot is read after the call.
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -222,7 +222,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* exc = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -233,7 +233,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* exc = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EDIDtzkkpuiYsvNVWYGSrHyOAKMOA_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EDIDtzkkpuiYsvNVWYGSrHyOAKMOA_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -244,7 +244,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* exc = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NNqaNwAlfvsfOnGZSjTjZVqbCyMFb_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NNqaNwAlfvsfOnGZSjTjZVqbCyMFb_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -261,7 +261,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
 			// The stack array is valid only until this method returns. That is enough because the
 			// native call completes before then.
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -272,7 +272,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* exc = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FPGhphcdjmDccOjMjtpybZnwBhCs_Public_BridgedControllerHWInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FPGhphcdjmDccOjMjtpybZnwBhCs_Public_BridgedControllerHWInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 			IntPtr utf = intPtr;
 			// A null native result is returned as null, so callers of GetBridgedHardwareInfo have
@@ -291,7 +291,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* exc = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 			IntPtr utf = intPtr;
 			// This uses the same null mapping as GetBridgedHardwareInfo. A zero pointer yields
@@ -310,7 +310,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* exc = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 			IntPtr utf = intPtr;
 			// A zero pointer yields null here as well, so no ControllerDisconnectedEventArgs
@@ -329,7 +329,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* exc = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpNDcJdvkwjkAxttTAEFrNivPzbI_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpNDcJdvkwjkAxttTAEFrNivPzbI_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -340,7 +340,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* exc = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nJmefWLQlVCwRErOfMSODrNmmZvmA_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nJmefWLQlVCwRErOfMSODrNmmZvmA_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 			// The boxed Boolean result is read the same way as IsActive3.
 			return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -352,7 +352,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* exc = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GYesavfOiEJmmSnkVkcfvOoRGcIP_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GYesavfOiEJmmSnkVkcfvOoRGcIP_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -363,7 +363,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* exc = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_alPUpqsWdSEuXOTflgoWVMSqWGkg_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_alPUpqsWdSEuXOTflgoWVMSqWGkg_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}

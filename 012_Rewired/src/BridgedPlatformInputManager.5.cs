@@ -163,7 +163,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             // at zero.
             IntPtr ptr = IntPtr.Zero;
             // No arguments are passed because the native constructor takes none.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             // A native exception is rethrown here as a managed one. Without this check a failed
             // constructor would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(ptr);

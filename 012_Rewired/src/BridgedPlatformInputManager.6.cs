@@ -136,7 +136,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 			IntPtr exception = IntPtr.Zero;
 			// No arguments are passed, so the argument array is null. Any managed exception thrown
 			// natively comes back through the exception out-pointer rather than as a throw.
-			IL2CPP.il2cpp_runtime_invoke(nativeCtorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(nativeCtorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Converts a non-zero exception pointer into a managed exception; skipping this would
 			// let native failures pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -149,7 +149,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 			// Throws here if the wrapper has no native object, before any invoke is attempted.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(nativeResetMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(nativeResetMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -159,7 +159,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(nativeIsReadyMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(nativeIsReadyMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes the returned object as a bool; this relies on the native method returning a
 			// boxed value and a non-zero pointer.
@@ -174,7 +174,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 			IntPtr exception = IntPtr.Zero;
 			// Save takes no arguments and returns nothing; its effect lies entirely on the native
 			// side.
-			IL2CPP.il2cpp_runtime_invoke(nativeSaveMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(nativeSaveMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -184,7 +184,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(nativeCloneMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(nativeCloneMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer maps to null; otherwise the pool hands back a wrapper for the native
 			// object.

@@ -86,7 +86,7 @@ public unsafe partial class BridgedPlatformInputManager : Rewired.PlatformInputM
                 IntPtr __exception = default;
                 // This fails before the native call if the wrapper has no live native object. A
                 // null argument array is passed because the getter takes no parameters.
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodPtr01, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodPtr01, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
                 // A native exception surfaces here as a managed one, so the result below is never
                 // read after a failure.
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -108,7 +108,7 @@ public unsafe partial class BridgedPlatformInputManager : Rewired.PlatformInputM
                 IntPtr __exception = default;
                 // This follows the same call pattern as ControllerExtension, with its own method
                 // pointer and no arguments.
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodPtr02, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodPtr02, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // A native null gives null, so callers must check for it before indexing the
                 // flags.

@@ -21,7 +21,7 @@ public partial class BridgedPlatformInputManager : global::Rewired.PlatformInput
 			IntPtr exc = default(IntPtr);
 			// With no parameters, the argument array is null. A native exception is stored in exc
 			// rather than thrown.
-			IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.BridgedJoystick.NativeMethodInfoPtr_yMrGZYvpIJywuSszrFxPNDUFgorC_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.BridgedJoystick.NativeMethodInfoPtr_yMrGZYvpIJywuSszrFxPNDUFgorC_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			// This must run right after the invoke, so that a native failure surfaces before any
 			// result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -35,7 +35,7 @@ public partial class BridgedPlatformInputManager : global::Rewired.PlatformInput
 			IntPtr exc = default(IntPtr);
 			// The returned pointer is a native string. It is only read after the exception check
 			// below has passed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.BridgedJoystick.NativeMethodInfoPtr_jzgPDwtZjXtxJUTpzmFptmfFBkpb_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.BridgedJoystick.NativeMethodInfoPtr_jzgPDwtZjXtxJUTpzmFptmfFBkpb_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -52,7 +52,7 @@ public partial class BridgedPlatformInputManager : global::Rewired.PlatformInput
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(hardwareInfo);
 			// Il2CppObjectBaseToPtr, not the NotNull variant, fills the slot above, so a null
 			// hardwareInfo reaches the native method as a null pointer instead of throwing here.
-			IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.BridgedJoystick.NativeMethodInfoPtr_ZIsYKADVcvcmHqXhGfBSqnhZADXBA_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.BridgedJoystick.NativeMethodInfoPtr_ZIsYKADVcvcmHqXhGfBSqnhZADXBA_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -65,7 +65,7 @@ public partial class BridgedPlatformInputManager : global::Rewired.PlatformInput
 			// As in ProcessHardwareInfo, a null controller is passed through as a null pointer.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(controller);
-			IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.BridgedJoystick.NativeMethodInfoPtr_cCAFpubtbTvFEulElSWGKTfRZQOuA_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.BridgedJoystick.NativeMethodInfoPtr_cCAFpubtbTvFEulElSWGKTfRZQOuA_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -77,7 +77,7 @@ public partial class BridgedPlatformInputManager : global::Rewired.PlatformInput
 			IntPtr exc = default(IntPtr);
 			// The method is invoked directly, with no lookup of an override on the native object's
 			// class, unlike PeqzEERiugeArEOLjktvoAGMjcKS below.
-			IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.BridgedJoystick.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.BridgedJoystick.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -89,7 +89,7 @@ public partial class BridgedPlatformInputManager : global::Rewired.PlatformInput
 			IntPtr exc = default(IntPtr);
 			// The override is resolved on the native object's actual class first. A native
 			// subclass's version therefore runs, not just the one this wrapper names.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BridgedPlatformInputManager.BridgedJoystick.NativeMethodInfoPtr_PeqzEERiugeArEOLjktvoAGMjcKS_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BridgedPlatformInputManager.BridgedJoystick.NativeMethodInfoPtr_PeqzEERiugeArEOLjktvoAGMjcKS_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -108,7 +108,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			void** args = null;
 			// The virtual slot is looked up on the actual native object instead of calling the
 			// base method pointer directly. This lets an override in a native subclass run.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BridgedPlatformInputManager.NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BridgedPlatformInputManager.NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			// Rethrows a native exception as a managed one before the result is touched, because
 			// the result is not meaningful after a failure.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -134,7 +134,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			IntPtr exc = default;
 			void** args = null;
 			// Dispatched virtually for the same reason as the deviceCount getter.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BridgedPlatformInputManager.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BridgedPlatformInputManager.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			// Any native exception is raised here, before the returned pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer means the native getter returned null. The pool is asked only for

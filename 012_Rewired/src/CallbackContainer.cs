@@ -103,7 +103,7 @@ public partial class NativeInteropObject
 				*voidPtrs = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
 				// intPtr receives any exception object raised natively, and intPtr1 receives the
 				// boxed return value.
-				IntPtr intPtr1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeInteropObject.CallbackContainer.PointerQueryCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtrs, ref intPtr);
+				IntPtr intPtr1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeInteropObject.CallbackContainer.PointerQueryCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtrs, out intPtr);
 				// This check must come before the unbox, because the return value cannot be used
 				// when an exception was raised.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -179,7 +179,7 @@ public partial class NativeInteropObject
 				// One slot for the single argument, filled with the plain conversion.
 				nint* voidPtrs = stackalloc nint[1];
 				*voidPtrs = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
-				IntPtr intPtr1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeInteropObject.CallbackContainer.PointerReleaseCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtrs, ref intPtr);
+				IntPtr intPtr1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeInteropObject.CallbackContainer.PointerReleaseCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtrs, out intPtr);
 				// Checked before the unbox, for the same reason as in PointerQueryCallback.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Reads the four-byte int out of the boxed return value.

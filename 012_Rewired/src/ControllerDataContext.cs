@@ -163,7 +163,7 @@ public class ControllerDataContext : Il2CppSystem.Object
         *arguments = IL2CPP.Il2CppObjectBaseToPtr(handler);
         // Exceptions thrown inside the runtime do not unwind into managed code. They come back
         // through the exception slot instead.
-        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_AddStateChangedHandler, this.Pointer, (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_AddStateChangedHandler, this.Pointer, (void**)arguments, out exception);
         // This must follow the invoke directly, so that a runtime exception becomes a managed
         // throw before any further call is made.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -177,7 +177,7 @@ public class ControllerDataContext : Il2CppSystem.Object
         nint exception = default;
         nint* arguments = stackalloc nint[1];
         *arguments = IL2CPP.Il2CppObjectBaseToPtr(handler);
-        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_RemoveStateChangedHandler, this.Pointer, (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_RemoveStateChangedHandler, this.Pointer, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -189,7 +189,7 @@ public class ControllerDataContext : Il2CppSystem.Object
         nint exception = default;
         nint* arguments = stackalloc nint[1];
         *arguments = IL2CPP.Il2CppObjectBaseToPtr(handler);
-        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_AddConnectionChangedHandler, this.Pointer, (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_AddConnectionChangedHandler, this.Pointer, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -201,7 +201,7 @@ public class ControllerDataContext : Il2CppSystem.Object
         nint exception = default;
         nint* arguments = stackalloc nint[1];
         *arguments = IL2CPP.Il2CppObjectBaseToPtr(handler);
-        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_RemoveConnectionChangedHandler, this.Pointer, (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_RemoveConnectionChangedHandler, this.Pointer, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -213,7 +213,7 @@ public class ControllerDataContext : Il2CppSystem.Object
         nint exception = default;
         nint* arguments = stackalloc nint[1];
         *arguments = IL2CPP.Il2CppObjectBaseToPtr(handler);
-        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_AddErrorOccurredHandler, this.Pointer, (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_AddErrorOccurredHandler, this.Pointer, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -225,7 +225,7 @@ public class ControllerDataContext : Il2CppSystem.Object
         nint exception = default;
         nint* arguments = stackalloc nint[1];
         *arguments = IL2CPP.Il2CppObjectBaseToPtr(handler);
-        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_RemoveErrorOccurredHandler, this.Pointer, (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_RemoveErrorOccurredHandler, this.Pointer, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -241,7 +241,7 @@ public class ControllerDataContext : Il2CppSystem.Object
         nint exception = default;
         nint* arguments = stackalloc nint[1];
         *arguments = IL2CPP.Il2CppObjectBaseToPtr(handler);
-        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_AddReportReceivedHandler, this.Pointer, (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_AddReportReceivedHandler, this.Pointer, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -253,7 +253,7 @@ public class ControllerDataContext : Il2CppSystem.Object
         nint exception = default;
         nint* arguments = stackalloc nint[1];
         *arguments = IL2CPP.Il2CppObjectBaseToPtr(handler);
-        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_RemoveReportReceivedHandler, this.Pointer, (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_RemoveReportReceivedHandler, this.Pointer, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -268,7 +268,7 @@ public class ControllerDataContext : Il2CppSystem.Object
         {
             nint exception = default;
             // No argument array is passed because the getter takes no parameters.
-            nint result = IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_GetNativePointer, this.Pointer, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_GetNativePointer, this.Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns value-type results boxed. Unboxing gives the address of the
             // payload, which is read as one pointer-sized integer.
@@ -286,7 +286,7 @@ public class ControllerDataContext : Il2CppSystem.Object
     public unsafe ControllerDataContext() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerDataContext>.NativeClassPtr))
     {
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_Constructor, this.Pointer, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_Constructor, this.Pointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -295,7 +295,7 @@ public class ControllerDataContext : Il2CppSystem.Object
     public virtual unsafe void Reinitialize()
     {
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_Reinitialize, this.Pointer, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_Reinitialize, this.Pointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -304,7 +304,7 @@ public class ControllerDataContext : Il2CppSystem.Object
     public unsafe void HandleDisconnect()
     {
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_HandleDisconnect, this.Pointer, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_HandleDisconnect, this.Pointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -313,7 +313,7 @@ public class ControllerDataContext : Il2CppSystem.Object
     public virtual unsafe void Dispose()
     {
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_Dispose, this.Pointer, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_Dispose, this.Pointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -328,7 +328,7 @@ public class ControllerDataContext : Il2CppSystem.Object
         nint exception = default;
         // The method handle is resolved against the actual object on each call, because the
         // override found depends on the object's runtime class.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ControllerDataContext.NativeMethodInfoPtr_OnReleaseResources), this.Pointer, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ControllerDataContext.NativeMethodInfoPtr_OnReleaseResources), this.Pointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -337,7 +337,7 @@ public class ControllerDataContext : Il2CppSystem.Object
     public unsafe void ResetState()
     {
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_ResetState, this.Pointer, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_ResetState, this.Pointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -346,7 +346,7 @@ public class ControllerDataContext : Il2CppSystem.Object
     public unsafe void PollDevices()
     {
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_PollDevices, this.Pointer, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_PollDevices, this.Pointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -355,7 +355,7 @@ public class ControllerDataContext : Il2CppSystem.Object
     public unsafe void FlushQueue()
     {
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_FlushQueue, this.Pointer, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.NativeMethodInfoPtr_FlushQueue, this.Pointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -725,7 +725,7 @@ public class ControllerDataContext : Il2CppSystem.Object
         {
             nint exception = default;
             // Passes a zero instance pointer because the target is static.
-            IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.DeviceInterop.NativeMethodInfoPtr_InitializeNative, IntPtr.Zero, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ControllerDataContext.DeviceInterop.NativeMethodInfoPtr_InitializeNative, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

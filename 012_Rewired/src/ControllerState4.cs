@@ -182,7 +182,7 @@ public class ControllerState4 : Il2CppSystem.Object
         *aq = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(record));
         // The native constructor returns nothing, so only the exception slot is examined after the
         // call.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, ((Il2CppObjectBase)this).Pointer, aq, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, ((Il2CppObjectBase)this).Pointer, aq, out exc);
         // Rethrows any native exception as a managed one. Without it, a failed native constructor
         // would go unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -206,7 +206,7 @@ public class ControllerState4 : Il2CppSystem.Object
             IntPtr exc = default;
             // Getters take no arguments, so a null argument array is passed. The result always
             // comes back boxed, even for a two-byte value.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentAxisValue, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentAxisValue, ((Il2CppObjectBase)this).Pointer, null, out exc);
             // This must run before the unbox below. After a native throw the returned pointer is
             // not a boxed value that can be read.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -227,7 +227,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonMask, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonMask, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(byte*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -243,7 +243,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsPressed, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsPressed, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -256,7 +256,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastAxisValue, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastAxisValue, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(ushort*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -269,7 +269,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RawAxisValue, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RawAxisValue, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(ushort*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -282,7 +282,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FilteredAxisValue, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FilteredAxisValue, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(ushort*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -295,7 +295,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PeakAxisValue, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PeakAxisValue, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(ushort*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -308,7 +308,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasFocus, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasFocus, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -321,7 +321,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRumbling, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRumbling, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -334,7 +334,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSuspended, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSuspended, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -347,7 +347,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRecording, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRecording, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -360,7 +360,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLocked, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLocked, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -373,7 +373,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonLevel, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonLevel, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(byte*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -386,7 +386,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MinAxisValue, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MinAxisValue, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(ushort*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -399,7 +399,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxAxisValue, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxAxisValue, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(ushort*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -417,7 +417,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScratchBuffer, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScratchBuffer, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer comes back as null rather than as a wrapper around nothing. Otherwise
             // the object pool hands back a wrapper for that native array.
@@ -431,7 +431,7 @@ public class ControllerState4 : Il2CppSystem.Object
             IntPtr exc = default;
             void** aq = stackalloc void*[1];
             *aq = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ScratchBuffer, ((Il2CppObjectBase)this).Pointer, aq, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ScratchBuffer, ((Il2CppObjectBase)this).Pointer, aq, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -448,7 +448,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SampleCount, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SampleCount, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(uint*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -462,7 +462,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SequenceNumber, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SequenceNumber, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(uint*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -478,7 +478,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ParentIndex, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ParentIndex, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -491,7 +491,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChildIndex, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChildIndex, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -504,7 +504,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RepeatCount, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RepeatCount, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -517,7 +517,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HoldCount, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HoldCount, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -534,7 +534,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentCalibration, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentCalibration, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(ControllerState4.PackedAxisBlock*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -552,7 +552,7 @@ public class ControllerState4 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveMapping, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveMapping, ((Il2CppObjectBase)this).Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(ControllerState4.PackedButtonBlock*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -568,7 +568,7 @@ public class ControllerState4 : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLabel, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLabel, ((Il2CppObjectBase)this).Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(ret);
     }

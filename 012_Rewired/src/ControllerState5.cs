@@ -25,7 +25,7 @@ public class ControllerState5 : Il2CppSystem.Object
                 IntPtr* intPtr = null;
                 // Any native exception is written into ptr and not thrown here. The returned value
                 // comes back boxed.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrimaryAxis_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrimaryAxis_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
                 // Turns a native exception captured in ptr into a managed throw. It must run
                 // before result is used, because result is not meaningful when the call failed.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -44,7 +44,7 @@ public class ControllerState5 : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* intPtr = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SecondaryAxis_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SecondaryAxis_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(float*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -59,7 +59,7 @@ public class ControllerState5 : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* intPtr = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TertiaryAxis_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TertiaryAxis_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(float*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -77,7 +77,7 @@ public class ControllerState5 : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* intPtr = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ButtonPressed_Public_get_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ButtonPressed_Public_get_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(byte*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -91,7 +91,7 @@ public class ControllerState5 : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* intPtr = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ButtonHeld_Public_get_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ButtonHeld_Public_get_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(byte*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -105,7 +105,7 @@ public class ControllerState5 : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* intPtr = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ButtonReleased_Public_get_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ButtonReleased_Public_get_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(byte*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -126,7 +126,7 @@ public class ControllerState5 : Il2CppSystem.Object
             IntPtr* intPtr = stackalloc IntPtr[1];
             // Unlike the instance pointer, the handler is converted without the NotNull check.
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(handler);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddChanged_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddChanged_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -143,7 +143,7 @@ public class ControllerState5 : Il2CppSystem.Object
             IntPtr ptr = default;
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(handler);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveChanged_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveChanged_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -210,7 +210,7 @@ public class ControllerState5 : Il2CppSystem.Object
         {
             IntPtr ptr = default;
             IntPtr* intPtr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 

@@ -309,7 +309,7 @@ public class DataBuffer : Il2CppSystem.Object
         // This must start at zero. The native call sets it only when it throws, and
         // RaiseExceptionIfNecessary treats anything non-zero as a native exception to rethrow.
         IntPtr ret = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
         // A native exception from Refresh comes back through ret and is rethrown here as a managed
         // exception, so callers see the failure rather than stale fields.
         Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -322,7 +322,7 @@ public class DataBuffer : Il2CppSystem.Object
         IntPtr ret = default;
         // The override is looked up on the object's own native class first, so a native subclass's
         // ToString runs rather than always this class's version.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         // The native result is turned into a new managed string.
         return IL2CPP.Il2CppStringToManaged(result);
@@ -338,7 +338,7 @@ public class DataBuffer : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DataBuffer>.NativeClassPtr))
     {
         IntPtr ret = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 }

@@ -289,7 +289,7 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 		// The base constructor has already allocated the native object. This step runs its native
 		// constructor, and any native exception comes back through num and is rethrown here.
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -298,7 +298,7 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 	{
 		nint num = default(nint);
 		// The method is static, so no instance pointer is passed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QueryCapabilities_Internal_Static_HidCapabilities_0, (nint)0, null, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QueryCapabilities_Internal_Static_HidCapabilities_0, (nint)0, null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The value-type result comes back boxed. Unboxing yields a pointer to its data, and the
 		// whole HidCapabilities is copied out by value, so the copy does not follow later native
@@ -315,7 +315,7 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 			// This throws for a proxy with no native object before anything is invoked.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceType_Public_DeviceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceType_Public_DeviceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The enum result arrives boxed and is read through the DeviceType layout.
 			return *(DeviceType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -329,7 +329,7 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstanceId_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstanceId_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The Int32 result arrives boxed, and the four bytes are read from the unboxed data.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -343,7 +343,7 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsConnected_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsConnected_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// Only the first byte of the boxed native bool is read, and any nonzero byte counts as
 			// true.

@@ -39,7 +39,7 @@ public class DeviceEventArgs : Il2CppSystem.EventArgs
 		void** ptr = (void**)(&intPtr);
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(source);
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DeviceSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DeviceSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		// A native constructor failure is rethrown here, after allocation, leaving an object that
 		// was not fully constructed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -110,7 +110,7 @@ public class DeviceManager : Il2CppSystem.Object
     private unsafe nint Invoke(nint method, void** args)
     {
         nint exception = default;
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, Self, args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, Self, args, out exception);
         // A native exception comes back through the out pointer rather than being thrown; this
         // rethrows it on the managed side so failures are not silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -56,7 +56,7 @@ public class DeviceProfile : Il2CppSystem.Object
     {
         System.IntPtr exception = default(System.IntPtr);
         void** args = null;
-        System.IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        System.IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Rethrows any exception raised in native code as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -67,7 +67,7 @@ public class DeviceProfile : Il2CppSystem.Object
         System.IntPtr exception = default(System.IntPtr);
         void** args = null;
         // The method is static, so a zero instance pointer is passed.
-        System.IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDeviceState_Internal_Static_DeviceState_0, (System.IntPtr)0, (void**)args, ref exception);
+        System.IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDeviceState_Internal_Static_DeviceState_0, (System.IntPtr)0, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns the struct boxed. Unboxing gives a pointer to its payload, and
         // dereferencing copies it, so edits to the result do not reach native memory.
@@ -85,7 +85,7 @@ public class DeviceProfile : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default(System.IntPtr);
             void** args = null;
-            System.IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Ports_Public_get_Il2CppReferenceArray_1_ControlSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Ports_Public_get_Il2CppReferenceArray_1_ControlSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr arrayPtr = returned;
             Il2CppReferenceArray<ControlSettings> result;
@@ -110,7 +110,7 @@ public class DeviceProfile : Il2CppSystem.Object
             // One slot for the single argument. The stack memory lives only for this call.
             void** args = stackalloc void*[1];
             *(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(value);
-            System.IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Ports_Public_set_Void_Il2CppReferenceArray_1_ControlSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Ports_Public_set_Void_Il2CppReferenceArray_1_ControlSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

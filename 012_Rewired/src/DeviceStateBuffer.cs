@@ -153,7 +153,7 @@ public class DeviceStateBuffer : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DeviceStateBuffer>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -168,7 +168,7 @@ public class DeviceStateBuffer : Il2CppSystem.Object
         get
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElementList, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElementList, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A null native array maps to null, not to an empty wrapper.
             if (result == IntPtr.Zero)
@@ -185,7 +185,7 @@ public class DeviceStateBuffer : Il2CppSystem.Object
             // The value may be null, which passes a zero pointer. Only this has to be non-null.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetElementList, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetElementList, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -196,7 +196,7 @@ public class DeviceStateBuffer : Il2CppSystem.Object
         IntPtr exception = IntPtr.Zero;
         // The method is static, so the instance argument is a zero pointer and no arguments are
         // passed.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadSnapshot, IntPtr.Zero, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadSnapshot, IntPtr.Zero, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns the struct boxed. Unboxing yields a pointer to its data, and the
         // dereference copies it by value, which is correct only while the explicit offsets below

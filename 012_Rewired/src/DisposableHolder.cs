@@ -23,7 +23,7 @@ public class DisposableHolder : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectB
             nint* args = null;
             // Looking up the virtual method on the instance is required, because the abstract slot
             // has no body of its own to invoke.
-            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDisposableItem_Public_Abstract_Virtual_New_get_IDisposable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDisposableItem_Public_Abstract_Virtual_New_get_IDisposable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             nint objectPointer = result;
             Il2CppSystem.IDisposable item;
@@ -46,7 +46,7 @@ public class DisposableHolder : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectB
             nint exception = default;
             nint* args = stackalloc nint[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetDisposableItem_Public_Abstract_Virtual_New_set_Void_IDisposable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetDisposableItem_Public_Abstract_Virtual_New_set_Void_IDisposable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

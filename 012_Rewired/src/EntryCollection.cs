@@ -37,7 +37,7 @@ public sealed class EntryCollection<T> : Il2CppSystem.ValueType
             nint* intPtr2 = (nint*)null;
             // The native type is a value type, so the method is invoked on the unboxed data rather
             // than on the box.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIdentifier, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)intPtr2, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIdentifier, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)intPtr2, out exc);
             // A native exception is rethrown here as a managed one, so the unbox below never sees
             // a failed call's result.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -55,7 +55,7 @@ public sealed class EntryCollection<T> : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             nint exc = default;
             nint* intPtr2 = (nint*)null;
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPayload, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)intPtr2, ref exc);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPayload, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)intPtr2, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Converts the returned pointer to T according to whether T is a value or reference
             // type.
@@ -75,7 +75,7 @@ public sealed class EntryCollection<T> : Il2CppSystem.ValueType
         nint exc = default;
         nint* intPtr3 = stackalloc nint[1];
         *(nint*)intPtr3 = IL2CPP.Il2CppObjectBaseToPtr(entries);
-        nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)intPtr3, ref exc);
+        nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)intPtr3, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -89,7 +89,7 @@ public sealed class EntryCollection<T> : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         nint exc = default;
         nint* intPtr2 = (nint*)null;
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReady, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)intPtr2, ref exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReady, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)intPtr2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(num);
     }
@@ -107,7 +107,7 @@ public sealed class EntryCollection<T> : Il2CppSystem.ValueType
         nint* ptr = (nint*)(void*)null;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose,
             IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr,
-            ref exc);
+            out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -99,7 +99,7 @@ public struct FloatPair
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ap);
 		// Static method, so the instance pointer is zero; a native exception is written to intPtr
 		// and rethrown on the next line instead of escaping as a crash.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessPairs_Public_Static_Void_Il2CppStructArray_1_FloatPair_Il2CppStructArray_1_FloatPair_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessPairs_Public_Static_Void_Il2CppStructArray_1_FloatPair_Il2CppStructArray_1_FloatPair_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -116,7 +116,7 @@ public struct FloatPair
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ao);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ap);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessPairsInPlace_Public_Static_Void_Il2CppStructArray_1_FloatPair_Il2CppStructArray_1_FloatPair_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessPairsInPlace_Public_Static_Void_Il2CppStructArray_1_FloatPair_Il2CppStructArray_1_FloatPair_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -44,7 +44,7 @@ public sealed class FuncDelegate<T0, T1, T2> : Il2CppSystem.MulticastDelegate
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = __IL2CPP.Il2CppObjectBaseToPtr(result);
 		// EndInvoke returns the value that a matching BeginInvoke call produced.
-		IntPtr returned = __IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New___IAsyncResult_0, __IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr returned = __IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New___IAsyncResult_0, __IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The raw return pointer is converted to T2 here, so T2 must be a type the interop layer
 		// can read from a native pointer.

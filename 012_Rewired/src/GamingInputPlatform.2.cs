@@ -17,7 +17,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
         *(nint*)((nuint)(nint)args+checked((nuint)1u*(nuint)unchecked((uint)sizeof(nint))))=Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)getHardwareJoystickMap);
         *(nint*)((nuint)(nint)args+checked((nuint)2u*(nuint)unchecked((uint)sizeof(nint))))=Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)valueProvider);
         *(nint*)((nuint)(nint)args+checked((nuint)3u*(nuint)unchecked((uint)sizeof(nint))))=Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)pidVidFilter);
-        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamingInputPlatform.NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Func_2_PidVid_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamingInputPlatform.NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Func_2_PidVid_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         // Turns an exception raised by the native constructor into a managed throw, so a failed
         // construction never returns normally.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -35,7 +35,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
             // The method is looked up on the object's own native class, so a native override of
             // deviceCount is the one that runs. The other overridden members dispatch the same
             // way.
-            nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+            nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native getter returns the int boxed, and unboxing yields a pointer to its value.
             // Keep this read after the exception check, so the result is only treated as a box
@@ -49,7 +49,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint exception=default(nint);
             nint*args=null;
-            nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+            nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             nint resultPtr=result;
             Rewired.PlatformInputManager value;
@@ -71,7 +71,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint exception=default(nint);
             nint*args=null;
-            nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+            nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             nint resultPtr=result;
             Rewired.Interfaces.IInputSource value;
@@ -91,7 +91,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint exception=default(nint);
             nint*args=null;
-            nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+            nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result is unboxed straight into Rewired.InputSource, so this enum must keep the
             // same underlying size as the native one.
@@ -106,7 +106,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
         nint*args=null;
         // Runs the native start-up through virtual dispatch. A native exception is rethrown on the
         // next line instead of being dropped.
-        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -116,7 +116,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
         nint exception=default(nint);
         nint*args=null;
         // Runs the native shutdown. If it throws, the exception reaches the caller of OnDestroy.
-        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
@@ -126,7 +126,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
         nint exception=default(nint);
         nint*args=null;
         // The returned delegate can be null, and callers must check it before invoking.
-        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         nint resultPtr=result;
         Il2CppSystem.Action<int, Rewired.ControllerDataUpdater> value;
@@ -144,7 +144,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
         nint*args=null;
         // This is a parameterless notice, so the native side receives no device detail from this
         // call.
-        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -154,7 +154,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
         nint*args=null;
         // Like the connect notice, this carries no arguments; the native code works out what
         // changed on its own.
-        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -162,7 +162,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         nint exception=default(nint);
         nint*args=null;
-        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         nint resultPtr=result;
         Rewired.Interfaces.IUnifiedMouseSource value;
@@ -180,7 +180,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         nint exception=default(nint);
         nint*args=null;
-        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         nint resultPtr=result;
         Rewired.Interfaces.IUnifiedKeyboardSource value;
@@ -203,7 +203,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
             // Unlike the overrides, this getter invokes a fixed method pointer with no virtual
             // lookup, so no native override is consulted. ResetState, ApplyEntries, Refresh,
             // GetEntries, CountEntries and Release call their native methods the same way.
-            nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamingInputPlatform.NativeMethodInfoPtr_zaurPtDohhmnVNkjkBOxfeKQfwsaA_Protected_get_bkiidNVFClGKfDFJzEeDgPfMvfjuA_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+            nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamingInputPlatform.NativeMethodInfoPtr_zaurPtDohhmnVNkjkBOxfeKQfwsaA_Protected_get_bkiidNVFClGKfDFJzEeDgPfMvfjuA_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             nint resultPtr=result;
             DeviceManager value;
@@ -224,7 +224,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
         nint exception=default(nint);
         nint*args=null;
         // Runs the native reset with no arguments. Any native exception propagates to the caller.
-        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamingInputPlatform.NativeMethodInfoPtr_xcovLVvOUPWrsrmXeBfQfgWtZfOmA_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamingInputPlatform.NativeMethodInfoPtr_xcovLVvOUPWrsrmXeBfQfgWtZfOmA_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(4)]
@@ -234,7 +234,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
         nint exception=default(nint);
         nint*args=stackalloc nint[1];
         *args=Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)entries);
-        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamingInputPlatform.NativeMethodInfoPtr_zxAYmvwjTNABlKZGHiChgsPfOdUb_Private_Void_IList_1_XgIbGGzxsDVANOYcDMNfxGVqFxkn_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamingInputPlatform.NativeMethodInfoPtr_zxAYmvwjTNABlKZGHiChgsPfOdUb_Private_Void_IList_1_XgIbGGzxsDVANOYcDMNfxGVqFxkn_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -244,7 +244,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
         nint exception=default(nint);
         nint*args=null;
         // Runs the native refresh with no arguments. A native failure is rethrown below.
-        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamingInputPlatform.NativeMethodInfoPtr_zWWHydNrygPbliuUScvdWmNSiLkn_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamingInputPlatform.NativeMethodInfoPtr_zWWHydNrygPbliuUScvdWmNSiLkn_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -253,7 +253,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         nint exception=default(nint);
         nint*args=null;
-        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamingInputPlatform.NativeMethodInfoPtr_jWsvMHSNTxyPApGvXFwQMjoBQvQV_Private_IList_1_XgIbGGzxsDVANOYcDMNfxGVqFxkn_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamingInputPlatform.NativeMethodInfoPtr_jWsvMHSNTxyPApGvXFwQMjoBQvQV_Private_IList_1_XgIbGGzxsDVANOYcDMNfxGVqFxkn_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         nint resultPtr=result;
         Il2CppSystem.Collections.Generic.IList<NativeControllerProxy> value;
@@ -273,7 +273,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
         nint exception=default(nint);
         nint*args=stackalloc nint[1];
         *args=Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)records);
-        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamingInputPlatform.NativeMethodInfoPtr_zgqMabpgeMugXMVfJdgUPPrXHkLL_Private_Int32_List_1_UwDpcYZeaeONYaQVegaYXwDpDslV_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamingInputPlatform.NativeMethodInfoPtr_zgqMabpgeMugXMVfJdgUPPrXHkLL_Private_Int32_List_1_UwDpcYZeaeONYaQVegaYXwDpDslV_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // Returns the native count unboxed, read only after the exception check has passed.
         return*(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -286,7 +286,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
         nint*args=null;
         // Runs the native release with no arguments. A native exception is rethrown on the next
         // line.
-        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamingInputPlatform.NativeMethodInfoPtr_uvvMKmHXnWuTNDBUETJTDCUYMyrg_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+        nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamingInputPlatform.NativeMethodInfoPtr_uvvMKmHXnWuTNDBUETJTDCUYMyrg_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

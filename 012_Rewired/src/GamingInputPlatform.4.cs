@@ -24,7 +24,7 @@ public partial class GamingInputPlatform : PlatformInputManager
             IntPtr nativeException = IntPtr.Zero;
             // The native constructor takes no parameters, so a null argument array is passed.
             IntPtr* args = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref nativeException);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nativeException);
             // A native exception is reported through nativeException rather than thrown, so it is
             // rethrown here as a managed exception before the wrapper is used.
             Il2CppException.RaiseExceptionIfNecessary(nativeException);
@@ -96,7 +96,7 @@ public partial class GamingInputPlatform : PlatformInputManager
             // One slot for the one parameter, kept on the stack for the length of the call.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(handle);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nZXZYrMFxVbZTvRyUosNIhLaeUnu_Public_Void_UwDpcYZeaeONYaQVegaYXwDpDslV_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref nativeException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nZXZYrMFxVbZTvRyUosNIhLaeUnu_Public_Void_UwDpcYZeaeONYaQVegaYXwDpDslV_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nativeException);
             // Rethrows any native exception raised by the call as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(nativeException);
         }
@@ -114,7 +114,7 @@ public partial class GamingInputPlatform : PlatformInputManager
             {
                 IntPtr nativeException = IntPtr.Zero;
                 IntPtr* args = null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(ctorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref nativeException);
+                var ret = IL2CPP.il2cpp_runtime_invoke(ctorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nativeException);
                 Il2CppException.RaiseExceptionIfNecessary(nativeException);
             }
             

@@ -74,7 +74,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
                 void** args = null;
                 // Runs the native Dispose on the instance. This wrapper object itself stays alive
                 // afterwards.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, instance, args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, instance, args, out exception);
                 // A native exception comes back through the out pointer rather than unwinding. It
                 // is rethrown here as a managed exception, so a failed call never returns a value.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -89,7 +89,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
                 void** args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, instance, args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, instance, args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns value-type results boxed. Unboxing yields a pointer to the
                 // bool payload, which is read directly.
@@ -106,7 +106,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
                     IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
                     void** args = null;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0, instance, args, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0, instance, args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // A zero pointer becomes null instead of a wrapper around nothing. Otherwise
                     // the object pool supplies the managed wrapper for that native record, and the
@@ -124,7 +124,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
                 void** args = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, instance, args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, instance, args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -139,7 +139,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
                     IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
                     void** args = null;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, instance, args, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, instance, args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The result is wrapped as Il2CppSystem.Object, not JoystickRecord. A caller
                     // needing the record type must cast it or use Current instead.

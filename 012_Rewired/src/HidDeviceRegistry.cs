@@ -152,7 +152,7 @@ public abstract class HidDeviceRegistry : Il2CppSystem.Object {
 		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(deviceName);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsKnownDeviceName, (IntPtr)0, (void**)ptr, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsKnownDeviceName, (IntPtr)0, (void**)ptr, out exception);
 		// Any native exception is rethrown as a managed one before the result is unboxed, so a
 		// failed call never reads a boxed value that does not exist.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -102,7 +102,7 @@ public unsafe class HidReport : Il2CppSystem.Object
             var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0,
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                (void**) ap, ref ao);
+                (void**) ap, out ao);
             // Must run before the result is unboxed, because aq is not a usable object when the
             // native call threw.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
@@ -197,7 +197,7 @@ public unsafe class HidReport : Il2CppSystem.Object
             var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_get_Data_Public_get_Il2CppStructArray_1_Byte_0,
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                (void**) ap, ref ao);
+                (void**) ap, out ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             var ar = aq;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> as1;
@@ -229,7 +229,7 @@ public unsafe class HidReport : Il2CppSystem.Object
             var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_set_Data_Public_set_Void_Il2CppStructArray_1_Byte_0,
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                (void**) ap, ref ao);
+                (void**) ap, out ao);
             // The setter returns nothing, so only the exception slot is checked.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
         }
@@ -248,7 +248,7 @@ public unsafe class HidReport : Il2CppSystem.Object
         var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_GetBuffer_Public_Il2CppStructArray_1_Byte_0,
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            (void**) ap, ref ao);
+            (void**) ap, out ao);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
         var ar = aq;
         Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> as1;
@@ -324,7 +324,7 @@ public unsafe class HidReport : Il2CppSystem.Object
             var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_get_CurrentState_Public_get_InlineValue_0,
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                (void**) ap, ref ao);
+                (void**) ap, out ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             // The exception check above must come first, since a failed call leaves nothing valid
             // to unbox.
@@ -347,7 +347,7 @@ public unsafe class HidReport : Il2CppSystem.Object
             var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_get_Level_Public_get_Byte_0,
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                (void**) ap, ref ao);
+                (void**) ap, out ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             return *(byte*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(aq);
         }

@@ -39,7 +39,7 @@ public class ISizedCollection<T> : Il2CppObjectBase
 			IntPtr* ptr = null;
 			// Count takes no arguments, so a null argument array is passed; intPtr receives any
 			// native exception.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Count_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Count_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Must run before unboxing, because on a native exception the returned result cannot
 			// be read.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -121,7 +121,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             // Passes no arguments, so only parameterless native methods may go through here.
-            IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
             // A native exception comes back through the out slot and is rethrown here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -34,7 +34,7 @@ public abstract class InputBridge : Il2CppSystem.Object
         IntPtr* args = stackalloc IntPtr[1];
         *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
         // IntPtr.Zero is passed as the instance because the target method is static.
-        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputBridge.NativeMethodInfoPtr_Dispatch_Public_Static_Void_Object_0, IntPtr.Zero, (void**)args, ref exception);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputBridge.NativeMethodInfoPtr_Dispatch_Public_Static_Void_Object_0, IntPtr.Zero, (void**)args, out exception);
         // A managed exception thrown by the native call comes back through exception and is
         // rethrown here.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -59,7 +59,7 @@ public class InputBufferState : NativeObjectBase4
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr method_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr method_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			// A native exception is rethrown here as a managed one, so the unbox below only runs
 			// on success.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -77,7 +77,7 @@ public class InputBufferState : NativeObjectBase4
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr method_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SlotCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr method_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SlotCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(method_ret);
 		}
@@ -91,7 +91,7 @@ public class InputBufferState : NativeObjectBase4
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr method_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BufferCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr method_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BufferCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(method_ret);
 		}
@@ -106,7 +106,7 @@ public class InputBufferState : NativeObjectBase4
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Values, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Values, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr key = value;
 			Il2CppStructArray<int> result;
@@ -131,7 +131,7 @@ public class InputBufferState : NativeObjectBase4
 			// Single-slot argument array for the setter. A null value is passed as a zero pointer.
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr method_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Values, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr method_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Values, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -145,7 +145,7 @@ public class InputBufferState : NativeObjectBase4
 		IntPtr* intPtr = null;
 		// Looks up the override for the object's runtime class, so a derived native type's
 		// implementation runs rather than this class's.
-		IntPtr method_ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetNativeHandle), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr method_ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetNativeHandle), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(method_ret);
 	}
@@ -160,7 +160,7 @@ public class InputBufferState : NativeObjectBase4
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
 			// Uses virtual dispatch for the same reason as GetNativeHandle.
-			IntPtr method_ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_VirtualCount), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr method_ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_VirtualCount), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(method_ret);
 		}
@@ -173,7 +173,7 @@ public class InputBufferState : NativeObjectBase4
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr method_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr method_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -149,7 +149,7 @@ public class InputControl : Il2CppSystem.Object
         // il2cpp_object_new only allocates; this call runs the native constructor on the new
         // object. Without it the native state keeps its default field values. No arguments are
         // passed because the native constructor takes none.
-        IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
         // A native exception is rethrown here as a managed one, so the constructor fails and does
         // not hand back the wrapper.
         Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -170,7 +170,7 @@ public class InputControl : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
             // Null is passed as the argument array because the getter takes no parameters.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_ButtonCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_ButtonCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             // This must come before the unbox below. When the native call throws, the returned
             // pointer is not a valid boxed value, and reading it would read from an invalid
             // pointer.
@@ -194,7 +194,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_AxisCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_AxisCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -212,7 +212,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_HatCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_HatCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -230,7 +230,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_TouchCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_TouchCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -249,7 +249,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_BallCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_BallCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -267,7 +267,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_SliderCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_SliderCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -287,7 +287,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_SampleBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_SampleBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             IntPtr intPtr2 = intPtr;
             Il2CppStructArray<int> result;
@@ -319,7 +319,7 @@ public class InputControl : Il2CppSystem.Object
             // The value is passed as its object pointer and is not boxed, because the parameter is
             // a reference type. The null-tolerant conversion is used, so a null value reaches the
             // native setter as a zero pointer, and the native setter decides what null means.
-            IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_set_SampleBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_set_SampleBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
     }
@@ -336,7 +336,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_ChannelBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_ChannelBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             IntPtr intPtr2 = intPtr;
             Il2CppStructArray<int> result;
@@ -361,7 +361,7 @@ public class InputControl : Il2CppSystem.Object
             IntPtr obj = default;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_set_ChannelBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_set_ChannelBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
     }
@@ -378,7 +378,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_ActiveFlags, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_ActiveFlags, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             IntPtr intPtr2 = intPtr;
             Il2CppStructArray<bool> result;
@@ -403,7 +403,7 @@ public class InputControl : Il2CppSystem.Object
             IntPtr obj = default;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_set_ActiveFlags, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_set_ActiveFlags, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
     }
@@ -418,7 +418,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_MotionCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_MotionCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -436,7 +436,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_PressCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_PressCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -455,7 +455,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_ReleaseCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_ReleaseCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -473,7 +473,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_RepeatCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_RepeatCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -492,7 +492,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_HoldCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_HoldCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -511,7 +511,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_ChordCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_ChordCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -530,7 +530,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_ScanCodeBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_ScanCodeBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             IntPtr intPtr2 = intPtr;
             Il2CppStructArray<int> result;
@@ -553,7 +553,7 @@ public class InputControl : Il2CppSystem.Object
             IntPtr obj = default;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_set_ScanCodeBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_set_ScanCodeBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
     }
@@ -568,7 +568,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_DeadZoneCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_DeadZoneCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -586,7 +586,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_GestureCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_GestureCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -604,7 +604,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_ModifierCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_ModifierCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -623,7 +623,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_SequenceCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_SequenceCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -642,7 +642,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_StepCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_StepCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -661,7 +661,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_WindowCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_WindowCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -679,7 +679,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_LayoutBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_LayoutBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             IntPtr intPtr2 = intPtr;
             Il2CppStructArray<int> result;
@@ -702,7 +702,7 @@ public class InputControl : Il2CppSystem.Object
             IntPtr obj = default;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_set_LayoutBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_set_LayoutBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
     }
@@ -717,7 +717,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_ProfileCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_ProfileCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -735,7 +735,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_MappingCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_MappingCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -753,7 +753,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_SlotCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_SlotCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -771,7 +771,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_PollCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_PollCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -790,7 +790,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_TickCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_TickCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -808,7 +808,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_LimitCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_LimitCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -826,7 +826,7 @@ public class InputControl : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_EventBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_get_EventBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             IntPtr intPtr2 = intPtr;
             Il2CppStructArray<int> result;
@@ -849,7 +849,7 @@ public class InputControl : Il2CppSystem.Object
             IntPtr obj = default;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_set_EventBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_set_EventBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
     }
@@ -868,7 +868,7 @@ public class InputControl : Il2CppSystem.Object
         *args = IL2CPP.Il2CppObjectBaseToPtr(source);
         // The source goes in the single argument slot, and this object is the invoke target that
         // receives the copy.
-        IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_CopyFrom, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_CopyFrom, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -882,7 +882,7 @@ public class InputControl : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr obj = default;
-        IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_Reset, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_Reset, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -898,7 +898,7 @@ public class InputControl : Il2CppSystem.Object
         IntPtr obj = default;
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(other);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_Matches, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputControl.NativeMethodInfoPtr_Matches, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         // The boxed result is read as a one-byte bool.
         bool result = *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -918,7 +918,7 @@ public class InputControl : Il2CppSystem.Object
         // The method is resolved against the object's runtime class, so an override in a native
         // subclass runs instead of the base method. Every other call in this class invokes its
         // stored handle directly, without that lookup.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputControl.NativeMethodInfoPtr_ToString), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputControl.NativeMethodInfoPtr_ToString), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         // The native string is converted to a managed string after the exception check, never
         // before.

@@ -126,7 +126,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
             nint exception = default;
             var result = IL2CPP.il2cpp_runtime_invoke(
                 InputDeviceProxy.NativeMethodInfoPtr_get_IsEnabled_Public_Boolean_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // The native exception is checked before the result is used. If it were not, a failed
             // call would leave a null result, and unboxing it would dereference invalid memory
             // instead of throwing a managed exception.
@@ -148,7 +148,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                 InputDeviceProxy.NativeMethodInfoPtr_Reset_Public_Virtual_New_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -161,7 +161,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                 InputDeviceProxy.NativeMethodInfoPtr_Activate_Public_Virtual_New_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -175,7 +175,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
         // managed wrapper can reach it even though it is private in the native class.
         IL2CPP.il2cpp_runtime_invoke(
             InputDeviceProxy.NativeMethodInfoPtr_OnInitialize_Private_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -189,7 +189,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
             nint exception = default;
             var intPtr = IL2CPP.il2cpp_runtime_invoke(
                 InputDeviceProxy.NativeMethodInfoPtr_get_Source_Public_Virtual_Final_New_DeviceHandle_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer means the native method returned null, so null is returned without
             // creating a wrapper. Otherwise the pool supplies a managed wrapper for that native
@@ -206,7 +206,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
             nint exception = default;
             var result = IL2CPP.il2cpp_runtime_invoke(
                 InputDeviceProxy.NativeMethodInfoPtr_get_Label_Public_Virtual_Final_New_String_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native string is converted into a managed string, and a null native string gives
             // null.
@@ -222,7 +222,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
             nint exception = default;
             var result = IL2CPP.il2cpp_runtime_invoke(
                 InputDeviceProxy.NativeMethodInfoPtr_get_Description_Public_Virtual_Final_New_String_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -236,7 +236,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
             nint exception = default;
             var result = IL2CPP.il2cpp_runtime_invoke(
                 InputDeviceProxy.NativeMethodInfoPtr_get_Priority_Public_Virtual_Final_New_Int32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The int is copied out of the boxed return value.
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -251,7 +251,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
             nint exception = default;
             var result = IL2CPP.il2cpp_runtime_invoke(
                 InputDeviceProxy.NativeMethodInfoPtr_get_Index_Public_Virtual_Final_New_Int32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -265,7 +265,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
             nint exception = default;
             var result = IL2CPP.il2cpp_runtime_invoke(
                 InputDeviceProxy.NativeMethodInfoPtr_get_Identifier_Public_Virtual_Final_New_PidVid_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The struct is copied out of the boxed result, so changing the returned value does
             // not affect the native device.
@@ -281,7 +281,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
             nint exception = default;
             var result = IL2CPP.il2cpp_runtime_invoke(
                 InputDeviceProxy.NativeMethodInfoPtr_get_UniqueId_Public_Virtual_Final_New_Guid_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The Guid is copied by value out of the box, with the same rule as the other
             // value-type getters.
@@ -296,7 +296,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                 InputDeviceProxy.NativeMethodInfoPtr_Apply_Public_Abstract_Virtual_New_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -311,7 +311,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
             var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     InputDeviceProxy.NativeMethodInfoPtr_get_Config_Public_Virtual_New_ActiveStateKind_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Config uses the virtual lookup, unlike the neighbouring final getters. A native
             // subclass can therefore return its own state kind here.
@@ -329,7 +329,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
             nint exception = default;
             var result = IL2CPP.il2cpp_runtime_invoke(
                 InputDeviceProxy.NativeMethodInfoPtr_get_IsConnected_Public_Virtual_Final_New_Boolean_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // This is the same unbox-after-check sequence as IsEnabled, but the method is called
             // directly because it is final.
@@ -347,7 +347,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
             nint exception = default;
             var intPtr = IL2CPP.il2cpp_runtime_invoke(
                 InputDeviceProxy.NativeMethodInfoPtr_get_ControllerExtension_Public_Virtual_Final_New_Extension_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A null native extension gives null here rather than an empty wrapper.
             return (intPtr != 0) ? Il2CppObjectPool.Get<Rewired.Controller.Extension>(intPtr) : null;
@@ -362,7 +362,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
             nint exception = default;
             var result = IL2CPP.il2cpp_runtime_invoke(
                 InputDeviceProxy.NativeMethodInfoPtr_get_IsSelected_Public_Virtual_Final_New_Boolean_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -376,7 +376,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
             nint exception = default;
             var result = IL2CPP.il2cpp_runtime_invoke(
                 InputDeviceProxy.NativeMethodInfoPtr_get_Level_Public_Virtual_Final_New_Int32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -394,7 +394,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
         nint exception = default;
         IL2CPP.il2cpp_runtime_invoke(
             InputDeviceProxy.NativeMethodInfoPtr_Process_Public_Virtual_Final_New_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -406,7 +406,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
         nint exception = default;
         IL2CPP.il2cpp_runtime_invoke(
             InputDeviceProxy.NativeMethodInfoPtr_Flush_Public_Virtual_Final_New_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -421,7 +421,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
         var result = IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                 InputDeviceProxy.NativeMethodInfoPtr_Validate_Public_Virtual_New_Boolean_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -440,7 +440,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(filter);
         var result = IL2CPP.il2cpp_runtime_invoke(
             InputDeviceProxy.NativeMethodInfoPtr_Accepts_Public_Virtual_Final_New_Boolean_ItemFilter_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -453,7 +453,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
         nint exception = default;
         IL2CPP.il2cpp_runtime_invoke(
             InputDeviceProxy.NativeMethodInfoPtr_Stop_Public_Virtual_Final_New_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -465,7 +465,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
         nint exception = default;
         IL2CPP.il2cpp_runtime_invoke(
             InputDeviceProxy.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -478,7 +478,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                 InputDeviceProxy.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -489,7 +489,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                 InputDeviceProxy.NativeMethodInfoPtr_OnLoad_Protected_Abstract_Virtual_New_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -502,7 +502,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                 InputDeviceProxy.NativeMethodInfoPtr_OnUnload_Protected_Abstract_Virtual_New_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

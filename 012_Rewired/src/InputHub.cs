@@ -20,7 +20,7 @@ public class InputHub : InteropHandle
             IntPtr exception = default;
             // This is a static native method, so no instance pointer is passed. Native exceptions
             // come back through the out slot and are not thrown directly.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance, IntPtr.Zero, null, ref exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance, IntPtr.Zero, null, out exception);
             // Turns a native exception reported by the call into a managed throw. It must run
             // before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -46,7 +46,7 @@ public class InputHub : InteropHandle
         IntPtr exception = default;
         // The instance pointer is taken again for the call itself. The return value is unused
         // because the native method returns nothing.
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPrimaryListener, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPrimaryListener, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [SpecialName]
@@ -60,7 +60,7 @@ public class InputHub : InteropHandle
         // on the native side comparing the same delegate object.
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr exception = default;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemovePrimaryListener, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemovePrimaryListener, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [SpecialName]
@@ -74,7 +74,7 @@ public class InputHub : InteropHandle
         // slot's native method.
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr exception = default;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddSecondaryListener, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddSecondaryListener, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [SpecialName]
@@ -86,7 +86,7 @@ public class InputHub : InteropHandle
         IntPtr* __args = stackalloc IntPtr[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr exception = default;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveSecondaryListener, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveSecondaryListener, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [CallerCount(0)]
@@ -97,7 +97,7 @@ public class InputHub : InteropHandle
         IntPtr exception = default;
         // Takes no arguments, so a null argument array is passed. Any native exception is raised
         // as managed right after.
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [CallerCount(2)]
@@ -108,7 +108,7 @@ public class InputHub : InteropHandle
         IntPtr exception = default;
         // Refresh runs native code with no arguments. Like every call here, it must be made on a
         // thread attached to the runtime.
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     /// <summary>

@@ -114,7 +114,7 @@ public class InputLoopWrapper : NativeLoopBase
 			IntPtr* ap = null;
 			// Non-virtual invoke of the getter with no arguments; the result comes back boxed and
 			// is unboxed below.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveCount_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveCount_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 			// Turns a native exception into a managed throw; it must precede the unbox, because on
 			// failure the returned pointer is not a valid boxed value.
 			Il2CppException.RaiseExceptionIfNecessary(ao);
@@ -131,7 +131,7 @@ public class InputLoopWrapper : NativeLoopBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ao = default(IntPtr);
 			IntPtr* ap = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DefaultKind_Public_Virtual_Final_New_UpdateKind_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DefaultKind_Public_Virtual_Final_New_UpdateKind_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 			Il2CppException.RaiseExceptionIfNecessary(ao);
 			// The native value is reinterpreted as UpdateKind, so the managed enum must have the
 			// same underlying size as the native one.
@@ -148,7 +148,7 @@ public class InputLoopWrapper : NativeLoopBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ao = default(IntPtr);
 			IntPtr* ap = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FlagArray_Public_Virtual_Final_New_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FlagArray_Public_Virtual_Final_New_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 			Il2CppException.RaiseExceptionIfNecessary(ao);
 			IntPtr intPtr2 = intPtr;
 			Il2CppStructArray<bool> result;
@@ -175,7 +175,7 @@ public class InputLoopWrapper : NativeLoopBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ao = default(IntPtr);
 			IntPtr* ap = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IndexArray_Public_Virtual_Final_New_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IndexArray_Public_Virtual_Final_New_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 			Il2CppException.RaiseExceptionIfNecessary(ao);
 			IntPtr intPtr2 = intPtr;
 			Il2CppStructArray<int> result;
@@ -199,7 +199,7 @@ public class InputLoopWrapper : NativeLoopBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ao = default(IntPtr);
 			IntPtr* ap = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PriorityLevel_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PriorityLevel_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 			Il2CppException.RaiseExceptionIfNecessary(ao);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -213,7 +213,7 @@ public class InputLoopWrapper : NativeLoopBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ao = default(IntPtr);
 			IntPtr* ap = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SlotCount_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SlotCount_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 			Il2CppException.RaiseExceptionIfNecessary(ao);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -227,7 +227,7 @@ public class InputLoopWrapper : NativeLoopBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ao = default(IntPtr);
 			IntPtr* ap = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RetryLimit_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RetryLimit_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 			Il2CppException.RaiseExceptionIfNecessary(ao);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -241,7 +241,7 @@ public class InputLoopWrapper : NativeLoopBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ao = default(IntPtr);
 			IntPtr* ap = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnabled_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnabled_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 			Il2CppException.RaiseExceptionIfNecessary(ao);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -256,7 +256,7 @@ public class InputLoopWrapper : NativeLoopBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ao = default(IntPtr);
 			IntPtr* ap = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLocked_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLocked_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 			Il2CppException.RaiseExceptionIfNecessary(ao);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -271,7 +271,7 @@ public class InputLoopWrapper : NativeLoopBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ao = default(IntPtr);
 			IntPtr* ap = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FrameCounter_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FrameCounter_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 			Il2CppException.RaiseExceptionIfNecessary(ao);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -285,7 +285,7 @@ public class InputLoopWrapper : NativeLoopBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ao = default(IntPtr);
 			IntPtr* ap = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Source_Public_Virtual_Final_New_InputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Source_Public_Virtual_Final_New_InputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 			Il2CppException.RaiseExceptionIfNecessary(ao);
 			// InputSource is read as a raw struct from the box, so its managed layout must match
 			// the native one.
@@ -301,7 +301,7 @@ public class InputLoopWrapper : NativeLoopBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ao = default(IntPtr);
 			IntPtr* ap = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentElement_Public_InputController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentElement_Public_InputController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 			Il2CppException.RaiseExceptionIfNecessary(ao);
 			IntPtr intPtr2 = intPtr;
 			InputController result;
@@ -325,7 +325,7 @@ public class InputLoopWrapper : NativeLoopBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ao = default(IntPtr);
 			IntPtr* ap = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Handler_Public_Virtual_Final_New_ElementMapping_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Handler_Public_Virtual_Final_New_ElementMapping_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 			Il2CppException.RaiseExceptionIfNecessary(ao);
 			IntPtr intPtr2 = intPtr;
 			ElementMapping result;
@@ -350,7 +350,7 @@ public class InputLoopWrapper : NativeLoopBase
 		IntPtr* ap = null;
 		// Resolves the override on the object's actual native class before invoking, so a native
 		// subclass's Process runs rather than this class's entry.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Process_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Process_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 		Il2CppException.RaiseExceptionIfNecessary(ao);
 	}
 
@@ -363,7 +363,7 @@ public class InputLoopWrapper : NativeLoopBase
 		IntPtr* ap = null;
 		// Dispatched virtually like Process, so the native object's most derived Reset is the one
 		// that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 		Il2CppException.RaiseExceptionIfNecessary(ao);
 	}
 
@@ -375,7 +375,7 @@ public class InputLoopWrapper : NativeLoopBase
 		var ao = default(IntPtr);
 		IntPtr* ap = null;
 		// Dispatched virtually; the most derived native Flush runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Flush_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Flush_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 		Il2CppException.RaiseExceptionIfNecessary(ao);
 	}
 
@@ -388,7 +388,7 @@ public class InputLoopWrapper : NativeLoopBase
 		IntPtr* ap = null;
 		// Virtual dispatch, then the boxed native bool result is unboxed; the invoke must succeed
 		// before unboxing, which the exception check above ensures.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HasPending_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HasPending_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 		Il2CppException.RaiseExceptionIfNecessary(ao);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -402,7 +402,7 @@ public class InputLoopWrapper : NativeLoopBase
 		IntPtr* ap = null;
 		// Called without virtual lookup, so this always runs this class's own native ClearBuffers
 		// even on a derived native object.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearBuffers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearBuffers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 		Il2CppException.RaiseExceptionIfNecessary(ao);
 	}
 
@@ -413,7 +413,7 @@ public class InputLoopWrapper : NativeLoopBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ao = default(IntPtr);
 		IntPtr* ap = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rebuild_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rebuild_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 		Il2CppException.RaiseExceptionIfNecessary(ao);
 	}
 
@@ -424,7 +424,7 @@ public class InputLoopWrapper : NativeLoopBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ao = default(IntPtr);
 		IntPtr* ap = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 		Il2CppException.RaiseExceptionIfNecessary(ao);
 	}
 
@@ -434,7 +434,7 @@ public class InputLoopWrapper : NativeLoopBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ao = default(IntPtr);
 		IntPtr* ap = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SyncState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SyncState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 		Il2CppException.RaiseExceptionIfNecessary(ao);
 	}
 
@@ -448,7 +448,7 @@ public class InputLoopWrapper : NativeLoopBase
 		// parameter.
 		var array = stackalloc IntPtr[(int)(UIntPtr)1];
 		*array = IL2CPP.Il2CppObjectBaseToPtr(ao);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindElement_Private_NativeInputState_ElementKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref ap);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindElement_Private_NativeInputState_ElementKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ap);
 		// Thrown before the result is wrapped, so a failed lookup never yields a half-built
 		// result.
 		Il2CppException.RaiseExceptionIfNecessary(ap);
@@ -475,7 +475,7 @@ public class InputLoopWrapper : NativeLoopBase
 		var ap = default(IntPtr);
 		var array = stackalloc IntPtr[(int)(UIntPtr)1];
 		*array = IL2CPP.Il2CppObjectBaseToPtr(ao);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QueryElement_Private_ControllerState_HidDeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref ap);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QueryElement_Private_ControllerState_HidDeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ap);
 		Il2CppException.RaiseExceptionIfNecessary(ap);
 		IntPtr intPtr2 = intPtr;
 		ControllerState result;

@@ -209,7 +209,7 @@ public class InputManagerBridge : Il2CppSystem.Object
             void** ptr = null;
             // This is a static getter, so no instance pointer is passed. It takes no parameters,
             // so the argument array is null.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInputActive_Public_Static_get_Boolean_0, IntPtr.Zero, ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInputActive_Public_Static_get_Boolean_0, IntPtr.Zero, ptr, out intPtr);
             // The exception check must come before the unbox. When the native call throws, the
             // returned object is not a valid boxed bool and must not be read.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -227,7 +227,7 @@ public class InputManagerBridge : Il2CppSystem.Object
         {
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CurrentDeviceState_Public_Static_get_XInputVersion_0, IntPtr.Zero, ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CurrentDeviceState_Public_Static_get_XInputVersion_0, IntPtr.Zero, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(XInputVersion*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -241,7 +241,7 @@ public class InputManagerBridge : Il2CppSystem.Object
         {
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LastDeviceName_Public_Static_get_String_0, IntPtr.Zero, ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LastDeviceName_Public_Static_get_String_0, IntPtr.Zero, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A string is a reference type, so the result is converted directly instead of being
             // unboxed.
@@ -257,7 +257,7 @@ public class InputManagerBridge : Il2CppSystem.Object
         {
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActiveHandler_Public_Static_get_ComparisonHandler_0, IntPtr.Zero, ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActiveHandler_Public_Static_get_ComparisonHandler_0, IntPtr.Zero, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             var intPtr3 = intPtr2;
             // A zero result stands for a null native delegate and maps to null. Any other pointer
@@ -276,7 +276,7 @@ public class InputManagerBridge : Il2CppSystem.Object
     {
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanUseKeyboard_Private_Static_Boolean_0, IntPtr.Zero, ptr, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanUseKeyboard_Private_Static_Boolean_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -287,7 +287,7 @@ public class InputManagerBridge : Il2CppSystem.Object
     {
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanUseMouse_Private_Static_Boolean_0, IntPtr.Zero, ptr, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanUseMouse_Private_Static_Boolean_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -298,7 +298,7 @@ public class InputManagerBridge : Il2CppSystem.Object
     {
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanUseJoystick_Private_Static_Boolean_0, IntPtr.Zero, ptr, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanUseJoystick_Private_Static_Boolean_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -309,7 +309,7 @@ public class InputManagerBridge : Il2CppSystem.Object
     {
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanUseTouch_Private_Static_Boolean_0, IntPtr.Zero, ptr, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanUseTouch_Private_Static_Boolean_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -320,7 +320,7 @@ public class InputManagerBridge : Il2CppSystem.Object
     {
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasGamepadSupport_Private_Static_Boolean_0, IntPtr.Zero, ptr, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasGamepadSupport_Private_Static_Boolean_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -331,7 +331,7 @@ public class InputManagerBridge : Il2CppSystem.Object
     {
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NeedsRestart_Private_Static_Boolean_0, IntPtr.Zero, ptr, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NeedsRestart_Private_Static_Boolean_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -342,7 +342,7 @@ public class InputManagerBridge : Il2CppSystem.Object
     {
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCustomControllerEnabled_Private_Static_Boolean_0, IntPtr.Zero, ptr, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCustomControllerEnabled_Private_Static_Boolean_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -354,7 +354,7 @@ public class InputManagerBridge : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
         // There is no return value to unbox, so only the exception slot needs checking.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReloadInputConfiguration_Public_Static_Void_0, IntPtr.Zero, ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReloadInputConfiguration_Public_Static_Void_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -371,7 +371,7 @@ public class InputManagerBridge : Il2CppSystem.Object
         void** ptr = null;
         // The instance pointer is passed because the native constructor is an instance method
         // acting on the object allocated by this(...).
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -398,7 +398,7 @@ public class InputManagerBridge : Il2CppSystem.Object
             // passed as its object pointer in one stack slot.
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(result);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The int result comes back boxed and is read through the unboxed pointer, after the
             // exception check has passed.

@@ -50,7 +50,7 @@ public class InputType : Il2CppSystem.Object
         void** ptr = null;
         // il2cpp_object_new in the chained constructor only allocates. This call runs the native
         // constructor on that allocation, so fields are not left at their defaults.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg1);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg1);
         // A native exception comes back through arg1 rather than as a managed throw. This rethrows
         // it when set, so no result is used after a failed call.
         Il2CppException.RaiseExceptionIfNecessary(arg1);
@@ -67,7 +67,7 @@ public class InputType : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg1 = default;
             void** ptr = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg1);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg1);
             Il2CppException.RaiseExceptionIfNecessary(arg1);
             IntPtr intPtr = num;
             Il2CppSystem.Collections.Generic.List<ControllerState2> result;
@@ -95,7 +95,7 @@ public class InputType : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg1 = default;
             void** ptr = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveEntries, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg1);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveEntries, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg1);
             Il2CppException.RaiseExceptionIfNecessary(arg1);
             IntPtr intPtr = num;
             Il2CppSystem.Collections.Generic.List<ControllerState2> result;
@@ -119,7 +119,7 @@ public class InputType : Il2CppSystem.Object
             // the list's native pointer.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ActiveEntries, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg1);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ActiveEntries, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg1);
             Il2CppException.RaiseExceptionIfNecessary(arg1);
         }
     }
@@ -133,7 +133,7 @@ public class InputType : Il2CppSystem.Object
         void** ptr = null;
         // The virtual method is resolved on the actual native object before the call, so an
         // override in a derived native type runs instead of the base implementation.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg1);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg1);
         Il2CppException.RaiseExceptionIfNecessary(arg1);
         return IL2CPP.Il2CppStringToManaged(num);
     }

@@ -48,7 +48,7 @@ public class InputUpdateContext : InteropObject4
         // The buffer pointer fills the single argument slot.
         nint* args = stackalloc nint[1];
         *args = (nint)buffer;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessRawInput, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessRawInput, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // A native exception is rethrown here as a managed one, after the call has returned.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -62,7 +62,7 @@ public class InputUpdateContext : InteropObject4
         // Resolved per instance so that an override in the runtime type of the object is the one
         // called.
         nint method = IL2CPP.il2cpp_object_get_virtual_method(instance, NativeMethodInfoPtr_ToString2);
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -72,7 +72,7 @@ public class InputUpdateContext : InteropObject4
     public unsafe InputUpdateContext() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputUpdateContext>.NativeClassPtr))
     {
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -19,7 +19,7 @@ public sealed partial class InteropContainer : Il2CppSystem.Object
 		// again on every call.
 		IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, instance, arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, instance, arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result;
 	}

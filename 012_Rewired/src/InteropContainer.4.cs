@@ -101,7 +101,7 @@ public sealed partial class InteropContainer : Il2CppSystem.Object
             // il2cpp_runtime_invoke reads its parameters from this array of pointers.
             IntPtr* ap = stackalloc IntPtr[1];
             *ap = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr aq = IL2CPP.il2cpp_runtime_invoke(InteropContainer.ElementPredicate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            IntPtr aq = IL2CPP.il2cpp_runtime_invoke(InteropContainer.ElementPredicate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
             // A managed exception raised natively comes back through ao and is rethrown here, so
             // the unbox below runs only on success.
             Il2CppException.RaiseExceptionIfNecessary(ao);
@@ -172,7 +172,7 @@ public sealed partial class InteropContainer : Il2CppSystem.Object
             IntPtr ao = IntPtr.Zero;
             IntPtr* ap = stackalloc IntPtr[1];
             *ap = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr aq = IL2CPP.il2cpp_runtime_invoke(InteropContainer.ByteBufferFilter.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+            IntPtr aq = IL2CPP.il2cpp_runtime_invoke(InteropContainer.ByteBufferFilter.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
             Il2CppException.RaiseExceptionIfNecessary(ao);
             // The Boolean comes back boxed and is unboxed in place, as in the element predicate.
             return *(bool*)IL2CPP.il2cpp_object_unbox(aq);

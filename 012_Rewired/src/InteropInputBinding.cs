@@ -40,7 +40,7 @@ public class InteropInputBinding : InputLoopController
         var ar = stackalloc System.IntPtr[2];
         ar[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ao);
         ar[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ap);
-        System.IntPtr @as = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ar, ref aq);
+        System.IntPtr @as = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ar, out aq);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(aq);
     }
 
@@ -55,7 +55,7 @@ public class InteropInputBinding : InputLoopController
         void** ap = (void**)null;
         // Resolves the override on the object's actual native class before invoking, so a
         // subclass's implementation runs rather than this class's.
-        var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsActive3), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ap, ref ao);
+        var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsActive3), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ap, out ao);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
         // The native call returns a boxed value; unboxing reads the bool from it. If the call
         // failed, the exception is raised above before this read.
@@ -70,7 +70,7 @@ public class InteropInputBinding : InputLoopController
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ao = default(IntPtr);
             void** ap = (void**)null;
-            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Config), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ap, ref ao);
+            var aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Config), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ap, out ao);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
             // Reads the boxed enum value returned by the native getter as an ActiveStateKind.
             return *(ActiveStateKind*)IL2CPP.il2cpp_object_unbox(aq);
@@ -84,7 +84,7 @@ public class InteropInputBinding : InputLoopController
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ao = default(IntPtr);
         void** ap = (void**)null;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRefresh), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ap, ref ao);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRefresh), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ap, out ao);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
     }
 
@@ -95,7 +95,7 @@ public class InteropInputBinding : InputLoopController
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ao = default(IntPtr);
         void** ap = (void**)null;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCleanup), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ap, ref ao);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCleanup), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ap, out ao);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
     }
 

@@ -43,7 +43,7 @@ public class InteropObject4 : Il2CppSystem.Object
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exception = default;
         void** arguments = null;
-        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropObject4.NativeMethodInfoPtr_Execute_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropObject4.NativeMethodInfoPtr_Execute_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
         // Turns an exception thrown inside the native method into a managed one, so native
         // failures surface here.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -59,7 +59,7 @@ public class InteropObject4 : Il2CppSystem.Object
         // The virtual lookup resolves the override for the object's actual native class, so a
         // subclass's ToString runs rather than this class's own method.
         var method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), InteropObject4.NativeMethodInfoPtr_ToString_Public_Virtual_String_0);
-        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
     }
@@ -72,7 +72,7 @@ public class InteropObject4 : Il2CppSystem.Object
         void** arguments = null;
         // Runs the native constructor on the object just allocated by il2cpp_object_new. Without
         // it the object's fields keep their zeroed defaults.
-        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropObject4.NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropObject4.NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -338,7 +338,7 @@ public class InteropStaticValues : Il2CppSystem.Object {
             nint* num2 = null;
             // The null argument array fits the parameterless native constructor. Any exception
             // thrown on the native side is not thrown here; its pointer is written into num.
-            nint num3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropStaticValues.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)num2), ref num);
+            nint num3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropStaticValues.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)num2), out num);
             // This turns a native exception recorded in num into a managed throw, so a failed
             // native constructor does not leave a half-built object unnoticed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);

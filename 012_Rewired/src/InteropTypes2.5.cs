@@ -19,7 +19,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
                 // The getter takes no arguments, so a null argument array is passed.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_properties_Public_Virtual_Final_New_get_HIDProperties_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_properties_Public_Virtual_Final_New_get_HIDProperties_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The result is wrapped as-is; a zero pointer is not checked here, unlike the
                 // field getters below.
@@ -63,7 +63,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             *(nint*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(controller);
             // The managed object was allocated by the chained constructor but its fields are unset
             // until this native constructor runs.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_rkKkCSLQzcDzakYrDBpHxlFPjDUcA_YkvgjrKlVMLXhrToYPZnFUQyXiLFA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_rkKkCSLQzcDzakYrDBpHxlFPjDUcA_YkvgjrKlVMLXhrToYPZnFUQyXiLFA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // Turns a native exception into a managed one; without it a failed constructor would
             // return a half-built wrapper silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -258,7 +258,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
             // A parameterless native constructor, so no argument array is needed.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -273,7 +273,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(state);
             // Calls the native lambda body on this instance; a native exception is raised in
             // managed code on the next line.
-            IL2CPP.il2cpp_runtime_invoke(onCallbackMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(onCallbackMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

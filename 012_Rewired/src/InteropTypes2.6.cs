@@ -16,7 +16,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
         {
             IntPtr exc = default(IntPtr);
             void** parameters = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -34,7 +34,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             *ptr = IL2CPP.ManagedStringToIl2Cpp(name);
             // The name is converted to a native string before the call; the invoke returns a boxed
             // boolean that must be unboxed to read the result.
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oUvRWOCHgjpcHbaLiqLXSHAAOrnm_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oUvRWOCHgjpcHbaLiqLXSHAAOrnm_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // Any exception thrown on the native side comes back through exc and is rethrown here
             // as a managed exception before the boxed result is touched.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -170,7 +170,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             void** parameters = null;
             // A null parameter array is used because the native constructor takes no arguments.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -182,7 +182,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(state);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(matchesMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(matchesMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Matches unboxes the native return value as a bool; the test itself runs entirely in
             // native code.
@@ -256,7 +256,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
         {
             IntPtr exc = default(IntPtr);
             void** parameters = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -269,7 +269,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             void** parameters = null;
             // Refresh returns nothing, so no unboxing happens; native exceptions are still
             // surfaced through exc.
-            IL2CPP.il2cpp_runtime_invoke(refreshMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(refreshMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -355,7 +355,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
         {
             IntPtr exc = default(IntPtr);
             void** parameters = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

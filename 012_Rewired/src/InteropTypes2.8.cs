@@ -27,7 +27,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			// Native exceptions are not thrown through il2cpp_runtime_invoke; they come back in
 			// this out pointer, and RaiseExceptionIfNecessary turns a non-zero value into a
 			// managed throw.
-			IL2CPP.il2cpp_runtime_invoke(InteropTypes2.JoystickOptions.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(InteropTypes2.JoystickOptions.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -37,7 +37,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(InteropTypes2.JoystickOptions.NativeMethodInfoPtr_waqZMfzLwLjYVCXcsgZURSxZcFNm_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(InteropTypes2.JoystickOptions.NativeMethodInfoPtr_waqZMfzLwLjYVCXcsgZURSxZcFNm_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -100,7 +100,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InteropTypes2.JoystickBinding>.NativeClassPtr))
 		{
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(InteropTypes2.JoystickBinding.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(InteropTypes2.JoystickBinding.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -110,7 +110,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(InteropTypes2.JoystickBinding.refreshMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(InteropTypes2.JoystickBinding.refreshMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 

@@ -18,7 +18,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
         {
             nint ptr = default;
             // This is a static getter, so no instance pointer is passed.
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LdzNoGyVKqsypjQPXrvSuvdQAjxd_Public_Static_get_GUIText_0, IntPtr.Zero, null, ref ptr);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LdzNoGyVKqsypjQPXrvSuvdQAjxd_Public_Static_get_GUIText_0, IntPtr.Zero, null, out ptr);
             // A nonzero exception pointer is rethrown as a managed exception, so the result is
             // never read after a failed call.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -40,7 +40,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             // argument below.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ptr = default;
-            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lcxcnELmEforSJMcszSxvnqcWmEq_Public_get_CyCDguKGJKMeThzQbCbLTBjyqtGJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lcxcnELmEforSJMcszSxvnqcWmEq_Public_get_CyCDguKGJKMeThzQbCbLTBjyqtGJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             nint intPtr = ptr2;
             // This returns null when no source is set on the native side.
@@ -56,7 +56,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             // turns a null value into a zero pointer instead of throwing.
             nint* ptr2 = stackalloc nint[1];
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HnpQXpYAiTigEfpOeOoSXVDYlyeW_Public_set_Void_CyCDguKGJKMeThzQbCbLTBjyqtGJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+            nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HnpQXpYAiTigEfpOeOoSXVDYlyeW_Public_set_Void_CyCDguKGJKMeThzQbCbLTBjyqtGJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
     }
@@ -69,7 +69,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
         nint ptr = default;
         // No arguments are passed. Any native failure during start-up surfaces as the exception
         // raised on the next line.
-        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FvazWuJswFvAMncmsbcQPjfixGEo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FvazWuJswFvAMncmsbcQPjfixGEo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -79,7 +79,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ptr = default;
-        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ifjLVXJpeCcEeYZXxhgeiXUULemk_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ifjLVXJpeCcEeYZXxhgeiXUULemk_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -89,7 +89,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ptr = default;
-        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YtyKmboEHGBCWeSaOpyfaqJCmgl_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YtyKmboEHGBCWeSaOpyfaqJCmgl_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // Value-type results arrive boxed. Unboxing yields a pointer to the bool inside the box,
         // which is read directly.
@@ -102,7 +102,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ptr = default;
-        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wJYgELeJMauOtUbEHdVtDJKHaAXR_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wJYgELeJMauOtUbEHdVtDJKHaAXR_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(IL2CPP.il2cpp_object_unbox(obj));
     }
@@ -113,7 +113,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ptr = default;
-        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DjTuCQCuZcfONlbIpGkJNqKvgFTe_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DjTuCQCuZcfONlbIpGkJNqKvgFTe_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(IL2CPP.il2cpp_object_unbox(obj));
     }
@@ -129,7 +129,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
         // not rejected here.
         nint* ptr2 = stackalloc nint[1];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-        nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_DeviceChangedEvent_Public_Virtual_Final_New_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_DeviceChangedEvent_Public_Virtual_Final_New_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -143,7 +143,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
         // Removal passes the handler the same way as add. A null handler goes through as zero.
         nint* ptr2 = stackalloc nint[1];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-        nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_DeviceChangedEvent_Public_Virtual_Final_New_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_DeviceChangedEvent_Public_Virtual_Final_New_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -153,7 +153,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ptr = default;
-        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -163,7 +163,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ptr = default;
-        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -173,7 +173,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ptr = default;
-        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -187,7 +187,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ptr = default;
-        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFinished_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFinished_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -199,7 +199,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
         nint ptr = default;
         // Each closed T has its own method pointer in the generic store, so the native list is
         // typed to the requested element.
-        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         nint intPtr = ptr2;
         // A zero native result maps to null. Otherwise the pool supplies the wrapper for that
@@ -213,7 +213,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ptr = default;
-        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YwDnCngSDzHLJIPWDqzaxcOwfuQGA_Private_List_1_HrHoOJrFwxhHHMgCPEdHjjLpWujO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YwDnCngSDzHLJIPWDqzaxcOwfuQGA_Private_List_1_HrHoOJrFwxhHHMgCPEdHjjLpWujO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         nint intPtr = ptr2;
         // This is the native list itself, wrapped, not a copy made here.
@@ -226,7 +226,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ptr = default;
-        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hnoNenhQCAwuISdFllDUhbdRcOZHA_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hnoNenhQCAwuISdFllDUhbdRcOZHA_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The count is read straight from the boxed int, with no range check in this wrapper.
         return *(int*)(IL2CPP.il2cpp_object_unbox(obj));
@@ -238,7 +238,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ptr = default;
-        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ofEqERwMEKykddHBQhZwLsmqdUFZ_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ofEqERwMEKykddHBQhZwLsmqdUFZ_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The connected count comes from a separate native call. Nothing here ties it to
         // GetDeviceCount taken at another moment.
@@ -257,7 +257,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
         *(nint*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(second);
         // This is a static method, so a zero instance pointer is passed. The int comes back boxed
         // and is returned as is, with no change to its sign or size.
-        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qoTjLFmYJVVtYoPfjNLyQIiBQTDg_Private_Static_Int32_AyZGNjchgrISPiTNfpgnMhRgWwDY_AyZGNjchgrISPiTNfpgnMhRgWwDY_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qoTjLFmYJVVtYoPfjNLyQIiBQTDg_Private_Static_Int32_AyZGNjchgrISPiTNfpgnMhRgWwDY_AyZGNjchgrISPiTNfpgnMhRgWwDY_0, IntPtr.Zero, (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(int*)(IL2CPP.il2cpp_object_unbox(obj));
     }
@@ -268,7 +268,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ptr = default;
-        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fRPcxXhPZqAYIrtcvFIluebhjmbZ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fRPcxXhPZqAYIrtcvFIluebhjmbZ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -278,7 +278,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ptr = default;
-        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PCvwnTwZtFpOPxzTbDNuJEHUESoh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PCvwnTwZtFpOPxzTbDNuJEHUESoh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -288,7 +288,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ptr = default;
-        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RfqBkxBnFzgHIAloyrvDCmpiOGdH_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RfqBkxBnFzgHIAloyrvDCmpiOGdH_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 }

@@ -193,7 +193,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager
 			var __thisException = default(System.IntPtr);
 			var __params = stackalloc System.IntPtr[1];
 			__params[0] = IL2CPP.Il2CppObjectBaseToPtr(axis);
-			var __result = IL2CPP.il2cpp_runtime_invoke(getAxisValueMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __thisException);
+			var __result = IL2CPP.il2cpp_runtime_invoke(getAxisValueMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __thisException);
 			// Turns a native exception reported through __thisException into a managed one. It
 			// must run before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(__thisException);
@@ -212,7 +212,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager
 			__params[0] = IL2CPP.Il2CppObjectBaseToPtr(button);
 			// The button goes in as the one argument of the call, in slot 0 of the parameter
 			// array.
-			var __result = IL2CPP.il2cpp_runtime_invoke(isButtonPressedMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __thisException);
+			var __result = IL2CPP.il2cpp_runtime_invoke(isButtonPressedMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __thisException);
 			Il2CppException.RaiseExceptionIfNecessary(__thisException);
 			return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
 		}
@@ -226,7 +226,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager
 			// A zero-length buffer still gives the invoke a valid argument pointer for this
 			// parameterless method.
 			var __params = stackalloc System.IntPtr[0];
-			var __result = IL2CPP.il2cpp_runtime_invoke(pollMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __thisException);
+			var __result = IL2CPP.il2cpp_runtime_invoke(pollMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __thisException);
 			Il2CppException.RaiseExceptionIfNecessary(__thisException);
 		}
 		
@@ -237,7 +237,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var __thisException = default(System.IntPtr);
 			var __params = stackalloc System.IntPtr[0];
-			var __result = IL2CPP.il2cpp_runtime_invoke(getDeviceNameMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __thisException);
+			var __result = IL2CPP.il2cpp_runtime_invoke(getDeviceNameMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __thisException);
 			Il2CppException.RaiseExceptionIfNecessary(__thisException);
 			// A zero result comes back as null, not as an empty string.
 			return IL2CPP.Il2CppStringToManaged(__result);
@@ -251,7 +251,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager
 			var __thisException = default(System.IntPtr);
 			var __params = stackalloc System.IntPtr[1];
 			__params[0] = IL2CPP.Il2CppObjectBaseToPtr(hardwareInfo);
-			var __result = IL2CPP.il2cpp_runtime_invoke(addHardwareInfoMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __thisException);
+			var __result = IL2CPP.il2cpp_runtime_invoke(addHardwareInfoMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __thisException);
 			Il2CppException.RaiseExceptionIfNecessary(__thisException);
 		}
 		
@@ -263,7 +263,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager
 			var __thisException = default(System.IntPtr);
 			var __params = stackalloc System.IntPtr[1];
 			__params[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-			var __result = IL2CPP.il2cpp_runtime_invoke(attachControllerMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __thisException);
+			var __result = IL2CPP.il2cpp_runtime_invoke(attachControllerMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __thisException);
 			Il2CppException.RaiseExceptionIfNecessary(__thisException);
 		}
 		
@@ -273,7 +273,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var __thisException = default(System.IntPtr);
 			var __params = stackalloc System.IntPtr[0];
-			var __result = IL2CPP.il2cpp_runtime_invoke(clearStateMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __thisException);
+			var __result = IL2CPP.il2cpp_runtime_invoke(clearStateMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __thisException);
 			Il2CppException.RaiseExceptionIfNecessary(__thisException);
 		}
 		
@@ -284,7 +284,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var __thisException = default(System.IntPtr);
 			var __params = stackalloc System.IntPtr[0];
-			var __result = IL2CPP.il2cpp_runtime_invoke(getHatsMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __thisException);
+			var __result = IL2CPP.il2cpp_runtime_invoke(getHatsMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __thisException);
 			Il2CppException.RaiseExceptionIfNecessary(__thisException);
 			// A zero result from the native side becomes null, so callers must handle a missing
 			// array.
@@ -300,7 +300,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager
 			__params[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
 			// Static method, so the instance pointer is zero. A null handle is passed as a zero
 			// pointer, and the native comparer decides what that means.
-			var __result = IL2CPP.il2cpp_runtime_invoke(compareByPriorityMethodInfo, System.IntPtr.Zero, (void**) __params, ref __thisException);
+			var __result = IL2CPP.il2cpp_runtime_invoke(compareByPriorityMethodInfo, System.IntPtr.Zero, (void**) __params, out __thisException);
 			Il2CppException.RaiseExceptionIfNecessary(__thisException);
 			return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__result);
 		}
@@ -314,7 +314,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager
 			__params[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
 			// Same call shape as CompareByPriority; only the method info differs. The returned int
 			// is unboxed after the exception check.
-			var __result = IL2CPP.il2cpp_runtime_invoke(compareByIdentityMethodInfo, System.IntPtr.Zero, (void**) __params, ref __thisException);
+			var __result = IL2CPP.il2cpp_runtime_invoke(compareByIdentityMethodInfo, System.IntPtr.Zero, (void**) __params, out __thisException);
 			Il2CppException.RaiseExceptionIfNecessary(__thisException);
 			return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__result);
 		}

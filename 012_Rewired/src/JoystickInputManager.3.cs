@@ -15,7 +15,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager
 			// constructor still has to run on it through this invoke. Any exception it throws is
 			// reported through this variable.
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -34,7 +34,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager
 			*args = IL2CPP.Il2CppObjectBaseToPtr(handle);
 			// Any exception raised inside the native method is not thrown here. It is written into
 			// intPtr2, which must start as zero.
-			IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.NativeMethodInfoPtr_ZkavlEwdCabkotMDZYGawHwHFqau_Public_Void_HUJpajvBqyTcieUhvvCYlqxOcAOFA_0, instance, (void**)args, ref intPtr2);
+			IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.NativeMethodInfoPtr_ZkavlEwdCabkotMDZYGawHwHFqau_Public_Void_HUJpajvBqyTcieUhvvCYlqxOcAOFA_0, instance, (void**)args, out intPtr2);
 			// This turns a nonzero exception pointer into a managed exception. If this step is
 			// dropped, native failures pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -113,7 +113,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager
 				// Same pattern as DeviceMode: allocate natively, run the native constructor, then
 				// rethrow any captured exception.
 				IntPtr zero = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.DeviceRecord.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.DeviceRecord.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 

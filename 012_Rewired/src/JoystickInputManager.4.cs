@@ -83,7 +83,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* arg1 = null;
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.InputDeviceState.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exc);
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.InputDeviceState.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			
@@ -101,7 +101,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* arg1 = null;
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.InputDeviceState.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exc);
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.InputDeviceState.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 			}
@@ -121,7 +121,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager {
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* arg1 = null;
-					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.InputDeviceState.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputSources_SDL2_SDL2InputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_DeviceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exc);
+					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.InputDeviceState.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputSources_SDL2_SDL2InputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_DeviceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<JoystickInputManager.DeviceMode.DeviceRecord>(ret);
 				}
@@ -141,7 +141,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* arg1 = null;
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.InputDeviceState.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exc);
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.InputDeviceState.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
@@ -160,7 +160,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager {
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* arg1 = null;
-					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.InputDeviceState.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exc);
+					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.InputDeviceState.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ret);
 				}
@@ -180,7 +180,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* arg1 = null;
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.InputDeviceState.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputSources_SDL2_SDL2InputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_DeviceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exc);
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.InputDeviceState.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputSources_SDL2_SDL2InputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_DeviceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<JoystickInputManager.DeviceMode.DeviceRecord>>(ret);
 			}
@@ -198,7 +198,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* arg1 = null;
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.InputDeviceState.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exc);
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickInputManager.DeviceMode.InputDeviceState.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ret);
 			}

@@ -99,7 +99,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 		// native parameter list.
 		IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)1u) * (nuint)sizeof(IntPtr))];
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(context);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyUpdateContext_Public_Void_InputUpdateContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyUpdateContext_Public_Void_InputUpdateContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		// If the native call failed, num holds the native exception object and is rethrown here as
 		// a managed exception. This must run before any return value is read, because the result
 		// is undefined when the call threw.
@@ -114,7 +114,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 		nint num = default(nint);
 		// The method takes no arguments, so a null argument array is passed.
 		IntPtr* ptr = null;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadStatusCode_Private_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadStatusCode_Private_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 		// A value-type result arrives as a boxed native object. Unboxing yields a pointer to its
 		// payload, which is read as a 4-byte int.
@@ -128,7 +128,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
 		IntPtr* ptr = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 	}
 
@@ -144,7 +144,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			IntPtr* ptr = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_Virtual_Final_New_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 			return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -159,7 +159,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			IntPtr* ptr = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputSource_Public_Virtual_Final_New_get_InputSource_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputSource_Public_Virtual_Final_New_get_InputSource_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 			// InputSource is a value type here, so the boxed result is copied out by value, not
 			// pooled as an object.
@@ -180,7 +180,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			IntPtr* ptr = null;
-			IntPtr @object = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hardwareMap_Public_Virtual_Final_New_get_HardwareControllerMap_Game_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IntPtr @object = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hardwareMap_Public_Virtual_Final_New_get_HardwareControllerMap_Game_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 			IntPtr intPtr = @object;
 			// A zero pointer maps to null. Passing zero to the pool would produce a wrapper around
@@ -197,7 +197,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			IntPtr* ptr = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttonCount_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttonCount_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 			return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -216,7 +216,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			IntPtr* ptr = null;
-			IntPtr @object = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerExtension_Public_Virtual_Final_New_get_Extension_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IntPtr @object = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerExtension_Public_Virtual_Final_New_get_Extension_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 			IntPtr intPtr = @object;
 			return (@object == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Controller.Extension>(intPtr);
@@ -231,7 +231,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 		nint num = default(nint);
 		IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)1u) * (nuint)sizeof(IntPtr))];
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateInputData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateInputData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 	}
 
@@ -242,7 +242,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
 		IntPtr* ptr = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 	}
 
@@ -252,7 +252,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 	{
 		nint num = default(nint);
 		IntPtr* ptr = null;
-		IntPtr @object = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHardwareMap_Private_Static_HardwareControllerMap_Game_0, IntPtr.Zero, (void**)ptr, ref num);
+		IntPtr @object = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHardwareMap_Private_Static_HardwareControllerMap_Game_0, IntPtr.Zero, (void**)ptr, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 		IntPtr intPtr = @object;
 		return (@object == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.HardwareControllerMap_Game>(intPtr);
@@ -265,7 +265,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
 		IntPtr* ptr = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 	}
 
@@ -279,7 +279,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 		// This resolves the most-derived implementation for this instance. Invoking the cached
 		// handle directly would skip overrides.
 		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRelease_Protected_Virtual_Void_0);
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 	}
 
@@ -293,7 +293,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 		// The managed array wrapper is converted to its native array pointer. A null array becomes
 		// a null pointer.
 		ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(keyCodes);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckKeyCodes_Public_Static_Int32_InputUpdateContext_Il2CppStructArray_1_KeyCode_0, IntPtr.Zero, (void**)ptr, ref num);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckKeyCodes_Public_Static_Int32_InputUpdateContext_Il2CppStructArray_1_KeyCode_0, IntPtr.Zero, (void**)ptr, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 		return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -304,7 +304,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 	{
 		nint num = default(nint);
 		IntPtr* ptr = null;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetKeyboardState_Private_Static_KeyboardState_0, IntPtr.Zero, (void**)ptr, ref num);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetKeyboardState_Private_Static_KeyboardState_0, IntPtr.Zero, (void**)ptr, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 		return *(NativeStaticFields.KeyboardState*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -632,7 +632,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 			nint num = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)1u) * (nuint)sizeof(IntPtr))];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(context);
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdateContext_Public_Void_InputUpdateContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdateContext_Public_Void_InputUpdateContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 		}
 
@@ -644,7 +644,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 			nint num = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)1u) * (nuint)sizeof(IntPtr))];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyDataUpdater_Public_Void_ControllerDataUpdater_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyDataUpdater_Public_Void_ControllerDataUpdater_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 		}
 
@@ -655,7 +655,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			IntPtr* ptr = null;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunStep_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunStep_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 		}
 
@@ -669,7 +669,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			IntPtr* ptr = null;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StepInternal_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StepInternal_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 		}
 
@@ -680,7 +680,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			IntPtr* ptr = null;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Tick_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Tick_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 		}
 
@@ -691,7 +691,7 @@ public class KeyboardInputSource : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			IntPtr* ptr = null;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
 		}
 

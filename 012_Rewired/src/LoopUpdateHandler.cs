@@ -177,7 +177,7 @@ public unsafe class LoopUpdateHandler : InteropObject4
 		IntPtr value = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = (IntPtr)ao;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispatch_Public_Void_ptr_HidRawBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispatch_Public_Void_ptr_HidRawBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		// A native exception comes back in value and is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
@@ -196,7 +196,7 @@ public unsafe class LoopUpdateHandler : InteropObject4
 		IntPtr value = default(IntPtr);
 		// The native constructor runs after allocation with no arguments. Fields hold zero until
 		// it runs.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 }

@@ -31,7 +31,7 @@ public abstract class ManagedCallbackBridge : Il2CppSystem.Object
 		*piArg = IL2CPP.Il2CppObjectBaseToPtr(ao);
 		// The instance pointer is zero because the target is static; the returned pointer is
 		// ignored for a void method.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeCallbackOne_Public_Static_Void_Object_0, IntPtr.Zero, (void**)piArg, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeCallbackOne_Public_Static_Void_Object_0, IntPtr.Zero, (void**)piArg, out exc);
 		// Rethrows a native exception as a managed one so failures are not silently dropped.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -43,7 +43,7 @@ public abstract class ManagedCallbackBridge : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		nint* piArg = stackalloc nint[1];
 		*piArg = IL2CPP.Il2CppObjectBaseToPtr(ao);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeCallbackTwo_Public_Static_Void_Object_0, IntPtr.Zero, (void**)piArg, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeCallbackTwo_Public_Static_Void_Object_0, IntPtr.Zero, (void**)piArg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -54,7 +54,7 @@ public abstract class ManagedCallbackBridge : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		nint* piArg = stackalloc nint[1];
 		*piArg = IL2CPP.Il2CppObjectBaseToPtr(ao);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeCallbackThree_Public_Static_Void_Object_0, IntPtr.Zero, (void**)piArg, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeCallbackThree_Public_Static_Void_Object_0, IntPtr.Zero, (void**)piArg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -91,7 +91,7 @@ public class ManagerHandle : Il2CppSystem.Object
 			IntPtr zero = IntPtr.Zero;
 			// The method takes no arguments, so a null argument array is passed.
 			void** intPtr = null;
-			_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+			_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 			// Turns a native exception caught in zero into a managed throw. Without this line a
 			// failing call would return as if it had succeeded.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -108,7 +108,7 @@ public class ManagerHandle : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void** intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Utils_Classes_Utility_IPoolableObject_Internal_get_pool_Private_Virtual_Final_New_get_IObjectPool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Utils_Classes_Utility_IPoolableObject_Internal_get_pool_Private_Virtual_Final_New_get_IObjectPool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				IntPtr intPtr3 = intPtr2;
 				IObjectPool result;
@@ -134,7 +134,7 @@ public class ManagerHandle : Il2CppSystem.Object
 				// declares its parameters.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Utils_Classes_Utility_IPoolableObject_Internal_set_pool_Private_Virtual_Final_New_set_Void_IObjectPool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Utils_Classes_Utility_IPoolableObject_Internal_set_pool_Private_Virtual_Final_New_set_Void_IObjectPool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -148,7 +148,7 @@ public class ManagerHandle : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** intPtr = null;
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Utils_Classes_Utility_IPoolableObject_Internal_Clear_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Utils_Classes_Utility_IPoolableObject_Internal_Clear_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -163,7 +163,7 @@ public class ManagerHandle : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** intPtr = null;
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -178,7 +178,7 @@ public class ManagerHandle : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** intPtr = null;
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Return_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Return_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -194,7 +194,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		{
 			IntPtr zero = IntPtr.Zero;
 			void** intPtr = null;
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -319,7 +319,7 @@ public class ManagerHandle : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** intPtr = null;
-			_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+			_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -334,7 +334,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		{
 			IntPtr zero = IntPtr.Zero;
 			void** intPtr = null;
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -425,7 +425,7 @@ public class ManagerHandle : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** intPtr = null;
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRecycle_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRecycle_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -436,7 +436,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		{
 			IntPtr zero = IntPtr.Zero;
 			void** intPtr = null;
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -567,7 +567,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		{
 			IntPtr zero = IntPtr.Zero;
 			void** intPtr = null;
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -581,7 +581,7 @@ public class ManagerHandle : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRecord_Internal_PooledRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRecord_Internal_PooledRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			IntPtr intPtr3 = intPtr2;
 			PooledRecord result;
@@ -606,7 +606,7 @@ public class ManagerHandle : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCallback_Internal_PooledCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCallback_Internal_PooledCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			IntPtr intPtr3 = intPtr2;
 			PooledCallback result;
@@ -1234,7 +1234,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddChangedHandler_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddChangedHandler_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -1247,7 +1247,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveChangedHandler_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveChangedHandler_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -1263,7 +1263,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(countProvider);
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -1277,7 +1277,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** intPtr = null;
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refill_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refill_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -1288,7 +1288,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** intPtr = null;
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trim_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trim_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -1302,7 +1302,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEntries_Public_IList_1_ControllerWrapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEntries_Public_IList_1_ControllerWrapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		IntPtr intPtr3 = intPtr2;
 		IList<ControllerWrapper> result;
@@ -1327,7 +1327,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** intPtr = null;
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Compact_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Compact_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -1338,7 +1338,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** intPtr = null;
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPending_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPending_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -1349,7 +1349,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** intPtr = null;
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushBuffers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushBuffers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -1364,7 +1364,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(player);
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveItem_Private_Void_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveItem_Private_Void_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -1376,7 +1376,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(player);
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InsertItem_Private_Void_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InsertItem_Private_Void_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -1387,7 +1387,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** intPtr = null;
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -1401,7 +1401,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** intPtr = null;
-		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReleaseUnmanaged_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReleaseUnmanaged_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -1417,7 +1417,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(entries);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(player);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsItem_Private_Static_Boolean_IList_1_ControllerWrapper_Player_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsItem_Private_Static_Boolean_IList_1_ControllerWrapper_Player_0, IntPtr.Zero, (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// Value-type results come back boxed. Unboxing and reading one byte yields the bool, and
 		// any non-zero byte counts as true.
@@ -1432,7 +1432,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(pending);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(player);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsPending_Private_Static_Boolean_IList_1_Player_Player_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsPending_Private_Static_Boolean_IList_1_Player_Player_0, IntPtr.Zero, (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 	}
@@ -1449,7 +1449,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(entries);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(player);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOfItem_Private_Static_Int32_IList_1_ControllerWrapper_Player_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOfItem_Private_Static_Int32_IList_1_ControllerWrapper_Player_0, IntPtr.Zero, (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -1462,7 +1462,7 @@ public class ManagerHandle : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(pending);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(player);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOfPending_Private_Static_Int32_IList_1_Player_Player_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOfPending_Private_Static_Int32_IList_1_Player_Player_0, IntPtr.Zero, (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}

@@ -19,7 +19,7 @@ public partial class NativeBindings : Il2CppSystem.Object
                 // Static target, so the instance argument is 0, and the argument array stays null
                 // because the method takes no parameters. A native exception is written to intPtr
                 // rather than thrown.
-                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_wyiEsmOGBaJuOmHndPYqWGXqLuUC_Public_Static_Boolean_0, 0, (void**)value, ref intPtr);
+                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_wyiEsmOGBaJuOmHndPYqWGXqLuUC_Public_Static_Boolean_0, 0, (void**)value, out intPtr);
                 // This must run before unboxing. A failed call leaves no usable boxed result, so
                 // reading the result first would dereference an invalid pointer.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -38,7 +38,7 @@ public partial class NativeBindings : Il2CppSystem.Object
             {
                 nint intPtr = default;
                 IntPtr* value = null;
-                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_BPUpuyppIrmJlGRFWjGfRTXIvFwf_Private_Static_IntPtr_0, 0, (void**)value, ref intPtr);
+                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_BPUpuyppIrmJlGRFWjGfRTXIvFwf_Private_Static_IntPtr_0, 0, (void**)value, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(IntPtr*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(arg);
             }
@@ -58,7 +58,7 @@ public partial class NativeBindings : Il2CppSystem.Object
                 IntPtr* value = null;
                 // Looks the method up through the object's own runtime class, so an override in a
                 // derived native class is the one that runs. This object is the receiver.
-                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_aLrfZisZvaDzDClRVJWsjiSuNjzh_Public_Virtual_IntPtr_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_aLrfZisZvaDzDClRVJWsjiSuNjzh_Public_Virtual_IntPtr_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(IntPtr*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(arg);
             }
@@ -73,7 +73,7 @@ public partial class NativeBindings : Il2CppSystem.Object
             {
                 nint intPtr = default;
                 IntPtr* value = null;
-                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_IqFcOHDXqVEVFfUcMAcCDLLbytULA_Private_Static_IntPtr_0, 0, (void**)value, ref intPtr);
+                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_IqFcOHDXqVEVFfUcMAcCDLLbytULA_Private_Static_IntPtr_0, 0, (void**)value, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(IntPtr*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(arg);
             }
@@ -88,7 +88,7 @@ public partial class NativeBindings : Il2CppSystem.Object
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default;
                 IntPtr* value = null;
-                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_sNZOsMOehUIBzCDnrtpfkOiTmMUk_Public_Virtual_IntPtr_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_sNZOsMOehUIBzCDnrtpfkOiTmMUk_Public_Virtual_IntPtr_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(IntPtr*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(arg);
             }
@@ -103,7 +103,7 @@ public partial class NativeBindings : Il2CppSystem.Object
             {
                 nint intPtr = default;
                 IntPtr* value = null;
-                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_RxxgCVacUaixOwKIVVKLDdFFcggqA_Private_Static_Boolean_0, 0, (void**)value, ref intPtr);
+                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_RxxgCVacUaixOwKIVVKLDdFFcggqA_Private_Static_Boolean_0, 0, (void**)value, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(arg);
             }
@@ -118,7 +118,7 @@ public partial class NativeBindings : Il2CppSystem.Object
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default;
                 IntPtr* value = null;
-                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_WoqDhYaYMGiUAQnbKacFImpAZjtRB_Public_Virtual_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_WoqDhYaYMGiUAQnbKacFImpAZjtRB_Public_Virtual_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(arg);
             }
@@ -133,7 +133,7 @@ public partial class NativeBindings : Il2CppSystem.Object
             {
                 nint intPtr = default;
                 IntPtr* value = null;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_audXwssbfcQRGwMJCttLfpkbIHVC_Private_Static_Void_0, 0, (void**)value, ref intPtr);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_audXwssbfcQRGwMJCttLfpkbIHVC_Private_Static_Void_0, 0, (void**)value, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -148,7 +148,7 @@ public partial class NativeBindings : Il2CppSystem.Object
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default;
                 IntPtr* value = null;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_YXCqekxwBCFgBNwBjCcwREbZmhIv_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_YXCqekxwBCFgBNwBjCcwREbZmhIv_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -162,7 +162,7 @@ public partial class NativeBindings : Il2CppSystem.Object
             {
                 nint intPtr = default;
                 IntPtr* value = null;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_HwnHhGitkTaBeigkKWYcCYVaJbxi_Private_Static_Void_0, 0, (void**)value, ref intPtr);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_HwnHhGitkTaBeigkKWYcCYVaJbxi_Private_Static_Void_0, 0, (void**)value, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -177,7 +177,7 @@ public partial class NativeBindings : Il2CppSystem.Object
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default;
                 IntPtr* value = null;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_eyWMhhObcZqsgMDOlcyMcDEeZkNGA_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_eyWMhhObcZqsgMDOlcyMcDEeZkNGA_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -191,7 +191,7 @@ public partial class NativeBindings : Il2CppSystem.Object
             {
                 nint intPtr = default;
                 IntPtr* value = null;
-                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_bTuZylDRyhnkQPIOZKSvUNDckNlg_Private_Static_UInt32_0, 0, (void**)value, ref intPtr);
+                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_bTuZylDRyhnkQPIOZKSvUNDckNlg_Private_Static_UInt32_0, 0, (void**)value, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(uint*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(arg);
             }
@@ -206,7 +206,7 @@ public partial class NativeBindings : Il2CppSystem.Object
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default;
                 IntPtr* value = null;
-                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_ErfWHEIeaTxycPNzECTCCojavPEK_Public_Virtual_UInt32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_ErfWHEIeaTxycPNzECTCCojavPEK_Public_Virtual_UInt32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(uint*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(arg);
             }
@@ -220,7 +220,7 @@ public partial class NativeBindings : Il2CppSystem.Object
             {
                 nint intPtr = default;
                 IntPtr* value = null;
-                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_LiZHtGDfGzTdQYdhBkCWsXUqnoGl_Private_Static_UInt32_0, 0, (void**)value, ref intPtr);
+                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_LiZHtGDfGzTdQYdhBkCWsXUqnoGl_Private_Static_UInt32_0, 0, (void**)value, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(uint*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(arg);
             }
@@ -235,7 +235,7 @@ public partial class NativeBindings : Il2CppSystem.Object
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default;
                 IntPtr* value = null;
-                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_iTbyYbgfmrtIqLPFpYNkduJiLXyr_Public_Virtual_UInt32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+                nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr_iTbyYbgfmrtIqLPFpYNkduJiLXyr_Public_Virtual_UInt32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(uint*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(arg);
             }
@@ -252,7 +252,7 @@ public partial class NativeBindings : Il2CppSystem.Object
                 IntPtr* value = null;
                 // Runs the native constructor with this object as receiver and no arguments. An
                 // exception thrown here leaves the allocated object only partly constructed.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.MethodPointers.MethodInfoTable.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -305,7 +305,7 @@ public partial class NativeBindings : Il2CppSystem.Object
         {
             nint intPtr = default;
             IntPtr* value = null;
-            nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodInfoPtr_HasSavedConfig_Public_Static_Boolean_0, 0, (void**)value, ref intPtr);
+            nint arg = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodInfoPtr_HasSavedConfig_Public_Static_Boolean_0, 0, (void**)value, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(arg);
         }
@@ -319,7 +319,7 @@ public partial class NativeBindings : Il2CppSystem.Object
         {
             nint intPtr = default;
             IntPtr* value = null;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

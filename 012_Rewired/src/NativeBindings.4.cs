@@ -24,7 +24,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 				var __0_gc_out = (IntPtr*)null;
 				
 				// Passing IntPtr.Zero as the instance makes this a static call on the game side.
-				var __4_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodPointerGetFirstObject, IntPtr.Zero, (void**)__0_gc_out, ref il2cppException);
+				var __4_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodPointerGetFirstObject, IntPtr.Zero, (void**)__0_gc_out, out il2cppException);
 				// This check comes before the result is used. When the game throws, the error is
 				// rethrown here in managed code and the returned pointer is never wrapped.
 				Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -46,7 +46,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 				var il2cppException = IntPtr.Zero;
 				var __0_gc_out = (IntPtr*)null;
 				
-				var __4_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodPointerGetSecondObject, IntPtr.Zero, (void**)__0_gc_out, ref il2cppException);
+				var __4_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodPointerGetSecondObject, IntPtr.Zero, (void**)__0_gc_out, out il2cppException);
 				Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 				return __4_ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<NativeObjectBase>(__4_ret);
 			}
@@ -63,7 +63,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 				var il2cppException = IntPtr.Zero;
 				var __0_gc_out = (IntPtr*)null;
 				
-				var __4_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodPointerGetThirdObject, IntPtr.Zero, (void**)__0_gc_out, ref il2cppException);
+				var __4_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodPointerGetThirdObject, IntPtr.Zero, (void**)__0_gc_out, out il2cppException);
 				Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 				return __4_ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<NativeObjectBase3>(__4_ret);
 			}
@@ -80,7 +80,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 				var il2cppException = IntPtr.Zero;
 				var __0_gc_out = (IntPtr*)null;
 				
-				var __4_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodPointerGetFourthObject, IntPtr.Zero, (void**)__0_gc_out, ref il2cppException);
+				var __4_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodPointerGetFourthObject, IntPtr.Zero, (void**)__0_gc_out, out il2cppException);
 				Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 				return __4_ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<IBufferStore>(__4_ret);
 			}
@@ -97,7 +97,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			
 			// The result is discarded because the method returns nothing. Only the exception check
 			// after it matters.
-			var __3_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodPointerExecuteStaticVoid, IntPtr.Zero, (void**)__0_gc_out, ref il2cppException);
+			var __3_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodPointerExecuteStaticVoid, IntPtr.Zero, (void**)__0_gc_out, out il2cppException);
 			Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 		}
 		
@@ -111,7 +111,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			
 			// The game's errors surface as exceptions from the next line, so a false result always
 			// means the game actually returned false.
-			var __3_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodPointerGetStaticFlag, IntPtr.Zero, (void**)__0_gc_out, ref il2cppException);
+			var __3_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodPointerGetStaticFlag, IntPtr.Zero, (void**)__0_gc_out, out il2cppException);
 			Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 			// The runtime returns value-type results boxed, so the bool is read out of the box
 			// rather than from the returned pointer itself.
@@ -128,7 +128,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			
 			// As with ExecuteStaticVoid, the returned pointer is ignored and only a thrown game
 			// error reaches the caller.
-			var __3_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodPointerResetStaticState, IntPtr.Zero, (void**)__0_gc_out, ref il2cppException);
+			var __3_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodPointerResetStaticState, IntPtr.Zero, (void**)__0_gc_out, out il2cppException);
 			Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 		}
 		
@@ -147,7 +147,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			// The native constructor runs only after the chained this(...) call has allocated the
 			// object, so the pointer passed here is never zero and both steps act on the same game
 			// object this wrapper holds.
-			var __3_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodPointerConstructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__0_gc_out, ref il2cppException);
+			var __3_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodPointerConstructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__0_gc_out, out il2cppException);
 			Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 		}
 		

@@ -119,7 +119,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             IntPtr target = isVirtual ? IL2CPP.il2cpp_object_get_virtual_method(self, methodInfo) : methodInfo;
             // Every bound method here takes no arguments, so the argument array is null. The
             // native object serves as the receiver.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(target, self, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(target, self, null, out exception);
             // A native exception is rethrown as a managed one here. Callers therefore never unbox
             // the result of a failed call.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -81,7 +81,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             // The slot is resolved against the runtime object rather than this class, so a native
             // subclass that overrides the method gets its own override called. Calling the stored
             // method pointer directly would bypass that override.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetNativePointer_Public_Virtual_IntPtr_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ptrToReturnValue);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetNativePointer_Public_Virtual_IntPtr_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptrToReturnValue);
             // A native exception comes back through the out-pointer rather than being thrown. It
             // must be checked before the result is read, because after a failure the returned
             // object cannot be relied on to be valid to unbox.
@@ -100,7 +100,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             // This method is private and not virtual, so its stored method pointer is invoked
             // directly with no per-object slot lookup. Callers can't redirect it through an
             // override.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeCollectionView.NativeMethodInfoPtr_ReleaseNative_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ptrToReturnValue);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeCollectionView.NativeMethodInfoPtr_ReleaseNative_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptrToReturnValue);
             Il2CppException.RaiseExceptionIfNecessary(ptrToReturnValue);
         }
 
@@ -120,7 +120,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             var __args = (System.IntPtr*) null;
             // This uses the same virtual dispatch as the native-handle getter, so an override in a
             // native subclass decides the mask that is returned.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetFlagMask_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ptrToReturnValue);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetFlagMask_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptrToReturnValue);
             Il2CppException.RaiseExceptionIfNecessary(ptrToReturnValue);
             // The boxed payload is read as a 32-bit unsigned value. The type in this cast must
             // match the native return type, or the wrong width is read.
@@ -143,7 +143,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             var __args = (System.IntPtr*) null;
             // This also dispatches through the object's own slot, so the capacity returned comes
             // from the runtime type's implementation.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetCapacity_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ptrToReturnValue);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetCapacity_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptrToReturnValue);
             Il2CppException.RaiseExceptionIfNecessary(ptrToReturnValue);
             return *(uint*) IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -162,7 +162,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ptrToReturnValue = global::System.IntPtr.Zero;
             var __args = (System.IntPtr*) null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetIndex_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ptrToReturnValue);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetIndex_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptrToReturnValue);
             Il2CppException.RaiseExceptionIfNecessary(ptrToReturnValue);
             // The payload is read as a signed 32-bit value, so a negative index passes through
             // unchanged instead of wrapping to a large unsigned number.
@@ -185,7 +185,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             var __args = (System.IntPtr*) null;
             // Dispatch here follows the runtime type as well. The version number is passed back
             // unchanged, with no range check on this side.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetVersion_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ptrToReturnValue);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetVersion_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptrToReturnValue);
             Il2CppException.RaiseExceptionIfNecessary(ptrToReturnValue);
             return *(uint*) IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -205,7 +205,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             var ptrToReturnValue = global::System.IntPtr.Zero;
             var __args = (System.IntPtr*) null;
             // A null native string result becomes a null managed string rather than an empty one.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ptrToReturnValue);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptrToReturnValue);
             Il2CppException.RaiseExceptionIfNecessary(ptrToReturnValue);
             // A reference-type result is not unboxed. The native string is converted into a new
             // managed string, so later changes on the native side do not reach the returned value.

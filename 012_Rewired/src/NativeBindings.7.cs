@@ -49,7 +49,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			IntPtr* exc = null;
 			// Resolving the virtual method on the object's own class dispatches to the most
 			// derived native override, not the base declaration.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_WDCzhXwyFmDelTlQYoukikcZKcKT_Public_Virtual_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_WDCzhXwyFmDelTlQYoukikcZKcKT_Public_Virtual_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			// Must run before the result is used: when the native call throws, the result pointer
 			// is not a valid boxed value and the exception pointer carries the error instead.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -65,7 +65,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
 			IntPtr* exc = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_lXSfnKNbOqORATHAnkhuEanFoSMQ_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_lXSfnKNbOqORATHAnkhuEanFoSMQ_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -77,7 +77,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
 			IntPtr* exc = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_RhOEYUoDXhyvRSprfntKTtTOSxYP_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_RhOEYUoDXhyvRSprfntKTtTOSxYP_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -89,7 +89,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
 			IntPtr* exc = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_tnoKEWrFmBhBgvlaJBtkdncMYQvOA_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_tnoKEWrFmBhBgvlaJBtkdncMYQvOA_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -101,7 +101,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
 			IntPtr* exc = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_ULMJFcHjBpbTXdubVAhorodOyAQpA_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_ULMJFcHjBpbTXdubVAhorodOyAQpA_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -116,7 +116,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			// string after the call.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_osCwkPMKBbHtmaxTuQVrigSuMCex_Public_Virtual_UInt64_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_osCwkPMKBbHtmaxTuQVrigSuMCex_Public_Virtual_UInt64_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(ulong*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -128,7 +128,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
 			IntPtr* exc = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_jgVSdoFDdtwwRerCiCyIlJaCspHw_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_jgVSdoFDdtwwRerCiCyIlJaCspHw_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -140,7 +140,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
 			IntPtr* exc = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_KcBMCjMnpSOtiPgZPTnUxCWCqqNM_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_KcBMCjMnpSOtiPgZPTnUxCWCqqNM_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Strings are reference types, so the returned pointer is the native string itself and
 			// is converted directly, with no unboxing.
@@ -154,7 +154,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
 			IntPtr* exc = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_JstdoJEJOPfWmdfvcYElLRHddsLk_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_JstdoJEJOPfWmdfvcYElLRHddsLk_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -166,7 +166,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
 			IntPtr* exc = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_vkaZQgBdAJCQEzBBcvAffOcgAXlP_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_vkaZQgBdAJCQEzBBcvAffOcgAXlP_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -180,7 +180,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			IntPtr* exc = null;
 			// The native method returns nothing, so the result is ignored; a native exception
 			// still surfaces through the check below.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_XGqZjUIPLpzLViCpKQqcbTdUQdAj_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_XGqZjUIPLpzLViCpKQqcbTdUQdAj_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -191,7 +191,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
 			IntPtr* exc = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_qxIlrPwsANoxpkoNIoRuVNIqUeXc_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeCollectionView.NativeMethodInfoPtr_qxIlrPwsANoxpkoNIoRuVNIqUeXc_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}

@@ -93,7 +93,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			IntPtr exc = default;
 			// Allocation happens in the chained constructor; this call then runs the native
 			// constructor body on that object.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Rethrows any native exception as a managed one, so a failed constructor never
 			// returns silently.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -106,7 +106,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			// Throws before the native call if this wrapper has no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OsXZwbocqxwUjHRUhftiHbQrjyNB_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OsXZwbocqxwUjHRUhftiHbQrjyNB_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed bool; it is unboxed and read here, so a null return
 			// would fault rather than yield false.

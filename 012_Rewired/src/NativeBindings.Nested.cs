@@ -159,7 +159,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             IntPtr exc = default;
             // Passing IntPtr.Zero as the instance and null as the argument list matches a static
             // method with no parameters.
-            var ret = IL2CPP.il2cpp_runtime_invoke(checkForChangesMethodPtr, IntPtr.Zero, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(checkForChangesMethodPtr, IntPtr.Zero, null, out exc);
             // Checking exc before using ret matters because ret is not valid when the native call
             // threw.
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
@@ -173,7 +173,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
         public static bool HasPendingInput()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(hasPendingInputMethodPtr, IntPtr.Zero, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(hasPendingInputMethodPtr, IntPtr.Zero, null, out exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -183,7 +183,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
         public static bool IsWatching()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(isWatchingMethodPtr, IntPtr.Zero, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(isWatchingMethodPtr, IntPtr.Zero, null, out exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -193,7 +193,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
         public static bool ShouldRefresh()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(shouldRefreshMethodPtr, IntPtr.Zero, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(shouldRefreshMethodPtr, IntPtr.Zero, null, out exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -203,7 +203,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
         public static bool CanUpdate()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(canUpdateMethodPtr, IntPtr.Zero, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(canUpdateMethodPtr, IntPtr.Zero, null, out exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -215,7 +215,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             IntPtr exc = default;
             // The returned pointer is unused because the method returns void; only the exception
             // slot is checked.
-            var ret = IL2CPP.il2cpp_runtime_invoke(resetWatchersMethodPtr, IntPtr.Zero, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(resetWatchersMethodPtr, IntPtr.Zero, null, out exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -224,7 +224,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
         public static void UpdateWatchers()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(updateWatchersMethodPtr, IntPtr.Zero, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(updateWatchersMethodPtr, IntPtr.Zero, null, out exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -233,7 +233,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
         public static void ClearWatchers()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(clearWatchersMethodPtr, IntPtr.Zero, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(clearWatchersMethodPtr, IntPtr.Zero, null, out exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -242,7 +242,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
         public static void FlushValues()
         {
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(flushValuesMethodPtr, IntPtr.Zero, null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(flushValuesMethodPtr, IntPtr.Zero, null, out exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 

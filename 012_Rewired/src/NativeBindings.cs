@@ -110,7 +110,7 @@ public partial class NativeBindings : Il2CppSystem.Object
         IntPtr exception = default(IntPtr);
         void** array = null;
         // Without this call the native object would be allocated but never constructed.
-        IL2CPP.il2cpp_runtime_invoke(constructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), array, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(constructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), array, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -133,7 +133,7 @@ public partial class NativeBindings : Il2CppSystem.Object
             IntPtr exception = default(IntPtr);
             void** array = null;
             // The instance argument is zero because the target is static.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(isReadyGetterPtr, IntPtr.Zero, array, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(isReadyGetterPtr, IntPtr.Zero, array, out exception);
             // Rethrows a native exception as a managed one before the result is touched, so a
             // failed call never yields a value.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -150,7 +150,7 @@ public partial class NativeBindings : Il2CppSystem.Object
         {
             IntPtr exception = default(IntPtr);
             void** array = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(isPausedGetterPtr, IntPtr.Zero, array, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(isPausedGetterPtr, IntPtr.Zero, array, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -207,7 +207,7 @@ public partial class NativeBindings : Il2CppSystem.Object
         {
             IntPtr exception = default(IntPtr);
             void** array = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(defaultControllerGetterPtr, IntPtr.Zero, array, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(defaultControllerGetterPtr, IntPtr.Zero, array, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result maps to null, so callers must handle null rather than an empty
             // wrapper.
@@ -223,7 +223,7 @@ public partial class NativeBindings : Il2CppSystem.Object
         {
             IntPtr exception = default(IntPtr);
             void** array = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(isInitialized2GetterPtr, IntPtr.Zero, array, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(isInitialized2GetterPtr, IntPtr.Zero, array, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -236,7 +236,7 @@ public partial class NativeBindings : Il2CppSystem.Object
         IntPtr exception = default(IntPtr);
         void** array = null;
         // Static target, so no instance is passed and no arguments are needed.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(isConnectedMethodPtr, IntPtr.Zero, array, ref exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(isConnectedMethodPtr, IntPtr.Zero, array, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -249,7 +249,7 @@ public partial class NativeBindings : Il2CppSystem.Object
         void** array = null;
         // The returned pointer is ignored because the target returns nothing. Only the exception
         // slot matters.
-        IL2CPP.il2cpp_runtime_invoke(resetStateMethodPtr, IntPtr.Zero, array, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(resetStateMethodPtr, IntPtr.Zero, array, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -259,7 +259,7 @@ public partial class NativeBindings : Il2CppSystem.Object
     {
         IntPtr exception = default(IntPtr);
         void** array = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getAllEntriesMethodPtr, IntPtr.Zero, array, ref exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getAllEntriesMethodPtr, IntPtr.Zero, array, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero result maps to null rather than an empty list, so callers must check for null
         // before iterating.
@@ -274,7 +274,7 @@ public partial class NativeBindings : Il2CppSystem.Object
         void** array = null;
         // Only the exception slot is checked afterwards. Any effect of the call is visible solely
         // through native state.
-        IL2CPP.il2cpp_runtime_invoke(processQueueMethodPtr, IntPtr.Zero, array, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(processQueueMethodPtr, IntPtr.Zero, array, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -286,7 +286,7 @@ public partial class NativeBindings : Il2CppSystem.Object
         void** array = null;
         // Same pattern as above, a static call with no arguments whose only managed-side result is
         // a possible rethrown exception.
-        IL2CPP.il2cpp_runtime_invoke(clearCacheMethodPtr, IntPtr.Zero, array, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(clearCacheMethodPtr, IntPtr.Zero, array, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -296,7 +296,7 @@ public partial class NativeBindings : Il2CppSystem.Object
     {
         IntPtr exception = default(IntPtr);
         void** array = null;
-        IL2CPP.il2cpp_runtime_invoke(applyPendingMethodPtr, IntPtr.Zero, array, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(applyPendingMethodPtr, IntPtr.Zero, array, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

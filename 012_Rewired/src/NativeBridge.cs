@@ -16,7 +16,7 @@ public class NativeBridge : Il2CppSystem.Object
 		IntPtr exception = default;
 		// Allocation alone leaves native fields unset. The native constructor runs here, and any
 		// exception it throws is rethrown as a managed one.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	

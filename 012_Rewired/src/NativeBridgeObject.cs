@@ -71,7 +71,7 @@ public class NativeBridgeObject : Il2CppSystem.Object
             // Getters take no arguments, so a null argument array is passed. The instance pointer
             // is resolved again here and throws if the wrapper no longer points at a native
             // object.
-            System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeBridgeObject.NativeMethodInfoPtr_GetPrimaryInt, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref arg);
+            System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeBridgeObject.NativeMethodInfoPtr_GetPrimaryInt, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out arg);
             // The call reports a native exception through the out pointer instead of throwing.
             // This rethrows it as a managed exception before any result is used.
             Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -90,7 +90,7 @@ public class NativeBridgeObject : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr arg = default;
             void** ptr = null;
-            System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeBridgeObject.NativeMethodInfoPtr_GetSecondaryInt, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref arg);
+            System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeBridgeObject.NativeMethodInfoPtr_GetSecondaryInt, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
         }
@@ -104,7 +104,7 @@ public class NativeBridgeObject : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr arg = default;
             void** ptr = null;
-            System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeBridgeObject.NativeMethodInfoPtr_GetTertiaryInt, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref arg);
+            System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeBridgeObject.NativeMethodInfoPtr_GetTertiaryInt, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
         }
@@ -118,7 +118,7 @@ public class NativeBridgeObject : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr arg = default;
             void** ptr = null;
-            System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeBridgeObject.NativeMethodInfoPtr_GetNativeText, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref arg);
+            System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeBridgeObject.NativeMethodInfoPtr_GetNativeText, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
             // The returned native string is copied into a managed string. Later changes on the
             // native side do not show in the value returned here.
@@ -135,7 +135,7 @@ public class NativeBridgeObject : Il2CppSystem.Object
             // to must be created before the invoke.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeBridgeObject.NativeMethodInfoPtr_SetNativeText, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref arg);
+            System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeBridgeObject.NativeMethodInfoPtr_SetNativeText, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
         }
     }
@@ -149,7 +149,7 @@ public class NativeBridgeObject : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr arg = default;
             void** ptr = null;
-            System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeBridgeObject.NativeMethodInfoPtr_GetNativeDescription, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref arg);
+            System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeBridgeObject.NativeMethodInfoPtr_GetNativeDescription, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
             return IL2CPP.Il2CppStringToManaged(num);
         }
@@ -161,7 +161,7 @@ public class NativeBridgeObject : Il2CppSystem.Object
             IntPtr arg = default;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeBridgeObject.NativeMethodInfoPtr_SetNativeDescription, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref arg);
+            System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeBridgeObject.NativeMethodInfoPtr_SetNativeDescription, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
         }
     }

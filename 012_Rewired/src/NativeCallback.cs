@@ -46,7 +46,7 @@ public sealed class NativeCallback : Il2CppSystem.MulticastDelegate
         // A null result is passed through as a zero pointer rather than rejected.
         __params[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
         var __result =
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out il2cppException);
         // A native exception is rethrown as a managed one before the return value is unboxed.
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         // The boxed return is unboxed and read as a pointer-sized integer.

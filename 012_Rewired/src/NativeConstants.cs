@@ -262,7 +262,7 @@ public class NativeConstants : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// The native constructor takes no arguments, so no argument array is passed.
 		void** param = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 		// A managed exception is thrown here if the native constructor reported one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

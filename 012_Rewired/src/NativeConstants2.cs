@@ -84,7 +84,7 @@ public class NativeConstants2 : Il2CppSystem.Object
         IntPtr val = default(IntPtr);
         // Null argument array, because the native constructor takes no parameters.
         IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
         // Converts a native exception into a managed one, so a failed construction throws here and
         // does not hand back a half-built object.
         Il2CppException.RaiseExceptionIfNecessary(val);

@@ -300,7 +300,7 @@ public class NativeConstants4 : Il2CppSystem.Object
 		// Receives the native exception pointer. It stays zero when the native constructor returns
 		// normally.
 		IntPtr exc = default(IntPtr);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Turns a native failure into a managed exception. Without this call, a failed constructor
 		// would leave a half-built object unnoticed.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -133,7 +133,7 @@ public abstract class NativeControllerRegistry : Il2CppSystem.Object
 		// A static method takes no instance, so zero is passed as the target. Native exceptions
 		// are written to intPtr instead of unwinding, and the next line rethrows them as managed
 		// exceptions. The returned pointer is ignored because the method returns nothing.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_AddPrimaryListener, (IntPtr)0, (void**)ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_AddPrimaryListener, (IntPtr)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -145,7 +145,7 @@ public abstract class NativeControllerRegistry : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ao);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_RemovePrimaryListener, (IntPtr)0, (void**)ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_RemovePrimaryListener, (IntPtr)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -157,7 +157,7 @@ public abstract class NativeControllerRegistry : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ao);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_AddSecondaryListener, (IntPtr)0, (void**)ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_AddSecondaryListener, (IntPtr)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -169,7 +169,7 @@ public abstract class NativeControllerRegistry : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ao);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_RemoveSecondaryListener, (IntPtr)0, (void**)ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_RemoveSecondaryListener, (IntPtr)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -183,7 +183,7 @@ public abstract class NativeControllerRegistry : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ao);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(ap);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_HandleNativeEvent, (IntPtr)0, (void**)ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_HandleNativeEvent, (IntPtr)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -198,7 +198,7 @@ public abstract class NativeControllerRegistry : Il2CppSystem.Object
 			// No arguments are passed, so a null argument array is enough. Unlike ControllerGroups
 			// and ControllerIndex, this value comes from a native getter on every read rather than
 			// from a stored field.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_get_ControllerMap, (IntPtr)0, (void**)param, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_get_ControllerMap, (IntPtr)0, (void**)param, out intPtr);
 			// Checked before the result is used, so a failed native call never yields a wrapper
 			// around an undefined pointer.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -229,7 +229,7 @@ public abstract class NativeControllerRegistry : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ao);
 		// Registration happens entirely on the native side. Exceptions raised there reach the
 		// caller through the check on the next line.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_RegisterController, (IntPtr)0, (void**)ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_RegisterController, (IntPtr)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -242,7 +242,7 @@ public abstract class NativeControllerRegistry : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ao);
 		// Returns null when the native lookup yields a zero pointer, for example when no
 		// controller exists for the source.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_FindController, (IntPtr)0, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_FindController, (IntPtr)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		Controller2 result;
@@ -266,7 +266,7 @@ public abstract class NativeControllerRegistry : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ao);
 		// Undoes RegisterController on the native side. Native failures are rethrown on the next
 		// line.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_UnregisterController, (IntPtr)0, (void**)ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_UnregisterController, (IntPtr)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -278,7 +278,7 @@ public abstract class NativeControllerRegistry : Il2CppSystem.Object
 		IntPtr* param = null;
 		// The list is the native object itself, wrapped, so changes made through it reach native
 		// state.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_GetAllControllers, (IntPtr)0, (void**)param, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_GetAllControllers, (IntPtr)0, (void**)param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.Collections.Generic.List<Controller2> result;
@@ -299,7 +299,7 @@ public abstract class NativeControllerRegistry : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* param = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_GetDescription, (IntPtr)0, (void**)param, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_GetDescription, (IntPtr)0, (void**)param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Converts the native string into a managed copy. A zero pointer is converted rather than
 		// wrapped.
@@ -313,7 +313,7 @@ public abstract class NativeControllerRegistry : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ao);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_HandleControllerAdded, (IntPtr)0, (void**)ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_HandleControllerAdded, (IntPtr)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -324,7 +324,7 @@ public abstract class NativeControllerRegistry : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ao);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_HandleControllerRemoved, (IntPtr)0, (void**)ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeControllerRegistry.NativeMethodInfoPtr_HandleControllerRemoved, (IntPtr)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -125,7 +125,7 @@ public class NativeDeviceHandle : Il2CppSystem.Object
 			nint* arguments = null;
 			// Any managed exception thrown in native code is reported through the exception slot,
 			// not thrown, so it must be checked on the next line before the result is used.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unlike NativeHandle and Count, the result is cast directly without unboxing, so the
 			// returned pointer is the invoke result itself.
@@ -142,7 +142,7 @@ public class NativeDeviceHandle : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			nint* arguments = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NativeHandle, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NativeHandle, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns value types boxed, so the result is unboxed and the handle read
 			// out of the box. Returning the raw result, as DataPointer does, would give the box's
@@ -159,7 +159,7 @@ public class NativeDeviceHandle : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			nint* arguments = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -172,7 +172,7 @@ public class NativeDeviceHandle : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
 		nint* arguments = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadName, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadName, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Converts the native string into a managed copy, so the returned string does not change
 		// if the device name is later updated.
@@ -188,7 +188,7 @@ public class NativeDeviceHandle : Il2CppSystem.Object
 		nint* arguments = null;
 		// Refresh, Flush and Dispose return nothing, so only the exception slot is checked after
 		// the call.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -199,7 +199,7 @@ public class NativeDeviceHandle : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
 		nint* arguments = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -213,7 +213,7 @@ public class NativeDeviceHandle : Il2CppSystem.Object
 		// ToString is resolved through the object's virtual table, so an override in a native
 		// subclass is the one that runs. Dispose, by contrast, invokes its method pointer
 		// directly.
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -225,7 +225,7 @@ public class NativeDeviceHandle : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
 		nint* arguments = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -238,7 +238,7 @@ public class NativeDeviceHandle : Il2CppSystem.Object
 		nint* arguments = null;
 		// Resolved virtually for the same reason as ToString, so the most derived native finaliser
 		// runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -251,7 +251,7 @@ public class NativeDeviceHandle : Il2CppSystem.Object
 		*arguments = IL2CPP.Il2CppObjectBaseToPtr(handle);
 		// Static native method, so the instance argument is zero and the handle is passed as the
 		// only argument. The result comes back boxed and is unboxed to a native integer.
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToIntPtr, (nint)0, (void**)arguments, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToIntPtr, (nint)0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(nint*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -264,7 +264,7 @@ public class NativeDeviceHandle : Il2CppSystem.Object
 		nint* arguments = stackalloc nint[1];
 		*arguments = IL2CPP.Il2CppObjectBaseToPtr(handle);
 		// As with DataPointer, the invoke result is returned as the pointer without unboxing.
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToVoidPointer, (nint)0, (void**)arguments, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToVoidPointer, (nint)0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (void*)result;
 	}
@@ -279,7 +279,7 @@ public class NativeDeviceHandle : Il2CppSystem.Object
 		// means. The argument order matches the native parameter order.
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(left);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AreEqual, (nint)0, (void**)arguments, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AreEqual, (nint)0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native boolean comes back boxed, so it is unboxed before reading.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);

@@ -87,7 +87,7 @@ public sealed class NativeDeviceInfoAttribute : Il2CppSystem.Attribute
 		IntPtr exc = default(IntPtr);
 		// The parameterless constructor takes no arguments, so a null argument array is passed.
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// A native exception comes back through the out pointer rather than being thrown. It is
 		// rethrown here as a managed exception.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -170,7 +170,7 @@ public class NativeDeviceState : Il2CppSystem.Object
 		nint num = default(nint);
 		void* ptr = null;
 		// The constructor takes no arguments, so the argument array pointer is null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		// Turns any native exception reported through num into a managed throw before the object
 		// is used.
 		Il2CppException.RaiseExceptionIfNecessary(num);
@@ -182,7 +182,7 @@ public class NativeDeviceState : Il2CppSystem.Object
 		nint num = default(nint);
 		void* ptr = null;
 		// The method is static, so no instance pointer is passed.
-		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSnapshot_Internal_Static_StateSnapshot_0, (nint)0, (void**)ptr, ref num);
+		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSnapshot_Internal_Static_StateSnapshot_0, (nint)0, (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// A value-type result comes back boxed. Unboxing yields a pointer to its data, which is
 		// copied into the managed struct on return.

@@ -50,7 +50,7 @@ public unsafe class NativeHandleRegistry : WrappedObjectBase
             IntPtr exception = default;
             // A native exception is captured into exception instead of unwinding, and is rethrown
             // on the managed side just below.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result yields null rather than a wrapper around a null pointer.
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<nint>>(result);
@@ -63,7 +63,7 @@ public unsafe class NativeHandleRegistry : WrappedObjectBase
             IntPtr exception = default;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Items, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Items, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -76,7 +76,7 @@ public unsafe class NativeHandleRegistry : WrappedObjectBase
         IntPtr exception = default;
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(holder);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Notify, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Notify, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -88,7 +88,7 @@ public unsafe class NativeHandleRegistry : WrappedObjectBase
         IntPtr exception = default;
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(type);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTypeHandle, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTypeHandle, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // runtime_invoke returns the value-type result boxed, so it is unboxed and the
         // pointer-sized payload read out.
@@ -100,7 +100,7 @@ public unsafe class NativeHandleRegistry : WrappedObjectBase
     public NativeHandleRegistry() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeHandleRegistry>.NativeClassPtr))
     {
         IntPtr exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

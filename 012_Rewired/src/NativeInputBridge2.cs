@@ -42,7 +42,7 @@ public abstract class NativeInputBridge2 : Il2CppSystem.Object
 			// to a native string before the call.
 			IntPtr* nativePointer = stackalloc IntPtr[1];
 			*nativePointer = IL2CPP.ManagedStringToIl2Cpp(name);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchesName_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nativePointer, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchesName_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nativePointer, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The native call returns a boxed bool, so the result is unboxed and read as a bool.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -132,7 +132,7 @@ public partial class NativeInputDevice : Il2CppSystem.Object
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(header));
         // The header is passed as a pointer to its unboxed payload, because the native side
         // expects a value type by address and not a boxed object.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
         // This turns a non-zero exception pointer into a managed exception. Without it, a failed
         // constructor would return a half-built object silently.
         Il2CppException.RaiseExceptionIfNecessary(value);
@@ -150,7 +150,7 @@ public partial class NativeInputDevice : Il2CppSystem.Object
             nint value = default(nint);
             // A null argument array matches the getter's zero parameters.
             nint* intPtr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonMask, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonMask, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
             // This check must run before unboxing. On failure the returned pointer is not a valid
             // boxed value.
             Il2CppException.RaiseExceptionIfNecessary(value);
@@ -168,7 +168,7 @@ public partial class NativeInputDevice : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint value = default(nint);
             nint* intPtr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HatState, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HatState, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             // The payload is a single byte, so it is read without a cast.
             return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -182,7 +182,7 @@ public partial class NativeInputDevice : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint value = default(nint);
             nint* intPtr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsConnected, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsConnected, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             // The bool is read as one byte from the box, which matches the one-byte native bool
             // layout.
@@ -197,7 +197,7 @@ public partial class NativeInputDevice : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint value = default(nint);
             nint* intPtr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThrottleLevel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThrottleLevel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             return *(ushort*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -210,7 +210,7 @@ public partial class NativeInputDevice : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint value = default(nint);
             nint* intPtr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SteeringLevel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SteeringLevel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             return *(ushort*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -223,7 +223,7 @@ public partial class NativeInputDevice : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint value = default(nint);
             nint* intPtr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BrakeLevel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BrakeLevel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             return *(ushort*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -236,7 +236,7 @@ public partial class NativeInputDevice : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint value = default(nint);
             nint* intPtr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClutchLevel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClutchLevel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             return *(ushort*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -249,7 +249,7 @@ public partial class NativeInputDevice : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint value = default(nint);
             nint* intPtr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCalibrated, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCalibrated, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -262,7 +262,7 @@ public partial class NativeInputDevice : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint value = default(nint);
             nint* intPtr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsInverted, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsInverted, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -275,7 +275,7 @@ public partial class NativeInputDevice : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint value = default(nint);
             nint* intPtr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnabled, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnabled, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -288,7 +288,7 @@ public partial class NativeInputDevice : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint value = default(nint);
             nint* intPtr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsActive, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsActive, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -305,7 +305,7 @@ public partial class NativeInputDevice : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint value = default(nint);
             nint* intPtr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SampleBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SampleBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             nint intPtr3 = intPtr2;
             // The pool returns a wrapper for the native array, so callers get null rather than an
@@ -325,7 +325,7 @@ public partial class NativeInputDevice : Il2CppSystem.Object
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The native setter receives the array pointer itself in the single argument slot, not
             // a pointer to a box.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SampleBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SampleBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
             Il2CppException.RaiseExceptionIfNecessary(value2);
         }
     }
@@ -337,7 +337,7 @@ public partial class NativeInputDevice : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint value = default(nint);
             nint* intPtr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrimaryState, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrimaryState, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             // The block is copied out by value, so changes to the returned struct do not reach the
             // native object until it is assigned through RawPrimaryState.
@@ -352,7 +352,7 @@ public partial class NativeInputDevice : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint value = default(nint);
             nint* intPtr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SecondaryState, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SecondaryState, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             // This is also a by-value copy of the sixteen-byte block. Its layout must match
             // AxisStateBlock exactly, or the read spans neighbouring fields.
@@ -368,7 +368,7 @@ public partial class NativeInputDevice : Il2CppSystem.Object
         nint value = default(nint);
         nint* intPtr = null;
         // GetLabel takes no arguments, so the argument array is null.
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLabel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLabel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
         // The native string is converted into a new managed string. A zero pointer is passed
         // straight to the converter.

@@ -148,7 +148,7 @@ public unsafe class NativeInputDeviceWrapper : InteropObject3
 			IntPtr val = default(IntPtr);
 			// The getter takes no arguments, so a null argument array is passed. Any native
 			// exception comes back through val instead of being thrown.
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonCount_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonCount_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out val);
 			// Rethrows a native exception as a managed one before the result is unboxed, so a
 			// failed call never reaches the unbox.
 			Il2CppException.RaiseExceptionIfNecessary(val);
@@ -165,7 +165,7 @@ public unsafe class NativeInputDeviceWrapper : InteropObject3
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr val = default(IntPtr);
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AxisCount_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AxisCount_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val2);
 		}
@@ -179,7 +179,7 @@ public unsafe class NativeInputDeviceWrapper : InteropObject3
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr val = default(IntPtr);
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val2);
 		}
@@ -193,7 +193,7 @@ public unsafe class NativeInputDeviceWrapper : InteropObject3
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr val = default(IntPtr);
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ControllerIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ControllerIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val2);
 		}
@@ -206,7 +206,7 @@ public unsafe class NativeInputDeviceWrapper : InteropObject3
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr val = default(IntPtr);
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val2);
 		}
@@ -219,7 +219,7 @@ public unsafe class NativeInputDeviceWrapper : InteropObject3
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr val = default(IntPtr);
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SlotCount_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SlotCount_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val2);
 		}
@@ -269,7 +269,7 @@ public unsafe class NativeInputDeviceWrapper : InteropObject3
 		// engine's own constructor on it. The wrapper holds the pointer before the constructor
 		// runs, so a throw here leaves a wrapper over a half-built object.
 		IntPtr val = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -236,7 +236,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
             nint exception = default;
             // The native object is already allocated by the chained constructor. Its native
             // constructor still has to run, or its fields stay zeroed.
-            IL2CPP.il2cpp_runtime_invoke(ctorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ctorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // A native exception is rethrown here as a managed one, so the caller never gets a
             // half-built object silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -254,7 +254,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
             // rejected on the managed side.
             nint* arguments = stackalloc nint[1];
             *arguments = IL2CPP.Il2CppObjectBaseToPtr(device);
-            IL2CPP.il2cpp_runtime_invoke(applyStateMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(applyStateMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -267,7 +267,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
             // The virtual lookup resolves the override on the object's runtime class, so a
             // subclass's native ToString is the one called.
             nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), toStringMethodPtr);
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native string result is converted to a managed string before it is returned.
             return IL2CPP.Il2CppStringToManaged(result);

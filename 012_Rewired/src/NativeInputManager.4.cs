@@ -58,7 +58,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
                 // The method takes no arguments, so a null argument array is passed; any native
                 // exception is written to the exception slot instead of unwinding through managed
                 // frames.
-                ReturnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(virtualMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                ReturnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(virtualMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                 // This must run before the return value is converted, because after a native
                 // exception the return pointer does not hold a usable string.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -68,7 +68,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
             // Constructors.
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(2343)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 14994, RefRangeEnd = 17337, XrefRangeStart = 14994, XrefRangeEnd = 17337, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe JoystickRecord() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeInputManager.JoystickRecordCollection.JoystickRecord>.NativeClassPtr)) { System.IntPtr ReturnValue; System.IntPtr exception = default; System.IntPtr constructorMethodPtr = NativeInputManager.JoystickRecordCollection.JoystickRecord.NativeMethodInfoPtr__ctor_Public_Void_0; ReturnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(constructorMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); }
+            public unsafe JoystickRecord() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeInputManager.JoystickRecordCollection.JoystickRecord>.NativeClassPtr)) { System.IntPtr ReturnValue; System.IntPtr exception = default; System.IntPtr constructorMethodPtr = NativeInputManager.JoystickRecordCollection.JoystickRecord.NativeMethodInfoPtr__ctor_Public_Void_0; ReturnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(constructorMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); }
             /// <summary>
             /// Wraps an existing native object without running any native constructor; the pointer
             /// must refer to an instance of this nested class, since field offsets are read as this

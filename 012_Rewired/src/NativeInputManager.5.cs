@@ -59,7 +59,7 @@ public partial class NativeInputManager : PlatformInputManager {
 				void** args = null;
 				// A native exception is not thrown here; it is written into exc and turned into a
 				// managed exception on the next line, so that check must always follow the invoke.
-				IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.disposeMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.disposeMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			
@@ -69,7 +69,7 @@ public partial class NativeInputManager : PlatformInputManager {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
 				void** args = null;
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.moveNextMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.moveNextMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The runtime returns the bool boxed, so the result has to be unboxed and read
 				// through a pointer rather than cast from ret.
@@ -83,7 +83,7 @@ public partial class NativeInputManager : PlatformInputManager {
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = IntPtr.Zero;
 					void** args = null;
-					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.currentMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.currentMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// A zero return means the native enumerator holds no record, which maps to
 					// null; otherwise the pool hands back a wrapper for that native object.
@@ -97,7 +97,7 @@ public partial class NativeInputManager : PlatformInputManager {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
 				void** args = null;
-				IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.resetMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.resetMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			
@@ -112,7 +112,7 @@ public partial class NativeInputManager : PlatformInputManager {
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = IntPtr.Zero;
 					void** args = null;
-					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.currentObjectMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.currentObjectMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return ret != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Object>(ret) : null;
 				}
@@ -128,7 +128,7 @@ public partial class NativeInputManager : PlatformInputManager {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
 				void** args = null;
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.genericGetEnumeratorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.genericGetEnumeratorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return ret != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<JoystickRecord>>(ret) : null;
 			}
@@ -139,7 +139,7 @@ public partial class NativeInputManager : PlatformInputManager {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
 				void** args = null;
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.getEnumeratorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.getEnumeratorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return ret != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ret) : null;
 			}

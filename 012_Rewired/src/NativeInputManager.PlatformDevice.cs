@@ -47,7 +47,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager {
             ar[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ap);
             // A native exception does not propagate by itself; its pointer is written into aq
             // instead.
-            IntPtr @as = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZItwFoXlOHRxoLxINvPpzDExbIjb_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ar, ref aq);
+            IntPtr @as = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZItwFoXlOHRxoLxINvPpzDExbIjb_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ar, out aq);
             // Rethrows the native exception as a managed one. Without this, a native failure would
             // return as if the call had succeeded.
             Il2CppException.RaiseExceptionIfNecessary(aq);
@@ -67,7 +67,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager {
             @as[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ao);
             @as[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ap);
             @as[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) aq);
-            IntPtr at = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZVzAKAcoRJZihYtfPZQyMuSCSHyI_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) @as, ref ar);
+            IntPtr at = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZVzAKAcoRJZihYtfPZQyMuSCSHyI_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) @as, out ar);
             Il2CppException.RaiseExceptionIfNecessary(ar);
             // The exception must be checked before this unbox: after a native failure the result
             // pointer is not a boxed float, so reading it first could fault. On success the float
@@ -84,7 +84,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager {
             @as[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ao);
             @as[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ap);
             @as[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) aq);
-            IntPtr at = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BjBiCAZgNZsHzCqrucqLfvJyOqawA_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) @as, ref ar);
+            IntPtr at = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BjBiCAZgNZsHzCqrucqLfvJyOqawA_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) @as, out ar);
             Il2CppException.RaiseExceptionIfNecessary(ar);
             return *(float*) IL2CPP.il2cpp_object_unbox(at);
         }
@@ -98,7 +98,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager {
             @as[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ao);
             @as[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ap);
             @as[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) aq);
-            IntPtr at = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dotyTnvfFJnUmWgPXdyopqjotZqC_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) @as, ref ar);
+            IntPtr at = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dotyTnvfFJnUmWgPXdyopqjotZqC_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) @as, out ar);
             Il2CppException.RaiseExceptionIfNecessary(ar);
             return *(float*) IL2CPP.il2cpp_object_unbox(at);
         }
@@ -112,7 +112,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager {
             @as[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ao);
             @as[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ap);
             @as[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) aq);
-            IntPtr at = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WzPzyYVoBOTMlLzUXdaHlNtVdjuGA_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) @as, ref ar);
+            IntPtr at = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WzPzyYVoBOTMlLzUXdaHlNtVdjuGA_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) @as, out ar);
             Il2CppException.RaiseExceptionIfNecessary(ar);
             return *(float*) IL2CPP.il2cpp_object_unbox(at);
         }
@@ -124,7 +124,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager {
             IntPtr ao = default(IntPtr);
             // Methods without parameters pass a null argument pointer instead of an empty array.
             IntPtr* ap = null;
-            IntPtr aq = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AoXrbrmPitXYuxtsbpGgUEZxDaQhA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ap, ref ao);
+            IntPtr aq = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AoXrbrmPitXYuxtsbpGgUEZxDaQhA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ap, out ao);
             Il2CppException.RaiseExceptionIfNecessary(ao);
         }
 
@@ -134,7 +134,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr ao = default(IntPtr);
             IntPtr* ap = null;
-            IntPtr aq = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_APsUWlPVYatFXsSiKijVWUMqLmBn_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ap, ref ao);
+            IntPtr aq = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_APsUWlPVYatFXsSiKijVWUMqLmBn_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ap, out ao);
             Il2CppException.RaiseExceptionIfNecessary(ao);
             // The native string is converted into a managed string before it is returned.
             return IL2CPP.Il2CppStringToManaged(aq);
@@ -147,7 +147,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager {
             IntPtr ap = default(IntPtr);
             IntPtr* aq = stackalloc IntPtr[1];
             aq[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ao);
-            IntPtr ar = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rGUtJjbdVaAYKMOOKfgbBJncwSgJA_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) aq, ref ap);
+            IntPtr ar = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rGUtJjbdVaAYKMOOKfgbBJncwSgJA_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) aq, out ap);
             Il2CppException.RaiseExceptionIfNecessary(ap);
         }
 
@@ -158,7 +158,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager {
             IntPtr ap = default(IntPtr);
             IntPtr* aq = stackalloc IntPtr[1];
             aq[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ao);
-            IntPtr ar = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gygHrRLpreQARnIirfVGnEXZSqXP_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) aq, ref ap);
+            IntPtr ar = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gygHrRLpreQARnIirfVGnEXZSqXP_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) aq, out ap);
             Il2CppException.RaiseExceptionIfNecessary(ap);
         }
 
@@ -167,7 +167,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr ao = default(IntPtr);
             IntPtr* ap = null;
-            IntPtr aq = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yufXGwgMUPIUzOOfIVlCGHiYbDLP_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ap, ref ao);
+            IntPtr aq = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yufXGwgMUPIUzOOfIVlCGHiYbDLP_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ap, out ao);
             Il2CppException.RaiseExceptionIfNecessary(ao);
         }
 
@@ -177,7 +177,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr ao = default(IntPtr);
             IntPtr* ap = null;
-            IntPtr aq = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PEwrtnYiKQIbBomBKRiSpWTDDBGp_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ap, ref ao);
+            IntPtr aq = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PEwrtnYiKQIbBomBKRiSpWTDDBGp_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ap, out ao);
             Il2CppException.RaiseExceptionIfNecessary(ao);
             // A zero result means native returned null, which is passed on as null instead of
             // being wrapped. Otherwise the wrapper is obtained through the object pool.
@@ -190,7 +190,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr ao = default(IntPtr);
             IntPtr* ap = null;
-            IntPtr aq = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gHOexLVLhvFPVdZkujHzachecffX_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ap, ref ao);
+            IntPtr aq = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gHOexLVLhvFPVdZkujHzachecffX_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ap, out ao);
             Il2CppException.RaiseExceptionIfNecessary(ao);
         }
 
@@ -202,7 +202,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager {
             IntPtr* ap = null;
             // Unlike the other calls here, the method is resolved against the object's runtime
             // type, so a native override in a subclass is the one that runs.
-            IntPtr aq = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_AnnGdckyptvZdSsxqYiSDsDSpEGp_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ap, ref ao);
+            IntPtr aq = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_AnnGdckyptvZdSsxqYiSDsDSpEGp_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ap, out ao);
             Il2CppException.RaiseExceptionIfNecessary(ao);
         }
 
@@ -214,7 +214,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager {
             ar[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ap);
             // Static call, so the instance pointer is zero. Neither argument is null-checked, and
             // a null device reaches native code as a zero pointer.
-            IntPtr @as = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NtriTNAkSxipTHZSJMLUNyNKFGpF_Public_Static_Int32_fCgribDhGBcpAIraAsfLQlKRUJAI_fCgribDhGBcpAIraAsfLQlKRUJAI_0, IntPtr.Zero, (void**) ar, ref aq);
+            IntPtr @as = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NtriTNAkSxipTHZSJMLUNyNKFGpF_Public_Static_Int32_fCgribDhGBcpAIraAsfLQlKRUJAI_fCgribDhGBcpAIraAsfLQlKRUJAI_0, IntPtr.Zero, (void**) ar, out aq);
             Il2CppException.RaiseExceptionIfNecessary(aq);
             return *(Int32*) IL2CPP.il2cpp_object_unbox(@as);
         }
@@ -226,7 +226,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager {
             ar[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ao);
             ar[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ap);
             // Same calling pattern as CompareHandles, but it calls a different native method.
-            IntPtr @as = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SZcgmWjgIiJjlBAQKvkvpzKaJlkTE_Public_Static_Int32_fCgribDhGBcpAIraAsfLQlKRUJAI_fCgribDhGBcpAIraAsfLQlKRUJAI_0, IntPtr.Zero, (void**) ar, ref aq);
+            IntPtr @as = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SZcgmWjgIiJjlBAQKvkvpzKaJlkTE_Public_Static_Int32_fCgribDhGBcpAIraAsfLQlKRUJAI_fCgribDhGBcpAIraAsfLQlKRUJAI_0, IntPtr.Zero, (void**) ar, out aq);
             Il2CppException.RaiseExceptionIfNecessary(aq);
             return *(Int32*) IL2CPP.il2cpp_object_unbox(@as);
         }

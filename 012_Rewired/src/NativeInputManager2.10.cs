@@ -34,7 +34,7 @@ public partial class NativeInputManager2 : PlatformInputManager
             *(IntPtr*) ((byte*) args + (nint) 1 * (nint) sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(binding);
             // A static native method is invoked with a zero instance pointer. A managed null for
             // `source` or `binding` is passed on as a zero pointer and is not rejected here.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(DeviceBinding.CreateMethodPtr, IntPtr.Zero, (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(DeviceBinding.CreateMethodPtr, IntPtr.Zero, (void**) args, out exception);
             // A native exception raised during the call is rethrown as a managed exception before
             // the result is read. When that happens, nothing is returned.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -60,7 +60,7 @@ public partial class NativeInputManager2 : PlatformInputManager
             IntPtr* args = stackalloc IntPtr[2];
             *args = IL2CPP.Il2CppObjectBaseToPtr(source);
             *(IntPtr*) ((byte*) args + (nint) 1 * (nint) sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(binding);
-            IL2CPP.il2cpp_runtime_invoke(DeviceBinding.NativeMethodInfoPtr__ctor_Private_Void_aeUfWPFHHxUHpfOjgmhrcZvsfrfC_jeZIFGdIXncWnDlfUMnliMcdWOmoA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(DeviceBinding.NativeMethodInfoPtr__ctor_Private_Void_aeUfWPFHHxUHpfOjgmhrcZvsfrfC_jeZIFGdIXncWnDlfUMnliMcdWOmoA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -75,7 +75,7 @@ public partial class NativeInputManager2 : PlatformInputManager
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(other);
             // The native method returns void, so `result` carries nothing to use.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(DeviceBinding.NativeMethodInfoPtr_hnveNwDURICrMDMDkmrtlvVAKWuI_Public_Void_aeUfWPFHHxUHpfOjgmhrcZvsfrfC_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(DeviceBinding.NativeMethodInfoPtr_hnveNwDURICrMDMDkmrtlvVAKWuI_Public_Void_aeUfWPFHHxUHpfOjgmhrcZvsfrfC_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -262,7 +262,7 @@ public partial class NativeInputManager2 : PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.AxisState.ParentGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.AxisState.ParentGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr resultPtr = result;
                 InputBinding value;
@@ -290,7 +290,7 @@ public partial class NativeInputManager2 : PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.AxisState.CurrentBindingGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.AxisState.CurrentBindingGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr resultPtr = result;
                 InputBinding value;
@@ -314,7 +314,7 @@ public partial class NativeInputManager2 : PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.AxisState.IsPressedGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.AxisState.IsPressedGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native invoke returns the bool boxed, so it is unboxed here. A zero result
                 // pointer would be dereferenced, because this path has no null check.

@@ -41,7 +41,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager {
 				// Dispatches through the object's virtual table, so an override on a native
 				// subclass is the one that runs; the argument array is null because the method
 				// takes no parameters.
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputManager2.BindingTypes.JoystickRecord.NativeMethodInfoPtr_dMJbjPmsTWoGFEMisaENEMjvHyEz_Public_Virtual_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputManager2.BindingTypes.JoystickRecord.NativeMethodInfoPtr_dMJbjPmsTWoGFEMisaENEMjvHyEz_Public_Virtual_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				// A native exception is written into intPtr rather than thrown, so it must be
 				// checked before the returned string pointer is used.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -55,7 +55,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager {
 			{
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BindingTypes.JoystickRecord.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BindingTypes.JoystickRecord.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				// If the native constructor throws, the allocated object is left without its
 				// constructor having finished.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -163,7 +163,7 @@ public partial class NativeInputManager2 : PlatformInputManager
 				// The getter is invoked through the runtime, so the result comes back boxed and
 				// must be unboxed; a native exception is reported through num and rethrown before
 				// the unbox is attempted.
-				nint result = IL2CPP.il2cpp_runtime_invoke(isEnabledGetterMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+				nint result = IL2CPP.il2cpp_runtime_invoke(isEnabledGetterMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(new IntPtr(num));
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -250,7 +250,7 @@ public partial class NativeInputManager2 : PlatformInputManager
 			nint* ptr = stackalloc nint[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)map);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)action);
-			IL2CPP.il2cpp_runtime_invoke(constructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(constructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(new IntPtr(num));
 		}
 
@@ -263,7 +263,7 @@ public partial class NativeInputManager2 : PlatformInputManager
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)rules);
 			// MergeRules is static, so the instance pointer is zero; a null rules list is passed
 			// as a zero pointer.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(mergeRulesMethodPtr, IntPtr.Zero, (void**)ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(mergeRulesMethodPtr, IntPtr.Zero, (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(new IntPtr(num));
 			// A zero result maps to null; otherwise the returned native list is wrapped through
 			// the object pool.

@@ -256,7 +256,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
 		// list is passed as a zero pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)controllers);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SPoGAzisNaBxMHQwAtRuYKNXLrud_Private_Int32_List_1_bJSvlStoicpOUdecHdXJUAQQVdEh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref arg0);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SPoGAzisNaBxMHQwAtRuYKNXLrud_Private_Int32_List_1_bJSvlStoicpOUdecHdXJUAQQVdEh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out arg0);
 		// The native exception must be raised before the result is unboxed. If the call threw,
 		// there is no boxed value to read.
 		Il2CppException.RaiseExceptionIfNecessary(arg0);
@@ -273,7 +273,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
 		IntPtr arg0 = default(IntPtr);
 		void** param_ = null;
 		// With no parameters, a null argument block is passed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OsGhiLbypsxDiicitKwOqqhfnrwT_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param_, ref arg0);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OsGhiLbypsxDiicitKwOqqhfnrwT_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param_, out arg0);
 		Il2CppException.RaiseExceptionIfNecessary(arg0);
 	}
 
@@ -284,7 +284,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr arg0 = default(IntPtr);
 		void** param_ = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UNBFdHkATonEZZHNqXpUIcoMrkbVA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param_, ref arg0);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UNBFdHkATonEZZHNqXpUIcoMrkbVA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param_, out arg0);
 		Il2CppException.RaiseExceptionIfNecessary(arg0);
 	}
 
@@ -298,7 +298,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)rules);
 		// The list pointer is handed to the native method as is. Any changes the method makes show
 		// up in the same list the caller holds.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pesMxOhuhiHQMBysVBvlDmZclzsR_Private_Void_List_1_HYWaVFKnYdVCbqCaFPYnmJoSBVnJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref arg0);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pesMxOhuhiHQMBysVBvlDmZclzsR_Private_Void_List_1_HYWaVFKnYdVCbqCaFPYnmJoSBVnJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out arg0);
 		Il2CppException.RaiseExceptionIfNecessary(arg0);
 	}
 
@@ -310,7 +310,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
 		IntPtr arg0 = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)actions);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yoOggluPGlVMtlvLAnbYdvohpwkQ_Private_Boolean_IList_1_FiylBaTzRdhvcPyBVQynziwDezwi_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref arg0);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yoOggluPGlVMtlvLAnbYdvohpwkQ_Private_Boolean_IList_1_FiylBaTzRdhvcPyBVQynziwDezwi_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out arg0);
 		Il2CppException.RaiseExceptionIfNecessary(arg0);
 		// The boxed bool is one byte, and any nonzero value counts as true.
 		return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
@@ -323,7 +323,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr arg0 = default(IntPtr);
 		void** param_ = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BUtcIoAqPOaRYkcWSlzqHgopbrZB_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param_, ref arg0);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BUtcIoAqPOaRYkcWSlzqHgopbrZB_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param_, out arg0);
 		Il2CppException.RaiseExceptionIfNecessary(arg0);
 		return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 	}
@@ -339,7 +339,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
 		*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)destination);
 		// Slot 0 is the source and slot 1 is the destination, matching the native parameter order.
 		// Swapping the two slots reverses the copy.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_libNmYfxPCsATQABKeBuijYlZZyl_Private_Void_List_1_bJSvlStoicpOUdecHdXJUAQQVdEh_List_1_bJSvlStoicpOUdecHdXJUAQQVdEh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref arg0);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_libNmYfxPCsATQABKeBuijYlZZyl_Private_Void_List_1_bJSvlStoicpOUdecHdXJUAQQVdEh_List_1_bJSvlStoicpOUdecHdXJUAQQVdEh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out arg0);
 		Il2CppException.RaiseExceptionIfNecessary(arg0);
 	}
 
@@ -351,7 +351,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
 		IntPtr arg0 = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EEpvFQxGTGShjBILNniYwBNYblUi_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref arg0);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EEpvFQxGTGShjBILNniYwBNYblUi_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out arg0);
 		Il2CppException.RaiseExceptionIfNecessary(arg0);
 	}
 
@@ -362,7 +362,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr arg0 = default(IntPtr);
 		void** param_ = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nMUtDcpHLebZuBJAyLUIBhzVbOUjb_Private_List_1_HYWaVFKnYdVCbqCaFPYnmJoSBVnJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param_, ref arg0);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nMUtDcpHLebZuBJAyLUIBhzVbOUjb_Private_List_1_HYWaVFKnYdVCbqCaFPYnmJoSBVnJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param_, out arg0);
 		Il2CppException.RaiseExceptionIfNecessary(arg0);
 		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.Generic.List<InputRule> result;

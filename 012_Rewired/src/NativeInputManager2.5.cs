@@ -20,7 +20,7 @@ public partial class NativeInputManager2 : global::Rewired.PlatformInputManager
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(boolValues);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(intValues);
 			// Any exception thrown in native code is stored in intPtr instead of being thrown.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_ApplyPlatformFlags_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_ApplyPlatformFlags_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Turns a stored native exception into a managed one; it must run before anything uses
 			// the call's result.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -35,7 +35,7 @@ public partial class NativeInputManager2 : global::Rewired.PlatformInputManager
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(boolValues);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(intValues);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_RefreshPlatformFlags_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_RefreshPlatformFlags_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -51,7 +51,7 @@ public partial class NativeInputManager2 : global::Rewired.PlatformInputManager
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(axis);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(boolValues);
 			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(intValues);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_ReadAxisValue_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_ReadAxisValue_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns the float boxed; unboxing is only valid after the exception
 			// check, because a failed call gives no result object.
@@ -69,7 +69,7 @@ public partial class NativeInputManager2 : global::Rewired.PlatformInputManager
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(button);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(boolValues);
 			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(intValues);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_ReadButtonState_Private_Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_ReadButtonState_Private_Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The bool comes back boxed like the axis value and is read the same way.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -83,7 +83,7 @@ public partial class NativeInputManager2 : global::Rewired.PlatformInputManager
 			IntPtr intPtr = default;
 			// A method with no arguments is given a null argument array.
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_PerformInternalReset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_PerformInternalReset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -94,7 +94,7 @@ public partial class NativeInputManager2 : global::Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_UpdatePlatform_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_UpdatePlatform_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -105,7 +105,7 @@ public partial class NativeInputManager2 : global::Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_GetDeviceName_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_GetDeviceName_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The name is copied into a new managed string; a null native result gives null.
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -120,7 +120,7 @@ public partial class NativeInputManager2 : global::Rewired.PlatformInputManager
 			// One slot is enough for the single hardware-info argument.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(hardwareInfo);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_RegisterHardwareInfo_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_RegisterHardwareInfo_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -134,7 +134,7 @@ public partial class NativeInputManager2 : global::Rewired.PlatformInputManager
 			// null pointer.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_RegisterController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_RegisterController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -144,7 +144,7 @@ public partial class NativeInputManager2 : global::Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_ShutdownPlatform_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_ShutdownPlatform_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -155,7 +155,7 @@ public partial class NativeInputManager2 : global::Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_GetUnknownHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_GetUnknownHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero pointer becomes null rather than an empty array, so callers must check for
 			// null.
@@ -169,7 +169,7 @@ public partial class NativeInputManager2 : global::Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_SyncControllers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_SyncControllers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -182,7 +182,7 @@ public partial class NativeInputManager2 : global::Rewired.PlatformInputManager
 			IntPtr* ptr = null;
 			// The method is looked up on the object's runtime class, so an override in a derived
 			// native class runs; the other calls in this class invoke one fixed method.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_ReleaseNativeResources_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_ReleaseNativeResources_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -194,7 +194,7 @@ public partial class NativeInputManager2 : global::Rewired.PlatformInputManager
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(first);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(second);
 			// Static method, so IntPtr.Zero is passed as the instance.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_CompareKeys_Public_Static_Int32_BridgedJoystick_BridgedJoystick_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_CompareKeys_Public_Static_Int32_BridgedJoystick_BridgedJoystick_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The result comes back as a boxed int.
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -208,7 +208,7 @@ public partial class NativeInputManager2 : global::Rewired.PlatformInputManager
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(first);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(second);
 			// Like CompareKeys, this is static and takes the two joysticks in the order given.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_ComputeDistance_Public_Static_Int32_BridgedJoystick_BridgedJoystick_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BridgedJoystick.NativeMethodInfoPtr_ComputeDistance_Public_Static_Int32_BridgedJoystick_BridgedJoystick_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}

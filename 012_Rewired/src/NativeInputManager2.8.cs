@@ -21,7 +21,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
                 // for the argument array.
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveFlags, self, null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveFlags, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero result means the native getter returned null, so callers must handle a
                 // null array; any other pointer is wrapped through the object pool rather than by
@@ -38,7 +38,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentMap, self, null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentMap, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // As with ActiveFlags, a native null map comes back as null instead of an empty
                 // AxisData.
@@ -90,7 +90,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
             // as a managed exception from the check below.
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
             // The native return value is discarded because Attach returns nothing.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Attach, self, (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Attach, self, (void**)arguments, out exception);
             // A native exception is only reported through the out pointer, so this check must
             // follow every invoke or the failure is silently lost.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -106,7 +106,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
             // than passing a zero receiver to native code.
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

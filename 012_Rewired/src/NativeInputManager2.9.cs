@@ -325,7 +325,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
                 nint* param = null;
                 // The method takes no arguments, so a null argument array is passed. The exception
                 // slot works the same way as in ApplyFrom.
-                nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RsMZVHELauWZohnnjIQdpGTfGwHhA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref ptr);
+                nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RsMZVHELauWZohnnjIQdpGTfGwHhA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -345,7 +345,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
                 // The runtime fills ptr with a native exception object if the call throws, and
                 // leaves it zero on success. The argument slots are read as an array of pointers,
                 // one per parameter.
-                nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xdvenmHZIUSAgxlEimuzuPpxuurk_Public_Void_VNVfRDgEmTNdnjNoOkmOqlORnyjT_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+                nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xdvenmHZIUSAgxlEimuzuPpxuurk_Public_Void_VNVfRDgEmTNdnjNoOkmOqlORnyjT_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
                 // This turns a captured native exception into a managed one, so failures in the
                 // native copy surface here. Skipping it would make them silent.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -32,7 +32,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
             IntPtr exc = IntPtr.Zero;
             // A null argument array is passed because the getter takes no parameters.
             IntPtr* args = null;
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QSxmbZmmFwGDErFJqOgtNYyfmkrU_Public_Virtual_Final_New_get_CyCDguKGJKMeThzQbCbLTBjyqtGJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QSxmbZmmFwGDErFJqOgtNYyfmkrU_Public_Virtual_Final_New_get_CyCDguKGJKMeThzQbCbLTBjyqtGJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             // The native call reports exceptions through exc instead of throwing. This check must
             // run before ___result is read, because a failed call leaves ___result meaningless.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -51,7 +51,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
             // object pointer for value and lives only for the duration of the call.
             var value2 = stackalloc IntPtr[1];
             *value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TadgxVJYBDnuxHjAXafjCdAreSesA_Public_Virtual_Final_New_set_Void_CyCDguKGJKMeThzQbCbLTBjyqtGJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, ref exc);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TadgxVJYBDnuxHjAXafjCdAreSesA_Public_Virtual_Final_New_set_Void_CyCDguKGJKMeThzQbCbLTBjyqtGJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -67,7 +67,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
             IntPtr* args = null;
             // Resolving through il2cpp_object_get_virtual_method means the count comes from the
             // object's actual native type, not from this declaration.
-            var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Value-type results come back boxed, so the int is unboxed and read. Unlike the
             // reference-type getters, this does not check ___result for zero.
@@ -83,7 +83,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = null;
-            var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return ___result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.PlatformInputManager>(___result);
         }
@@ -98,7 +98,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = null;
-            var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return ___result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Interfaces.IInputSource>(___result);
         }
@@ -113,7 +113,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = null;
-            var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed result is read at the size of the enum type. That only works while
             // Rewired.InputSource has the same underlying width on both sides.
@@ -128,7 +128,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -139,7 +139,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -153,7 +153,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer means no update delegate is supplied, and callers get null.
         return ___result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<int, global::Rewired.ControllerDataUpdater>>(___result);
@@ -166,7 +166,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -177,7 +177,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -190,7 +190,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ___result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Interfaces.IUnifiedMouseSource>(___result);
     }
@@ -202,7 +202,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ___result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Interfaces.IUnifiedKeyboardSource>(___result);
     }
@@ -218,7 +218,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vUgeEpjimkYBikBPMeVuzskwDkUrA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vUgeEpjimkYBikBPMeVuzskwDkUrA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -233,7 +233,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IpDNGxxNOpegKAlfLEgfaVbGPzZRB_Private_List_1_HYWaVFKnYdVCbqCaFPYnmJoSBVnJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IpDNGxxNOpegKAlfLEgfaVbGPzZRB_Private_List_1_HYWaVFKnYdVCbqCaFPYnmJoSBVnJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer becomes null, so callers must handle null as well as an empty list.
         return ___result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<InputRule>>(___result);
@@ -246,7 +246,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yHSKdyMFKeryEUqCVbmCeItfGHkl_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yHSKdyMFKeryEUqCVbmCeItfGHkl_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -264,7 +264,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
         // alive afterwards.
         var devices2 = stackalloc IntPtr[1];
         *devices2 = IL2CPP.Il2CppObjectBaseToPtr(devices);
-        var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AlblfelpULXBlFgmxJRADEKPBMcS_Private_Void_List_1_HYWaVFKnYdVCbqCaFPYnmJoSBVnJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)devices2, ref exc);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AlblfelpULXBlFgmxJRADEKPBMcS_Private_Void_List_1_HYWaVFKnYdVCbqCaFPYnmJoSBVnJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)devices2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -278,7 +278,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RVtdTgEOtFapxyccqTumRJSCSXiQ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RVtdTgEOtFapxyccqTumRJSCSXiQ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -293,7 +293,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_frMstdahKplcJJVXbisZEESIICce_Private_IList_1_FiylBaTzRdhvcPyBVQynziwDezwi_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_frMstdahKplcJJVXbisZEESIICce_Private_IList_1_FiylBaTzRdhvcPyBVQynziwDezwi_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ___result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<InputAction>>(___result);
     }
@@ -308,7 +308,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CbpCeMkFhBveQGDVMSuDuZcOXnqW_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CbpCeMkFhBveQGDVMSuDuZcOXnqW_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -83,7 +83,7 @@ public class NativeInputState : InteropDeviceBase
 			// The method is resolved through the object's virtual table, so an override in a
 			// native subclass runs instead of this class's own body. The call takes no arguments,
 			// hence the null argument array.
-			nint aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputState.NativeMethodInfoPtr_get_CurrentIndex_Public_Virtual_New_get_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ap, ref ao);
+			nint aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputState.NativeMethodInfoPtr_get_CurrentIndex_Public_Virtual_New_get_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ap, out ao);
 			// A native exception is written into ao rather than thrown; this rethrows it as a
 			// managed exception, so the unboxing below never runs after a failed call.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
@@ -101,7 +101,7 @@ public class NativeInputState : InteropDeviceBase
 		nint* ap = null;
 		// Refresh is dispatched virtually like CurrentIndex, so the most derived native override
 		// runs.
-		nint aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputState.NativeMethodInfoPtr_Refresh_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ap, ref ao);
+		nint aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputState.NativeMethodInfoPtr_Refresh_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ap, out ao);
 		// The native result pointer is not used, since the method returns nothing; only the
 		// exception slot is checked.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
@@ -116,7 +116,7 @@ public class NativeInputState : InteropDeviceBase
 		// Reset is invoked with the method handle directly instead of a virtual lookup, because
 		// the native method is private and not overridable; this always runs this class's own
 		// body.
-		nint aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeInputState.NativeMethodInfoPtr_Reset_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ap, ref ao);
+		nint aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeInputState.NativeMethodInfoPtr_Reset_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ap, out ao);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);
 	}
 

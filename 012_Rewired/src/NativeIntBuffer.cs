@@ -38,7 +38,7 @@ public class NativeIntBuffer : NativeBuffer
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
             void** args = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Length_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ptr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Length_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ptr);
             // Turns a native exception reported through ptr into a managed throw, so obj is never
             // unboxed after a failed call.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -56,7 +56,7 @@ public class NativeIntBuffer : NativeBuffer
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
             void** args = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Offset_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ptr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Offset_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*)IL2CPP.il2cpp_object_unbox(obj);
         }

@@ -51,7 +51,7 @@ public class NativeIntConstants : Il2CppSystem.Object
 		IntPtr* intPtr2 = null;
 		// The runtime writes a native exception pointer into intPtr if the constructor throws. It
 		// stays zero otherwise.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		// This turns a native exception into a managed throw, so a failed native constructor
 		// surfaces here rather than leaving a half-built object unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -110,7 +110,7 @@ public class NativeIntFieldHolder : Il2CppSystem.Object
         // The argument array is null because the native constructor takes no parameters.
         nint* ap = null;
         // The result is not used because the constructor returns nothing.
-        nint aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeIntFieldHolder.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ap, ref ao);
+        nint aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeIntFieldHolder.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ap, out ao);
         // A failure in the native constructor comes out here as a managed exception thrown from
         // this constructor.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);

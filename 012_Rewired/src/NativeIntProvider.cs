@@ -67,7 +67,7 @@ public class NativeIntProvider : Il2CppObjectBase
 		// The method is resolved against this object's runtime class, so an override in a native
 		// subclass is the one invoked; the getter takes no arguments, hence the null argument
 		// array.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfo), objectPtr, (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfo), objectPtr, (void**)null, out exception);
 		// Turns a native exception into a managed throw before the boxed result is touched.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The runtime returns the int boxed, so the value is read from the unboxed payload; a null

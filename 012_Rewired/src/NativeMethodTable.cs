@@ -24,7 +24,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 				// The method takes no parameters, so a null argument array is passed.
 				IntPtr* intPtr = null;
 				// Static calls pass a zero instance pointer because there is no receiver.
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_dVSNojidbxyfrBPYuqSzUuvXLwen_Public_Static_Boolean_0, (nint)0, (void**)intPtr, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_dVSNojidbxyfrBPYuqSzUuvXLwen_Public_Static_Boolean_0, (nint)0, (void**)intPtr, out exc);
 				// This check must come before the unbox below. When the call throws, the returned
 				// box is not a valid result and must not be read.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -39,7 +39,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			{
 				nint exc = default(nint);
 				IntPtr* intPtr = null;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_JeFpIPcwJCFKfcfPzWlFaMaUeFtJA_Private_Static_IntPtr_0, (nint)0, (void**)intPtr, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_JeFpIPcwJCFKfcfPzWlFaMaUeFtJA_Private_Static_IntPtr_0, (nint)0, (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// This reads a pointer-sized value, so the width follows the process (8 bytes in a
 				// 64-bit process).
@@ -57,7 +57,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 				IntPtr* intPtr = null;
 				// The method is looked up on the object's runtime class, so an override in a
 				// derived native type runs rather than this type's own slot.
-				nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_NZLrIhYTVZbZrECMEgpvuITKfOBP_Public_Virtual_IntPtr_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_NZLrIhYTVZbZrECMEgpvuITKfOBP_Public_Virtual_IntPtr_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(IntPtr*)IL2CPP.il2cpp_object_unbox(num);
 			}
@@ -68,7 +68,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			{
 				nint exc = default(nint);
 				IntPtr* intPtr = null;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_XBYLENbRulDpwkgScaqVsUqcLUdl_Private_Static_IntPtr_0, (nint)0, (void**)intPtr, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_XBYLENbRulDpwkgScaqVsUqcLUdl_Private_Static_IntPtr_0, (nint)0, (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(IntPtr*)IL2CPP.il2cpp_object_unbox(num);
 			}
@@ -80,7 +80,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
 				IntPtr* intPtr = null;
-				nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_GpxTCnUjjsAeDRyNRQnvDOyRbFxb_Public_Virtual_IntPtr_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_GpxTCnUjjsAeDRyNRQnvDOyRbFxb_Public_Virtual_IntPtr_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(IntPtr*)IL2CPP.il2cpp_object_unbox(num);
 			}
@@ -91,7 +91,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			{
 				nint exc = default(nint);
 				IntPtr* intPtr = null;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_oSYFgnqfWhRgMHUVGBOuXErBsLbt_Private_Static_Boolean_0, (nint)0, (void**)intPtr, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_oSYFgnqfWhRgMHUVGBOuXErBsLbt_Private_Static_Boolean_0, (nint)0, (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 			}
@@ -103,7 +103,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
 				IntPtr* intPtr = null;
-				nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_GdHEiwHNcPVMVMSxzGMeALzVfaWi_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_GdHEiwHNcPVMVMSxzGMeALzVfaWi_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 			}
@@ -116,7 +116,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 				IntPtr* intPtr = null;
 				// A void call returns no box, so nothing is unboxed. Only the exception slot is
 				// checked.
-				IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_qrDnTASwBvVKMDjTwbPNVVCowraK_Private_Static_Void_0, (nint)0, (void**)intPtr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_qrDnTASwBvVKMDjTwbPNVVCowraK_Private_Static_Void_0, (nint)0, (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -129,7 +129,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 				IntPtr* intPtr = null;
 				// Resolved through the runtime class like the other virtual calls, so a derived
 				// type's refresh runs.
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_JywkleAxSWJiTCZeQJjtNVZhoIDj_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_JywkleAxSWJiTCZeQJjtNVZhoIDj_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -139,7 +139,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			{
 				nint exc = default(nint);
 				IntPtr* intPtr = null;
-				IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_ctllcdhdMdNSdKvCjluIdwneAEuJ_Private_Static_Void_0, (nint)0, (void**)intPtr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_ctllcdhdMdNSdKvCjluIdwneAEuJ_Private_Static_Void_0, (nint)0, (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -150,7 +150,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
 				IntPtr* intPtr = null;
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_IETeSXwwixbNgumVzJAruMzeECNb_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_IETeSXwwixbNgumVzJAruMzeECNb_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -160,7 +160,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			{
 				nint exc = default(nint);
 				IntPtr* intPtr = null;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_rZrBPRfdZXjjjegjjPEfKbedTFEcD_Private_Static_UInt32_0, (nint)0, (void**)intPtr, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_rZrBPRfdZXjjjegjjPEfKbedTFEcD_Private_Static_UInt32_0, (nint)0, (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// This reads four bytes as unsigned, so a native value is never negative here.
 				return *(uint*)IL2CPP.il2cpp_object_unbox(num);
@@ -175,7 +175,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 				IntPtr* intPtr = null;
 				// The count comes from the object's runtime class and can differ from the static
 				// count returned by GetStaticCount.
-				nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_ODxVIcHPsuIraradeWMUQZXluPhu_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_ODxVIcHPsuIraradeWMUQZXluPhu_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(uint*)IL2CPP.il2cpp_object_unbox(num);
 			}
@@ -186,7 +186,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			{
 				nint exc = default(nint);
 				IntPtr* intPtr = null;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_ytjZjNMlehhLECfBKghGoCPZnSdZ_Private_Static_UInt32_0, (nint)0, (void**)intPtr, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_ytjZjNMlehhLECfBKghGoCPZnSdZ_Private_Static_UInt32_0, (nint)0, (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(uint*)IL2CPP.il2cpp_object_unbox(num);
 			}
@@ -198,7 +198,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
 				IntPtr* intPtr = null;
-				nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_lrLGJprihhGigFNfhmIgrHDyYTHg_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr_lrLGJprihhGigFNfhmIgrHDyYTHg_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(uint*)IL2CPP.il2cpp_object_unbox(num);
 			}
@@ -216,7 +216,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 				IntPtr* intPtr = null;
 				// A native constructor has no return value, so the result is not unboxed. Any
 				// exception it raises is rethrown before the caller ever sees the new proxy.
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeRuntimeTypes.NativeMethodTable.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 

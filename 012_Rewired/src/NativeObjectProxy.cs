@@ -62,7 +62,7 @@ public partial class NativeObjectProxy : Il2CppSystem.Object
         // keeps its fields from staying at their zeroed defaults.
         IntPtr exc = IntPtr.Zero;
         void** param = null;
-        IL2CPP.il2cpp_runtime_invoke(ConstructorMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(ConstructorMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
         // A non-zero exception pointer from the native call is rethrown as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -74,7 +74,7 @@ public partial class NativeObjectProxy : Il2CppSystem.Object
         IntPtr exc = IntPtr.Zero;
         void** param = null;
         // The method is static, so no instance pointer is passed.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(GetSnapshotMethodInfo, IntPtr.Zero, param, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(GetSnapshotMethodInfo, IntPtr.Zero, param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The result comes back boxed. The struct is unboxed and copied, so the returned value is
         // detached from the native box.

@@ -22,7 +22,7 @@ public class NativeObjectProxy4 : Il2CppObjectBase
 			IntPtr exc = IntPtr.Zero;
 			// The method is resolved against this instance at run time, so an override in the
 			// native class is the one invoked.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Target_Public_Abstract_Virtual_New_PlayerSettings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Target_Public_Abstract_Virtual_New_PlayerSettings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A native exception comes back through exc and is rethrown here before the result
 			// pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -27,7 +27,7 @@ public class NativeObjectWrapper2 : Il2CppSystem.Object
         *args = (nint)pointer;
         // The managed-side result is discarded; the constructor runs only for its effect on the
         // native object allocated by the chained constructor.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ptr_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ptr_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -38,7 +38,7 @@ public class NativeObjectWrapper2 : Il2CppSystem.Object
         nint exception = default;
         nint* args = stackalloc nint[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(wrapper);
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToIntPtr_Public_Static_IntPtr_NativeObjectWrapper2_0, (nint)0, (void**)args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToIntPtr_Public_Static_IntPtr_NativeObjectWrapper2_0, (nint)0, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native method returns a boxed IntPtr, so the value has to be unboxed; returning
         // result directly would give the address of the box.
@@ -53,7 +53,7 @@ public class NativeObjectWrapper2 : Il2CppSystem.Object
         nint exception = default;
         nint* args = stackalloc nint[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(wrapper);
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToVoidPointer_Public_Static_ptr_Void_NativeObjectWrapper2_0, (nint)0, (void**)args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToVoidPointer_Public_Static_ptr_Void_NativeObjectWrapper2_0, (nint)0, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A pointer-typed return is not boxed here, so the raw result is the pointer itself,
         // unlike ToIntPtr.
@@ -68,7 +68,7 @@ public class NativeObjectWrapper2 : Il2CppSystem.Object
         nint exception = default;
         nint* args = stackalloc nint[1];
         *args = (nint)pointer;
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromVoidPointer_Public_Static_NativeObjectWrapper2_ptr_Void_0, (nint)0, (void**)args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromVoidPointer_Public_Static_NativeObjectWrapper2_ptr_Void_0, (nint)0, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         nint objectPointer = result;
         NativeObjectWrapper2 wrapper;
@@ -96,7 +96,7 @@ public class NativeObjectWrapper2 : Il2CppSystem.Object
         nint* args = null;
         // Resolving the virtual method on the live object dispatches to a native override, not
         // only the base implementation.
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -109,7 +109,7 @@ public class NativeObjectWrapper2 : Il2CppSystem.Object
         nint exception = default;
         nint* args = stackalloc nint[1];
         *args = IL2CPP.ManagedStringToIl2Cpp(text);
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertText_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertText_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -121,7 +121,7 @@ public class NativeObjectWrapper2 : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
         nint* args = null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The int result comes back boxed and has to be unboxed, as with the bool results below.
         return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -134,7 +134,7 @@ public class NativeObjectWrapper2 : Il2CppSystem.Object
         nint exception = default;
         nint* args = stackalloc nint[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(other);
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSameAs_Public_Boolean_NativeObjectWrapper2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSameAs_Public_Boolean_NativeObjectWrapper2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -147,7 +147,7 @@ public class NativeObjectWrapper2 : Il2CppSystem.Object
         nint exception = default;
         nint* args = stackalloc nint[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(obj);
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }

@@ -34,7 +34,7 @@ public class NativeObjectWrapper4 : Il2CppSystem.Object
         IntPtr __exception = default;
         // Resolves the override from the object's own native class, so a derived native type's
         // implementation runs instead of the abstract slot.
-        var __resultObject = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetVirtualPointer_Public_Abstract_Virtual_New_IntPtr_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
+        var __resultObject = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetVirtualPointer_Public_Abstract_Virtual_New_IntPtr_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // The runtime hands the IntPtr back boxed, so it is unboxed and read as a pointer-sized
         // value.
@@ -48,7 +48,7 @@ public class NativeObjectWrapper4 : Il2CppSystem.Object
         IntPtr __exception = default;
         // The chained constructor has already allocated the native object; this runs its protected
         // native constructor on it.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
     

@@ -23,7 +23,7 @@ public class NativeObjectWrapper5 : Il2CppSystem.Object {
 		nint num = default(nint);
 		// The object is allocated natively first, then the native constructor runs on it; any
 		// native exception comes back in num and is rethrown.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

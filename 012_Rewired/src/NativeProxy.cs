@@ -55,7 +55,7 @@ public class NativeProxy : Il2CppSystem.Object {
 			// The getter takes no arguments, so a null argument array is passed. The runtime
 			// reports a thrown native exception through intPtr instead of unwinding into managed
 			// code.
-			IntPtr arg = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrimaryCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr arg = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrimaryCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// This turns a native exception reported in intPtr into a managed one, so that a
 			// failed call never returns the unboxed garbage below.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -73,7 +73,7 @@ public class NativeProxy : Il2CppSystem.Object {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr arg = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SecondaryCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr arg = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SecondaryCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(arg);
 		}
@@ -88,7 +88,7 @@ public class NativeProxy : Il2CppSystem.Object {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr arg = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr arg = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The boolean result comes back boxed and is read through a bool pointer after
 			// unboxing.
@@ -103,7 +103,7 @@ public class NativeProxy : Il2CppSystem.Object {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = null;
-		IntPtr arg = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr arg = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// Refresh returns nothing, so only the exception check matters after the call.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -114,7 +114,7 @@ public class NativeProxy : Il2CppSystem.Object {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = null;
-		IntPtr arg = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr arg = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// This invokes the native method even though the native side marks it private. Failures
 		// surface as managed exceptions through the check.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -127,7 +127,7 @@ public class NativeProxy : Il2CppSystem.Object {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = null;
-		IntPtr arg = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr arg = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// Dispose calls the exact method resolved at type setup, with no virtual lookup, so it
 		// always runs this class's native Dispose.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -143,7 +143,7 @@ public class NativeProxy : Il2CppSystem.Object {
 		// Unlike the other calls, this one resolves the virtual override on the object's runtime
 		// class first, so a derived native class's finalizer runs instead of this class's own
 		// method.
-		IntPtr arg = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr arg = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

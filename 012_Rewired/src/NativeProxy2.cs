@@ -60,7 +60,7 @@ public class NativeProxy2 : Il2CppObjectBase
             // The call goes through il2cpp_object_get_virtual_method on the instance, so an
             // override in a native subclass runs rather than the base method. No arguments are
             // passed, so the argument pointer stays null.
-            nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_CurrentItem), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr_, ref result);
+            nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_CurrentItem), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr_, out result);
             // A native exception comes back through result, not as a managed throw; this check
             // must come before num is used, because num is not a valid object when result is set.
             Il2CppException.RaiseExceptionIfNecessary(result);
@@ -91,7 +91,7 @@ public class NativeProxy2 : Il2CppObjectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint result = default;
             nint* intPtr_ = default(nint*);
-            nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_IsActive), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr_, ref result);
+            nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_IsActive), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr_, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             // A value-type return arrives boxed, so the bool is read from the unboxed payload.
             // This assumes the native getter never returns a null box; num is not checked for zero
@@ -108,7 +108,7 @@ public class NativeProxy2 : Il2CppObjectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint result = default;
             nint* intPtr_ = default(nint*);
-            nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Settings), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr_, ref result);
+            nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Settings), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr_, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             nint objectPointer = num;
             PlayerSettings result2;
@@ -137,7 +137,7 @@ public class NativeProxy2 : Il2CppObjectBase
         *intPtr_ = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         // The return value is not read, since the native method returns void; only result is
         // checked.
-        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_AddItemListener), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr_, ref result);
+        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_AddItemListener), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr_, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -153,7 +153,7 @@ public class NativeProxy2 : Il2CppObjectBase
         nint result = default;
         nint* intPtr_ = stackalloc nint[1];
         *intPtr_ = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_RemoveItemListener), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr_, ref result);
+        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_RemoveItemListener), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr_, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -165,7 +165,7 @@ public class NativeProxy2 : Il2CppObjectBase
         nint result = default;
         nint* intPtr_ = stackalloc nint[1];
         *intPtr_ = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_AddItemWatcher), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr_, ref result);
+        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_AddItemWatcher), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr_, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -177,7 +177,7 @@ public class NativeProxy2 : Il2CppObjectBase
         nint result = default;
         nint* intPtr_ = stackalloc nint[1];
         *intPtr_ = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_RemoveItemWatcher), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr_, ref result);
+        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_RemoveItemWatcher), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr_, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -193,7 +193,7 @@ public class NativeProxy2 : Il2CppObjectBase
         nint result = default;
         nint* intPtr_ = stackalloc nint[1];
         *intPtr_ = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_AddChangeListener), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr_, ref result);
+        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_AddChangeListener), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr_, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -205,7 +205,7 @@ public class NativeProxy2 : Il2CppObjectBase
         nint result = default;
         nint* intPtr_ = stackalloc nint[1];
         *intPtr_ = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_RemoveChangeListener), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr_, ref result);
+        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_RemoveChangeListener), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr_, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 

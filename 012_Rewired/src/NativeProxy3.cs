@@ -39,7 +39,7 @@ public class NativeProxy3 : NativeObjectBase2
 			void** args = null;
 			// The getter takes no arguments, so args stays null; the native this pointer is
 			// checked again here, so a collected or zeroed proxy throws before the call.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeProxy3.NativeMethodInfoPtr_get_FirstInt, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeProxy3.NativeMethodInfoPtr_get_FirstInt, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			// A native exception must be turned into a managed one before the result is read,
 			// because result is not valid when the call failed.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -58,7 +58,7 @@ public class NativeProxy3 : NativeObjectBase2
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeProxy3.NativeMethodInfoPtr_get_SecondInt, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeProxy3.NativeMethodInfoPtr_get_SecondInt, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -73,7 +73,7 @@ public class NativeProxy3 : NativeObjectBase2
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeProxy3.NativeMethodInfoPtr_get_FirstValue, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeProxy3.NativeMethodInfoPtr_get_FirstValue, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed payload is copied out as an IntSize struct, so the managed IntSize layout
 			// must match the native one field for field.
@@ -90,7 +90,7 @@ public class NativeProxy3 : NativeObjectBase2
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeProxy3.NativeMethodInfoPtr_get_SecondValue, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeProxy3.NativeMethodInfoPtr_get_SecondValue, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(IntSize*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -105,7 +105,7 @@ public class NativeProxy3 : NativeObjectBase2
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeProxy3.NativeMethodInfoPtr_get_ThirdValue, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeProxy3.NativeMethodInfoPtr_get_ThirdValue, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(IntSize*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -124,7 +124,7 @@ public class NativeProxy3 : NativeObjectBase2
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeProxy3.NativeMethodInfoPtr_get_LastInt, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeProxy3.NativeMethodInfoPtr_get_LastInt, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}

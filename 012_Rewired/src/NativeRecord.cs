@@ -48,7 +48,7 @@ public partial class NativeRecord : Il2CppSystem.Object
 		// il2cpp_object_new in the constructor chain only allocates. This call runs the native
 		// constructor on that allocation. It returns nothing useful for a void method, so the
 		// result is ignored.
-		var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeRecord.NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, ref exception);
+		var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeRecord.NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, out exception);
         // Native exceptions come back through the out pointer and are rethrown here as managed
         // exceptions. Without this check, a failed call would go unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -60,7 +60,7 @@ public partial class NativeRecord : Il2CppSystem.Object
 	{
 		var exception = default(IntPtr);
 		// The method is static, so no instance pointer is passed.
-		var ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeRecord.NativeMethodInfoPtr_GetSharedState_Internal_Static_DeviceStateValue_0, IntPtr.Zero, null, ref exception);
+		var ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeRecord.NativeMethodInfoPtr_GetSharedState_Internal_Static_DeviceStateValue_0, IntPtr.Zero, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
 		// il2cpp_runtime_invoke returns value types boxed, so the result is unboxed to reach the
 		// payload. Dereferencing it copies the struct, so later changes to the shared state are

@@ -49,7 +49,7 @@ public class NativeRecord2 : InteropObject4
             nint result = default(nint);
             // The method takes no arguments, so no argument array is passed.
             IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NativePointer_Get, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NativePointer_Get, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
             // Turns an exception raised on the native side into a managed throw.
             Il2CppException.RaiseExceptionIfNecessary(result);
             // runtime_invoke returns value results boxed, so the result is unboxed to read the raw
@@ -65,7 +65,7 @@ public class NativeRecord2 : InteropObject4
     {
         nint result = default(nint);
         IntPtr* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -80,7 +80,7 @@ public class NativeRecord2 : InteropObject4
         nint* ptr = stackalloc nint[2];
         *ptr = (nint)buffer;
         *(nint*)((nuint)ptr + checked((nuint)1u * (nuint)sizeof(nint))) = IL2CPP.Il2CppObjectBaseToPtr(handle);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Attach, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Attach, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
         // The bool result comes back boxed, like every value returned through runtime_invoke.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
@@ -94,7 +94,7 @@ public class NativeRecord2 : InteropObject4
         nint result = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(handle);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -106,7 +106,7 @@ public class NativeRecord2 : InteropObject4
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint result = default(nint);
         IntPtr* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 

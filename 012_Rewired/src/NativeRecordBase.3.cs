@@ -71,7 +71,7 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
 			nint obj = default(nint);
 			// The native parameterless constructor is invoked on the freshly allocated object with
 			// no arguments; a native exception is returned through obj rather than thrown.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref obj);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out obj);
 			// Turns a non-zero exception pointer from the native call into a managed exception, so
 			// a failed constructor never returns silently.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -232,7 +232,7 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
 			: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<StatBlock>.NativeClassPtr))
 		{
 			nint obj = default(nint);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref obj);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out obj);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 

@@ -126,7 +126,7 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
             var __params = stackalloc IntPtr[1];
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
             IntPtr __exception_local = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception_local);
             // A native exception is returned through the out pointer and rethrown here as a
             // managed one.
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);

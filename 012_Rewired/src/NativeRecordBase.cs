@@ -19,7 +19,7 @@ public abstract unsafe partial class NativeRecordBase : Object
             // A zero instance pointer makes this a static call, and the null argument array
             // matches a getter with no parameters. The native getter runs on every read, and
             // nothing is cached on the managed side.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeRecordBase.NativeMethodInfoPtr_eFMXsWLwisHwOUccyjrBhVgRuGzD_Internal_Static_get_Int32_0, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeRecordBase.NativeMethodInfoPtr_eFMXsWLwisHwOUccyjrBhVgRuGzD_Internal_Static_get_Int32_0, (nint)0, (void**)args, out exception);
             // This must run before the unbox below. If the native getter threw, this rethrows it
             // as a managed exception. In that case the returned result is not a boxed value, and
             // unboxing it would read through an invalid pointer.
@@ -41,7 +41,7 @@ public abstract unsafe partial class NativeRecordBase : Object
         {
             nint exception = default;
             nint* args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeRecordBase.NativeMethodInfoPtr_jhxuRIVPzvdFUhquokEshGHYOflu_Internal_Static_get_Int32_0, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeRecordBase.NativeMethodInfoPtr_jhxuRIVPzvdFUhquokEshGHYOflu_Internal_Static_get_Int32_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -59,7 +59,7 @@ public abstract unsafe partial class NativeRecordBase : Object
             nint* args = null;
             // The exception check again comes before the unbox. A failed call yields no boxed Guid
             // to copy from.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeRecordBase.NativeMethodInfoPtr_ngzqipyKPpNrbxHgVenPHRbtApGP_Internal_Static_get_Guid_0, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeRecordBase.NativeMethodInfoPtr_ngzqipyKPpNrbxHgVenPHRbtApGP_Internal_Static_get_Guid_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // This copies the whole Guid struct out of the box. It relies on Il2CppSystem.Guid
             // having the same size and field layout as the native Guid, or the copy would read
@@ -74,7 +74,7 @@ public abstract unsafe partial class NativeRecordBase : Object
         {
             nint exception = default;
             nint* args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeRecordBase.NativeMethodInfoPtr_LrWsSXsuzEsbgPUlpDdZqOfyLlEN_Internal_Static_get_Guid_0, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeRecordBase.NativeMethodInfoPtr_LrWsSXsuzEsbgPUlpDdZqOfyLlEN_Internal_Static_get_Guid_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -86,7 +86,7 @@ public abstract unsafe partial class NativeRecordBase : Object
         {
             nint exception = default;
             nint* args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeRecordBase.NativeMethodInfoPtr_zpnAGAZUqcFCJfjxNfpAiwdWjbqB_Internal_Static_get_Guid_0, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeRecordBase.NativeMethodInfoPtr_zpnAGAZUqcFCJfjxNfpAiwdWjbqB_Internal_Static_get_Guid_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -98,7 +98,7 @@ public abstract unsafe partial class NativeRecordBase : Object
         {
             nint exception = default;
             nint* args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeRecordBase.NativeMethodInfoPtr_wGHEcrFdHWJXqfPcdxHOdVOerYLKA_Internal_Static_get_Guid_0, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeRecordBase.NativeMethodInfoPtr_wGHEcrFdHWJXqfPcdxHOdVOerYLKA_Internal_Static_get_Guid_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -110,7 +110,7 @@ public abstract unsafe partial class NativeRecordBase : Object
         {
             nint exception = default;
             nint* args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeRecordBase.NativeMethodInfoPtr_WMRgORfMBErgPIOggpdoOMlkhOrSB_Internal_Static_get_Guid_0, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeRecordBase.NativeMethodInfoPtr_WMRgORfMBErgPIOggpdoOMlkhOrSB_Internal_Static_get_Guid_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -122,7 +122,7 @@ public abstract unsafe partial class NativeRecordBase : Object
         {
             nint exception = default;
             nint* args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeRecordBase.NativeMethodInfoPtr_SUvpJLselhnUjvZUMFdwWJKQDiiH_Internal_Static_get_Guid_0, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeRecordBase.NativeMethodInfoPtr_SUvpJLselhnUjvZUMFdwWJKQDiiH_Internal_Static_get_Guid_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -134,7 +134,7 @@ public abstract unsafe partial class NativeRecordBase : Object
         {
             nint exception = default;
             nint* args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeRecordBase.NativeMethodInfoPtr_leBzwSftHPHPoIbvkFNXBdJGcECoA_Internal_Static_get_Guid_0, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeRecordBase.NativeMethodInfoPtr_leBzwSftHPHPoIbvkFNXBdJGcECoA_Internal_Static_get_Guid_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(result);
         }

@@ -24,7 +24,7 @@ public unsafe class NativeStateProxy : InteropObject3
     {
         IntPtr ptr = default;
         // No arguments are passed, and any native exception lands in ptr.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor_Public, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor_Public, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -36,7 +36,7 @@ public unsafe class NativeStateProxy : InteropObject3
             // Throws early if this wrapper holds no native pointer.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceIndex, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceIndex, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             // Checks the exception slot before unboxing, because the returned value is not usable
             // when the native call threw.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -52,7 +52,7 @@ public unsafe class NativeStateProxy : InteropObject3
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxIndex, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxIndex, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*)(IL2CPP.il2cpp_object_unbox(value));
         }
@@ -66,7 +66,7 @@ public unsafe class NativeStateProxy : InteropObject3
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveIndex, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveIndex, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*)(IL2CPP.il2cpp_object_unbox(value));
         }
@@ -80,7 +80,7 @@ public unsafe class NativeStateProxy : InteropObject3
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnabled, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnabled, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(value));
         }

@@ -83,7 +83,7 @@ public class NativeStaticConfig : Il2CppSystem.Object {
             IntPtr* intPtr = null;
             // The return value of a void constructor is ignored. A native exception is reported
             // only through exc.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeStaticConfig.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeStaticConfig.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         }
         // Rethrows a native exception from the constructor as a managed one. Without this, a
         // failed construction would go unnoticed and leave a half-initialized object.

@@ -313,7 +313,7 @@ public class NativeStaticIntHolder : Il2CppSystem.Object
         var __nativeException = default(global::System.IntPtr);
         // The managed wrapper already points at the allocated object, so its pointer is passed as
         // the instance for the native constructor.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __nativeException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __nativeException);
         // A native exception is not thrown across the call. It comes back through the out slot and
         // is raised here as a managed exception, after the object has been allocated.
         Il2CppException.RaiseExceptionIfNecessary(__nativeException);

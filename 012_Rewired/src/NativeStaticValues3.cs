@@ -265,7 +265,7 @@ public class NativeStaticValues3 : Il2CppSystem.Object
 		IntPtr* intPtr = null;
 		// The argument array is null because the native constructor takes no parameters; ptr
 		// receives any native exception instead of it unwinding through managed code.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeStaticValues3.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeStaticValues3.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 		// This must come right after the invoke, so that a failure in the native constructor is
 		// thrown as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);

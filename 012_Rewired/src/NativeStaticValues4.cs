@@ -348,7 +348,7 @@ public class NativeStaticValues4 : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// The argument list is null because the native constructor takes no parameters. Any
 		// exception it throws comes back through exc instead of unwinding into managed code.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// A non-zero exc is turned into a managed exception here. Zero means the constructor
 		// finished normally.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

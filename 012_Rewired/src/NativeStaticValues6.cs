@@ -259,7 +259,7 @@ public class NativeStaticValues6 : Il2CppSystem.Object
 		// Receives a native exception pointer if the constructor throws; it stays zero on success.
 		nint exc = default;
 		// Null argument list, since the native constructor takes no parameters.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Rethrows a native failure as a managed exception, so a half-built object is not handed
 		// back silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -181,7 +181,7 @@ public class NativeStaticValues7 : Il2CppSystem.Object {
         // none is thrown.
         nint num = default;
         IL2CPP.il2cpp_runtime_invoke(NativeStaticValues7.NativeMethodInfoPtr__ctor_Public_Void_0, 
-                                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         // Must follow the invoke. It turns a non-zero exception pointer into a managed exception,
         // so a native constructor failure surfaces here instead of being lost.
         Il2CppException.RaiseExceptionIfNecessary(num);

@@ -75,7 +75,7 @@ public class NativeStaticValues8 : Il2CppSystem.Object {
         System.IntPtr* arguments = null;
         // The constructor takes no parameters, so a null argument array is passed. The native
         // object from the chained constructor is passed as the instance.
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeStaticValues8.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)(arguments)), ref exception);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeStaticValues8.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)(arguments)), out exception);
         // Turns an exception raised in native code into a managed throw. Without it, a failure
         // inside the native constructor would go unnoticed.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -24,7 +24,7 @@ public abstract class NativeStringBridge : Il2CppSystem.Object
         *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
         // The method is static, so no instance is passed and the target pointer is zero; the
         // single argument slot holds the native copy of the input string.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TransformString_Public_Static_String_String_0, (IntPtr)0, (void**)ptr, ref exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TransformString_Public_Static_String_String_0, (IntPtr)0, (void**)ptr, out exception);
         // This must run before the result is read, because when the native call throws, the
         // returned pointer carries no valid string.
         Il2CppException.RaiseExceptionIfNecessary(exception);

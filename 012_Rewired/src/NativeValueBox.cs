@@ -52,7 +52,7 @@ public sealed partial class NativeValueBox : Il2CppSystem.ValueType
 			// The method runs on the unboxed value, not the boxed object, because a value-type
 			// method expects a pointer to the raw fields. No arguments are passed, so args stays
 			// null.
-			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(itemsGetterMethodInfo, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(itemsGetterMethodInfo, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
 			// A native exception is rethrown here as a managed one before the result is used.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A null native array comes back as null rather than as an empty wrapper.

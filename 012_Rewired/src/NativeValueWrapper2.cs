@@ -152,7 +152,7 @@ public struct NativeValueWrapper2
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ao);
 		// The target is null because the method is static; the result comes back as a boxed native
 		// object.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromException_Public_Static_NativeValueWrapper2_Exception_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromException_Public_Static_NativeValueWrapper2_Exception_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Must run before the unbox: if the native side threw, the result pointer is not a valid
 		// box, and this rethrows the error on the managed side instead.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

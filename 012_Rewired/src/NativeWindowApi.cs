@@ -238,7 +238,7 @@ public class NativeWindowApi : Il2CppSystem.Object
 			// This call runs the native constructor on it, and any exception it throws is raised
 			// here before the wrapper is used.
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeWindowApi.WindowCreateOptions.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeWindowApi.WindowCreateOptions.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -501,7 +501,7 @@ public class NativeWindowApi : Il2CppSystem.Object
 			// pointer.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeWindowApi.WindowProcDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeWindowApi.WindowProcDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The result is unboxed only after the exception check, so a call that threw never has
 			// its result dereferenced.
@@ -576,7 +576,7 @@ public class NativeWindowApi : Il2CppSystem.Object
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeWindowApi.EnumWindowsProc.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeWindowApi.EnumWindowsProc.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -724,7 +724,7 @@ public class NativeWindowApi : Il2CppSystem.Object
 		// so the argument array is null.
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeWindowApi.NativeMethodInfoPtr_GetActiveWindowHandle_Public_Static_IntPtr_0, IntPtr.Zero, ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeWindowApi.NativeMethodInfoPtr_GetActiveWindowHandle_Public_Static_IntPtr_0, IntPtr.Zero, ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// The handle comes back boxed. The exception check runs first, so a failed call never
 		// reaches the unbox.
@@ -740,7 +740,7 @@ public class NativeWindowApi : Il2CppSystem.Object
 		// native string for the call.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(moduleName);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeWindowApi.NativeMethodInfoPtr_LoadModuleHandle_Public_Static_IntPtr_String_0, IntPtr.Zero, ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeWindowApi.NativeMethodInfoPtr_LoadModuleHandle_Public_Static_IntPtr_String_0, IntPtr.Zero, ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -751,7 +751,7 @@ public class NativeWindowApi : Il2CppSystem.Object
 	{
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeWindowApi.NativeMethodInfoPtr_GetForegroundWindowHandle_Private_Static_IntPtr_0, IntPtr.Zero, ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeWindowApi.NativeMethodInfoPtr_GetForegroundWindowHandle_Private_Static_IntPtr_0, IntPtr.Zero, ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -762,7 +762,7 @@ public class NativeWindowApi : Il2CppSystem.Object
 	{
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeWindowApi.NativeMethodInfoPtr_GetDoubleClickTime_Private_Static_UInt32_0, IntPtr.Zero, ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeWindowApi.NativeMethodInfoPtr_GetDoubleClickTime_Private_Static_UInt32_0, IntPtr.Zero, ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// The native return is a boxed unsigned 32-bit value, so it is read as uint. Reading it as
 		// int would turn values above int.MaxValue negative.
@@ -775,7 +775,7 @@ public class NativeWindowApi : Il2CppSystem.Object
 	{
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeWindowApi.NativeMethodInfoPtr_GetDesktopWindow_Public_Static_IntPtr_0, IntPtr.Zero, ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeWindowApi.NativeMethodInfoPtr_GetDesktopWindow_Public_Static_IntPtr_0, IntPtr.Zero, ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -828,7 +828,7 @@ public class NativeWindowApi : Il2CppSystem.Object
 		// The steps match the nested options class: allocation first, then the native constructor,
 		// with any native exception raised here.
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeWindowApi.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeWindowApi.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

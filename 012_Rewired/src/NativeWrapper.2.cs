@@ -142,7 +142,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// The call always goes through the runtime by method info, with no arguments, on this
 			// wrapper's native object.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_GetEntry_Public_Virtual_Final_New_ObjectReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_GetEntry_Public_Virtual_Final_New_ObjectReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// Native exceptions come back in the out pointer instead of being thrown. Checking it
 			// before the result is touched keeps a failed call from being read as a value.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -160,7 +160,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				// Each access asks the runtime for the array again. A zero result comes back as
 				// null.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_ReferenceItems_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_NativeInputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_ReferenceItems_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_NativeInputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = (IntPtr)intPtr2;
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<NativeInputDevice>>(intPtr3);
@@ -176,7 +176,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				// Each access asks the runtime for the array again. A zero result comes back as
 				// null.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_SecondaryItems_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_ControllerState4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_SecondaryItems_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_ControllerState4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = (IntPtr)intPtr2;
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ControllerState4>>(intPtr3);
@@ -191,7 +191,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_Label_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_Label_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native string is converted to a managed copy on every read, so each access
 				// calls into the runtime again.
@@ -207,7 +207,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_Description2_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_Description2_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
@@ -221,7 +221,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_Name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_Name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
@@ -234,7 +234,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// An int result arrives boxed in a native object, so it is unboxed and read
 				// through the data pointer.
@@ -249,7 +249,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_Priority_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_Priority_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -262,7 +262,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_IsEnabled2_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_IsEnabled2_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A bool result is boxed the same way and is read through the unboxed data
 				// pointer.
@@ -278,7 +278,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_Identifier_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_Identifier_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
@@ -292,7 +292,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_IsActive2_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_IsActive2_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -305,7 +305,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			// Any native return value is dropped. Only the exception slot is checked.
-			IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -317,7 +317,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// This reaches a private native method through its method info. A zero result comes
 			// back as null.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_GetRawBytes_Private_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_GetRawBytes_Private_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = (IntPtr)intPtr2;
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr3);
@@ -331,7 +331,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// This reaches a private native method through its method info. A zero result comes
 			// back as null.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_GetRawBuffer_Private_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeWrapper.NativeMethodInfoPtr_GetRawBuffer_Private_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = (IntPtr)intPtr2;
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr3);

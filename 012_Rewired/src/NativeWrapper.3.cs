@@ -103,7 +103,7 @@ public class NativeWrapper<T> : Il2CppSystem.Object
             IntPtr exc = default;
             // The getter takes no arguments, hence the null argument array; any managed exception
             // thrown natively comes back through exc and is rethrown on the next line.
-            var num = IL2CPP.il2cpp_runtime_invoke(ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var num = IL2CPP.il2cpp_runtime_invoke(ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var pointer = num;
             NativeDeviceHandle nativeDeviceHandle;
@@ -124,7 +124,7 @@ public class NativeWrapper<T> : Il2CppSystem.Object
         {
             var ptr = NativeMethodInfoPtr_get_IsActive_Public_Boolean_0;
             IntPtr exc = default;
-            var num = IL2CPP.il2cpp_runtime_invoke(ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var num = IL2CPP.il2cpp_runtime_invoke(ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Value-type results come back boxed, so the bool is read from the unboxed payload.
             return *(bool*)IL2CPP.il2cpp_object_unbox(num);
@@ -139,7 +139,7 @@ public class NativeWrapper<T> : Il2CppSystem.Object
         {
             var ptr = NativeMethodInfoPtr_get_Value_Public_0;
             IntPtr exc = default;
-            var num = IL2CPP.il2cpp_runtime_invoke(ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var num = IL2CPP.il2cpp_runtime_invoke(ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Converts the returned pointer into T, whether T is a reference type or a boxed value
             // type.
@@ -159,7 +159,7 @@ public class NativeWrapper<T> : Il2CppSystem.Object
     {
         var ptr = NativeMethodInfoPtr__ctor_Public_Void_0;
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -168,7 +168,7 @@ public class NativeWrapper<T> : Il2CppSystem.Object
     {
         var ptr = NativeMethodInfoPtr_ClearState_Private_Void_0;
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -177,7 +177,7 @@ public class NativeWrapper<T> : Il2CppSystem.Object
     {
         var ptr = NativeMethodInfoPtr_Release_Private_Void_0;
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -187,7 +187,7 @@ public class NativeWrapper<T> : Il2CppSystem.Object
     {
         var ptr = NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(ptr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

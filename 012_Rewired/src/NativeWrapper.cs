@@ -20,7 +20,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 				nint exc = default(nint);
 				// The invoke writes any native exception into exc instead of throwing, so it has
 				// to be checked before the result is touched.
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UygkaifdUbjNDsaFYedSKkXVkDeDA_Public_Virtual_Final_New_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UygkaifdUbjNDsaFYedSKkXVkDeDA_Public_Virtual_Final_New_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				// This must run before the unbox below: when the native call failed, result is not
 				// a usable boxed value and reading it would fault.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -42,7 +42,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cNhplJmXcCMVWikdIUlQAipYKkiW_Public_Virtual_Final_New_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cNhplJmXcCMVWikdIUlQAipYKkiW_Public_Virtual_Final_New_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(nint*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -55,7 +55,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			nint exc = default(nint);
 			// Null is passed for the argument array because this native method takes no
 			// parameters.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rWSdQtILSEyQJzdSHpCdLTYRkTUP_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rWSdQtILSEyQJzdSHpCdLTYRkTUP_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed result is read as a one-byte bool, matching the Boolean return of the
 			// native getter.
@@ -70,7 +70,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sLyafCCXUznUbrcVAhkOsVtOiMCO_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sLyafCCXUznUbrcVAhkOsVtOiMCO_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -84,7 +84,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CEgmFIvlPHRChcOdhfgyKfaEaibKA_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CEgmFIvlPHRChcOdhfgyKfaEaibKA_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native string is converted to a managed string before it is returned, so
 				// callers never hold the native pointer.
@@ -99,7 +99,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qrkGSgMmEEBSpBBmryIIsmWCtjcS_Public_Virtual_Final_New_get_ucizsYoGCKVYcrnGkDGKBCUsBhho_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qrkGSgMmEEBSpBBmryIIsmWCtjcS_Public_Virtual_Final_New_get_ucizsYoGCKVYcrnGkDGKBCUsBhho_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				nint ptr = result;
 				// A zero pointer from native code means there is no object, and it maps to null
@@ -115,7 +115,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cLFlamaAUKVpUXDAXfRRDcLkxXmh_Public_Virtual_Final_New_get_QbEoFNlQHWdtDycGKJLxjBkztnAk_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cLFlamaAUKVpUXDAXfRRDcLkxXmh_Public_Virtual_Final_New_get_QbEoFNlQHWdtDycGKJLxjBkztnAk_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				nint ptr = result;
 				// Zero maps to null here too, so callers must null-check Target2 before using it.
@@ -131,7 +131,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lSUSlACKFFwHHYqDIIPXDqdlysKoA_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lSUSlACKFFwHHYqDIIPXDqdlysKoA_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
@@ -145,7 +145,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FSEuqFdrykyklOQyszRaKjLQLKCD_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FSEuqFdrykyklOQyszRaKjLQLKCD_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -159,7 +159,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			nint exc = default(nint);
 			// Nothing is returned, so the exception check below is the only way a native failure
 			// shows up.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_INbGDfkvPJjbzgTwthETtcgUSRMNA_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_INbGDfkvPJjbzgTwthETtcgUSRMNA_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -169,7 +169,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QxVXMMKChpYuUClLNRKpUonRjEFb_Public_Virtual_Final_New_ldseoeIapfQlUYBuIydbfhaxKpqN_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QxVXMMKChpYuUClLNRKpUonRjEFb_Public_Virtual_Final_New_ldseoeIapfQlUYBuIydbfhaxKpqN_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint ptr = result;
 			// Returns null when the native side yields no object, so the result needs a null
@@ -183,7 +183,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VoSibOQinUgqicUITUcvFOHLgnqHA_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VoSibOQinUgqicUITUcvFOHLgnqHA_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Each call converts a fresh native string, so repeated calls cost a conversion each
 			// time.
@@ -196,7 +196,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CATnuzAxWHNKCZZSfCxLdwgkxTfK_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CATnuzAxWHNKCZZSfCxLdwgkxTfK_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -207,7 +207,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zOzYAelHasraNxkmFZEhvlYFybCh_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zOzYAelHasraNxkmFZEhvlYFybCh_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -218,7 +218,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XTOqdqhdqDjZajFxlwOXOISycgWm_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XTOqdqhdqDjZajFxlwOXOISycgWm_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -234,7 +234,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			nint ptr = IL2CPP.Il2CppObjectBaseToPtr(buffer);
 			// The single argument is passed as one pointer-sized slot holding the native address
 			// of the byte array.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jbQTmfINNYpKQQPKJeXWXRogCcOY_Public_Virtual_Final_New_Boolean_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jbQTmfINNYpKQQPKJeXWXRogCcOY_Public_Virtual_Final_New_Boolean_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native bool result is returned unchanged and is not checked here.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -251,7 +251,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			nint ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
 			// Registers the handler on the native load event, through the add accessor of that
 			// event.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IztEfVCslVVuVppLACEfHrPtLzMrA_Public_Virtual_Final_New_add_Void_cXBFbBTRAqjjgiyBDFFFSzNperoSA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IztEfVCslVVuVppLACEfHrPtLzMrA_Public_Virtual_Final_New_add_Void_cXBFbBTRAqjjgiyBDFFFSzNperoSA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -265,7 +265,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			// native pointer reaches the remove call.
 			nint ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
 			// Calls the remove accessor of the same native event that AddLoadListener adds to.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BioIFqutAqdvvwiiawZnncyZDtC_Public_Virtual_Final_New_rem_Void_cXBFbBTRAqjjgiyBDFFFSzNperoSA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BioIFqutAqdvvwiiawZnncyZDtC_Public_Virtual_Final_New_rem_Void_cXBFbBTRAqjjgiyBDFFFSzNperoSA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -278,7 +278,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			// The link is passed by its native pointer, in the same way as the load handler.
 			nint ptr = IL2CPP.Il2CppObjectBaseToPtr(link);
 			// Registers the link on the native unload event, through that event's add accessor.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BFGZWJWWBhBFcgCeRbmtmPjQhyrb_Public_Virtual_Final_New_add_Void_bRfChHepJfbkHEicqPLWiLNkxDiV_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BFGZWJWWBhBFcgCeRbmtmPjQhyrb_Public_Virtual_Final_New_add_Void_bRfChHepJfbkHEicqPLWiLNkxDiV_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -293,7 +293,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			nint ptr = IL2CPP.Il2CppObjectBaseToPtr(link);
 			// Calls the remove accessor of the same native unload event that AddUnloadListener
 			// adds to.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wDrGdfedhifTDvwpmtxjLcLPyxmr_Public_Virtual_Final_New_rem_Void_bRfChHepJfbkHEicqPLWiLNkxDiV_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wDrGdfedhifTDvwpmtxjLcLPyxmr_Public_Virtual_Final_New_rem_Void_bRfChHepJfbkHEicqPLWiLNkxDiV_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -24,7 +24,7 @@ public class ObjectPair : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// Getter runs natively with no arguments, so a null argument array is passed; a native
 			// exception comes back through exc rather than being thrown.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Primary_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Primary_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			// Must run before the result is used, otherwise a failed native call would return a
 			// garbage or zero pointer silently.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -51,7 +51,7 @@ public class ObjectPair : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			// Same pattern as Primary, only the method pointer differs.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Secondary_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Secondary_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Il2CppSystem.Object result;
 			if (intPtr == IntPtr.Zero)
@@ -103,7 +103,7 @@ public class ObjectPair : Il2CppSystem.Object
 		*(IntPtr*)value = IL2CPP.Il2CppObjectBaseToPtr(ap);
 		// The native object is allocated by the chained constructor; this call then runs its
 		// native constructor on it.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -28,7 +28,7 @@ public class ObjectTypeAttribute : Il2CppSystem.Attribute
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectType, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectType, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
             // Must run before the result is read: a managed exception raised in the native getter
             // arrives in zero, not as a return value.
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -47,7 +47,7 @@ public class ObjectTypeAttribute : Il2CppSystem.Attribute
         IntPtr zero = IntPtr.Zero;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(type);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -59,7 +59,7 @@ public class ObjectTypeAttribute : Il2CppSystem.Attribute
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(type);
         // Static native method, so the instance argument is zero.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromType, IntPtr.Zero, (void**)ptr, ref zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromType, IntPtr.Zero, (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         IntPtr intPtr2 = intPtr;
         return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ObjectTypeAttribute>(intPtr2);

@@ -166,7 +166,7 @@ public class PooledQueueHost : Il2CppSystem.Object
 			// The managed wrapper is allocated first by the chained constructor; this call then
 			// runs the native constructor on that object. Passing a null argument array is valid
 			// because the constructor takes no parameters.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Any exception raised natively comes back through exc and is rethrown here as a
 			// managed exception, so callers see failures only after the native call has completed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -182,7 +182,7 @@ public class PooledQueueHost : Il2CppSystem.Object
 		public unsafe PooledEvent Acquire()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Acquire_Internal_PooledEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Acquire_Internal_PooledEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero result means the native side returned null; otherwise the pool hands back a
 			// wrapper for that native object.
@@ -202,7 +202,7 @@ public class PooledQueueHost : Il2CppSystem.Object
 			// call.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(pooledEvent);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Internal_Void_PooledEvent_0, self, (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Internal_Void_PooledEvent_0, self, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -214,7 +214,7 @@ public class PooledQueueHost : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReady_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReady_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results come back boxed, so the boolean is read from the unboxed payload;
 			// the result must not be null, because the native getter returns a bool.
@@ -237,7 +237,7 @@ public class PooledQueueHost : Il2CppSystem.Object
 		// or fills, the same buffer the caller holds.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(buffer);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteBuffer_Public_Int32_Il2CppStructArray_1_Byte_0, self, (void**)args, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteBuffer_Public_Int32_Il2CppStructArray_1_Byte_0, self, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The return value is the integer produced by the native write and is unboxed in the same
 		// way as the boolean results.
@@ -249,7 +249,7 @@ public class PooledQueueHost : Il2CppSystem.Object
 	public unsafe int GetPendingCount()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPendingCount_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPendingCount_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The count reflects the native queue at the moment of the call and can change as soon as
 		// events are written or read.
@@ -264,7 +264,7 @@ public class PooledQueueHost : Il2CppSystem.Object
 		IntPtr exc = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(buffer);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadBuffer_Public_Int32_Il2CppStructArray_1_Byte_0, self, (void**)args, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadBuffer_Public_Int32_Il2CppStructArray_1_Byte_0, self, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native method writes into the caller's array; the returned integer comes from that
 		// read, and the caller should use it rather than the array length to know how much was
@@ -277,7 +277,7 @@ public class PooledQueueHost : Il2CppSystem.Object
 	public unsafe void Flush()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -288,7 +288,7 @@ public class PooledQueueHost : Il2CppSystem.Object
 		IntPtr exc = IntPtr.Zero;
 		// The native method is private but can still be invoked through its method pointer, since
 		// runtime invoke does not enforce access checks.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanProcess_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanProcess_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -300,7 +300,7 @@ public class PooledQueueHost : Il2CppSystem.Object
 		IntPtr exc = IntPtr.Zero;
 		// Calls the native Dispose directly by its resolved pointer, so a managed override of this
 		// virtual wrapper does not change which native code runs.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -313,7 +313,7 @@ public class PooledQueueHost : Il2CppSystem.Object
 		// The actual implementation is looked up on the runtime type of this object, so a native
 		// subclass override of ReleaseResources is the one that runs.
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReleaseResources_Protected_Virtual_Void_0);
-		IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(method, self, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -328,7 +328,7 @@ public class PooledQueueHost : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(first);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(second);
 		// Static method: a zero instance pointer is passed in place of this.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSamePool_Public_Static_Boolean_PooledQueueHost_PooledQueueHost_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSamePool_Public_Static_Boolean_PooledQueueHost_PooledQueueHost_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -407,7 +407,7 @@ public class PooledQueueHost : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PooledEvent>.NativeClassPtr))
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -416,7 +416,7 @@ public class PooledQueueHost : Il2CppSystem.Object
 		public unsafe void Clear()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -336,7 +336,7 @@ public class PsJpgAHkhjiSErIJFqaiJqvdPElt : Il2CppSystem.Object
         // Runs the native parameterless constructor on the object already allocated by the chained
         // constructor; null stands for the empty argument list. A native exception is written into
         // exception instead of unwinding through managed frames.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Turns a captured native exception into a managed throw; if the pointer is still zero,
         // the constructor completed and the new object is ready to use.
         Il2CppException.RaiseExceptionIfNecessary(exception);

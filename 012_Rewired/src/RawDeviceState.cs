@@ -100,7 +100,7 @@ public struct RawDeviceState
 			IntPtr exception = IntPtr.Zero;
 			// The native method returns its int boxed, so the result is unboxed and read through a
 			// pointer; a null result would make the dereference fault.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentValue, (IntPtr)Unsafe.AsPointer(ref this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentValue, (IntPtr)Unsafe.AsPointer(ref this), null, out exception);
 			// Rethrows a native exception as a managed one before the result is touched, since the
 			// result is not meaningful when the call failed.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -116,7 +116,7 @@ public struct RawDeviceState
 			// while this frame is live, which covers the synchronous invoke.
 			args[0] = &value;
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentValue, (IntPtr)Unsafe.AsPointer(ref this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentValue, (IntPtr)Unsafe.AsPointer(ref this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -127,7 +127,7 @@ public struct RawDeviceState
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PreviousValue, (IntPtr)Unsafe.AsPointer(ref this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PreviousValue, (IntPtr)Unsafe.AsPointer(ref this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -138,7 +138,7 @@ public struct RawDeviceState
 			void** args = stackalloc void*[1];
 			args[0] = &value;
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PreviousValue, (IntPtr)Unsafe.AsPointer(ref this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PreviousValue, (IntPtr)Unsafe.AsPointer(ref this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -150,7 +150,7 @@ public struct RawDeviceState
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Threshold, (IntPtr)Unsafe.AsPointer(ref this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Threshold, (IntPtr)Unsafe.AsPointer(ref this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -161,7 +161,7 @@ public struct RawDeviceState
 			void** args = stackalloc void*[1];
 			args[0] = &value;
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Threshold, (IntPtr)Unsafe.AsPointer(ref this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Threshold, (IntPtr)Unsafe.AsPointer(ref this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -172,7 +172,7 @@ public struct RawDeviceState
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Offset, (IntPtr)Unsafe.AsPointer(ref this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Offset, (IntPtr)Unsafe.AsPointer(ref this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -183,7 +183,7 @@ public struct RawDeviceState
 			void** args = stackalloc void*[1];
 			args[0] = &value;
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Offset, (IntPtr)Unsafe.AsPointer(ref this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Offset, (IntPtr)Unsafe.AsPointer(ref this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -195,7 +195,7 @@ public struct RawDeviceState
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Snapshot, (IntPtr)Unsafe.AsPointer(ref this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Snapshot, (IntPtr)Unsafe.AsPointer(ref this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer means the native getter returned null, so null is returned instead of
 			// wrapping an empty handle.
@@ -209,7 +209,7 @@ public struct RawDeviceState
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsConnected, (IntPtr)Unsafe.AsPointer(ref this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsConnected, (IntPtr)Unsafe.AsPointer(ref this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed result is read as a one-byte managed bool.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);

@@ -39,7 +39,7 @@ public sealed class ResultDelegate<TResult> : Il2CppSystem.MulticastDelegate
 		IntPtr intPtr = IntPtr.Zero;
 		// Invoke takes no arguments, so a null argument array is passed. Any native exception is
 		// written to intPtr instead of being thrown.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResultDelegate<TResult>.NativeMethodInfoPtr_Invoke_Public_Virtual_New___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResultDelegate<TResult>.NativeMethodInfoPtr_Invoke_Public_Virtual_New___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// Turns a native exception into a managed one before the return pointer is read. When an
 		// exception occurred, that pointer is not valid.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -59,7 +59,7 @@ public sealed class ResultDelegate<TResult> : Il2CppSystem.MulticastDelegate
 		IntPtr* array = stackalloc IntPtr[2];
 		array[0] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		array[1] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResultDelegate<TResult>.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResultDelegate<TResult>.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.IAsyncResult result;
@@ -83,7 +83,7 @@ public sealed class ResultDelegate<TResult> : Il2CppSystem.MulticastDelegate
 		IntPtr intPtr = IntPtr.Zero;
 		IntPtr* array = stackalloc IntPtr[1];
 		*array = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResultDelegate<TResult>.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New___IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ResultDelegate<TResult>.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New___IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.PointerToValueGeneric<TResult>(intPtr2, false, true);
 	}

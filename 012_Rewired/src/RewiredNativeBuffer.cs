@@ -150,7 +150,7 @@ public class RewiredNativeBuffer : Il2CppSystem.Object
             IntPtr* param = null;
             // Getters take no arguments, so a null argument block is passed; any native exception
             // is handed back through obj.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBuffer.NativeMethodInfoPtr_GetItemCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBuffer.NativeMethodInfoPtr_GetItemCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out obj);
             // Rethrows a native exception as a managed one before the boxed result is read, so a
             // failed call never unboxes a bad pointer.
             Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -167,7 +167,7 @@ public class RewiredNativeBuffer : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
             IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBuffer.NativeMethodInfoPtr_GetItemLimit_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBuffer.NativeMethodInfoPtr_GetItemLimit_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             // Same unboxing as the item count: the boxed int is read from its payload after the
             // exception check.
@@ -188,7 +188,7 @@ public class RewiredNativeBuffer : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default;
             IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBuffer.NativeMethodInfoPtr_GetFlagArray_Public_get_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBuffer.NativeMethodInfoPtr_GetFlagArray_Public_get_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             IntPtr value = intPtr;
             // A zero return means the native getter produced no array, and null is returned
@@ -204,7 +204,7 @@ public class RewiredNativeBuffer : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr obj = default;
         IntPtr* param = null;
-        IL2CPP.il2cpp_runtime_invoke(RewiredNativeBuffer.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(RewiredNativeBuffer.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
     
@@ -217,7 +217,7 @@ public class RewiredNativeBuffer : Il2CppSystem.Object
         IntPtr* param = null;
         // Finalize is looked up as a virtual method on the actual native object, so a derived
         // native type's override runs rather than this class's own slot.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredNativeBuffer.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredNativeBuffer.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 

@@ -88,7 +88,7 @@ public class RewiredNativeObject2 : Il2CppSystem.Object
 		nint exception = default;
 		// A null argument array matches the parameterless native constructor.
 		void** arguments = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
 		// A native exception comes back through the out value instead of being thrown. This raises
 		// it on the managed side, so a partly built object never reaches the caller.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -140,7 +140,7 @@ public class ItemCollectionProxy : Il2CppObjectBase
 			// The native getter is fetched per call from this instance's vtable, so a subclass
 			// override on the native side is the one that runs; the getter takes no arguments,
 			// hence the null args pointer.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Snapshot_Public_Abstract_Virtual_New_get_NativeValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ap);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Snapshot_Public_Abstract_Virtual_New_get_NativeValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ap);
 			// Must run before the result is touched: if the native call threw, ap holds the
 			// exception and intPtr is not a usable value.
 			Il2CppException.RaiseExceptionIfNecessary(ap);
@@ -158,7 +158,7 @@ public class ItemCollectionProxy : Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ap = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Items_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_Item_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ap);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Items_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_Item_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ap);
 			Il2CppException.RaiseExceptionIfNecessary(ap);
 			IntPtr intPtr2 = intPtr;
 			// A native null comes back as IntPtr.Zero and is returned as a managed null rather

@@ -132,7 +132,7 @@ public struct NativeHandle2
         *aq = ao;
         // The method is static, so no instance is passed. Any exception thrown natively is written
         // into ap instead of unwinding through managed code.
-        IntPtr ar = IL2CPP.il2cpp_runtime_invoke(NativeHandle2.NativeMethodInfoPtr_FromPointer_Public_Static_NativeHandle2_ptr_Void_0, IntPtr.Zero, aq, ref ap);
+        IntPtr ar = IL2CPP.il2cpp_runtime_invoke(NativeHandle2.NativeMethodInfoPtr_FromPointer_Public_Static_NativeHandle2_ptr_Void_0, IntPtr.Zero, aq, out ap);
         // This must run before unboxing, because when the native call throws, ar is not a usable
         // boxed result.
         Il2CppException.RaiseExceptionIfNecessary(ap);

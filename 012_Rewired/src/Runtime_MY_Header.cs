@@ -105,7 +105,7 @@ public unsafe class InputMapCollection : CollectionBase<FujFtzBnJOSAmCoUcwtJlfKv
         // Calls the native constructor on the object that was just allocated.
         // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native pointer, so a failed
         // allocation stops here.
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InputMapSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InputMapSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exceptionPtr);
         // If the native constructor threw, this rethrows it as a managed exception before the
         // wrapper can be used.
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

@@ -100,7 +100,7 @@ public class SBoaOxcrqzjDFyfqmVPmkzEiALbE : Il2CppSystem.Object
 		System.IntPtr* intPtr2 = null;
 		// The native constructor takes no parameters, so a null argument array is passed. A native
 		// exception is reported through intPtr instead of being thrown here.
-		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
 		// Rethrows a reported native exception as a managed one, so a failed native constructor
 		// does not go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

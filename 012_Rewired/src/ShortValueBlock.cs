@@ -32,7 +32,7 @@ public class ShortValueBlock : Il2CppSystem.Object
         *ptr = IL2CPP.il2cpp_object_unbox(value);
         IntPtr exc = default;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor_ShortFieldSet,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Any managed exception thrown inside the native constructor is rethrown here, so a failed
         // construction never returns silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -347,7 +347,7 @@ public class ShortValueBlock : Il2CppSystem.Object
             // The getter takes no arguments, so a null argument array is passed.
             IntPtr* ptr = null;
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingOne, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingOne, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns a boxed short; unboxing gives a pointer to its value,
             // which is read once and copied out.
@@ -371,7 +371,7 @@ public class ShortValueBlock : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingTwo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingTwo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Int16*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -389,7 +389,7 @@ public class ShortValueBlock : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingThree, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingThree, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Int16*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -407,7 +407,7 @@ public class ShortValueBlock : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingFour, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingFour, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Int16*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -425,7 +425,7 @@ public class ShortValueBlock : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingFive, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingFive, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Int16*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -449,7 +449,7 @@ public class ShortValueBlock : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same null rule as the stored buffer: a zero return from the native getter yields
             // null.
@@ -466,7 +466,7 @@ public class ShortValueBlock : Il2CppSystem.Object
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ReadingBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ReadingBuffer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             // A native exception from the setter surfaces here; the return value is not used
             // because the setter returns nothing.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -483,7 +483,7 @@ public class ShortValueBlock : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingSix, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingSix, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Int16*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -501,7 +501,7 @@ public class ShortValueBlock : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingSeven, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingSeven, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Int16*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -519,7 +519,7 @@ public class ShortValueBlock : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingEight, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingEight, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Int16*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -537,7 +537,7 @@ public class ShortValueBlock : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingNine, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingNine, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Int16*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -555,7 +555,7 @@ public class ShortValueBlock : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingTen, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingTen, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Int16*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -573,7 +573,7 @@ public class ShortValueBlock : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingEleven, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingEleven, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Int16*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -591,7 +591,7 @@ public class ShortValueBlock : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingTwelve, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingTwelve, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Int16*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -609,7 +609,7 @@ public class ShortValueBlock : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingThirteen, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingThirteen, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Int16*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -627,7 +627,7 @@ public class ShortValueBlock : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingFourteen, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingFourteen, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Int16*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -645,7 +645,7 @@ public class ShortValueBlock : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingFifteen, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadingFifteen, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Int16*) IL2CPP.il2cpp_object_unbox(ret);
         }

@@ -91,7 +91,7 @@ public class StaticValueHolder : Il2CppSystem.Object
         // The native constructor takes no arguments, so the argument array stays null.
         nint* param = default;
         // Any native exception comes back through exc instead of being thrown across the boundary.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         // Converts a non-zero exc into a managed exception, so a failed native constructor
         // surfaces here.
         Il2CppException.RaiseExceptionIfNecessary(exc);

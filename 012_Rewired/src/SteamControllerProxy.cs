@@ -101,7 +101,7 @@ public unsafe class SteamControllerProxy : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(handles);
 		// A static method takes IntPtr.Zero as its instance. The return value is ignored because
 		// the method returns void.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamControllerProxy.NativeMethodInfoPtr_LoadActionSetHandles_Public_Static_Void_Dictionary_2_String_UInt64_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamControllerProxy.NativeMethodInfoPtr_LoadActionSetHandles_Public_Static_Void_Dictionary_2_String_UInt64_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Turns a native exception into a managed throw. Without this check a failed call would
 		// return silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -116,7 +116,7 @@ public unsafe class SteamControllerProxy : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(handles);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamControllerProxy.NativeMethodInfoPtr_LoadDigitalActionHandles_Public_Static_Void_Dictionary_2_String_UInt64_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamControllerProxy.NativeMethodInfoPtr_LoadDigitalActionHandles_Public_Static_Void_Dictionary_2_String_UInt64_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -128,7 +128,7 @@ public unsafe class SteamControllerProxy : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(handles);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamControllerProxy.NativeMethodInfoPtr_LoadAnalogActionHandles_Public_Static_Void_Dictionary_2_String_UInt64_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamControllerProxy.NativeMethodInfoPtr_LoadAnalogActionHandles_Public_Static_Void_Dictionary_2_String_UInt64_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -143,7 +143,7 @@ public unsafe class SteamControllerProxy : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
 			// No arguments, so a null argument array is passed.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamControllerProxy.NativeMethodInfoPtr_get_MaxActionSourceCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamControllerProxy.NativeMethodInfoPtr_get_MaxActionSourceCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The runtime returns value types boxed, so the result is unboxed and read as an int.
 			// This relies on the native getter returning Int32.
@@ -392,7 +392,7 @@ public unsafe class SteamControllerProxy : Il2CppSystem.Object
 			IntPtr intPtr = default;
 			// Instance call with no arguments. The native exception slot is checked before the
 			// boxed result is touched.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamControllerProxy.NativeMethodInfoPtr_get_IsConnected_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamControllerProxy.NativeMethodInfoPtr_get_IsConnected_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The boxed Boolean is unboxed and read as a managed bool.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -409,7 +409,7 @@ public unsafe class SteamControllerProxy : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamControllerProxy.NativeMethodInfoPtr_GetActiveActionSetHandle_Public_Virtual_Final_New_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamControllerProxy.NativeMethodInfoPtr_GetActiveActionSetHandle_Public_Virtual_Final_New_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The boxed UInt64 result is unboxed.
 		return *(ulong*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -421,7 +421,7 @@ public unsafe class SteamControllerProxy : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamControllerProxy.NativeMethodInfoPtr_GetActiveActionSetName_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamControllerProxy.NativeMethodInfoPtr_GetActiveActionSetName_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Converts the native string into a managed string after the exception check, so a failed
 		// call never reaches this conversion.
@@ -436,7 +436,7 @@ public unsafe class SteamControllerProxy : Il2CppSystem.Object
 		// still rethrown.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamControllerProxy.NativeMethodInfoPtr_ShowBindingPanel_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamControllerProxy.NativeMethodInfoPtr_ShowBindingPanel_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

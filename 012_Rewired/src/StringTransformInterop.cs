@@ -15,7 +15,7 @@ public abstract class StringTransformInterop : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(ao);
         // Static method, so no instance is passed; ap receives any native exception.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StringTransformInterop.NativeMethodInfoPtr_InvokeStringTransform, IntPtr.Zero, (void**)ptr, ref ap);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StringTransformInterop.NativeMethodInfoPtr_InvokeStringTransform, IntPtr.Zero, (void**)ptr, out ap);
         // Checked before the result is converted, so a native exception is raised here rather than
         // an invalid return value being read.
         Il2CppException.RaiseExceptionIfNecessary(ap);

@@ -309,7 +309,7 @@ public class SyysiQKTRvxKbQjMopFqvlITIZKF : Il2CppSystem.Object
 		// The object was already allocated by the chained constructor call; this call runs the
 		// native parameterless constructor on it. The argument array is null because there are no
 		// parameters. Without this step the native fields would keep their default values.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		// A native exception comes back through exc rather than being thrown. This turns it into a
 		// managed exception, so a failed constructor never returns as if it had worked.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

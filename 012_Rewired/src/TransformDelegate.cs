@@ -38,7 +38,7 @@ public sealed class TransformDelegate<TInput, TResult> : Il2CppSystem.MulticastD
 		// pointer, and the native runtime decides how to handle it.
 		IntPtr* array = stackalloc IntPtr[1];
 		*array = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TransformDelegate<TInput, TResult>.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New___IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TransformDelegate<TInput, TResult>.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New___IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
 		// A native exception is raised here as a managed one before the return value is converted.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.PointerToValueGeneric<TResult>(intPtr2, false, true);

@@ -83,7 +83,7 @@ public class UpdateLoopHolder : ManagedWrapperBase
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr result = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Protected_get_Int32_0, objectPointer, (void**)param, ref result);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Protected_get_Int32_0, objectPointer, (void**)param, out result);
                 // A managed exception thrown natively comes back in the result and is rethrown
                 // here. If that happens, the return value is not used.
                 Il2CppException.RaiseExceptionIfNecessary(result);
@@ -105,7 +105,7 @@ public class UpdateLoopHolder : ManagedWrapperBase
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr result = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Values_Protected_get_Il2CppStructArray_1_Int32_0, objectPointer, (void**)param, ref result);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Values_Protected_get_Il2CppStructArray_1_Int32_0, objectPointer, (void**)param, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
 
                 IntPtr arg = intPtr;
@@ -125,7 +125,7 @@ public class UpdateLoopHolder : ManagedWrapperBase
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result = default(IntPtr);
             IntPtr* param = null;
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, objectPointer, (void**)param, ref result);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, objectPointer, (void**)param, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
         }
 
@@ -136,7 +136,7 @@ public class UpdateLoopHolder : ManagedWrapperBase
             IntPtr result = default(IntPtr);
             IntPtr* param = null;
             // Apply takes no arguments, so a null argument array is passed.
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Void_0, objectPointer, (void**)param, ref result);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Void_0, objectPointer, (void**)param, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
         }
 
@@ -313,7 +313,7 @@ public class UpdateLoopHolder : ManagedWrapperBase
             IntPtr* param = null;
             // The method is resolved against the object's runtime class before invoking, so a
             // native subclass's override runs rather than the abstract base slot.
-            _ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Invoke_Public_Abstract_Virtual_New_Void_0), objectPointer, (void**)param, ref result);
+            _ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Invoke_Public_Abstract_Virtual_New_Void_0), objectPointer, (void**)param, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
         }
         public LoopCallback(IntPtr pointer) : base(pointer)

@@ -78,7 +78,7 @@ public class ValueTable : Il2CppSystem.Object
 		System.IntPtr* ap = null;
 		// By the time this body runs, the chained constructor has already allocated the native
 		// object, so this call only runs the native constructor on it.
-		System.IntPtr aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, ref ao);
+		System.IntPtr aq = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ap, out ao);
 		// Must come straight after the invoke so a native failure surfaces as a managed exception
 		// before the object is used.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ao);

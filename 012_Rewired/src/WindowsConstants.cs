@@ -88,7 +88,7 @@ public class WindowsConstants : Il2CppSystem.Object
         // call succeeds.
         nint exception = default;
         // The constructor takes no arguments, so the argument list is null.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Rethrows a native failure as a managed exception, so a failed constructor surfaces to
         // the caller instead of leaving an unconstructed object behind unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -64,7 +64,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 	public unsafe static bool IsEnabled()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_IsEnabled_Public_Static_Boolean_0, IntPtr.Zero, null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_IsEnabled_Public_Static_Boolean_0, IntPtr.Zero, null, out exc);
 		// Turns a runtime exception recorded in exc into a managed throw. It has to run before the
 		// result is used, because a faulted call leaves the result undefined.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -81,7 +81,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// The method behind this pointer is private in the runtime, and invoking it through the
 		// pointer bypasses that access check.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_GetNativeHandle_Private_Static_IntPtr_0, IntPtr.Zero, null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_GetNativeHandle_Private_Static_IntPtr_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The IntPtr is unboxed pointer-sized, and a zero value is passed on to the caller
 		// unchanged.
@@ -93,7 +93,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 	public unsafe static string GetVersionString()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_GetVersionString_Public_Static_String_0, IntPtr.Zero, null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_GetVersionString_Public_Static_String_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A null runtime string converts to a null managed string, so callers should handle null
 		// as well as empty.
@@ -105,7 +105,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 	public unsafe static NativeHandle GetActiveController()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_GetActiveController_Public_Static_NativeHandle_0, IntPtr.Zero, null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_GetActiveController_Public_Static_NativeHandle_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// NativeHandle is copied out of the boxed result by value. Its managed layout must match
 		// the runtime's layout, or the fields read here will be misaligned.
@@ -118,7 +118,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		// The void result carries no value, so only the exception check matters.
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_Initialize_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_Initialize_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -129,7 +129,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// Teardown calls still throw if the backend reports an error, so callers that shut down on
 		// exit should be ready for that.
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_Shutdown_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_Shutdown_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -142,7 +142,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
 		// A null instance pointer marks a static call. The handler is only lent to the call here,
 		// and this wrapper keeps no reference to it.
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_InvokeSingleArgumentHandler_Public_Static_Void_SingleArgumentHandler_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_InvokeSingleArgumentHandler_Public_Static_Void_SingleArgumentHandler_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -153,7 +153,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_NotifyPlayerListener_Public_Static_Void_PlayerActionHandler_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_NotifyPlayerListener_Public_Static_Void_PlayerActionHandler_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -162,7 +162,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 	public unsafe static NativeHandle GetPrimaryController()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_GetPrimaryController_Public_Static_NativeHandle_0, IntPtr.Zero, null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_GetPrimaryController_Public_Static_NativeHandle_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(NativeHandle*)(IL2CPP.il2cpp_object_unbox(obj));
 	}
@@ -172,7 +172,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 	public unsafe static void ResetState()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_ResetState_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_ResetState_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -181,7 +181,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 	public unsafe static void Reload()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_Reload_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_Reload_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -192,7 +192,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_HandleControllerAction_Public_Static_Void_ControllerActionHandler_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_HandleControllerAction_Public_Static_Void_ControllerActionHandler_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -203,7 +203,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_HandleDeviceAction_Public_Static_Void_DeviceActionHandler_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_HandleDeviceAction_Public_Static_Void_DeviceActionHandler_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -212,7 +212,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 	public unsafe static NativeHandle FindDefaultController()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_FindDefaultController_Private_Static_NativeHandle_0, IntPtr.Zero, null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_FindDefaultController_Private_Static_NativeHandle_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(NativeHandle*)(IL2CPP.il2cpp_object_unbox(obj));
 	}
@@ -222,7 +222,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 	public unsafe static NativeHandle CreateController()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_CreateController_Public_Static_NativeHandle_0, IntPtr.Zero, null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_CreateController_Public_Static_NativeHandle_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(NativeHandle*)(IL2CPP.il2cpp_object_unbox(obj));
 	}
@@ -236,7 +236,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
 		// A handler passed here is subject to the same lifetime rule as one passed to any other
 		// registration call: keep the managed wrapper alive while the backend can reach it.
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_ApplyPairAction_Private_Static_Void_PairActionHandler_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_ApplyPairAction_Private_Static_Void_PairActionHandler_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -247,7 +247,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_RaisePairAction_Public_Static_Void_PairActionHandler_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_RaisePairAction_Public_Static_Void_PairActionHandler_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -256,7 +256,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 	public unsafe static void ClearCache()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_ClearCache_Private_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_ClearCache_Private_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -265,7 +265,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 	public unsafe static void Flush()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_Flush_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_Flush_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -276,7 +276,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_HandlePairAction_Private_Static_Void_PairActionHandler_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_HandlePairAction_Private_Static_Void_PairActionHandler_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -287,7 +287,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_DispatchPairAction_Public_Static_Void_PairActionHandler_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_DispatchPairAction_Public_Static_Void_PairActionHandler_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -296,7 +296,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 	public unsafe static void ReleaseResources()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_ReleaseResources_Private_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_ReleaseResources_Private_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -305,7 +305,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 	public unsafe static void SaveState()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_SaveState_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_SaveState_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -314,7 +314,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 	public unsafe static NativeHandle LoadDefaultController()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_LoadDefaultController_Private_Static_NativeHandle_0, IntPtr.Zero, null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_LoadDefaultController_Private_Static_NativeHandle_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(NativeHandle*)(IL2CPP.il2cpp_object_unbox(obj));
 	}
@@ -324,7 +324,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 	public unsafe static NativeHandle GetFallbackController()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_GetFallbackController_Public_Static_NativeHandle_0, IntPtr.Zero, null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_GetFallbackController_Public_Static_NativeHandle_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(NativeHandle*)(IL2CPP.il2cpp_object_unbox(obj));
 	}
@@ -336,7 +336,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_HandleDualAction_Private_Static_Void_DualActionHandler_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_HandleDualAction_Private_Static_Void_DualActionHandler_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -347,7 +347,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_NotifyDualAction_Public_Static_Void_DualActionHandler_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_NotifyDualAction_Public_Static_Void_DualActionHandler_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -356,7 +356,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 	public unsafe static void Cleanup()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_Cleanup_Private_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_Cleanup_Private_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -365,7 +365,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 	public unsafe static void Teardown()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_Teardown_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.NativeMethodInfoPtr_Teardown_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -523,7 +523,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 			// This is an instance call, so the delegate's own pointer is passed as the receiver,
 			// unlike the static calls in the outer class.
-			IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.SingleArgumentHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.SingleArgumentHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -580,7 +580,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.PlayerActionHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.PlayerActionHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -628,7 +628,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.ControllerActionHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.ControllerActionHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -676,7 +676,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.DeviceActionHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.DeviceActionHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -728,7 +728,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.PairActionHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.PairActionHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -783,7 +783,7 @@ public abstract class WindowsInputInterop : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.DualActionHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(WindowsInputInterop.DualActionHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

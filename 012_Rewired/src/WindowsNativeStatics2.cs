@@ -52,7 +52,7 @@ public class WindowsNativeStatics2 : Il2CppSystem.Object
         void** param = null;
         // Runs the native parameterless constructor on the object allocated by the base call; no
         // arguments are passed, so the argument array stays null.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
         // A native exception comes back through the out pointer rather than unwinding, so it must
         // be checked and rethrown here or it would be silently lost.
         Il2CppException.RaiseExceptionIfNecessary(exception);

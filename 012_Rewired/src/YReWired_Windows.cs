@@ -109,7 +109,7 @@ public class NativeEventSource
         // Resolve through the object's runtime type so an override in a native subclass runs
         // instead of the base method.
         nint target = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfo);
-        nint result = IL2CPP.il2cpp_runtime_invoke(target, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(target, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         // A native exception arrives here only as a pointer; this rethrows it as a managed
         // exception, so failures never pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -146,7 +146,7 @@ public class DeviceProbe
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             nint target = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetState);
-            nint result = IL2CPP.il2cpp_runtime_invoke(target, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(target, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns the value boxed; DeviceState must match the native struct layout
             // exactly, or this read comes back corrupted.

@@ -16,7 +16,7 @@ public class ZNxaskYaWGUwpBxYAbkMoBbQnDGW : Il2CppSystem.Object
         var __exception = default(global::System.IntPtr);
         // The native constructor takes no arguments, so the argument array is null. A native
         // exception is not thrown here; it is written into __exception instead.
-        var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref __exception);
+        var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out __exception);
         // Turns a captured native exception into a managed throw. Without this call, a failed
         // native constructor would go unnoticed and leave a half-built object.
         Il2CppException.RaiseExceptionIfNecessary(__exception);

@@ -50,7 +50,7 @@ public class amGhSbALjbMIHieVyIkRzyPJHzcI : global::Il2CppSystem.Object
             void** param = null;
             // Length is computed by the native getter, not read from a field; the int result comes
             // back boxed and is unboxed on the next line.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(amGhSbALjbMIHieVyIkRzyPJHzcI.NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(amGhSbALjbMIHieVyIkRzyPJHzcI.NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             // A managed exception thrown by the native call is surfaced here; without this check a
             // failed call would return garbage from a null box.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -67,7 +67,7 @@ public class amGhSbALjbMIHieVyIkRzyPJHzcI : global::Il2CppSystem.Object
         void** param = null;
         // Dispose is called through its fixed method pointer with no virtual lookup, so it always
         // runs this class's implementation.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(amGhSbALjbMIHieVyIkRzyPJHzcI.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(amGhSbALjbMIHieVyIkRzyPJHzcI.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -80,7 +80,7 @@ public class amGhSbALjbMIHieVyIkRzyPJHzcI : global::Il2CppSystem.Object
         void** param = null;
         // OnRelease is virtual, so the method is resolved against the object's runtime class
         // first; an override in a native subclass runs instead of the base method.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), amGhSbALjbMIHieVyIkRzyPJHzcI.NativeMethodInfoPtr_OnRelease_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), amGhSbALjbMIHieVyIkRzyPJHzcI.NativeMethodInfoPtr_OnRelease_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -303,7 +303,7 @@ public class amGhSbALjbMIHieVyIkRzyPJHzcI : global::Il2CppSystem.Object
                 IntPtr exc = default;
                 void** param = null;
                 // A static getter has no receiver, so IntPtr.Zero is passed as the instance.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(amGhSbALjbMIHieVyIkRzyPJHzcI.dLymioKdjAvkbYKPnRIoKNvoQqro.NativeMethodInfoPtr_get_DefaultValue_Public_Static_get_dLymioKdjAvkbYKPnRIoKNvoQqro_0, IntPtr.Zero, param, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(amGhSbALjbMIHieVyIkRzyPJHzcI.dLymioKdjAvkbYKPnRIoKNvoQqro.NativeMethodInfoPtr_get_DefaultValue_Public_Static_get_dLymioKdjAvkbYKPnRIoKNvoQqro_0, IntPtr.Zero, param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The static getter returns a boxed struct; unboxing gives a pointer to native
                 // memory, and dereferencing copies those 12 bytes into a managed value that

@@ -152,7 +152,7 @@ public class ayRmHOMzTIkGFsbxrJMwRfTjkktf : Il2CppSystem.Object {
 		// The constructor takes no arguments, so the argument array is null. If the native
 		// constructor throws, the runtime stores the exception object in exception instead of
 		// unwinding through managed frames.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Raises a managed exception when exception is non-zero and returns normally when it is
 		// zero.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

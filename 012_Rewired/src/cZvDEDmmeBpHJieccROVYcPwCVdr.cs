@@ -76,7 +76,7 @@ public class cZvDEDmmeBpHJieccROVYcPwCVdr : Il2CppSystem.Object {
         nint* intPtr2 = null;
         // The runtime writes a native exception pointer into intPtr if the constructor throws, and
         // leaves it zero otherwise.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         // Turns a native exception into a managed one. It must follow the invoke directly, or a
         // failed construction goes unnoticed and leaves a half-built object.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -24,7 +24,7 @@ public class NativeHandleObject : Il2CppSystem.Object
 		IntPtr arg = default;
 		IntPtr* args = null;
 		// The constructor takes no parameters, so the argument array is null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 		// Rethrows any native exception as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
@@ -56,7 +56,7 @@ public sealed class NativeStateHolder2 : Il2CppSystem.Object
 	{
 		IntPtr arg = default;
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 

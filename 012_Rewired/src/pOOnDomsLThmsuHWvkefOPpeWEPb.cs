@@ -400,7 +400,7 @@ public sealed class WindowsConstants : Il2CppSystem.Object
 		// The native object was already allocated by il2cpp_object_new in the chained call, so
 		// this only runs the native constructor body on it. Il2CppObjectBaseToPtrNotNull refuses
 		// an unbacked wrapper instead of invoking with a null instance.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

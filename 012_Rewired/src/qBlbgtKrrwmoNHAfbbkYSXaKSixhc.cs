@@ -53,7 +53,7 @@ public class qBlbgtKrrwmoNHAfbbkYSXaKSixhc : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// Allocation has to come first because the native constructor runs against the instance
 		// pointer; no arguments are passed.
-		IL2CPP.il2cpp_runtime_invoke(qBlbgtKrrwmoNHAfbbkYSXaKSixhc.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(qBlbgtKrrwmoNHAfbbkYSXaKSixhc.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// A native exception is returned through the out pointer instead of being thrown, so it is
 		// rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -140,7 +140,7 @@ public class zhQufqrlMWDXxfleARjLbfwFvBdCc : Il2CppSystem.Object
         IntPtr* ptr = null;
         // The instance pointer must not be null here. The chained allocation has already set it,
         // so the native constructor always runs on the freshly allocated object.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
         // Turns a native exception caught during the invoke into a managed throw, so construction
         // does not return silently with a half-built object.
         Il2CppException.RaiseExceptionIfNecessary(result);

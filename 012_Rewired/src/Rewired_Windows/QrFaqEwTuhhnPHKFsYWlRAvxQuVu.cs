@@ -45,7 +45,7 @@ public class QrFaqEwTuhhnPHKFsYWlRAvxQuVu : Il2CppObjectBase
         // The method is looked up on the object's actual class before the invocation, so an
         // override in a derived native type runs instead of the abstract slot. The call takes no
         // arguments, which is why a null argument array is passed.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddReference_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddReference_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The runtime hands back the Int32 result boxed; unboxing it yields the count reported by
         // the native implementation.
@@ -64,7 +64,7 @@ public class QrFaqEwTuhhnPHKFsYWlRAvxQuVu : Il2CppObjectBase
         // Like AddReference, this dispatches through the object's own virtual slot; a native
         // exception is stored in ptr and rethrown as a managed exception on the next line, before
         // the result is read.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Release_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Release_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(Int32*)IL2CPP.il2cpp_object_unbox(ptr2);
     }

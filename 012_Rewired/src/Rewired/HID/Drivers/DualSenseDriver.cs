@@ -24,7 +24,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_vendorId_Private_Virtual_Final_New_get_UInt16_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_vendorId_Private_Virtual_Final_New_get_UInt16_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed UInt16; unboxing yields a pointer to its payload,
 			// which is read directly as a ushort.
@@ -38,7 +38,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_productId_Private_Virtual_Final_New_get_UInt16_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_productId_Private_Virtual_Final_New_get_UInt16_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(ushort*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -55,7 +55,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_productName_Private_Virtual_Final_New_get_String_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_productName_Private_Virtual_Final_New_get_String_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A null native string converts to a null managed string rather than an empty one.
 			return IL2CPP.Il2CppStringToManaged(result);
@@ -68,7 +68,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_manufacturer_Private_Virtual_Final_New_get_String_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_manufacturer_Private_Virtual_Final_New_get_String_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -80,7 +80,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_usagePage_Private_Virtual_Final_New_get_UInt16_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_usagePage_Private_Virtual_Final_New_get_UInt16_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(ushort*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -92,7 +92,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_usage_Private_Virtual_Final_New_get_UInt16_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_usage_Private_Virtual_Final_New_get_UInt16_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(ushort*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -112,7 +112,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		// initArgs, and a null initArgs is passed as a null pointer.
 		nint* intPtr2 = stackalloc nint[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(initArgs);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InitArgs_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InitArgs_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, out intPtr);
 		// If the native constructor throws, the native object was already allocated and this
 		// wrapper is left only partly initialized.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -127,7 +127,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	public unsafe override Controller.Extension CreateControllerExtension()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_CreateControllerExtension_Public_Virtual_Extension_0), ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_CreateControllerExtension_Public_Virtual_Extension_0), ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero pointer maps to null; otherwise the object pool supplies a wrapper for the native
 		// extension.
@@ -143,7 +143,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	public unsafe void ProcessPendingReports()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ELHSlcZGuUQiJnfHkfuMWdMRDSSDA_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ELHSlcZGuUQiJnfHkfuMWdMRDSSDA_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -152,7 +152,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	public unsafe void ReleaseResources()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jiNExottvELLxBVoHupbJwReiRnN_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jiNExottvELLxBVoHupbJwReiRnN_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -167,7 +167,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		IntPtr intPtr = default(IntPtr);
 		nint* intPtr2 = stackalloc nint[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(buffer);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LDuRBPOtjsgXEZEhtbacarxpJeHYA_Private_Void_NativeBuffer_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LDuRBPOtjsgXEZEhtbacarxpJeHYA_Private_Void_NativeBuffer_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -176,7 +176,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	public unsafe void ResetOutputState()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QntAZwRpFHIKGCiciAtgtYYWOHnDA_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QntAZwRpFHIKGCiciAtgtYYWOHnDA_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -190,7 +190,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		IntPtr intPtr = default(IntPtr);
 		nint* intPtr2 = stackalloc nint[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(values);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zsVQkBHCTNADgKiYFQmOgjDGHCgzb_Private_Vector3_Il2CppStructArray_1_Single_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zsVQkBHCTNADgKiYFQmOgjDGHCgzb_Private_Vector3_Il2CppStructArray_1_Single_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -206,7 +206,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		IntPtr intPtr = default(IntPtr);
 		nint* intPtr2 = stackalloc nint[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(samples);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AjoyCBuWQBTICpjHFGaTVppKXcxi_Private_Vector3_RingBuffer_1_csDivnbaPLQYEGvCWBFzUQwYAquk_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AjoyCBuWQBTICpjHFGaTVppKXcxi_Private_Vector3_RingBuffer_1_csDivnbaPLQYEGvCWBFzUQwYAquk_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -223,7 +223,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		nint* intPtr2 = stackalloc nint[2];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(bytes);
 		intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(values);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iJslbNCQfTFDnKGbfVXsTJrGGTLR_Private_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Single_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iJslbNCQfTFDnKGbfVXsTJrGGTLR_Private_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Single_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -238,7 +238,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		nint* intPtr2 = stackalloc nint[2];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(bytes);
 		intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(values);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kxfrTWRYDZQoRvrIaCHJEhAUaBZH_Private_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Single_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kxfrTWRYDZQoRvrIaCHJEhAUaBZH_Private_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Single_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -249,7 +249,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	public unsafe float GetCurrentLevel()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gYBpxtrJwqSFGbIAHqGwDOPcGJFH_Private_Single_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gYBpxtrJwqSFGbIAHqGwDOPcGJFH_Private_Single_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -266,7 +266,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		nint* intPtr2 = stackalloc nint[2];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(buffer);
 		intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(touches);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cmMHjMelWDEDzHFHniXZWsbgoGlKA_Private_Void_NativeBuffer_Il2CppStructArray_1_TouchData_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cmMHjMelWDEDzHFHniXZWsbgoGlKA_Private_Void_NativeBuffer_Il2CppStructArray_1_TouchData_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -274,7 +274,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	public unsafe void RefreshState()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gnfYjnDvhSScNOOcWULdpViUBUiX_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gnfYjnDvhSScNOOcWULdpViUBUiX_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -282,7 +282,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	public unsafe void Disconnect()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CijEijYFEFVkvyHVFXwPDrMxrETD_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CijEijYFEFVkvyHVFXwPDrMxrETD_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -290,7 +290,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	public unsafe void Calibrate()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pQNTfrtdHXYmTsNewdxTxqMUqzMh_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pQNTfrtdHXYmTsNewdxTxqMUqzMh_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -298,7 +298,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	public unsafe void ResetTouchpad()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FbUCCgssLrpfQeXKVsqUHWlInydk_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FbUCCgssLrpfQeXKVsqUHWlInydk_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -311,7 +311,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	public new unsafe void Finalize()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -325,7 +325,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		IntPtr intPtr = default(IntPtr);
 		nint* intPtr2 = stackalloc nint[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(msg);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DLog_Protected_Static_Void_Object_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DLog_Protected_Static_Void_Object_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

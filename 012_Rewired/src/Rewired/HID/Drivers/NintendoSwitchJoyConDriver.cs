@@ -70,7 +70,7 @@ public class NintendoSwitchJoyConDriver : NintendoSwitchGamepadDriver
             nint* intPtr = null;
             // Non-virtual call: the method pointer is used directly, so a native override would
             // not be reached from this wrapper.
-            nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttonAxisReadBuffer_Protected_get_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttonAxisReadBuffer_Protected_get_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             // Must run before the result is used; when a native exception occurred the return
             // value is not meaningful.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -100,7 +100,7 @@ public class NintendoSwitchJoyConDriver : NintendoSwitchGamepadDriver
             nint* intPtr = null;
             // The getter is resolved through the object's virtual table first, so a native
             // subclass's override of this abstract property is the one that runs.
-            nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_byteIndexStartSticks_Protected_Abstract_Virtual_New_get_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_byteIndexStartSticks_Protected_Abstract_Virtual_New_get_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             // The native call returns a boxed int; unboxing yields a pointer to the payload, which
             // is dereferenced to copy the value out.
@@ -121,7 +121,7 @@ public class NintendoSwitchJoyConDriver : NintendoSwitchGamepadDriver
             nint* intPtr = null;
             // Called without virtual lookup, matching its final declaration, so the fixed native
             // method always runs.
-            nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_joyConType_Public_Virtual_Final_New_get_NintendoSwitchJoyConType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_joyConType_Public_Virtual_Final_New_get_NintendoSwitchJoyConType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             // The enum comes back boxed and is copied out through the unboxed payload pointer.
             return *(Rewired.ControllerExtensions.NintendoSwitchJoyConType*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -141,7 +141,7 @@ public class NintendoSwitchJoyConDriver : NintendoSwitchGamepadDriver
             nint* intPtr = null;
             // Reads through the native getter, which may differ from the stored PreferredGripStyle
             // field.
-            nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_joyConGripStyle_Public_Virtual_Final_New_get_NintendoSwitchJoyConGripStyle_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_joyConGripStyle_Public_Virtual_Final_New_get_NintendoSwitchJoyConGripStyle_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(Rewired.ControllerExtensions.NintendoSwitchJoyConGripStyle*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -318,7 +318,7 @@ public class NintendoSwitchJoyConDriver : NintendoSwitchGamepadDriver
         nint* intPtr = null;
         // Resolved virtually so the most derived native implementation creates the extension
         // rather than this class's own.
-        nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateControllerExtension_Public_Virtual_Extension_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+        nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateControllerExtension_Public_Virtual_Extension_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         nint num3 = num2;
         Controller.Extension result;
@@ -344,7 +344,7 @@ public class NintendoSwitchJoyConDriver : NintendoSwitchGamepadDriver
         nint* intPtr = null;
         // Finalize also dispatches virtually; it has no return value, so only the exception slot
         // is checked afterwards.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
         // A native exception is rethrown here as a managed one, so cleanup failures surface to the
         // caller.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);

@@ -60,7 +60,7 @@ public sealed class NintendoSwitchJoyConLeftDriver : NintendoSwitchJoyConDriver
 			IntPtr value = default(IntPtr);
 			// The native getter returns a boxed int; any managed exception it throws comes back
 			// through value rather than being raised.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_byteIndexStartSticks_Protected_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_byteIndexStartSticks_Protected_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			// Must run before unboxing, because after an exception the returned pointer does not
 			// hold a valid boxed int.
 			Il2CppException.RaiseExceptionIfNecessary(value);
@@ -77,7 +77,7 @@ public sealed class NintendoSwitchJoyConLeftDriver : NintendoSwitchJoyConDriver
 		// Only args is checked by the null-tolerant conversion, so a null args is passed to the
 		// native constructor as a null pointer.
 		void** parms = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(args) };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InitArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InitArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -87,7 +87,7 @@ public sealed class NintendoSwitchJoyConLeftDriver : NintendoSwitchJoyConDriver
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 

@@ -59,7 +59,7 @@ public sealed class SwitchJoyConRightDriver : NintendoSwitchJoyConDriver
 			IntPtr value = default(IntPtr);
 			// The return value is a boxed int and errors come back through value, so check value
 			// before unboxing.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_byteIndexStartSticks_Protected_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_byteIndexStartSticks_Protected_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -73,7 +73,7 @@ public sealed class SwitchJoyConRightDriver : NintendoSwitchJoyConDriver
 		IntPtr value = default(IntPtr);
 		// A null args is not rejected here; it reaches the native constructor as a null pointer.
 		void** parms = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(args) };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InitArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InitArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -83,7 +83,7 @@ public sealed class SwitchJoyConRightDriver : NintendoSwitchJoyConDriver
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
