@@ -39,7 +39,9 @@ namespace Tests
                     continue;
                 }
                 var store = typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr");
-                if ((IntPtr)store.GetValue(null) == IntPtr.Zero) unjoined.Add($"{type.FullName}: class");
+                // A static class can't be a store's type argument; its own handles are checked below.
+                bool isStatic = type.IsAbstract && type.IsSealed;
+                if (!isStatic && (IntPtr)store.GetValue(null) == IntPtr.Zero) unjoined.Add($"{type.FullName}: class");
                 foreach (var handle in handles)
                     if ((IntPtr)handle.GetValue(null) == IntPtr.Zero) unjoined.Add($"{type.FullName}.{handle.Name}");
             }

@@ -50,11 +50,11 @@ public sealed class KeyedSignalSource<TKey, TData> : Il2CppSystem.Object
         NativeFieldInfoPtr__handlers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KeyedSignalSource<TKey, TData>>.NativeClassPtr, "_handlers");
         // Methods are resolved by metadata token rather than by name; the tokens must match the
         // loaded native assembly exactly or the wrong method, or none, is bound.
-        NativeMethodInfoPtr_get_AnyKey_Public_Virtual_Final_New_get_ISignalSource_1_KeyedSignal_2_TKey_TData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyedSignalSource<TKey, TData>>.NativeClassPtr, 100663307u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyedSignalSource<TKey, TData>>.NativeClassPtr, 100663308u);
-        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyedSignalSource<TKey, TData>>.NativeClassPtr, 100663309u);
-        NativeMethodInfoPtr_Subscribe_Public_Virtual_Final_New_ISubscription_TKey_KeyedSignalHandler_2_TKey_TData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyedSignalSource<TKey, TData>>.NativeClassPtr, 100663310u);
-        NativeMethodInfoPtr_Raise_Public_Void_Object_TKey_TData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyedSignalSource<TKey, TData>>.NativeClassPtr, 100663311u);
+        NativeMethodInfoPtr_get_AnyKey_Public_Virtual_Final_New_get_ISignalSource_1_KeyedSignal_2_TKey_TData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyedSignalSource<TKey, TData>>.NativeClassPtr, 100663307);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyedSignalSource<TKey, TData>>.NativeClassPtr, 100663308);
+        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyedSignalSource<TKey, TData>>.NativeClassPtr, 100663309);
+        NativeMethodInfoPtr_Subscribe_Public_Virtual_Final_New_ISubscription_TKey_KeyedSignalHandler_2_TKey_TData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyedSignalSource<TKey, TData>>.NativeClassPtr, 100663310);
+        NativeMethodInfoPtr_Raise_Public_Void_Object_TKey_TData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyedSignalSource<TKey, TData>>.NativeClassPtr, 100663311);
     }
 
     public unsafe MelviTor.Signalling.Abstractions.ISignalSource<MelviTor.Signalling.Abstractions.KeyedSignal<TKey, TData>> AnyKey
@@ -199,8 +199,8 @@ public sealed class KeyedSignalSource<TKey, TData> : Il2CppSystem.Object
             NativeFieldInfoPtr__node = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KeyedSignalSource<TKey, TData>.Subscription>.NativeClassPtr, "_node");
             // Tokens continue the numbering of the outer class and carry the same requirement to
             // match the loaded assembly.
-            NativeMethodInfoPtr__ctor_Public_Void_GroupedLinkedListItemNode_2_TKey_KeyedSignalHandler_2_TKey_TData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyedSignalSource<TKey, TData>.Subscription>.NativeClassPtr, 100663312u);
-            NativeMethodInfoPtr_MelviTor_Signalling_Abstractions_ISubscription_Cancel_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyedSignalSource<TKey, TData>.Subscription>.NativeClassPtr, 100663313u);
+            NativeMethodInfoPtr__ctor_Public_Void_GroupedLinkedListItemNode_2_TKey_KeyedSignalHandler_2_TKey_TData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyedSignalSource<TKey, TData>.Subscription>.NativeClassPtr, 100663312);
+            NativeMethodInfoPtr_MelviTor_Signalling_Abstractions_ISubscription_Cancel_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<KeyedSignalSource<TKey, TData>.Subscription>.NativeClassPtr, 100663313);
         }
 
         [CallerCount(115)]

@@ -1,13 +1,13 @@
 using Il2CppInterop.Runtime;
 using Il2CppSystem;
-using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Linq;
+using System.Collections.Generic;
+using System.Linq;
 using MelviTor.Signalling.Abstractions;
 using Type = Il2CppSystem.Type;
 
 namespace MelviTor.Signalling;
 
-public partial class SignalBus : Il2CppSystem.Object
+public partial class SignalBus : ISignalBus
 {
     protected readonly IReadOnlyDictionary<Type, IList<SignalCallback>> SignalCallbackLookup;
 
@@ -56,13 +56,13 @@ public partial class SignalBus : Il2CppSystem.Object
         SignalCallbackLookup = (IReadOnlyDictionary<Type, IList<SignalCallback>>)_signalCallbackLookup;
     }
 
-    public virtual void Fire(Il2CppSystem.Object signal)
+    public override void Fire(Il2CppSystem.Object signal)
     {
         // A plain Fire carries no identifier, and the false flag is passed through to FireImpl.
         FireImpl(signal, default(Il2CppSystem.Object), false);
     }
 
-    public virtual void Unsubscribe<TSignal>(SignalCallback<TSignal> callback, Il2CppSystem.Object subscriber = default)
+    public override void Unsubscribe<TSignal>(SignalCallback<TSignal> callback, Il2CppSystem.Object subscriber = default)
     {
         // The typed callback is the key into _subscriptionLookup, which maps it to the untyped
         // SignalCallback actually stored in the per-type lists. A callback that is not in that map
@@ -72,10 +72,10 @@ public partial class SignalBus : Il2CppSystem.Object
         UnsubscribeImpl(Il2CppType.Of<TSignal>(), signalCallback, subscriber);
     }
 
-    public virtual void Unsubscribe(Type signalType, SignalCallback callback, Il2CppSystem.Object subscriber = default)
+    public override void Unsubscribe(Type signalType, SignalCallback callback, Il2CppSystem.Object subscriber = default)
         => UnsubscribeImpl(signalType, callback, subscriber);
 
-    public virtual void Unsubscribe<TSignal>(Il2CppSystem.Object identifier, IdentifierSignalCallback<TSignal> callback,
+    public override void Unsubscribe<TSignal>(Il2CppSystem.Object identifier, IdentifierSignalCallback<TSignal> callback,
         Il2CppSystem.Object subscriber = default)
     {
         // Same lookup as the non-identifier overload, but through the identifier map; an unknown
@@ -85,11 +85,11 @@ public partial class SignalBus : Il2CppSystem.Object
         UnsubscribeImpl(Il2CppType.Of<TSignal>(), identifier, identifierSignalCallback, subscriber);
     }
 
-    public virtual void Unsubscribe(Type signalType, Il2CppSystem.Object identifier, IdentifierSignalCallback callback,
+    public override void Unsubscribe(Type signalType, Il2CppSystem.Object identifier, IdentifierSignalCallback callback,
         Il2CppSystem.Object subscriber = default)
         => UnsubscribeImpl(signalType, identifier, callback, subscriber);
 
-    public virtual void UnsubscribeAll(Il2CppSystem.Object subscriber)
+    public override void UnsubscribeAll(Il2CppSystem.Object subscriber)
     {
         // Each stored pair is removed with the bookkeeping flag set to false, so the list being
         // iterated is not changed during the loop; the whole entry is dropped afterwards instead.

@@ -16,14 +16,31 @@ namespace MelviTor.Signalling
 	public static class SignalBusExtensions
 	{
 		/// <summary>
-		/// Method info pointers are read-only and set by no code shown here; a zero pointer would
-		/// be handed straight to il2cpp_runtime_invoke.
+		/// Method info pointers are read-only and set once by the static constructor.
 		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr_SubscribeOnce_Public_Static_Void_ISignalBus_SignalCallback_1_TSignal_Object_0;
 		private static readonly IntPtr NativeMethodInfoPtr_SubscribeOnce_Public_Static_Void_ISignalBus_Type_SignalCallback_Object_0;
 		private static readonly IntPtr NativeMethodInfoPtr_SubscribeOnce_Public_Static_Void_ISignalBus_Object_IdentifierSignalCallback_1_TSignal_Object_0;
 		private static readonly IntPtr NativeMethodInfoPtr_SubscribeOnce_Public_Static_Void_ISignalBus_TIdentifier_IdentifierSignalCallback_2_TIdentifier_TSignal_Object_0;
 		private static readonly IntPtr NativeMethodInfoPtr_SubscribeOnce_Public_Static_Void_ISignalBus_Type_Object_IdentifierSignalCallback_Object_0;
+
+		// A static class is no type argument, so its class pointer is kept here.
+		private static readonly IntPtr NativeClassPtr;
+
+		/// <summary>
+		/// The file gives no metadata tokens, so the methods are resolved by name and signature.
+		/// </summary>
+		static SignalBusExtensions()
+		{
+			NativeClassPtr = IL2CPP.GetIl2CppClass("MelviTor.Signalling.dll", "MelviTor.Signalling", "SignalBusExtensions");
+			IntPtr classPtr = NativeClassPtr;
+			IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeMethodInfoPtr_SubscribeOnce_Public_Static_Void_ISignalBus_SignalCallback_1_TSignal_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "SubscribeOnce", "System.Void", "MelviTor.Signalling.Abstractions.ISignalBus", "MelviTor.Signalling.Abstractions.SignalCallback<TSignal>", "System.Object");
+			NativeMethodInfoPtr_SubscribeOnce_Public_Static_Void_ISignalBus_Type_SignalCallback_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SubscribeOnce", "System.Void", "MelviTor.Signalling.Abstractions.ISignalBus", "System.Type", "MelviTor.Signalling.Abstractions.SignalCallback", "System.Object");
+			NativeMethodInfoPtr_SubscribeOnce_Public_Static_Void_ISignalBus_Object_IdentifierSignalCallback_1_TSignal_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "SubscribeOnce", "System.Void", "MelviTor.Signalling.Abstractions.ISignalBus", "System.Object", "MelviTor.Signalling.Abstractions.IdentifierSignalCallback<TSignal>", "System.Object");
+			NativeMethodInfoPtr_SubscribeOnce_Public_Static_Void_ISignalBus_TIdentifier_IdentifierSignalCallback_2_TIdentifier_TSignal_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "SubscribeOnce", "System.Void", "MelviTor.Signalling.Abstractions.ISignalBus", "TIdentifier", "MelviTor.Signalling.Abstractions.IdentifierSignalCallback<TIdentifier,TSignal>", "System.Object");
+			NativeMethodInfoPtr_SubscribeOnce_Public_Static_Void_ISignalBus_Type_Object_IdentifierSignalCallback_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SubscribeOnce", "System.Void", "MelviTor.Signalling.Abstractions.ISignalBus", "System.Type", "System.Object", "MelviTor.Signalling.Abstractions.IdentifierSignalCallback", "System.Object");
+		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1108017, XrefRangeEnd = 1108020, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
@@ -108,12 +125,18 @@ namespace MelviTor.Signalling
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_SubscribeOnce_Public_Static_Void_ISignalBus_SignalCallback_1_TSignal_Object_0<TSignal>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SubscribeOnce_Public_Static_Void_ISignalBus_SignalCallback_1_TSignal_Object_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+			{
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSignal>.NativeClassPtr))
+			}))));
 		}
 
 		private sealed class MethodInfoStoreGeneric_SubscribeOnce_Public_Static_Void_ISignalBus_Object_IdentifierSignalCallback_1_TSignal_Object_0<TSignal>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SubscribeOnce_Public_Static_Void_ISignalBus_Object_IdentifierSignalCallback_1_TSignal_Object_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+			{
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSignal>.NativeClassPtr))
+			}))));
 		}
 
 		/// <summary>
@@ -121,7 +144,11 @@ namespace MelviTor.Signalling
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_SubscribeOnce_Public_Static_Void_ISignalBus_TIdentifier_IdentifierSignalCallback_2_TIdentifier_TSignal_Object_0<TIdentifier, TSignal>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SubscribeOnce_Public_Static_Void_ISignalBus_TIdentifier_IdentifierSignalCallback_2_TIdentifier_TSignal_Object_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2]
+			{
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TIdentifier>.NativeClassPtr)),
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSignal>.NativeClassPtr))
+			}))));
 		}
 	}
 }

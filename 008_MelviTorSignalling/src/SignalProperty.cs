@@ -55,7 +55,20 @@ namespace MelviTor.Signalling
         // read as a field address.
         return IL2CPP.PointerToValueGeneric<TValue>(pointer, false, true);
       }
+      [CallerCount(0)]
+      set
+      {
+        IntPtr* arguments = stackalloc IntPtr[1];
+        arguments[0] = typeof(TValue).IsValueType ? (IntPtr) System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) value);
+        IL2CPP.il2cpp_runtime_invoke(SignalProperty<TValue>.NativeMethodInfoPtr_set_Value_Public_Virtual_Final_New_set_Void_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arguments, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+      }
     }
+
+    /// <summary>
+    /// A property stands for its Changed signal where a signal source is expected.
+    /// </summary>
+    public static implicit operator MelviTor.Signalling.Abstractions.ISignalSource(SignalProperty<TValue> property) => property?.Changed;
 
     public unsafe MelviTor.Signalling.Abstractions.ISignalSource Changed
     {

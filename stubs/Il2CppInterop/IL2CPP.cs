@@ -281,6 +281,12 @@ namespace Il2CppInterop.Runtime
             return (uint)ValueSize(klass);
         }
 
+        public static IntPtr il2cpp_object_get_class(IntPtr obj)
+        {
+            Refuse(obj, "object");
+            return *(IntPtr*)obj;
+        }
+
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method)
         {
             Refuse(method, "method");
@@ -321,12 +327,14 @@ namespace Il2CppInterop.Runtime
 
         /// <summary>
         /// The native bodies are the host's: nothing runs, the result is a blank object (a value
-        /// result unboxes to its default) and no exception is raised.
+        /// result unboxes to its default) and no exception is raised. Only a native delegate made
+        /// from a managed one runs that delegate when its Invoke is called.
         /// </summary>
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, nint obj, void** param, out IntPtr exc)
         {
             Refuse(method, "method");
             exc = IntPtr.Zero;
+            if (DelegateSupport.TryInvoke(method, obj, param, out var result)) return result;
             return NewObject(BlankClass);
         }
 

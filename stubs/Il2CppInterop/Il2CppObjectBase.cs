@@ -23,7 +23,7 @@ namespace Il2CppInterop.Runtime.InteropTypes
             var klass = IL2CPP.GetIl2CppClass(type.Assembly.GetName().Name + ".dll", type.Namespace, type.Name);
             IL2CPP.BindManagedType(klass, type);
             Pointer = IL2CPP.il2cpp_object_new(klass);
-            Il2CppObjectPool.Register(this);
+            Il2CppObjectPool.Register(this, true);
         }
 
         public T Cast<T>() where T : Il2CppObjectBase

@@ -12,10 +12,15 @@ namespace Il2CppInterop.Runtime.Runtime
         private static readonly Dictionary<IntPtr, WeakReference<Il2CppObjectBase>> Live = new Dictionary<IntPtr, WeakReference<Il2CppObjectBase>>();
         private static readonly ConcurrentDictionary<Type, Func<IntPtr, object>> Factories = new ConcurrentDictionary<Type, Func<IntPtr, object>>();
 
-        internal static void Register(Il2CppObjectBase obj)
+        // Managed objects of injected classes live as long as their native object, as the runtime
+        // keeps them; wrappers of native objects are only cached.
+        private static readonly Dictionary<IntPtr, Il2CppObjectBase> Injected = new Dictionary<IntPtr, Il2CppObjectBase>();
+
+        internal static void Register(Il2CppObjectBase obj, bool injected = false)
         {
             lock (Live)
             {
+                if (injected) Injected[obj.Pointer] = obj;
                 if (!Live.TryGetValue(obj.Pointer, out var known) || !known.TryGetTarget(out _))
                     Live[obj.Pointer] = new WeakReference<Il2CppObjectBase>(obj);
             }

@@ -30,6 +30,11 @@ namespace Il2CppSystem
             return new Type(type);
         }
 
+        // Two Type objects of one native type are equal, as the runtime's are.
+        public override bool Equals(object obj) => obj is Type other && other.TypeHandle.value == TypeHandle.value;
+
+        public override int GetHashCode() => TypeHandle.value.GetHashCode();
+
         internal IntPtr Class => IL2CPP.il2cpp_class_from_type(TypeHandle.value);
 
         public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)

@@ -42,7 +42,7 @@ public unsafe class IKeyedSignalSource<TKey>
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint result = nativeResult;
 			// A zero result becomes null; callers must handle a source with no catch-all stream.
-			return (nativeResult == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ISignalSource<TKey>>(result);
+			return (nativeResult == global::System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ISignalSource<TKey>>(result);
 		}
 	}
 

@@ -156,10 +156,89 @@ public class ISignalBus : Il2CppObjectBase
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe virtual void Fire<TSignal>(TSignal signal)
+	{
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = typeof(TSignal).IsValueType ? (IntPtr)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref signal) : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)signal);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Fire_Public_Abstract_Virtual_New_Void_TSignal_0<TSignal>.Pointer), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe virtual void Fire<TSignal>(global::Il2CppSystem.Object identifier, TSignal signal, bool fireGlobal)
+	{
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr* ptr = stackalloc IntPtr[3];
+		ptr[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(identifier);
+		ptr[1] = typeof(TSignal).IsValueType ? (IntPtr)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref signal) : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)signal);
+		ptr[2] = (IntPtr)(&fireGlobal);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Fire_Public_Abstract_Virtual_New_Void_Object_TSignal_Boolean_0<TSignal>.Pointer), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe virtual void Subscribe<TSignal>(SignalCallback<TSignal> callback, global::Il2CppSystem.Object subscriber = null, int priority = 0)
+	{
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr* ptr = stackalloc IntPtr[3];
+		ptr[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
+		ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(subscriber);
+		ptr[2] = (IntPtr)(&priority);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Subscribe_Public_Abstract_Virtual_New_Void_SignalCallback_1_TSignal_Object_Int32_0<TSignal>.Pointer), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe virtual void Subscribe(global::Il2CppSystem.Type signalType, SignalCallback callback, global::Il2CppSystem.Object subscriber = null, int priority = 0)
+	{
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr* ptr = stackalloc IntPtr[4];
+		ptr[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(signalType);
+		ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
+		ptr[2] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(subscriber);
+		ptr[3] = (IntPtr)(&priority);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ISignalBus.NativeMethodInfoPtr_Subscribe_Public_Abstract_Virtual_New_Void_Type_SignalCallback_Object_Int32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe virtual void Subscribe<TSignal>(global::Il2CppSystem.Object identifier, IdentifierSignalCallback<TSignal> callback, global::Il2CppSystem.Object subscriber = null, int priority = 0)
+	{
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr* ptr = stackalloc IntPtr[4];
+		ptr[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(identifier);
+		ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
+		ptr[2] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(subscriber);
+		ptr[3] = (IntPtr)(&priority);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Subscribe_Public_Abstract_Virtual_New_Void_Object_IdentifierSignalCallback_1_TSignal_Object_Int32_0<TSignal>.Pointer), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe virtual void Subscribe(global::Il2CppSystem.Type signalType, global::Il2CppSystem.Object identifier, IdentifierSignalCallback callback, global::Il2CppSystem.Object subscriber = null, int priority = 0)
+	{
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr* ptr = stackalloc IntPtr[5];
+		ptr[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(signalType);
+		ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(identifier);
+		ptr[2] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
+		ptr[3] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(subscriber);
+		ptr[4] = (IntPtr)(&priority);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ISignalBus.NativeMethodInfoPtr_Subscribe_Public_Abstract_Virtual_New_Void_Type_Object_IdentifierSignalCallback_Object_Int32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	/// <summary>
 	/// Each MethodInfoStoreGeneric class closes one generic native method over its type arguments
-	/// once per combination and caches the pointer in a static field. The Fire and Subscribe stores
-	/// have no caller in this class.
+	/// once per combination and caches the pointer in a static field.
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_Fire_Public_Abstract_Virtual_New_Void_TSignal_0<TSignal>
 	{
@@ -258,6 +337,11 @@ public class ISignalBus : Il2CppObjectBase
 	/// </summary>
 	public ISignalBus(IntPtr pointer)
 		: base(pointer)
+	{
+	}
+
+	/// <summary>A managed bus (SignalBus) gets a native object of its own class.</summary>
+	protected ISignalBus()
 	{
 	}
 }

@@ -52,7 +52,7 @@ namespace MelviTor.Signalling.Abstractions
                 if (exc != IntPtr.Zero) throw new Il2CppException(exc);
                 // The returned pointer is a boxed object, so value-type results are unboxed here
                 // rather than read in place.
-                return IL2CPP.PointerToValueGeneric<TValue>(ret, isFieldPointer: false, valueTypeWrapperType: true);
+                return IL2CPP.PointerToValueGeneric<TValue>(ret, isFieldPointer: false, valueTypeWouldBeBoxed: true);
             }
         }
     }

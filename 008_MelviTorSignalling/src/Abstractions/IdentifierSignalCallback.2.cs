@@ -1,16 +1,13 @@
 using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.Runtime.CompilerServices;
 using Object = System.Object;
-using TypeInfo = Il2CppSystem.Reflection.TypeInfo;
 
 namespace MelviTor.Signalling.Abstractions;
 #nullable enable
@@ -37,8 +34,20 @@ public sealed class IdentifierSignalCallback<TSignal> : global::Il2CppSystem.Mul
 		IntPtr intPtr2 = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)result);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr2);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr2);
 		// Surfaces a native exception from EndInvoke as a managed throw.
+		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+	}
+
+	[CallerCount(0)]
+	public unsafe void Invoke(global::Il2CppSystem.Object identifier, TSignal signal)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr intPtr2 = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[2];
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(identifier);
+		ptr[1] = typeof(TSignal).IsValueType ? (IntPtr)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref signal) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)signal);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_TSignal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 

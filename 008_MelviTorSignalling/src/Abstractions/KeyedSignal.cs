@@ -55,7 +55,7 @@ namespace MelviTor.Signalling.Abstractions
                 IntPtr basePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The field's offset within the boxed object is added to its base pointer; the
                 // value is read in place, not unboxed.
-                return IL2CPP.PointerToValueGeneric<TKey>((nint)((byte*)(void*)basePtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key)), isFieldPointer: true, valueTypeWrapperType: false);
+                return IL2CPP.PointerToValueGeneric<TKey>((nint)((byte*)(void*)basePtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key)), isFieldPointer: true, valueTypeWouldBeBoxed: false);
             }
         }
 
@@ -65,7 +65,7 @@ namespace MelviTor.Signalling.Abstractions
             {
                 IntPtr basePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Read the same way as Key, using the Data field's offset.
-                return IL2CPP.PointerToValueGeneric<TData>((nint)((byte*)(void*)basePtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data)), isFieldPointer: true, valueTypeWrapperType: false);
+                return IL2CPP.PointerToValueGeneric<TData>((nint)((byte*)(void*)basePtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data)), isFieldPointer: true, valueTypeWouldBeBoxed: false);
             }
         }
     }

@@ -1,7 +1,6 @@
 using Il2CppInterop.Runtime;
 using System;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Object = Il2CppSystem.Object;
 
