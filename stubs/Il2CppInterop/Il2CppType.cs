@@ -1,4 +1,6 @@
-// Stand-in for Il2CppInterop.Runtime.Il2CppType: the runtime's Type object of a wrapper's native class.
+// Stand-in for Il2CppInterop.Runtime.Il2CppType: the runtime's Type object of a wrapper type's native class.
+using System;
+
 namespace Il2CppInterop.Runtime
 {
     public static class Il2CppType
