@@ -1,6 +1,7 @@
-// Stand-in for Il2CppSystem.Delegate: a native delegate object. Combine and Remove work on the
-// managed delegates behind native ones (DelegateSupport.ConvertDelegate), so a combined native
-// delegate calls each of them once, and removing the last one gives null.
+// Stand-in for Il2CppSystem.Delegate: a native delegate object. One made from a managed delegate
+// (DelegateSupport.ConvertDelegate) calls it back; one the host made runs nothing. Combine and
+// Remove work on the managed delegates behind native ones, so a combined native delegate calls
+// each of them once, and removing the last one gives null.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -14,6 +15,8 @@ namespace Il2CppSystem
         }
 
         public Delegate(IntPtr pointer) : base(pointer) { }
+
+        protected object Call(params object[] args) => DelegateSupport.ManagedTarget(Pointer)?.DynamicInvoke(args);
 
         public static Delegate Combine(Delegate a, Delegate b)
         {
