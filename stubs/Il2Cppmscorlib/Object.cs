@@ -16,6 +16,8 @@ namespace Il2CppSystem
         public Object(IntPtr pointer) : base(pointer) { }
 
         public Object() { }
+
+        public virtual bool Equals(Object obj) => Equals((object)obj);
     }
 
     public class ValueType : Object

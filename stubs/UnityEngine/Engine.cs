@@ -94,7 +94,7 @@ namespace UnityEngine
         }
     }
 
-    public class YieldInstruction
+    public class YieldInstruction : Il2CppSystem.Object
     {
     }
 

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Runtime.Pooling;
-using Unity.Profiling;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using UnityEngine.Assertions;
 using Object = UnityEngine.Object;
 using Debug = UnityEngine.Debug;
 

@@ -238,7 +238,7 @@ public class AudioOnCollision : MonoBehaviour
             // The reference store goes through the GC write barrier. A plain pointer write here
             // could leave the collector unaware of the new reference to the controller. Assigning
             // null stores a zero pointer and clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__softAudioSourceController)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__softAudioSourceController)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -253,7 +253,7 @@ public class AudioOnCollision : MonoBehaviour
         set
         {
             IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hardAudioSourceController)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hardAudioSourceController)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -272,7 +272,7 @@ public class AudioOnCollision : MonoBehaviour
             IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this);
             // Same barrier rule as the controllers. The array reference must be stored through
             // il2cpp_gc_wbarrier_set_field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__softCollisionSounds)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__softCollisionSounds)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -287,7 +287,7 @@ public class AudioOnCollision : MonoBehaviour
         set
         {
             IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hardCollisionSounds)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hardCollisionSounds)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -83,7 +83,7 @@ public class PooledPersistentAudioSource : MonoBehaviour
             IntPtr intPtr2 = intPtr;
             // A zero pointer becomes null. Otherwise the pool returns a managed wrapper for the
             // native object.
-            return (intPtr == 0) ? null : Il2CppObjectPool.Get<GameObject>(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr2);
         }
     }
 
@@ -189,7 +189,7 @@ public class PooledPersistentAudioSource : MonoBehaviour
             IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__audioSource));
             IntPtr intPtr = *(IntPtr*)ptr;
             // A zero slot reads as null, so an unassigned AudioSource appears as null.
-            return (intPtr == 0) ? null : Il2CppObjectPool.Get<AudioSource>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AudioSource>(intPtr);
         }
         set
         {
@@ -210,7 +210,7 @@ public class PooledPersistentAudioSource : MonoBehaviour
             // Same pattern as _audioSource: a zero pointer gives null.
             IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__followTransform));
             IntPtr intPtr = *(IntPtr*)ptr;
-            return (intPtr == 0) ? null : Il2CppObjectPool.Get<Transform>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Transform>(intPtr);
         }
         set
         {
@@ -229,7 +229,7 @@ public class PooledPersistentAudioSource : MonoBehaviour
             IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__parentPool));
             IntPtr intPtr = *(IntPtr*)ptr;
             // Null when the native side has not stored a pool in this field.
-            return (intPtr == 0) ? null : Il2CppObjectPool.Get<ObjectPool<PooledPersistentAudioSource>>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ObjectPool<PooledPersistentAudioSource>>(intPtr);
         }
         set
         {
@@ -247,7 +247,7 @@ public class PooledPersistentAudioSource : MonoBehaviour
             IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__playCoroutine));
             IntPtr intPtr = *(IntPtr*)ptr;
             // Null when no coroutine reference is stored.
-            return (intPtr == 0) ? null : Il2CppObjectPool.Get<Coroutine>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Coroutine>(intPtr);
         }
         set
         {
@@ -346,7 +346,7 @@ public class PooledPersistentAudioSource : MonoBehaviour
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
-                return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
             }
         }
 
@@ -375,7 +375,7 @@ public class PooledPersistentAudioSource : MonoBehaviour
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
-                return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
             }
         }
 
@@ -415,7 +415,7 @@ public class PooledPersistentAudioSource : MonoBehaviour
                 // stored.
                 IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                 IntPtr intPtr = *(IntPtr*)ptr;
-                return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
             }
             set
             {
@@ -450,7 +450,7 @@ public class PooledPersistentAudioSource : MonoBehaviour
                 // The source that owns this iterator. Null if it was never set.
                 IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                 IntPtr intPtr = *(IntPtr*)ptr;
-                return (intPtr == 0) ? null : Il2CppObjectPool.Get<PooledPersistentAudioSource>(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PooledPersistentAudioSource>(intPtr);
             }
             set
             {

@@ -22,7 +22,7 @@ namespace Runtime.Audio
                 var __ptr = *(nint*)ptr;
                 // A zero native reference maps to null; otherwise the pool returns a wrapper for
                 // that pointer.
-                return __ptr == nint.Zero ? null : Il2CppObjectPool.Get<Runtime.Audio.AudioOnCollision>(__ptr);
+                return __ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Runtime.Audio.AudioOnCollision>(__ptr);
             }
             set
             {

@@ -29,7 +29,7 @@ public class IPoolable<T> : Il2CppObjectBase
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr pooledPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_GameObject_Public_Abstract_Virtual_New_get_GameObject_0), ((Il2CppObjectBase)this).Pointer, null, ref exc);
+			IntPtr pooledPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_GameObject_Public_Abstract_Virtual_New_get_GameObject_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = pooledPtr;
 			global::UnityEngine.GameObject result;
@@ -78,7 +78,7 @@ public class IPoolable<T> : Il2CppObjectBase
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)pool);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnInstantiated_Public_Abstract_Virtual_New_Void_ObjectPool_1_T_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnInstantiated_Public_Abstract_Virtual_New_Void_ObjectPool_1_T_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -86,7 +86,7 @@ public class IPoolable<T> : Il2CppObjectBase
 	public unsafe virtual void OnRetrieved()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnRetrieved_Public_Abstract_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnRetrieved_Public_Abstract_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -94,7 +94,7 @@ public class IPoolable<T> : Il2CppObjectBase
 	public unsafe virtual void OnPooled()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnPooled_Public_Abstract_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnPooled_Public_Abstract_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -7,7 +7,7 @@ using Random = UnityEngine.Random;
 
 namespace Runtime.Pooling
 {
-    public partial class ObjectPool<T> : IDisposable
+    public partial class ObjectPool<T> : Il2CppSystem.Object, IDisposable where T : Component
     {
         /// <summary>
         /// Prefab of object that will be pooled.
@@ -86,22 +86,47 @@ namespace Runtime.Pooling
         /// </summary>
         public Il2CppSystem.Collections.Generic.List<T> Active { get; private set; }
 
+        /// <summary>
+        /// Makes a new object when the pool has no prefab to copy.
+        /// </summary>
+        private readonly Func<T> _factory;
+
 
         /// <summary>
         /// Constructs a new pool based on the data provided.
         /// </summary>
-        public ObjectPool(ObjectPoolConfiguration configuration, Transform container)
+        public ObjectPool(ObjectPoolConfiguration configuration, Transform container) : this(configuration, container, null, null)
         {
+        }
+
+        /// <summary>
+        /// Constructs a pool whose objects the factory makes.
+        /// </summary>
+        public ObjectPool(Func<T> factory, ObjectPoolConfiguration configuration) : this(configuration, null, factory, null)
+        {
+        }
+
+        /// <summary>
+        /// Constructs a pool of copies of the prefab, kept under the container.
+        /// </summary>
+        public ObjectPool(T prefab, Transform container, ObjectPoolConfiguration configuration) : this(configuration, container, null, prefab ? prefab.gameObject : null)
+        {
+        }
+
+        private ObjectPool(ObjectPoolConfiguration configuration, Transform container, Func<T> factory, GameObject prefab)
+        {
+            _factory = factory;
+            _prefab = prefab ? prefab : configuration?.Prefab;
             // Zero or negative configured sizes, or a null configuration, leave the pool with no
             // starting stock rather than failing.
-            _startPoolSize = configuration is {StartPoolSize: > 0}
-                ? configuration.StartPoolSize
+            _startPoolSize = configuration is {StartCount: > 0}
+                ? configuration.StartCount
                 : 0;
 
             // A non-positive or missing maximum means no cap; int.MaxValue stands in as the
             // unlimited bound.
-            _maximumPoolSize = configuration is {MaximumPoolSize: > 0}
-                ? configuration.MaximumPoolSize
+            _maximumPoolSize = configuration is {MaxCount: > 0}
+                ? configuration.MaxCount
                 : int.MaxValue;
 
             // A null configuration turns wrapping off, since the property pattern fails on null.
@@ -120,6 +145,98 @@ namespace Runtime.Pooling
             SpawnPool(true);
         }
 
+
+        /// <summary>
+        /// Creates objects until the pool holds its starting size; with <paramref name="pool"/>
+        /// they wait in the pool, disabled.
+        /// </summary>
+        public void SpawnPool(bool pool)
+        {
+            while (_pool.Count + Active.Count < Math.Min(_startPoolSize, _maximumPoolSize))
+            {
+                var poolable = Create();
+                if (poolable == null) break;
+                if (pool) Release(poolable);
+                else Active.Add(poolable);
+            }
+        }
+
+        /// <summary>
+        /// Hands out a pooled object, creating one while under the maximum size; past it, the
+        /// oldest active object is taken back when wrapping, else null.
+        /// </summary>
+        public T Get()
+        {
+            T poolable;
+            if (_pool.Count > 0)
+                poolable = _pool.Dequeue();
+            else if (_pool.Count + Active.Count < _maximumPoolSize)
+                poolable = Create();
+            else if (_wrap && Active.Count > 0)
+            {
+                poolable = Active[0];
+                Active.RemoveAt(0);
+                (poolable as IPoolable<T>)?.OnPooled();
+            }
+            else
+                return null;
+
+            if (poolable == null) return null;
+            poolable.gameObject.SetActive(true);
+            Active.Add(poolable);
+            (poolable as IPoolable<T>)?.OnRetrieved();
+            SpawnedObject?.Invoke(poolable);
+            Spawned?.Invoke(_pool);
+            return poolable;
+        }
+
+        /// <summary>
+        /// Takes an object back into the pool, disabled. An object already pooled is left as it is.
+        /// </summary>
+        public void Release(T poolable)
+        {
+            if (poolable == null || _pool.Contains(poolable)) return;
+            Active.Remove(poolable);
+            poolable.gameObject.SetActive(false);
+            _pool.Enqueue(poolable);
+            (poolable as IPoolable<T>)?.OnPooled();
+            PooledObject?.Invoke(poolable);
+        }
+
+        public void Pool(T poolable) => Release(poolable);
+
+        public void ReturnToPool(T poolable) => Release(poolable);
+
+        /// <summary>
+        /// Destroys every object of the pool, active ones included.
+        /// </summary>
+        public void Clear()
+        {
+            foreach (var poolable in Active)
+                if (poolable != null)
+                    _ = poolable.Destroy();
+            Dispose();
+        }
+
+        private T Create()
+        {
+            T poolable;
+            if (_factory != null)
+                poolable = _factory();
+            else
+            {
+                // A random prefab of the set, else the one prefab.
+                var prefab = _prefabs is {Count: > 0}
+                    ? _prefabs.ElementAt(Random.Range(0, _prefabs.Count))
+                    : _prefab;
+                if (prefab == null) return null;
+                poolable = UnityEngine.Object.Instantiate(prefab, _localContainer).GetComponent<T>();
+            }
+
+            if (poolable == null) return null;
+            (poolable as IPoolable<T>)?.OnInstantiated(this);
+            return poolable;
+        }
 
         /// <summary>
         /// Iterates over each pooled object in pool. <br/>

@@ -299,15 +299,15 @@ namespace Runtime.UI
 			SmoothLayoutElement.NativeFieldInfoPtr__origViewParent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, "_origViewParent");
 			// Method handles are found by metadata token, not by name; the tokens must match the
 			// loaded Runtime.dll exactly or a different method would be invoked.
-			SmoothLayoutElement.NativeMethodInfoPtr_get_DummyTransform_Public_get_RectTransform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, 100664679U);
-			SmoothLayoutElement.NativeMethodInfoPtr_set_DummyTransform_Private_set_Void_RectTransform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, 100664680U);
-			SmoothLayoutElement.NativeMethodInfoPtr_get_LayoutElement_Public_get_LayoutElement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, 100664681U);
-			SmoothLayoutElement.NativeMethodInfoPtr_set_LayoutElement_Private_set_Void_LayoutElement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, 100664682U);
-			SmoothLayoutElement.NativeMethodInfoPtr_get_ViewTransform_Public_get_RectTransform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, 100664683U);
-			SmoothLayoutElement.NativeMethodInfoPtr_set_ViewTransform_Private_set_Void_RectTransform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, 100664684U);
-			SmoothLayoutElement.NativeMethodInfoPtr_CacheOriginalParentsIfNeeded_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, 100664685U);
-			SmoothLayoutElement.NativeMethodInfoPtr_RestoreOriginalParents_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, 100664686U);
-			SmoothLayoutElement.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, 100664687U);
+			SmoothLayoutElement.NativeMethodInfoPtr_get_DummyTransform_Public_get_RectTransform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, 100664679);
+			SmoothLayoutElement.NativeMethodInfoPtr_set_DummyTransform_Private_set_Void_RectTransform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, 100664680);
+			SmoothLayoutElement.NativeMethodInfoPtr_get_LayoutElement_Public_get_LayoutElement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, 100664681);
+			SmoothLayoutElement.NativeMethodInfoPtr_set_LayoutElement_Private_set_Void_LayoutElement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, 100664682);
+			SmoothLayoutElement.NativeMethodInfoPtr_get_ViewTransform_Public_get_RectTransform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, 100664683);
+			SmoothLayoutElement.NativeMethodInfoPtr_set_ViewTransform_Private_set_Void_RectTransform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, 100664684);
+			SmoothLayoutElement.NativeMethodInfoPtr_CacheOriginalParentsIfNeeded_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, 100664685);
+			SmoothLayoutElement.NativeMethodInfoPtr_RestoreOriginalParents_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, 100664686);
+			SmoothLayoutElement.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothLayoutElement>.NativeClassPtr, 100664687);
 		}
 
 		/// <summary>

@@ -123,7 +123,7 @@ public class VerticalLayoutSelectableConnector : MonoBehaviour
         var returnValPtr = IL2CPP.il2cpp_runtime_invoke(VerticalLayoutSelectableConnector.NativeMethodInfoPtr_ConnectSelectablesNextFrameCoroutine_Private_IEnumerator_0, __ptr, (void**)_args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero return becomes null rather than a wrapper around a null pointer.
-        return returnValPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(returnValPtr);
+        return returnValPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(returnValPtr);
     }
 
     // Constructor.
@@ -270,7 +270,7 @@ public class VerticalLayoutSelectableConnector : MonoBehaviour
                 void** _args = null;
                 var returnValPtr = IL2CPP.il2cpp_runtime_invoke(VerticalLayoutSelectableConnector._ConnectSelectablesNextFrameCoroutine_d__6.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, __ptr, (void**)_args, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return returnValPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValPtr);
+                return returnValPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValPtr);
             }
         }
 
@@ -297,7 +297,7 @@ public class VerticalLayoutSelectableConnector : MonoBehaviour
                 void** _args = null;
                 var returnValPtr = IL2CPP.il2cpp_runtime_invoke(VerticalLayoutSelectableConnector._ConnectSelectablesNextFrameCoroutine_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __ptr, (void**)_args, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return returnValPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValPtr);
+                return returnValPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValPtr);
             }
         }
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Runtime.Pooling;
-using Runtime.Characters;
 using Runtime.Utilities;
 
 namespace Runtime.Utilities

@@ -1,10 +1,4 @@
-using Cysharp.Threading.Tasks;
-using Runtime.Character.CharacterManagement.Interface;
-using Units.Managers;
-using Agents.IKModule.InstanceInterface;
-using Cinemachine;
 using UnityEngine;
-using UnityEngine.AI;
 
 namespace Runtime.Utilities
 {

@@ -198,7 +198,7 @@ public class FootstepAudioController : global::UnityEngine.MonoBehaviour
     /// Direct view of the native _audioSourceController field. It reads and writes object memory
     /// without calling any native code.
     /// </summary>
-    public unsafe global::Runtime.Audio.Footsteps.AudioSourceController _audioSourceController
+    public unsafe global::Runtime.Audio.AudioSourceController _audioSourceController
     {
         get
         {
@@ -207,14 +207,14 @@ public class FootstepAudioController : global::UnityEngine.MonoBehaviour
             nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__audioSourceController);
             // Reads the raw reference stored in the field. Zero means the field holds null.
             nint num2 = *(nint*)num;
-            global::Runtime.Audio.Footsteps.AudioSourceController result;
+            global::Runtime.Audio.AudioSourceController result;
             if (num2 == 0)
             {
                 result = null;
             }
             else
             {
-                global::Runtime.Audio.Footsteps.AudioSourceController audioSourceController = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Runtime.Audio.Footsteps.AudioSourceController>(num2);
+                global::Runtime.Audio.AudioSourceController audioSourceController = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Runtime.Audio.AudioSourceController>(num2);
                 result = audioSourceController;
             }
             return result;

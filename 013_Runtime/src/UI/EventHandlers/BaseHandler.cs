@@ -16,5 +16,18 @@ namespace Runtime.UI.EventHandlers
         public bool _inheritSelectableInteractivity;
 
         protected BaseHandler() { }
+
+        protected BaseHandler(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>
+        /// Raises Invoked and _onInvoked; with _inheritSelectableInteractivity, only while the
+        /// Selectable on this object is interactable.
+        /// </summary>
+        protected void RaiseInvoked()
+        {
+            if (_inheritSelectableInteractivity && TryGetComponent<Selectable>(out var selectable) && !selectable.IsInteractable()) return;
+            Invoked?.Invoke(this);
+            _onInvoked?.Invoke();
+        }
     }
 }

@@ -79,7 +79,7 @@ public class PointerEnterOrSelectHandler : BaseHandler
         *ptr = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(actionName);
         // Static method, so the instance argument is zero. The result comes back boxed and is
         // unboxed as a bool below.
-        nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMatchingActionName_Private_Static_Boolean_String_0, 0, (void**)ptr, out exc);
+        nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMatchingActionName_Private_Static_Boolean_String_0, System.IntPtr.Zero, (void**)ptr, out exc);
         // A native exception is rethrown here before the result is unboxed, so the unbox never
         // runs on a failed call.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

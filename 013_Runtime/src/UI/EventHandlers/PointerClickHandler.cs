@@ -15,7 +15,7 @@ namespace Runtime.UI.EventHandlers
         /// </summary>
         void IPointerClickHandler.OnPointerClick(PointerEventData eventData)
         {
-
+            RaiseInvoked();
         }
     }
 }

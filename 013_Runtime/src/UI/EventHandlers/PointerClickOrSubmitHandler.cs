@@ -27,7 +27,7 @@ namespace Runtime.UI.EventHandlers
         /// <param name="eventData">点击事件数据</param>
         void IPointerClickHandler.OnPointerClick(PointerEventData eventData)
         {
-
+            RaiseInvoked();
         }
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace Runtime.UI.EventHandlers
         /// <param name="eventData">提交事件数据</param>
         void ISubmitHandler.OnSubmit(BaseEventData eventData)
         {
-
+            if (IsMatchingActionName(submitActionName)) RaiseInvoked();
         }
 
         #endregion

@@ -15,6 +15,7 @@ namespace Runtime.UI.EventHandlers
         /// </summary>
         void IPointerDownHandler.OnPointerDown(PointerEventData eventData)
         {
+            RaiseInvoked();
         }
     }
 }

@@ -15,6 +15,7 @@ namespace Runtime.UI.EventHandlers
         /// </summary>
         void IPointerEnterHandler.OnPointerEnter(PointerEventData eventData)
         {
+            RaiseInvoked();
         }
     }
 }

@@ -1,0 +1,54 @@
+// Stand-in for Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue>: a native dictionary
+// whose entries are kept in memory under its pointer.
+using System;
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem.Collections.Generic
+{
+    public class Dictionary<TKey, TValue> : Object
+    {
+        private static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.Dictionary<TKey, TValue>> Stores = new System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.Dictionary<TKey, TValue>>();
+
+        static Dictionary()
+        {
+            Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr = GenericClasses.Close("System.Collections.Generic", "Dictionary`2", typeof(TKey), typeof(TValue));
+        }
+
+        public Dictionary(IntPtr pointer) : base(pointer) { }
+
+        public Dictionary() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr)) { }
+
+        private System.Collections.Generic.Dictionary<TKey, TValue> Entries
+        {
+            get
+            {
+                lock (Stores)
+                {
+                    if (!Stores.TryGetValue(Pointer, out var entries)) Stores[Pointer] = entries = new System.Collections.Generic.Dictionary<TKey, TValue>();
+                    return entries;
+                }
+            }
+        }
+
+        public int Count => Entries.Count;
+
+        public TValue this[TKey key]
+        {
+            get => Entries[key];
+            set => Entries[key] = value;
+        }
+
+        public void Add(TKey key, TValue value) => Entries.Add(key, value);
+
+        public bool ContainsKey(TKey key) => Entries.ContainsKey(key);
+
+        public bool TryGetValue(TKey key, out TValue value) => Entries.TryGetValue(key, out value);
+
+        public bool Remove(TKey key) => Entries.Remove(key);
+
+        public void Clear() => Entries.Clear();
+
+        public IEnumerable<TValue> Values => Entries.Values;
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for Il2CppSystem.Func<T, TResult>: a native generic delegate.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem
+{
+    public class Func<T, TResult> : Delegate
+    {
+        static Func()
+        {
+            Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr = GenericClasses.Close("System", "Func`2", typeof(T), typeof(TResult));
+        }
+
+        public Func(IntPtr pointer) : base(pointer) { }
+
+        public TResult Invoke(T arg) => Call(arg) is TResult result ? result : default;
+
+        public static implicit operator Func<T, TResult>(System.Func<T, TResult> d) => DelegateSupport.ConvertDelegate<Func<T, TResult>>(d);
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for Il2CppSystem.Func<TResult>: a native generic delegate.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem
+{
+    public class Func<TResult> : Delegate
+    {
+        static Func()
+        {
+            Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr = GenericClasses.Close("System", "Func`1", typeof(TResult));
+        }
+
+        public Func(IntPtr pointer) : base(pointer) { }
+
+        public TResult Invoke() => Call() is TResult result ? result : default;
+
+        public static implicit operator Func<TResult>(System.Func<TResult> d) => DelegateSupport.ConvertDelegate<Func<TResult>>(d);
+    }
+}

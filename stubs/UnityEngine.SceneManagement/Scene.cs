@@ -1,0 +1,8 @@
+// Stand-in for UnityEngine.SceneManagement.Scene (Unity): a loaded scene, by name.
+namespace UnityEngine.SceneManagement
+{
+    public struct Scene
+    {
+        public string name { get; internal set; }
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for UnityEngine.AnimationCurve (an animation curve): it keeps the values it is given and does nothing else.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class AnimationCurve : Il2CppSystem.Object
+    {
+        static AnimationCurve()
+        {
+            Il2CppClassPointerStore<AnimationCurve>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "AnimationCurve");
+        }
+
+        public AnimationCurve(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public AnimationCurve()
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for UnityEngine.Animator (the animation component): it keeps the values it is given and does nothing else.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class Animator : Behaviour
+    {
+        static Animator()
+        {
+            Il2CppClassPointerStore<Animator>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.AnimationModule.dll", "UnityEngine", "Animator");
+        }
+
+        public Animator(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Animator()
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for UnityEngine.AudioSource (a sound emitter): it keeps the values it is given and does nothing else.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class AudioSource : Behaviour
+    {
+        static AudioSource()
+        {
+            Il2CppClassPointerStore<AudioSource>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.AudioModule.dll", "UnityEngine", "AudioSource");
+        }
+
+        public AudioSource(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public AudioSource()
+        {
+        }
+    }
+}

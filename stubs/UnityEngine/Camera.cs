@@ -1,0 +1,22 @@
+// Stand-in for UnityEngine.Camera (a camera): it keeps the values it is given and does nothing else.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class Camera : Behaviour
+    {
+        static Camera()
+        {
+            Il2CppClassPointerStore<Camera>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Camera");
+        }
+
+        public Camera(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Camera()
+        {
+        }
+    }
+}

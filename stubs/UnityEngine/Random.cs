@@ -1,0 +1,16 @@
+// Stand-in for UnityEngine.Random (Unity): seeded random numbers.
+namespace UnityEngine
+{
+    public static class Random
+    {
+        private static System.Random _random = new System.Random();
+
+        public static void InitState(int seed) => _random = new System.Random(seed);
+
+        public static float Range(float minInclusive, float maxInclusive) => minInclusive + (float)_random.NextDouble() * (maxInclusive - minInclusive);
+
+        public static int Range(int minInclusive, int maxExclusive) => maxExclusive <= minInclusive ? minInclusive : _random.Next(minInclusive, maxExclusive);
+
+        public static float value => (float)_random.NextDouble();
+    }
+}
