@@ -8,7 +8,7 @@ namespace Il2CppSystem
     {
         static Func()
         {
-            Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr = GenericClasses.Close("System", "Func`1", typeof(TResult));
+            Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr = GenericClass.Of("System", "Func`1", typeof(TResult));
         }
 
         public Func(IntPtr pointer) : base(pointer) { }

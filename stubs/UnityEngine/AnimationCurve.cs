@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.AnimationCurve (an animation curve): it keeps the values it is given and does nothing else.
+// Stand-in for UnityEngine.AnimationCurve: a native engine object that wrappers pass on and get back.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -11,12 +11,6 @@ namespace UnityEngine
             Il2CppClassPointerStore<AnimationCurve>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "AnimationCurve");
         }
 
-        public AnimationCurve(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public AnimationCurve()
-        {
-        }
+        public AnimationCurve(IntPtr pointer) : base(pointer) { }
     }
 }
