@@ -1,10 +1,11 @@
-// Stand-in for Il2CppSystem.Collections.Generic.Queue<T> of the runtime's mscorlib: a native object of that class, with no behaviour of its own.
+// Stand-in for Il2CppSystem.Collections.Generic.Queue<T>: a native queue whose items are kept in
+// memory under its pointer, oldest first.
 using System;
 using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class Queue<T> : Il2CppSystem.Object
+    public class Queue<T> : IReadOnlyCollection<T>
     {
         static Queue()
         {
@@ -12,5 +13,27 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public Queue(IntPtr pointer) : base(pointer) { }
+
+        public Queue() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Queue<T>>.NativeClassPtr)) { }
+
+        public void Enqueue(T item) => Items.Add(item);
+
+        public T Dequeue()
+        {
+            if (Items.Count == 0) throw new InvalidOperationException("Queue empty.");
+            var item = Items[0];
+            Items.RemoveAt(0);
+            return item;
+        }
+
+        public bool TryDequeue(out T result)
+        {
+            result = default;
+            if (Items.Count == 0) return false;
+            result = Dequeue();
+            return true;
+        }
+
+        public T Peek() => Items.Count > 0 ? Items[0] : throw new InvalidOperationException("Queue empty.");
     }
 }
