@@ -84,6 +84,16 @@ namespace Tests
         }
 
         [Fact]
+        public void DelayOnADestroyedBehavioursTokenIsCanceled()
+        {
+            var owner = new GameObject("owner").AddComponent<PlayerLoopRunner>();
+            var task = UniTask.Delay(TimeSpan.FromSeconds(10), owner.GetCancellationTokenOnDestroy());
+            EngineLoop.Step();
+            UnityEngine.Object.Destroy(owner.gameObject);
+            Assert.Equal(UniTaskStatus.Canceled, StepUntilDone(task));
+        }
+
+        [Fact]
         public void CanceledCompletionSourceReportsCanceledAndCancelsItsAwaiter()
         {
             var source = new UniTaskCompletionSource<int>();

@@ -6,12 +6,17 @@ namespace Cysharp.Threading.Tasks
     public readonly partial struct UniTask
     {
         /// <summary>Continues on the next frame.</summary>
-        public static UniTask Yield() => Yield(PlayerLoopTiming.Update);
+        public static YieldAwaitable Yield() => new YieldAwaitable(PlayerLoopTiming.Update);
 
-        public static UniTask Yield(PlayerLoopTiming timing) => WaitFrames(1, default);
+        public static YieldAwaitable Yield(PlayerLoopTiming timing) => new YieldAwaitable(timing);
 
         /// <summary>Continues on a later frame than this one.</summary>
-        public static UniTask NextFrame() => WaitFrames(1, default);
+        public static UniTask NextFrame()
+        {
+            var promise = new UniTaskPromise<object>();
+            PlayerLoopRunner.AddAction(() => !promise.TrySetResult(null));
+            return promise.Task;
+        }
 
         public static UniTask Delay(int millisecondsDelay) => Delay(TimeSpan.FromMilliseconds(millisecondsDelay));
 
@@ -46,17 +51,6 @@ namespace Cysharp.Threading.Tasks
                 {
                     return !promise.TrySetException(e);
                 }
-            });
-            return promise.Task;
-        }
-
-        private static UniTask WaitFrames(int frames, CancellationToken cancellationToken)
-        {
-            var promise = new UniTaskPromise<object>();
-            PlayerLoopRunner.AddAction(() =>
-            {
-                if (cancellationToken.IsCancellationRequested) return !promise.TrySetCanceled(cancellationToken);
-                return --frames > 0 || !promise.TrySetResult(null);
             });
             return promise.Task;
         }

@@ -208,8 +208,9 @@ namespace UnityEngine
         internal override void OnDestroyed()
         {
             foreach (var child in transform.Children.ToList()) Destroy(child.gameObject);
-            foreach (var component in Components.ToList()) component.OnDestroyed();
             transform.SetParent(null);
+            // The Transform goes last: the behaviours ask it whether they are active while they go.
+            foreach (var component in Enumerable.Reverse(Components.ToList())) component.OnDestroyed();
             base.OnDestroyed();
         }
     }
