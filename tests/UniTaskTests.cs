@@ -45,6 +45,12 @@ namespace Tests
             }
         }
 
+        private static async UniTaskVoid CountNextFrame()
+        {
+            await UniTask.Yield(PlayerLoopTiming.FixedUpdate);
+            _steps++;
+        }
+
         private static UniTaskStatus StepUntilDone(UniTask task)
         {
             for (int i = 0; i < 20 && task.Status == UniTaskStatus.Pending; i++) EngineLoop.Step();
@@ -61,6 +67,16 @@ namespace Tests
             Assert.Equal(1, _steps);
             Assert.Equal(UniTaskStatus.Succeeded, StepUntilDone(task));
             Assert.Equal(2, _steps);
+        }
+
+        [Fact]
+        public void ForgottenVoidMethodRunsToItsEndOnTheNextFrame()
+        {
+            _steps = 0;
+            CountNextFrame().Forget();
+            Assert.Equal(0, _steps);
+            EngineLoop.Step();
+            Assert.Equal(1, _steps);
         }
 
         [Fact]
