@@ -18,5 +18,11 @@ namespace UnityEngine
         public CanvasGroup()
         {
         }
+
+        public float alpha { get; set; } = 1f;
+
+        public bool interactable { get; set; } = true;
+
+        public bool blocksRaycasts { get; set; } = true;
     }
 }

@@ -47,6 +47,44 @@ namespace Runtime.Utilities
             CancelFading();
             _fadeTaskCompletionSource = new UniTaskCompletionSource();
             _isFading = true;
+            await FadeToAsync(1f);
+        }
+
+        public async UniTask FadeOutAsync()
+        {
+            CancelFading();
+            _fadeTaskCompletionSource = new UniTaskCompletionSource();
+            _isFading = true;
+            await FadeToAsync(0f);
+        }
+
+        /// <summary>
+        /// Moves the alpha toward the target by _fadeSpeed per second each frame; a fade that is
+        /// cancelled meanwhile stops where it is.
+        /// </summary>
+        private async UniTask FadeToAsync(float target)
+        {
+            var completion = _fadeTaskCompletionSource;
+            while (_canvasGroup.alpha != target)
+            {
+                if (_fadeTaskCompletionSource != completion || !_isFading) return;
+                var deltaTime = _useUnscaledTime ? Time.unscaledDeltaTime : Time.deltaTime;
+                SetAlpha(Mathf.MoveTowards(_canvasGroup.alpha, target, _fadeSpeed * deltaTime));
+                await UniTask.Yield();
+            }
+
+            if (_fadeTaskCompletionSource != completion || !_isFading) return;
+            completion.TrySetResult();
+            _isFading = false;
+        }
+
+        public void CancelFading()
+        {
+            if (!_isFading)
+                return;
+
+            _fadeTaskCompletionSource.TrySetCanceled();
+            _isFading = false;
         }
     }
 }
