@@ -43,6 +43,12 @@ public class ETFXMouseOrbit : MonoBehaviour
 
 	public ETFXEffectControllerPooled etfxEffectControllerPooled;
 
+	static ETFXMouseOrbit()
+	{
+		// An injected class is registered with the runtime before its first instance is made.
+		ClassInjector.RegisterTypeInIl2Cpp<ETFXMouseOrbit>();
+	}
+
 	[CallerCount(0)]
 	private void Start()
 	{

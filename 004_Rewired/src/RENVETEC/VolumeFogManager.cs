@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem;
 using UnityEngine;
-using UnityEngine.Rendering;
 using RENVETEC.Internal;
 
 namespace RENVETEC;

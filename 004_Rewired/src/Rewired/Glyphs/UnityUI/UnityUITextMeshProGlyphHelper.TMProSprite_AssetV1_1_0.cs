@@ -7,10 +7,34 @@ namespace Rewired.Glyphs.UnityUI
 {
 	public partial class UnityUITextMeshProGlyphHelper : UnityEngine.MonoBehaviour
 	{
+		static UnityUITextMeshProGlyphHelper()
+		{
+			Il2CppClassPointerStore<UnityUITextMeshProGlyphHelper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Rewired.Glyphs.UnityUI", "UnityUITextMeshProGlyphHelper");
+		}
+
 		public partial class TMProSprite_AssetV1_1_0 : Il2CppSystem.Object
 		{
+			static TMProSprite_AssetV1_1_0()
+			{
+				Il2CppClassPointerStore<TMProSprite_AssetV1_1_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnityUITextMeshProGlyphHelper>.NativeClassPtr, "TMProSprite_AssetV1_1_0");
+			}
+
 			public partial class TMPro_SpriteCharacter : Il2CppSystem.Object
 			{
+				static TMPro_SpriteCharacter()
+				{
+					Il2CppClassPointerStore<TMPro_SpriteCharacter>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TMProSprite_AssetV1_1_0>.NativeClassPtr, "TMPro_SpriteCharacter");
+					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TMPro_SpriteCharacter>.NativeClassPtr);
+					NativeFieldInfoPtr__source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TMPro_SpriteCharacter>.NativeClassPtr, "_source");
+					// No tokens are recorded for these two methods: they are resolved by name.
+					NativeMethodInfoPtr_get_glyphIndex_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMPro_SpriteCharacter>.NativeClassPtr, false, "get_glyphIndex", "System.UInt32");
+					NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMPro_SpriteCharacter>.NativeClassPtr, false, ".ctor", "System.Void");
+				}
+
+				private static readonly IntPtr NativeFieldInfoPtr__source;
+				private static readonly IntPtr NativeMethodInfoPtr_get_glyphIndex_Public_get_UInt32_0;
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 				public unsafe uint glyphIndex
 				{
 					[CallerCount(0)]

@@ -12,6 +12,11 @@ namespace Rewired.UI.ControlMapper
 {
     public partial class ControlMapper : MonoBehaviour
     {
+        static ControlMapper()
+        {
+            Il2CppClassPointerStore<ControlMapper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Rewired.UI.ControlMapper", "ControlMapper");
+        }
+
         public partial class References : Il2CppSystem.Object
         {
             /// <summary>
@@ -635,6 +640,64 @@ namespace Rewired.UI.ControlMapper
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 }
             }
+
+            static References()
+            {
+                Il2CppClassPointerStore<References>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControlMapper>.NativeClassPtr, "References");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<References>.NativeClassPtr);
+                // No tokens are recorded for these accessors: they are resolved by name.
+                NativeMethodInfoPtr_get_playersGroup_Public_get_UIGroup_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_playersGroup", "Rewired.UI.ControlMapper.UIGroup");
+                NativeMethodInfoPtr_get_controllerGroup_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_controllerGroup", "UnityEngine.Transform");
+                NativeMethodInfoPtr_get_controllerGroupLabelGroup_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_controllerGroupLabelGroup", "UnityEngine.Transform");
+                NativeMethodInfoPtr_get_controllerSettingsGroup_Public_get_UIGroup_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_controllerSettingsGroup", "Rewired.UI.ControlMapper.UIGroup");
+                NativeMethodInfoPtr_get_assignedControllersGroup_Public_get_UIGroup_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_assignedControllersGroup", "Rewired.UI.ControlMapper.UIGroup");
+                NativeMethodInfoPtr_get_settingsAndMapCategoriesGroup_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_settingsAndMapCategoriesGroup", "UnityEngine.Transform");
+                NativeMethodInfoPtr_get_settingsGroup_Public_get_UIGroup_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_settingsGroup", "Rewired.UI.ControlMapper.UIGroup");
+                NativeMethodInfoPtr_get_mapCategoriesGroup_Public_get_UIGroup_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_mapCategoriesGroup", "Rewired.UI.ControlMapper.UIGroup");
+                NativeMethodInfoPtr_get_inputGridGroup_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_inputGridGroup", "UnityEngine.Transform");
+                NativeMethodInfoPtr_get_inputGridContainer_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_inputGridContainer", "UnityEngine.Transform");
+                NativeMethodInfoPtr_get_inputGridHeadersGroup_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_inputGridHeadersGroup", "UnityEngine.Transform");
+                NativeMethodInfoPtr_get_inputGridVScrollbar_Public_get_Scrollbar_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_inputGridVScrollbar", "UnityEngine.UI.Scrollbar");
+                NativeMethodInfoPtr_get_inputGridScrollRect_Public_get_ScrollRect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_inputGridScrollRect", "UnityEngine.UI.ScrollRect");
+                NativeMethodInfoPtr_get_inputGridInnerGroup_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_inputGridInnerGroup", "UnityEngine.Transform");
+                NativeMethodInfoPtr_get_controllerNameLabel_Public_get_TMP_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_controllerNameLabel", "TMPro.TMP_Text");
+                NativeMethodInfoPtr_get_removeControllerButton_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_removeControllerButton", "UnityEngine.UI.Button");
+                NativeMethodInfoPtr_get_assignControllerButton_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_assignControllerButton", "UnityEngine.UI.Button");
+                NativeMethodInfoPtr_get_calibrateControllerButton_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_calibrateControllerButton", "UnityEngine.UI.Button");
+                NativeMethodInfoPtr_get_fixedSelectableUIElements_Public_get_Il2CppReferenceArray_1_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_fixedSelectableUIElements", "UnityEngine.GameObject[]");
+                NativeMethodInfoPtr_get_mainBackgroundImage_Public_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_mainBackgroundImage", "UnityEngine.UI.Image");
+                NativeMethodInfoPtr_get_faderParent_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_faderParent", "UnityEngine.Transform");
+                NativeMethodInfoPtr_get_inputGridLayoutElement_Public_get_LayoutElement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "get_inputGridLayoutElement", "UnityEngine.UI.LayoutElement");
+                NativeMethodInfoPtr_set_inputGridLayoutElement_Public_set_Void_LayoutElement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<References>.NativeClassPtr, false, "set_inputGridLayoutElement", "System.Void", "UnityEngine.UI.LayoutElement");
+            }
+
+            public References(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_playersGroup_Public_get_UIGroup_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_controllerGroup_Public_get_Transform_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_controllerGroupLabelGroup_Public_get_Transform_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_controllerSettingsGroup_Public_get_UIGroup_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_assignedControllersGroup_Public_get_UIGroup_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_settingsAndMapCategoriesGroup_Public_get_Transform_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_settingsGroup_Public_get_UIGroup_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_mapCategoriesGroup_Public_get_UIGroup_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_inputGridGroup_Public_get_Transform_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_inputGridContainer_Public_get_Transform_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_inputGridHeadersGroup_Public_get_Transform_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_inputGridVScrollbar_Public_get_Scrollbar_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_inputGridScrollRect_Public_get_ScrollRect_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_inputGridInnerGroup_Public_get_Transform_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_controllerNameLabel_Public_get_TMP_Text_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_removeControllerButton_Public_get_Button_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_assignControllerButton_Public_get_Button_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_calibrateControllerButton_Public_get_Button_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_fixedSelectableUIElements_Public_get_Il2CppReferenceArray_1_GameObject_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_mainBackgroundImage_Public_get_Image_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_faderParent_Public_get_Transform_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_inputGridLayoutElement_Public_get_LayoutElement_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_inputGridLayoutElement_Public_set_Void_LayoutElement_0;
         }
     }
 }

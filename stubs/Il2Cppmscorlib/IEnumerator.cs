@@ -1,0 +1,19 @@
+// Stand-in for the runtime's Il2CppSystem.Collections.IEnumerator wrapper: a native iterator the
+// parts only hand on.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem.Collections
+{
+    public class IEnumerator : Object
+    {
+        static IEnumerator()
+        {
+            Il2CppClassPointerStore<IEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IEnumerator");
+        }
+
+        public IEnumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
