@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.KeyCode: the key codes, read and written as 32-bit values.
+// Stand-in for UnityEngine.KeyCode: the engine's key codes, passed by value to native calls.
 namespace UnityEngine
 {
     public enum KeyCode
