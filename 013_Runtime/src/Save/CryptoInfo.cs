@@ -7,8 +7,12 @@ namespace Runtime.Save;
 /// name.
 /// </summary>
 [Serializable]
-public sealed class CryptoInfo
+public sealed class CryptoInfo : Il2CppSystem.Object
 {
+    public CryptoInfo() { }
+
+    public CryptoInfo(IntPtr pointer) : base(pointer) { }
+
     public string Alg;
     public string NonceB64;
     public string TagB64;

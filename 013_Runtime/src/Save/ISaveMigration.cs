@@ -70,7 +70,7 @@ public class ISaveMigration : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)oldPayload);
+		*ptr = MoreSerialization.ToIl2CppPointer(oldPayload);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Upgrade_Public_Abstract_Virtual_New_JToken_JToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
@@ -83,7 +83,7 @@ public class ISaveMigration : Il2CppObjectBase
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<JToken>(intPtr3);
+			result = MoreSerialization.ToJToken(intPtr3);
 		}
 		return result;
 	}

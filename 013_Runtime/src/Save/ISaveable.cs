@@ -64,7 +64,7 @@ namespace Runtime.Save
             // One-slot argument array on the stack, because the native method takes exactly one
             // parameter.
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(state);
+            args[0] = MoreSerialization.ToIl2CppPointer(state);
             InvokeVirtual(RestoreStateMethod, (void**)args);
         }
 

@@ -70,9 +70,9 @@ namespace Runtime.Save
             {
                 IntPtr value = *(IntPtr*)FieldAddress(PayloadField);
                 // An empty field yields null instead of a wrapper around a zero pointer.
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<JToken>(value);
+                return value == IntPtr.Zero ? null : MoreSerialization.ToJToken(value);
             } 
-            set { SetReferenceField(PayloadField, IL2CPP.Il2CppObjectBaseToPtr(value)); } 
+            set { SetReferenceField(PayloadField, MoreSerialization.ToIl2CppPointer(value)); } 
         }
 
         /// <summary>

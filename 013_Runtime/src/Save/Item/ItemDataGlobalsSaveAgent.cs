@@ -123,7 +123,7 @@ namespace Runtime.Save.Item
             // One slot holds the state token. A null state is passed as a zero pointer, and native
             // code decides how to handle it.
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(state);
+            *ptr = MoreSerialization.ToIl2CppPointer(state);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ItemDataGlobalsSaveAgent.NativeMethodInfoPtr_RestoreState_Public_Virtual_Final_New_Void_JToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }

@@ -169,7 +169,7 @@ public sealed class RagdollRecordV1 : Il2CppSystem.Object
 			// A zero pointer means the native list was never assigned; the getter returns null
 			// rather than an empty list.
 			IntPtr intPtr2 = *(IntPtr*)(void*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bones));
-			return (intPtr2 != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<RagdollBoneSaveV1>>(intPtr2) : null;
+			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<RagdollBoneSaveV1>>(intPtr2) : null;
 		}
 		set
 		{
@@ -185,7 +185,7 @@ public sealed class RagdollRecordV1 : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)(void*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RemainingLoot));
-			return (intPtr2 != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<LootEntryRecordV1>>(intPtr2) : null;
+			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<LootEntryRecordV1>>(intPtr2) : null;
 		}
 		set
 		{

@@ -25,7 +25,7 @@ public sealed class RagdollsSaveV1 : Il2CppSystem.Object
 			// A zero field means no list was ever assigned, and the getter then returns null, not
 			// an empty list.
 			IntPtr intPtr2 = *(IntPtr*)(void*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ragdolls));
-			return (intPtr2 != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<RagdollRecordV1>>(intPtr2) : null;
+			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<RagdollRecordV1>>(intPtr2) : null;
 		}
 		set
 		{

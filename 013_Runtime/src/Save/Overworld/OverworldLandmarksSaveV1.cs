@@ -224,12 +224,12 @@ namespace Runtime.Save.Overworld
 					IntPtr intPtr = (IntPtr)((void*)(base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(OverworldLandmarksSaveV1.ComponentEntry.NativeFieldInfoPtr_Payload)));
 					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 					// Null when no payload was stored.
-					return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Newtonsoft.Json.Linq.JToken>(intPtr2);
+					return (intPtr2 == IntPtr.Zero) ? null : MoreSerialization.ToJToken(intPtr2);
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(OverworldLandmarksSaveV1.ComponentEntry.NativeFieldInfoPtr_Payload))), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(OverworldLandmarksSaveV1.ComponentEntry.NativeFieldInfoPtr_Payload))), MoreSerialization.ToIl2CppPointer(value));
 				}
 			}
 

@@ -100,7 +100,7 @@ namespace Runtime.Save.Progression
             // One-slot argument array on the stack for the single JToken parameter; it only lives
             // for this call.
             IntPtr* intPtr2 = stackalloc IntPtr[1];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(state);
+            *intPtr2 = MoreSerialization.ToIl2CppPointer(state);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreState_Public_Virtual_Final_New_Void_JToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

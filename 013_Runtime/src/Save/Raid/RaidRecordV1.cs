@@ -6,8 +6,12 @@ using UnityEngine;
 namespace Runtime.Save.Raid;
 
 [Serializable]
-public sealed class RaidRecordV1
+public sealed class RaidRecordV1 : Il2CppSystem.Object
 {
+    public RaidRecordV1() { }
+
+    public RaidRecordV1(IntPtr pointer) : base(pointer) { }
+
     public int StartDay;
 
     public int StartHour;
