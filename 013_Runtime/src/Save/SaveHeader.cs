@@ -9,6 +9,8 @@ namespace Runtime.Save;
 [Serializable]
 public sealed class SaveHeader : Il2CppSystem.Object
 {
+    public const int CURRENT_HEADER_VERSION = 1;
+
     private static readonly nint NativeFieldInfoPtr_FileSchemaVersion;
 
     private static readonly nint NativeFieldInfoPtr_GameVersion;

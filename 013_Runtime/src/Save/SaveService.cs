@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Newtonsoft.Json.Linq;
-using Runtime.Enums;
 using Runtime.Serialization.Json.Shared;
 using Runtime.Shared;
 using UnityEngine;
@@ -59,9 +58,9 @@ public abstract class SaveService
         PruneRegistered();
         // Lower priority values are saved first. OrderBy is stable, so equal priorities keep the
         // set's enumeration order. The query is lazy and runs when the loop starts.
-        var priority_saveables = _registered.OrderBy(s => (int)s.GetPriority());
+        var priority_saveables = _registered.OrderBy(s => s.Priority);
 
-        SaveFile file = new();
+        SaveFile file = new() { Entries = new Il2CppSystem.Collections.Generic.List<SaveEntry>() };
 
         foreach (var saveable in priority_saveables)
         {
@@ -71,14 +70,13 @@ public abstract class SaveService
             {
                 Logging.Log("Save system registration:"+ saveable);
 
-                file.saved_content.Add(new()
+                file.Entries.Add(new()
                 {
 
-                    unique_id = saveable.GetUniqueIdentifier(),
-                    type_identifier = saveable.GetTypeIdentifier(),
-                    priority = saveable.GetPriority(),
-                    generator = saveable.GetGeneratorIdentifier(),
-                    content = saveable.GetObjectData()
+                    SaveId = saveable.SaveId,
+                    Type = saveable.SaveType,
+                    Version = saveable.SaveVersion,
+                    Payload = MoreSerialization.ToJToken(saveable.CaptureState()?.Pointer ?? IntPtr.Zero)
                 });
 
             }
@@ -87,21 +85,17 @@ public abstract class SaveService
                 Debug.LogException(e);
             }
         }
-        // The metadata list is copied, so later changes to the summary's list do not alter the
-        // header being written.
+        // The summary and the settings are stored with the entries; the header also stands in
+        // the file's readable part.
         var header = new SaveHeader
         {
-            id = slot,
-            header_version = SaveHeader.CURRENT_HEADER_VERSION,
-            save_version = summary.save_version,
-            scene_name = summary.scene_name,
-            real_time_elapsed = summary.real_time_elapsed,
-            in_game_time = summary.in_game_time,
-            timestamp_unix_utc = summary.timestamp_unix_utc,
-            thumbnail_bytes = summary.thumbnail_bytes,
-            metadata = summary.metadata != null ? new List<KeyValuePair<string, string>>(summary.metadata) : null,
-            settings = settings
+            FileSchemaVersion = SaveHeader.CURRENT_HEADER_VERSION,
+            GameVersion = Application.version,
+            SavedAtUtc = summary.LastSavedUtc,
         };
+        file.Header = header;
+        file.Summary = summary;
+        file.GameSettings = settings;
 
         Debug.Log($"Writing json to slot {slot} "+Stopwatch.time);
         // A failed write is logged and not rethrown, so callers get no signal that the slot was
@@ -154,9 +148,9 @@ public abstract class SaveService
         PruneRegistered();
         // Duplicate unique ids make ToDictionary throw. This call sits outside any try, so that
         // exception leaves LoadFromSlot.
-        var entriesById = file.saved_content.ToDictionary(e => e.unique_id, e => e);
+        var entriesById = file.Entries.ToDictionary(e => e.SaveId, e => e);
         // Objects load in the same ascending priority order used when saving.
-        var prioritizedSaveables = _registered.OrderBy(s => (int)s.GetPriority());
+        var prioritizedSaveables = _registered.OrderBy(s => s.Priority);
         foreach (var saveable in prioritizedSaveables)
         {
             try
@@ -165,13 +159,13 @@ public abstract class SaveService
 
                 // An object with no stored entry keeps its current state, and loading still
                 // returns true.
-                if (!entriesById.TryGetValue(saveable.GetUniqueIdentifier(), out var entry))
+                if (!entriesById.TryGetValue(saveable.SaveId, out var entry))
                 {
-                    Debug.LogError($"No saved entry found for saveable with unique id {saveable.GetUniqueIdentifier()}, type {saveable.GetTypeIdentifier()} generator {saveable.GetGeneratorIdentifier()}, continuing");
+                    Debug.LogError($"No saved entry found for saveable with unique id {saveable.SaveId}, type {saveable.SaveType} version {saveable.SaveVersion}, continuing");
                     continue;
                 }
-                Debug.Log($"registration found for saveable with unique id {entry.unique_id }, type {entry.type_identifier} generator {entry.generator}, {entry.content}");
-                saveable.LoadObjectData(entry.content);
+                Debug.Log($"registration found for saveable with unique id {entry.SaveId }, type {entry.Type} version {entry.Version}, {entry.Payload}");
+                saveable.RestoreState(entry.Payload);
             }
             catch (Exception e)
             {
@@ -196,11 +190,11 @@ public abstract class SaveService
     static void WriteEncryptedEnvelopeFromSaveFile(int slot, SaveFile content, SaveHeader header, SaveSummary summary)
     {
         // AAD: header_version byte | save_version length (big-endian uint16) | save_version bytes
-        var aad = BuildAad(header.header_version, header, summary);
+        var aad = BuildAad(header.FileSchemaVersion, header, summary);
 
         var keyBytes = Convert.FromBase64String(CryptoConstants.ObfuscatedKeyB64);
-        var ivBytes = SecureKeyEncryption.EncryptSaveToBytesManagedFromObject(content, keyBytes, aad);
-        var ciphertextBytes = SecureKeyEncryption.EncryptSaveToBytesManagedFromObject(content, keyBytes, aad);
+        var ivBytes = SecureKeyEncryption.NewIv();
+        var ciphertextBytes = SecureKeyEncryption.EncryptSaveToBytesManagedFromObject(content, keyBytes, ivBytes, aad);
 
         var env = new SaveEncryptedEnvelope
         {
@@ -208,7 +202,7 @@ public abstract class SaveService
             ciphertext = ciphertextBytes,
         };
 
-        var headerString = header.ToString();
+        var headerString = Il2CppJson.Serialize(new { header, summary });
         var footerString = CryptoConstants.GenerateRandomId();
         // The fields are split by "===" and '|'. The footer is a fresh random id on each save, so
         // two saves of identical data produce different files.
@@ -233,9 +227,9 @@ public abstract class SaveService
     /// <summary>
     /// AAD: header_version | save_version_length (big-endian uint16) | save_version bytes
     /// </summary>
-    static byte[] BuildAad(int headerVersion, SaveHeader header, SaveSummary summary)
+    internal static byte[] BuildAad(int headerVersion, SaveHeader header, SaveSummary summary)
     {
-        string saveVersion = header.save_version;
+        string saveVersion = header.GameVersion;
         byte[] saveVerBytes = string.IsNullOrEmpty(saveVersion)
             ? Array.Empty<byte>()
             : System.Text.Encoding.UTF8.GetBytes(saveVersion);
@@ -315,9 +309,9 @@ public abstract class SaveService
 
     static void PruneRegistered()
     {
-        // IsNull and IsDestroyed cover objects whose underlying game object has gone away without
-        // unregistering.
-        _registered.RemoveWhere(s => s.IsNull || s.IsDestroyed);
+        // Null and destroyed engine objects cover objects whose underlying game object has gone
+        // away without unregistering.
+        _registered.RemoveWhere(s => s == null || (s.TryCast<UnityEngine.Object>() is UnityEngine.Object o && o == null));
     }
 
     // ---------------------------------------------------------------
@@ -332,20 +326,7 @@ public abstract class SaveService
         var json = $"{System.Text.Encoding.UTF8.GetString(headerBytes)}\n{System.Text.Encoding.UTF8.GetString(file.data)}";
         var jobject = JObject.Parse(json);
 
-        // Only the "header" property is read. Its thumbnail and metadata lists are copied, so the
-        // returned summary does not share them with the parsed header.
-        var header = (SaveHeader)jobject["header"].ToObject(typeof(SaveHeader));
-        return new SaveSummary
-        {
-            save_version = header.save_version,
-            scene_name = header.scene_name,
-            real_time_elapsed = header.real_time_elapsed,
-            in_game_time = header.in_game_time,
-            timestamp_unix_utc = header.timestamp_unix_utc,
-            thumbnail_bytes = header.thumbnail_bytes != null ? new List<byte>(header.thumbnail_bytes) : null,
-            metadata = header.metadata != null
-                ? new List<KeyValuePair<string, string>>(header.metadata)
-                : null
-        };
+        // Only the readable "summary" property is read; nothing is decrypted.
+        return Il2CppJson.ToObject<SaveSummary>(jobject["summary"]);
     }
 }
