@@ -1,11 +1,10 @@
-// Stand-in for Il2CppSystem.Action and Action<T>: native delegate objects; one made by
-// DelegateSupport calls the managed delegate it was made from.
+// Stand-in for Il2CppSystem.Action: a native delegate with no arguments.
 using System;
 using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem
 {
-    public class Action : Object
+    public class Action : Delegate
     {
         static Action()
         {
@@ -13,16 +12,9 @@ namespace Il2CppSystem
         }
 
         public Action(IntPtr pointer) : base(pointer) { }
-    }
 
-    public class Action<T> : Object
-    {
-        static Action()
-        {
-            Il2CppClassPointerStore<Action<T>>.NativeClassPtr = IL2CPP.MakeGenericClass(
-                IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action`1"), new[] { Il2CppClassPointerStore<T>.NativeClassPtr });
-        }
+        public void Invoke() => Call();
 
-        public Action(IntPtr pointer) : base(pointer) { }
+        public static implicit operator Action(System.Action action) => DelegateSupport.ConvertDelegate<Action>(action);
     }
 }
