@@ -90,5 +90,13 @@ namespace Runtime.Platform
         public IPlatformServices(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>
+        /// A managed service deriving from this interface gets a native object of its own, as an
+        /// injected class does.
+        /// </summary>
+        protected IPlatformServices()
+        {
+        }
     }
 }

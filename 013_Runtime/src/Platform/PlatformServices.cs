@@ -26,18 +26,18 @@ namespace Runtime.Platform
 			/// <summary>
 			/// Always reports initialized so callers never wait on the fallback.
 			/// </summary>
-			public bool IsInitialized => true;
+			public override bool IsInitialized => true;
 
-			public string GetPreferredLanguageCode()
+			public override string GetPreferredLanguageCode()
 			{
 				return "en";
 			}
 
-			public void Tick()
+			public override void Tick()
 			{
 			}
 
-			public void Shutdown()
+			public override void Shutdown()
 			{
 			}
 		}

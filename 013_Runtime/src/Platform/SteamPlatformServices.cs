@@ -5,9 +5,9 @@ namespace Runtime.Platform
 {
 	public sealed class SteamPlatformServices : IPlatformServices
 	{
-		public bool IsInitialized { get; private set; }
+		public override bool IsInitialized { get; }
 
-		public string GetPreferredLanguageCode()
+		public override string GetPreferredLanguageCode()
 		{
 			// Maps the store client's language name to a two-letter code; only these six codes are
 			// ever returned.
@@ -29,11 +29,11 @@ namespace Runtime.Platform
 			}
 		}
 
-		public void Tick()
+		public override void Tick()
 		{
 		}
 
-		public void Shutdown()
+		public override void Shutdown()
 		{
 		}
 
