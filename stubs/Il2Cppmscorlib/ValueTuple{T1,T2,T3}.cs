@@ -8,7 +8,7 @@ namespace Il2CppSystem
     {
         static ValueTuple()
         {
-            Il2CppClassPointerStore<ValueTuple<T1, T2, T3>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "ValueTuple`3");
+            Il2CppClassPointerStore<ValueTuple<T1, T2, T3>>.NativeClassPtr = GenericClass.Of("System", "ValueTuple`3", typeof(T1), typeof(T2), typeof(T3));
         }
 
         public ValueTuple(IntPtr pointer) : base(pointer) { }

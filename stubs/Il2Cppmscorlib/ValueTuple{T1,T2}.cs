@@ -8,7 +8,7 @@ namespace Il2CppSystem
     {
         static ValueTuple()
         {
-            Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "ValueTuple`2");
+            Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr = GenericClass.Of("System", "ValueTuple`2", typeof(T1), typeof(T2));
         }
 
         public ValueTuple(IntPtr pointer) : base(pointer) { }
