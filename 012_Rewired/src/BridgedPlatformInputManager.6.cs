@@ -11,6 +11,8 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		public partial class XInputDeviceState : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_rPQSeftMETetrEbWVuvcIArVSGUh;
+
 			static XInputDeviceState()
 			{
 				// The nested class is resolved by its runtime name inside XInputTypes, so the

@@ -6,6 +6,52 @@ public unsafe partial class BridgedPlatformInputManager : Rewired.PlatformInputM
 {
     public partial class InputPoller : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldPtr01;
+        private static readonly System.IntPtr NativeFieldPtr02;
+        private static readonly System.IntPtr NativeFieldPtr03;
+        private static readonly System.IntPtr NativeFieldPtr04;
+        private static readonly System.IntPtr NativeFieldPtr05;
+        private static readonly System.IntPtr NativeFieldPtr06;
+        private static readonly System.IntPtr NativeFieldPtr07;
+        private static readonly System.IntPtr NativeFieldPtr08;
+        private static readonly System.IntPtr NativeFieldPtr09;
+        private static readonly System.IntPtr NativeFieldPtr10;
+        private static readonly System.IntPtr NativeFieldPtr11;
+        private static readonly System.IntPtr NativeFieldPtr12;
+        private static readonly System.IntPtr NativeFieldPtr13;
+        private static readonly System.IntPtr NativeFieldPtr14;
+        private static readonly System.IntPtr NativeFieldPtr15;
+        private static readonly System.IntPtr NativeFieldPtr16;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_UpdateLoopSetting_0;
+        private static readonly System.IntPtr NativeMethodPtr01;
+        private static readonly System.IntPtr NativeMethodPtr02;
+        private static readonly System.IntPtr NativeMethodPtr04;
+        private static readonly System.IntPtr NativeMethodPtr05;
+        private static readonly System.IntPtr NativeMethodPtr06;
+        private static readonly System.IntPtr NativeMethodPtr07;
+        private static readonly System.IntPtr NativeMethodPtr08;
+        private static readonly System.IntPtr NativeMethodPtr09;
+        private static readonly System.IntPtr NativeMethodPtr10;
+        private static readonly System.IntPtr NativeMethodPtr11;
+        private static readonly System.IntPtr NativeMethodPtr12;
+        private static readonly System.IntPtr NativeMethodPtr13;
+        private static readonly System.IntPtr NativeMethodPtr14;
+        private static readonly System.IntPtr NativeMethodPtr15;
+        private static readonly System.IntPtr NativeMethodPtr16;
+        private static readonly System.IntPtr NativeMethodPtr17;
+        private static readonly System.IntPtr NativeMethodPtr18;
+        private static readonly System.IntPtr NativeMethodPtr19;
+        private static readonly System.IntPtr NativeMethodPtr20;
+        private static readonly System.IntPtr NativeMethodPtr21;
+        private static readonly System.IntPtr NativeMethodPtr22;
+        private static readonly System.IntPtr NativeMethodPtr23;
+        private static readonly System.IntPtr NativeMethodPtr25;
+        private static readonly System.IntPtr NativeMethodPtr26;
+        private static readonly System.IntPtr NativeMethodPtr27;
+        private static readonly System.IntPtr NativeMethodPtr28;
+        private static readonly System.IntPtr NativeMethodPtr29;
+
         /// <summary>
         /// Runs once, before first use of InputPoller, and binds this wrapper to the native nested
         /// class. The outer class's native pointer must already be set, because the nested type is

@@ -9,6 +9,65 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 {
+	private static readonly System.IntPtr InteropFieldPointer01;
+	private static readonly System.IntPtr InteropFieldPointer02;
+	private static readonly System.IntPtr InteropFieldPointer03;
+	private static readonly System.IntPtr InteropFieldPointer04;
+	private static readonly System.IntPtr InteropFieldPointer05;
+	private static readonly System.IntPtr InteropFieldPointer06;
+	private static readonly System.IntPtr InteropFieldPointer07;
+	private static readonly System.IntPtr InteropFieldPointer08;
+	private static readonly System.IntPtr InteropFieldPointer09;
+	private static readonly System.IntPtr InteropFieldPointer10;
+	private static readonly System.IntPtr InteropFieldPointer11;
+	private static readonly System.IntPtr InteropFieldPointer12;
+	private static readonly System.IntPtr InteropFieldPointer13;
+	private static readonly System.IntPtr InteropFieldPointer14;
+	private static readonly System.IntPtr InteropFieldPointer15;
+	private static readonly System.IntPtr InteropFieldPointer16;
+	private static readonly System.IntPtr InteropFieldPointer17;
+	private static readonly System.IntPtr InteropFieldPointer18;
+	private static readonly System.IntPtr InteropFieldPointer19;
+	private static readonly System.IntPtr InteropFieldPointer20;
+	private static readonly System.IntPtr InteropFieldPointer21;
+	private static readonly System.IntPtr InteropFieldPointer22;
+	private static readonly System.IntPtr InteropFieldPointer23;
+	private static readonly System.IntPtr InteropFieldPointer24;
+	private static readonly System.IntPtr InteropFieldPointer25;
+	private static readonly System.IntPtr InteropFieldPointer26;
+	private static readonly System.IntPtr InteropFieldPointer27;
+	private static readonly System.IntPtr InteropFieldPointer28;
+	private static readonly System.IntPtr InteropFieldPointer29;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Helper01_Private_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Helper02_Private_Void_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Helper03_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Helper04_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Helper05_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Helper06_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Helper07_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Helper08_Private_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Helper09_Private_Il2CppStructArray_1_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Helper10_Private_Void_Il2CppStructArray_1_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Helper11_Private_Boolean_BridgedJoystick_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Helper12_Public_Static_Boolean_String_String_String_Guid_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_Platforms_Windows_ISecondaryInputSourceProvider_MT_HandlesController_Private_Virtual_Final_New_Boolean_String_String_String_PidVid_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_Platforms_Windows_ISecondaryInputSourceProvider_get_secondaryInputSourceType_Private_Virtual_Final_New_get_SecondarySourceKind_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateControllerData_Public_Virtual_Void_Int32_ControllerDataUpdater_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Void_UpdateLoopType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Boolean_UpdateLoopSetting_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Func_2_PidVid_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0;
+
 	/// <summary>
 	/// Runs once before any member of this wrapper is used, and binds the wrapper to the native
 	/// class and to every native field and method it reaches. Every lookup below depends on the

@@ -1,5 +1,3 @@
-[assembly: System.Runtime.Versioning.TargetFramework(".NETCoreApp,Version=v6.0", FrameworkDisplayName = "")]
-[assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
 
 public partial class InteropTypes2 : Il2CppSystem.Object {
     

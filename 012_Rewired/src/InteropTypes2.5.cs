@@ -27,6 +27,13 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             }
         }
 
+        private static readonly System.IntPtr NativeFieldInfoPtr_REERNIjbcxEyTwjoREDpzpkrDaXl;
+        private static readonly System.IntPtr NativeFieldInfoPtr_UvoQOQipqbxgynUFjqfNAsyOLINN;
+        private static readonly System.IntPtr NativeFieldInfoPtr_rhKzjwpMbBATYBDjTiPOHvQigLtwA;
+        private static readonly System.IntPtr NativeMethodInfoPtr_WriteAsync_Public_Virtual_Final_New_Void_vrJvsGtyLkiBezOmtKxMvdWmEgGKA_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_WriteSync_Public_Virtual_Final_New_Boolean_vrJvsGtyLkiBezOmtKxMvdWmEgGKA_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_rkKkCSLQzcDzakYrDBpHxlFPjDUcA_YkvgjrKlVMLXhrToYPZnFUQyXiLFA_0;
+
         static HidDeviceConnection()
         {
             // The native class is looked up by its nested name inside InteropTypes2, so the outer

@@ -48,6 +48,12 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager
 		{
 		}
 
+		private static readonly System.IntPtr NativeFieldInfoPtr_hSXruPCfpXBnuSECrSaVHWhmUcmj;
+		private static readonly System.IntPtr NativeMethodInfoPtr_PUzoyMNkJEwcgfXMMgKqBgaFBMrl_Public_Boolean_HUJpajvBqyTcieUhvvCYlqxOcAOFA_tpvjbAqvuOsGHtHSmXpRbNOLbObF_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ZkavlEwdCabkotMDZYGawHwHFqau_Public_Void_HUJpajvBqyTcieUhvvCYlqxOcAOFA_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_laGEfJxFgAfDiijLxcLTGTetBnQVA_Public_IEnumerable_1_iGUFaXaYJYMenVBUanpwjvwXeWnd_HUJpajvBqyTcieUhvvCYlqxOcAOFA_tpvjbAqvuOsGHtHSmXpRbNOLbObF_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_pRbzwVRDpwOLLgKyUNhWOieKNuOJ_Private_Void_Int32_Guid_Int32_0;
+
 		static DeviceMode()
 		{
 			// The class pointer must be resolved first. Class init and every field and method

@@ -6,6 +6,39 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
 {
     public partial class NativeCollectionView : NativeObjectBase3
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetCapacity_Public_Virtual_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetFlagMask_Public_Virtual_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetIndex_Public_Virtual_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetName_Public_Virtual_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetNativePointer_Public_Virtual_IntPtr_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetVersion_Public_Virtual_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method08_Public_Virtual_Boolean_Int32_byref_UInt32_byref_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method09_Public_Virtual_Boolean_Int32_IntPtr_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method10_Public_Virtual_Boolean_byref_UInt32_byref_Char_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method11_Public_Virtual_Byte_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method12_Public_Virtual_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method13_Public_Virtual_Void_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method14_Public_Virtual_Boolean_UInt64_byref_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method15_Public_Virtual_Int32_UInt64_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method16_Public_Virtual_Boolean_UInt64_IntPtr_Int32_Int32_byref_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method17_Public_Virtual_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method18_Public_Virtual_Void_IntPtr_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method19_Public_Virtual_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method20_Public_Virtual_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method21_Public_Virtual_UInt64_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method22_Public_Virtual_Boolean_Int32_Int32_String_UInt32_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method23_Public_Virtual_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method24_Public_Virtual_Boolean_String_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method25_Public_Virtual_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method26_Public_Virtual_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method27_Public_Virtual_Void_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method28_Public_Virtual_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method29_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method30_Public_Virtual_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method31_Public_Virtual_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ReleaseNative_Private_Void_0;
+        private static readonly System.IntPtr nativeValueFieldPtr;
+
         /// <summary>
         /// All native lookups happen once in this static constructor. Every wrapper below relies on
         /// these pointers being set before its first call.

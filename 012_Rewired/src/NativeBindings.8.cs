@@ -13,6 +13,16 @@ public partial class NativeBindings : Il2CppSystem.Object
 {
 	public partial struct PipeHandle
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_lyodpwkWDWwBfwRIROqddQHCjmXNA_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_lyodpwkWDWwBfwRIROqddQHCjmXNA_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_XEMuNLWECdDcJgBmpdsxBtPJAiPFA_Public_Static_Boolean_lyodpwkWDWwBfwRIROqddQHCjmXNA_lyodpwkWDWwBfwRIROqddQHCjmXNA_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_hSfKkkvAbPnBebCdiNsZZoBnWpol_Public_Static_UInt32_lyodpwkWDWwBfwRIROqddQHCjmXNA_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ixDpfzDfLmUtZmiLprlLuFmJLhDO_Public_Virtual_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_jJKarhgGhZyiJKyectkiKQGeKrXhA_Public_Virtual_Boolean_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_qXsrjBJyazpcmJdslwpkuAtvRaFi_Public_Static_Boolean_lyodpwkWDWwBfwRIROqddQHCjmXNA_lyodpwkWDWwBfwRIROqddQHCjmXNA_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_rRlfkcbOUCpQAyUnRlZhHmDXBQLS_Public_Virtual_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_urduXBHSXjxbfTzHCNBHPhkQtzqB_Public_Static_lyodpwkWDWwBfwRIROqddQHCjmXNA_UInt32_0;
+
 		static PipeHandle()
 		{
 			// The nested type is looked up by its runtime name inside the outer class, so the

@@ -145,6 +145,14 @@ public class NativeDeviceState : Il2CppSystem.Object
 		}
 	}
 
+	private static readonly System.IntPtr nativeActiveCountFieldPtr;
+	private static readonly System.IntPtr nativeApplySlotMethodPtr;
+	private static readonly System.IntPtr nativeCountActiveSlotsMethodPtr;
+	private static readonly System.IntPtr nativeHasPendingInputMethodPtr;
+	private static readonly System.IntPtr nativeInputValuesFieldPtr;
+	private static readonly System.IntPtr nativeLastUpdateTimeFieldPtr;
+	private static readonly System.IntPtr nativeRawBufferFieldPtr;
+
 	static NativeDeviceState()
 	{
 		Il2CppClassPointerStore<NativeDeviceState>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "OMbRqnQcyUxiyMaEPNUezLvrFxxdA");

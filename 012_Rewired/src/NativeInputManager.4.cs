@@ -12,6 +12,19 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
     {
         public partial class JoystickRecord : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_FrDBUArUEDaXQGDOXhmwFOxBhLKjA;
+            private static readonly System.IntPtr NativeFieldInfoPtr_IXFHLIYjgUNSHIesCBPkpEFZtzWi;
+            private static readonly System.IntPtr NativeFieldInfoPtr_IitSqjccwpbGLGwcRnfjmyfmiyTRA;
+            private static readonly System.IntPtr NativeFieldInfoPtr_TtIkvHFiEFsSWbNjnFhhehmSbCou;
+            private static readonly System.IntPtr NativeFieldInfoPtr_bkGEesBPnWJUXwDmrWGkImrGodNGb;
+            private static readonly System.IntPtr NativeFieldInfoPtr_ghFfgVJpXFPrfuyKCInStvnSSVLn;
+            private static readonly System.IntPtr NativeFieldInfoPtr_nwZNnBGyjqUNPhMNFbeSbWjTtEMr;
+            private static readonly System.IntPtr NativeFieldInfoPtr_tyMkeyfIkwwTqOGwgsDjOASqnQQs;
+            private static readonly System.IntPtr NativeFieldInfoPtr_yRJKRUcarBHepnCZquNqDAQVqIJg;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DZGUIoPofUFLzoxvWQLzVsoMtSZj_Public_Boolean_fCgribDhGBcpAIraAsfLQlKRUJAI_dFjHxvdysNzQjoNwxdNkKBaOqbNgb_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_oHFsEOLkieMJfJZxRRRdWKjMfjeL_Public_Virtual_String_0;
+
             // Constructors.
             static JoystickRecord()
             {

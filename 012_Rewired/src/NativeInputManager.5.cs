@@ -15,6 +15,15 @@ using Rewired.Platforms.Windows;
 public partial class NativeInputManager : PlatformInputManager {
 	public partial class JoystickRecordCollection : Il2CppSystem.Object {
 		public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object {
+			private static readonly System.IntPtr currentMethodPtr;
+			private static readonly System.IntPtr currentObjectMethodPtr;
+			private static readonly System.IntPtr deviceFieldPtr;
+			private static readonly System.IntPtr genericGetEnumeratorMethodPtr;
+			private static readonly System.IntPtr indexFieldPtr;
+			private static readonly System.IntPtr modeFieldPtr;
+			private static readonly System.IntPtr parentFieldPtr;
+			private static readonly System.IntPtr revisionFieldPtr;
+
 			/// <summary>
 			/// Runs once before first use of the type; it resolves every native handle below, so no
 			/// property or method here works until this has succeeded.

@@ -5,6 +5,17 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager {
 	{
 		public partial class JoystickRecord : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_aiBtUApbbsfeLOZGNHBNdfQCBmJk;
+			private static readonly System.IntPtr NativeFieldInfoPtr_bcTPNBikbZfsuDiaoqooTXHgGDas;
+			private static readonly System.IntPtr NativeFieldInfoPtr_fGGOfynneWpRtBhQUdXSDbzAQwhV;
+			private static readonly System.IntPtr NativeFieldInfoPtr_rbkcmIaKncPaCSPceKZuEnmbeOYCb;
+			private static readonly System.IntPtr NativeFieldInfoPtr_veMPHTCjmJPIwbHdxAiktqzcGaRe;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_dMJbjPmsTWoGFEMisaENEMjvHyEz_Public_Virtual_String_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_uWXCocHOOoLpMaCaBtkIorIHYnFaA_Public_Boolean_bJSvlStoicpOUdecHdXJUAQQVdEh_nlRYudPqBSZfgIrHCFRlLHFKmsBl_0;
+			private static readonly System.IntPtr povCountFieldPtr;
+			private static readonly System.IntPtr sliderCountFieldPtr;
+
 			static JoystickRecord()
 			{
 				// Resolves the native class as a nested type of BindingTypes, so BindingTypes' own

@@ -110,6 +110,41 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        private static readonly System.IntPtr CachedFieldPointer1;
+        private static readonly System.IntPtr CachedFieldPointer10;
+        private static readonly System.IntPtr CachedFieldPointer11;
+        private static readonly System.IntPtr CachedFieldPointer12;
+        private static readonly System.IntPtr CachedFieldPointer13;
+        private static readonly System.IntPtr CachedFieldPointer14;
+        private static readonly System.IntPtr CachedFieldPointer15;
+        private static readonly System.IntPtr CachedFieldPointer16;
+        private static readonly System.IntPtr CachedFieldPointer17;
+        private static readonly System.IntPtr CachedFieldPointer18;
+        private static readonly System.IntPtr CachedFieldPointer2;
+        private static readonly System.IntPtr CachedFieldPointer3;
+        private static readonly System.IntPtr CachedFieldPointer4;
+        private static readonly System.IntPtr CachedFieldPointer5;
+        private static readonly System.IntPtr CachedFieldPointer6;
+        private static readonly System.IntPtr CachedFieldPointer7;
+        private static readonly System.IntPtr CachedFieldPointer8;
+        private static readonly System.IntPtr CachedFieldPointer9;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Apply;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Attach;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Dispose_Boolean;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Flush;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetAxisValue;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnDispose;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Refresh;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Reset;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetValue;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Step1;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Step2;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Step3;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ctor_UpdateLoopSetting;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ActiveFlags;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CurrentMap;
+
         static InputBindingSet()
         {
             // The nested class is looked up by its runtime name on the outer class, so this must

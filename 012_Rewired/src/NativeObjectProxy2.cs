@@ -3,7 +3,6 @@ using global::Il2CppInterop.Runtime;
 using global::Il2CppInterop.Runtime.InteropTypes;
 using global::Il2CppInterop.Runtime.InteropTypes.Arrays;
 using global::Il2CppInterop.Runtime.Runtime;
-[assembly: global::System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
 
 // Global classes
 public unsafe class NativeObjectProxy2 : global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase

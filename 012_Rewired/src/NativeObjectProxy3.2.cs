@@ -8,6 +8,17 @@ public partial class NativeObjectProxy3 : Il2CppSystem.Object
 {
 	public partial struct NativeMemberCache
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_BIwuSJCltMDHJGoYdOzfQQDsiten;
+		private static readonly System.IntPtr NativeFieldInfoPtr_RxXJSNzXAFrgeexOMvpKcpYeHPXf;
+		private static readonly System.IntPtr NativeFieldInfoPtr_SGiiWCTtDKVQxjsnaBgPwIlmiviCA;
+		private static readonly System.IntPtr NativeFieldInfoPtr_THsfoxIdloyJTDpDuvjwHLDwILJC;
+		private static readonly System.IntPtr NativeFieldInfoPtr_UjsvKeKYgDhCCpfNAbfYXVrjFoTcA;
+		private static readonly System.IntPtr NativeFieldInfoPtr_kXrGjPVLSgHuRzgnnHeeJajxGykcA;
+		private static readonly System.IntPtr NativeFieldInfoPtr_kYTetoFeLPfyXZEmgABByIkFRqOn;
+		private static readonly System.IntPtr NativeFieldInfoPtr_vhdAmUAhWWbGcqqNhYqqeZyMloEaA;
+		private static readonly System.IntPtr NativeFieldInfoPtr_yfvONgMyrIEnUwCYgzceadFGQzee;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GSGFHuLtHtbidktqBqXqSYcYEtHOA_Public_Void_rIJRZxLgkRBCNCqpKThKKaKKjVed_UInt32_IntPtr_0;
+
 		/// <summary>
 		/// Runs once, before first use of the struct; binds the nested native type and its field
 		/// and method entries by their native names, so a lookup that finds no match leaves the

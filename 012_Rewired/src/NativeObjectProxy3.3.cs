@@ -6,6 +6,16 @@ public partial class NativeObjectProxy3 : Il2CppSystem.Object
 {
     public partial struct PackedStateBlock
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_Channel;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Handler;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Layer;
+        private static readonly System.IntPtr NativeFieldInfoPtr_PositionX;
+        private static readonly System.IntPtr NativeFieldInfoPtr_PositionY;
+        private static readonly System.IntPtr NativeFieldInfoPtr_PositionZ;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Revision;
+        private static readonly System.IntPtr NativeFieldInfoPtr_TimestampTicks;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Weight;
+
         static PackedStateBlock()
         {
             // The nested type is located by name under NativeObjectProxy3's class. Field lookups

@@ -8,6 +8,13 @@ public partial class NativeObjectProxy3 : Il2CppSystem.Object
 {
 	public sealed partial class NativeRecordView : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_MUvvbsDpmTnyuoaXuLHCdfDeantG;
+		private static readonly System.IntPtr NativeFieldInfoPtr_Priority;
+		private static readonly System.IntPtr NativeFieldInfoPtr_cxvLjctZnrNmHbIiSeRHJxQADtIF;
+		private static readonly System.IntPtr NativeFieldInfoPtr_fhyGCkjLPYZdjWuMojEqREOTJlqY;
+		private static readonly System.IntPtr NativeFieldInfoPtr_jMhCfomLojDMkNATrGfecGeqGGWrA;
+		private static readonly System.IntPtr NativeFieldInfoPtr_lpNBHLMmCnDUXCxzWAQEgnUlihDFA;
+
 		static NativeRecordView()
 		{
 			// The outer class pointer must already be resolved, because the nested type is looked

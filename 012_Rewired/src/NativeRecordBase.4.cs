@@ -6,6 +6,11 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
 {
     public partial struct RegionBounds
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_IiiuOHzKygyIZxYJZebIZmkYqmYj;
+        private static readonly System.IntPtr NativeFieldInfoPtr_bBWqlfBohanRwAyowRDRJaGxMLlr;
+        private static readonly System.IntPtr NativeFieldInfoPtr_hVQFlLiWhPmOvOABxXOEToBuHMBsA;
+        private static readonly System.IntPtr NativeFieldInfoPtr_znxlPeiNnAxtXvyjovdHckpaYYKt;
+
         static RegionBounds()
         {
             // The nested type is resolved by name under the parent's native class, so the parent's

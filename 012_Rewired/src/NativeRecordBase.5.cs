@@ -1,5 +1,20 @@
 public abstract partial class NativeRecordBase : Il2CppSystem.Object {
     public sealed partial class NativeHeader : Il2CppSystem.ValueType {
+        private static readonly System.IntPtr ActiveCountFieldInfoPtr;
+        private static readonly System.IntPtr BufferFieldInfoPtr;
+        private static readonly System.IntPtr HeightFieldInfoPtr;
+        private static readonly System.IntPtr IsEnabledFieldInfoPtr;
+        private static readonly System.IntPtr IsLockedFieldInfoPtr;
+        private static readonly System.IntPtr IsVisibleFieldInfoPtr;
+        private static readonly System.IntPtr NativeFieldInfoPtr_HVSjyZYzZwatBuQLIBXctxfzEVJdA;
+        private static readonly System.IntPtr NativeFieldInfoPtr_HYURcHgRBUSUQUKLrAUISbxLFYHh;
+        private static readonly System.IntPtr NativeFieldInfoPtr_MBywqzMfXYQGIOPmmGzdwADEIoYJA;
+        private static readonly System.IntPtr NativeFieldInfoPtr_TrMwjPTNcTmxDWkYGregldUYcJoc;
+        private static readonly System.IntPtr NativeFieldInfoPtr_UziITftdyUmuXAThzYgQIboYbSkV;
+        private static readonly System.IntPtr NativeFieldInfoPtr_YbMEIGEiekKtJawzhnhqZnPPTthtB;
+        private static readonly System.IntPtr NativeFieldInfoPtr_efwsPePlzWPYXJBmpazywqnOFQwF;
+        private static readonly System.IntPtr WidthFieldInfoPtr;
+
         static NativeHeader() {
             // The nested type is resolved through the outer class pointer, so NativeRecordBase's
             // class pointer must be set first. The name must match the runtime's type name

@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 
-public sealed class ProfileRecord : Il2CppSystem.ValueType
+public sealed partial class ProfileRecord : Il2CppSystem.ValueType
 {
 	private unsafe static readonly nint NativeFieldInfoPtr_Payload;
 

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 
-public sealed class ProfileRecord2 : Il2CppSystem.ValueType
+public sealed partial class ProfileRecord2 : Il2CppSystem.ValueType
 {
 	private static readonly IntPtr NativeFieldInfoPtr_Value;
 
