@@ -8,15 +8,8 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Diagnostics;
-using Il2CppSystem.IO;
 using Il2CppSystem.Reflection;
 using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Runtime.InteropServices;
-using Il2CppSystem.Runtime.Versioning;
-using Il2CppSystem.Security;
-using Il2CppSystem.Security.Permissions;
-using Il2CppSystem.Text;
 using Il2CppSystem.Threading;
 
 /// <summary>

@@ -6,7 +6,6 @@ using UnityEngine;
 using Console = System.Console;
 using Object = UnityEngine.Object;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppSystem.IO;
 
 public partial class InteropObject : Il2CppSystem.Object
 {

@@ -9,9 +9,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerUnion;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
 using UnityEngine;
 
 public partial class InteropTypes2 : Il2CppSystem.Object

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
-using Il2CppSystem.IO;
 public partial class NativeStaticFields : Il2CppSystem.Object {
 	/// <summary>
 	/// Every property in this type reads one static field of the native class on each access, and
