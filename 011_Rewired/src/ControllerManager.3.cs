@@ -19,7 +19,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         var ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)controllers);
         // The runtime takes arguments as an array of pointers. The address of the single local
         // stands in for a one-element array, so it must stay in scope until the call returns.
-        var obj = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)&ptr, ref ex);
+        var obj = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)&ptr, out ex);
         // A native exception is only reported through ex. It is rethrown before the result is
         // touched, because the returned object is not valid when ex is set.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -34,7 +34,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr ex = default;
         var ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)controller);
-        var obj = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)&ptr, ref ex);
+        var obj = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)&ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
     }
@@ -44,7 +44,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         var il2CppMethodInfoPointer = (IntPtr)NativeMethodInfoPtr_qbajdxCLSUAEtQnoOdUHUwDfDwezA_Public_Controller_0;
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // A zero return maps to null. Otherwise the pool supplies the managed wrapper for that
         // native address.
@@ -56,7 +56,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         var il2CppMethodInfoPointer = (IntPtr)MethodInfoStoreGeneric_qbajdxCLSUAEtQnoOdUHUwDfDwezA_Public___0<T>.Pointer;
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The generic conversion is used because T is only known at the call site. It decides how
         // the returned pointer becomes a T.
@@ -68,7 +68,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         var il2CppMethodInfoPointer = (IntPtr)NativeMethodInfoPtr_ObiwaVgDhSNmndXleqemKTjXOpjx_Public_ControllerType_0;
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr ex = default;
-        var obj = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+        var obj = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The enum comes back boxed like any value type and is read at its own type from the
         // unboxed payload.
@@ -83,7 +83,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         var ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)handler);
         // The method returns void, so the invoke result is ignored and only the exception slot is
         // checked.
-        IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)&ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)&ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -95,7 +95,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         // Removal passes the handler through the same pointer path as subscription. Only a wrapper
         // for the same native delegate can match the one added.
         var ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)handler);
-        IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)&ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)&ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -104,7 +104,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         var il2CppMethodInfoPointer = (IntPtr)NativeMethodInfoPtr_EhqyyPcuwtiaDNRWhqILCoSiIxLe_Public_Void_0;
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr ex = default;
-        IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -113,7 +113,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         var il2CppMethodInfoPointer = (IntPtr)NativeMethodInfoPtr_nAjiPDqasLbFMCUrVTlOlwnkmDwRA_Private_Void_0;
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr ex = default;
-        IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -122,7 +122,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         var il2CppMethodInfoPointer = (IntPtr)MethodInfoStoreGeneric_sxYJJKIyPBGrmIsSBDqqrDFuwzxI_Public_IList_1___0<T>.Pointer;
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // A zero return maps to null. Otherwise the native list is wrapped, not copied.
         return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<T>>(intPtr);
@@ -135,7 +135,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
             var il2CppMethodInfoPointer = (IntPtr)NativeMethodInfoPtr_EZNoFXeYpgapPjNiuownnLCxKWkQ_Private_get_Int32_0;
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr ex = default;
-            var obj = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+            var obj = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The count is boxed by the runtime and read back as a 32-bit int.
             return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -148,7 +148,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr ex = default;
         var ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)behaviors);
-        IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)&ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)&ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -158,7 +158,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr ex = default;
         var ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bridgedController);
-        IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)&ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)&ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -167,7 +167,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         var il2CppMethodInfoPointer = (IntPtr)NativeMethodInfoPtr_FjnxammmdREBUKABoUPjTtqtQpOm_Private_Void_0;
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr ex = default;
-        IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -177,7 +177,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr ex = default;
         var ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customController);
-        var obj = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)&ptr, ref ex);
+        var obj = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)&ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
     }
@@ -188,7 +188,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr ex = default;
         var ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)customController);
-        var obj = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)&ptr, ref ex);
+        var obj = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)&ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
     }
@@ -198,7 +198,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         var il2CppMethodInfoPointer = (IntPtr)NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr ex = default;
-        IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -206,12 +206,12 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
     /// This overrides the managed Finalize and forwards to the native method rather than running
     /// managed cleanup, so it throws if the wrapper no longer has a native object.
     /// </summary>
-    public override unsafe void Finalize()
+    public new unsafe void Finalize()
     {
         var il2CppMethodInfoPointer = (IntPtr)NativeMethodInfoPtr_uZAymSTlFQSseiVLRaXqGOemRAqi_Protected_Virtual_Void_0;
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr ex = default;
-        IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

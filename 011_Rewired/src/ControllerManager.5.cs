@@ -155,7 +155,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
-			IL2CPP.il2cpp_runtime_invoke(ControllerManager.BehaviorCollection.ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ControllerManager.BehaviorCollection.ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// A native exception raised by the constructor is stored in exc and rethrown here as a
 			// managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -110,7 +110,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			IntPtr intPtr = default(IntPtr);
 			// The exception slot starts at zero and stays zero unless the native call throws.
-			IL2CPP.il2cpp_runtime_invoke(ControllerManager.CustomControllerEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ControllerManager.CustomControllerEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			// Any native exception surfaces as a managed one; otherwise Dispose returns with no
 			// value.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -122,7 +122,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			IntPtr intPtr = default(IntPtr);
 			// The method takes no arguments, so the argument array is null.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerManager.CustomControllerEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerManager.CustomControllerEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			// A native exception is rethrown here before the result pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed bool, so it is unboxed before reading. This runs
@@ -139,7 +139,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				// The typed current value comes from its own native method, separate from
 				// CurrentObject.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerManager.CustomControllerEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_CustomController__get_Current_Private_Virtual_Final_New_get_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerManager.CustomControllerEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_CustomController__get_Current_Private_Virtual_Final_New_get_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				// A zero result means no current controller and maps to null. Otherwise the pool
@@ -154,7 +154,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			IntPtr intPtr = default(IntPtr);
 			// Reset is invoked natively as is; the wrapper adds no state of its own to clear.
-			IL2CPP.il2cpp_runtime_invoke(ControllerManager.CustomControllerEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ControllerManager.CustomControllerEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -167,7 +167,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				// The untyped current value goes through the non-generic interface method. It can
 				// return the same object as CurrentController, typed only as an object.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerManager.CustomControllerEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerManager.CustomControllerEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				// A zero result maps to null, as in CurrentController.
@@ -182,7 +182,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// The enumerator can hand out an enumerator for its own sequence. What comes back is
 			// whatever native object the call returns, wrapped, or null for zero.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerManager.CustomControllerEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_CustomController__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerManager.CustomControllerEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_CustomController__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<CustomController>>(intPtr3);
@@ -194,7 +194,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			IntPtr intPtr = default(IntPtr);
 			// The non-generic form of the call above, wrapped as the non-generic interface.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerManager.CustomControllerEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerManager.CustomControllerEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);

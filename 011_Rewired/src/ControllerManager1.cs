@@ -20,7 +20,7 @@ public sealed partial class ControllerManager : Object
         // native exception object here.
         System.IntPtr intPtr2 = default;
         // The native method takes no parameters, so a null argument array is passed.
-        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hszvLtallVxXnkvxNNZhSnmBlSUK_Public_Il2CppReferenceArray_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hszvLtallVxXnkvxNNZhSnmBlSUK_Public_Il2CppReferenceArray_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
         // Must run before the return value is used, because when the native method threw, the
         // returned pointer carries no result.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -34,7 +34,7 @@ public sealed partial class ControllerManager : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr2 = default;
-        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WXwGlZGfdUXsJZLhMUtUDFTSvKkT_Public_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WXwGlZGfdUXsJZLhMUtUDFTSvKkT_Public_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         return (intPtr != (System.IntPtr)0) ? Il2CppObjectPool.Get<Il2CppStringArray>(intPtr) : null;
     }
@@ -51,7 +51,7 @@ public sealed partial class ControllerManager : Object
         // as a zero pointer, so the null case is decided by the native method.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(customController);
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DcbCXqOmXsnsmdQajNszWyAXQPE_Public_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DcbCXqOmXsnsmdQajNszWyAXQPE_Public_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native bool comes back boxed. Unboxing yields a pointer to its payload, which is
         // read here as a one-byte bool.
@@ -67,7 +67,7 @@ public sealed partial class ControllerManager : Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(name);
         System.IntPtr intPtr2 = default;
-        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qMyiVCtfZnXuUNBaEtPjRTkSChRp_Public_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qMyiVCtfZnXuUNBaEtPjRTkSChRp_Public_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         // A zero result is returned as null rather than raised, so callers must check for null.
         return (intPtr != (System.IntPtr)0) ? Il2CppObjectPool.Get<CustomController>(intPtr) : null;
@@ -81,7 +81,7 @@ public sealed partial class ControllerManager : Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(tag);
         System.IntPtr intPtr2 = default;
-        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RcSDpQQGYsvYHqCqcsTBwbyuJOIr_Public_IEnumerable_1_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RcSDpQQGYsvYHqCqcsTBwbyuJOIr_Public_IEnumerable_1_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         // Null when the native method returns null. Otherwise the result is a wrapper over the
         // native enumerable, so enumerating it calls into native code.
@@ -95,7 +95,7 @@ public sealed partial class ControllerManager : Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr2 = default;
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OAtZYcMaEAJgiNiMxQWSblkOZoTh_Public_get_IList_1_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OAtZYcMaEAJgiNiMxQWSblkOZoTh_Public_get_IList_1_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             // The returned wrapper stands for the native list object the getter hands back. It is
             // null when that getter returns null.
@@ -110,7 +110,7 @@ public sealed partial class ControllerManager : Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr2 = default;
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nrLCPAbDnoGGMJjTkSfHNjjvMBHZA_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nrLCPAbDnoGGMJjTkSfHNjjvMBHZA_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             // The Int32 comes back boxed, and unboxing reads its four-byte payload.
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -124,7 +124,7 @@ public sealed partial class ControllerManager : Object
         System.IntPtr intPtr2 = default;
         // Each of these state queries takes no arguments and only reports a native bool. The
         // exception check still has to precede the unbox.
-        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jDbcsByroFcTTCTXrpxzigtVgbBMA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jDbcsByroFcTTCTXrpxzigtVgbBMA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -134,7 +134,7 @@ public sealed partial class ControllerManager : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr2 = default;
-        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QSkwMmOZyprGmmqodJawrLwbRfsS_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QSkwMmOZyprGmmqodJawrLwbRfsS_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -144,7 +144,7 @@ public sealed partial class ControllerManager : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr2 = default;
-        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ngGlmLVdXNakZiVEfteEWpftMxzFA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ngGlmLVdXNakZiVEfteEWpftMxzFA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -154,7 +154,7 @@ public sealed partial class ControllerManager : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr2 = default;
-        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yogEiEJwZwAXlGaITrHiAnxXLULAb_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yogEiEJwZwAXlGaITrHiAnxXLULAb_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -164,7 +164,7 @@ public sealed partial class ControllerManager : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr2 = default;
-        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZNKCUueLjwpCqcbpeCSULILDpYgbc_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZNKCUueLjwpCqcbpeCSULILDpYgbc_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -181,7 +181,7 @@ public sealed partial class ControllerManager : Object
         // The method info comes from a static generic holder closed over T, so each controller
         // type used here resolves its own native instantiation. Calling with a new T reaches a
         // different native method than an earlier T did.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_wESILWBsLlgkoGGohUWGXmUsrKgFc_Private_Boolean_IList_1___0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_wESILWBsLlgkoGGohUWGXmUsrKgFc_Private_Boolean_IList_1___0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -194,7 +194,7 @@ public sealed partial class ControllerManager : Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
         // Same marshalling as ContainsCustomController: a null controller reaches native code as a
         // zero pointer.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WntYgcoqrrfiqJuHmkhKQdkpEhWjb_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WntYgcoqrrfiqJuHmkhKQdkpEhWjb_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -208,7 +208,7 @@ public sealed partial class ControllerManager : Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(controllers);
         // Resolved per T like ContainsAllControllers, so each closed type has its own method info
         // pointer.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UkNavUaPrdZjEQBTWkBAIzecHJVGB_Private_Boolean_IList_1___0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UkNavUaPrdZjEQBTWkBAIzecHJVGB_Private_Boolean_IList_1___0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -219,7 +219,7 @@ public sealed partial class ControllerManager : Object
         System.IntPtr intPtr = default;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EwlVyJGpnwnPSIkVcvOPYkvaHFyt_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EwlVyJGpnwnPSIkVcvOPYkvaHFyt_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -233,7 +233,7 @@ public sealed partial class ControllerManager : Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(controllers);
         // Resolved per T like ContainsAllControllers. The list is passed as one pointer and is not
         // copied element by element here.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_reNQEcgcZloJlApsIUGDDllzIXZf_Private_Boolean_IList_1___0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_reNQEcgcZloJlApsIUGDDllzIXZf_Private_Boolean_IList_1___0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -244,7 +244,7 @@ public sealed partial class ControllerManager : Object
         System.IntPtr intPtr = default;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EwLdTQtAkpjlFkmKpATOmfURcXkR_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EwLdTQtAkpjlFkmKpATOmfURcXkR_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -257,7 +257,7 @@ public sealed partial class ControllerManager : Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(controllers);
         // Resolved per T like ContainsAllControllers, with the same null and exception handling.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UZnfIPkXRGFrbePkppIOnQwUEvzz_Private_Boolean_IList_1___0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UZnfIPkXRGFrbePkppIOnQwUEvzz_Private_Boolean_IList_1___0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -268,7 +268,7 @@ public sealed partial class ControllerManager : Object
         System.IntPtr intPtr = default;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eXIIIjlExgGOiOjxyxmonKhYhcuCA_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eXIIIjlExgGOiOjxyxmonKhYhcuCA_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }

@@ -42,7 +42,7 @@ public class ControllerProfile : Il2CppSystem.Object
 		System.IntPtr ptr = default(System.IntPtr);
 		// A native exception is returned through ptr instead of being thrown, and the next line
 		// turns it into a managed exception.
-		IL2CPP.il2cpp_runtime_invoke(ControllerProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(ControllerProfile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

@@ -54,7 +54,7 @@ public class ControllerState : Il2CppSystem.Object
         var VirtualMethodPointer = default(IntPtr);
         // The invoke fills VirtualMethodPointer with any native exception. The next line rethrows
         // it as a managed exception.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, ref VirtualMethodPointer);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, out VirtualMethodPointer);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VirtualMethodPointer);
     }
 
@@ -64,7 +64,7 @@ public class ControllerState : Il2CppSystem.Object
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var VirtualMethodPointer = default(IntPtr);
         // Refresh takes no arguments, so the argument pointer is left at default.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, ref VirtualMethodPointer);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, out VirtualMethodPointer);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VirtualMethodPointer);
     }
 

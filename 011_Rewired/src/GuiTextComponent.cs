@@ -55,7 +55,7 @@ public sealed class GuiTextComponent : Il2CppSystem.Object
 		ptr[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)text);
 		// Any native exception is returned through exception rather than thrown across the native
 		// boundary.
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GuiTextComponent.NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_GUIText_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GuiTextComponent.NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_GUIText_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exception);
 		// This must follow the invoke directly, so a native failure surfaces here as a managed
 		// exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -69,7 +69,7 @@ public sealed class GuiTextComponent : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		// The native method takes no parameters, so no argument array is passed.
 		void** ptr = null;
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GuiTextComponent.NativeMethodInfoPtr_Start_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GuiTextComponent.NativeMethodInfoPtr_Start_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -80,7 +80,7 @@ public sealed class GuiTextComponent : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		IntPtr exception = default(IntPtr);
 		void** ptr = null;
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GuiTextComponent.NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GuiTextComponent.NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -91,7 +91,7 @@ public sealed class GuiTextComponent : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		IntPtr exception = default(IntPtr);
 		void** ptr = null;
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GuiTextComponent.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GuiTextComponent.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -106,7 +106,7 @@ public sealed class GuiTextComponent : Il2CppSystem.Object
 		// Each call builds a new native string from label.
 		ptr[0] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(label);
 		ptr[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)source);
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GuiTextComponent.NativeMethodInfoPtr_BindLabel_Private_Void_String_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GuiTextComponent.NativeMethodInfoPtr_BindLabel_Private_Void_String_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -116,7 +116,7 @@ public sealed class GuiTextComponent : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void** ptr = null;
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GuiTextComponent.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GuiTextComponent.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -57,7 +57,7 @@ public struct HKSyiUyhjKGSDZMzCjLuEUlpxdwj
 			IntPtr* intPtr = null;
 			// This is a static getter with no arguments, so the instance is IntPtr.Zero and the
 			// argument array is null.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default, IntPtr.Zero, (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default, IntPtr.Zero, (void**)intPtr, out exc);
 			// A native exception becomes a managed throw here, before the result is unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result comes back boxed, and its 16 bytes are copied out by value.

@@ -180,7 +180,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object {
             // Each of these methods takes no arguments, so a null argument array is passed to the
             // invoke.
             void** param = null;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.InputBehaviorBridge.NativeMethodInfoPtr_IsRunning_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.InputBehaviorBridge.NativeMethodInfoPtr_IsRunning_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             // A managed exception thrown in native code comes back through the exc out value and
             // is rethrown here. Without this check the failure would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -195,7 +195,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
             void** param = null;
-            IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.InputBehaviorBridge.NativeMethodInfoPtr_Refresh_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.InputBehaviorBridge.NativeMethodInfoPtr_Refresh_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -205,7 +205,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
             void** param = null;
-            IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.InputBehaviorBridge.NativeMethodInfoPtr_Apply_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.InputBehaviorBridge.NativeMethodInfoPtr_Apply_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

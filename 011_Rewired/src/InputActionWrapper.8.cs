@@ -143,7 +143,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				// The call takes no arguments, so the argument array is null. A native exception
 				// is reported through the last parameter instead of being thrown.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.nativeMethodInfoPtrGetCurrentSetting, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.nativeMethodInfoPtrGetCurrentSetting, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				// This turns a native exception reported by the call into a managed one before the
 				// return value is used.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -158,7 +158,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			// The routine returns nothing, so only the exception out-value is checked afterwards.
-			IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.nativeMethodInfoPtrApplyUpdateLoop, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.nativeMethodInfoPtrApplyUpdateLoop, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -14,7 +14,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
         nint* args = stackalloc nint[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)configVars);
         // Static methods are invoked with a zero instance pointer.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyConfigVars_Internal_Static_Void_ConfigVars_0, (nint)0, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyConfigVars_Internal_Static_Void_ConfigVars_0, (nint)0, (void**)args, out exception);
         // Turns a native exception into a managed throw; without it a native failure would go
         // unnoticed here.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -26,7 +26,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
     {
         nint exception = default;
         // No parameters, so a null argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetStatics_Internal_Static_Void_0, (nint)0, (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetStatics_Internal_Static_Void_0, (nint)0, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -193,7 +193,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
         // rather than the one the static calls use for their argument.
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
-        nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, (void**)null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, (void**)null, out exception);
         // This must run before the result is returned. If the native call threw, the result is not
         // a usable object, and InvokeAndUnbox would unbox it anyway.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -230,7 +230,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 		IntPtr value = default(IntPtr);
 		void** args = null;
 		// The constructor is invoked with no arguments, and its return value is not used.
-		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 		// A native constructor exception is rethrown here as a managed exception, after the object
 		// has already been allocated.
 		Il2CppException.RaiseExceptionIfNecessary(value);
@@ -248,7 +248,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 		void** args = null;
 		// Invoked on this instance's native pointer. The result pointer is unused because the
 		// method returns void.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.NativeMethodInfoPtr_Refresh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.NativeMethodInfoPtr_Refresh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 	/// <summary>
@@ -268,7 +268,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(handler);
 		// The exception slot is passed by reference. It stays zero unless the native method
 		// throws.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.NativeMethodInfoPtr_Subscribe_Public_Void_Action_1_InputActionEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.NativeMethodInfoPtr_Subscribe_Public_Void_Action_1_InputActionEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 	/// <summary>
@@ -281,7 +281,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
 		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 	/// <summary>
@@ -294,7 +294,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
 		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.NativeMethodInfoPtr_Shutdown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.NativeMethodInfoPtr_Shutdown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 	/// <summary>
@@ -476,7 +476,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 			IntPtr value = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.ActionHandlerEntry.NativeMethodInfoPtr_InvokeWithArgs_Private_Void_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.ActionHandlerEntry.NativeMethodInfoPtr_InvokeWithArgs_Private_Void_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		/// <summary>
@@ -574,7 +574,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 		{
 			IntPtr value = default(IntPtr);
 			void** args = null;
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.EntryQueryCache.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.EntryQueryCache.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		/// <summary>
@@ -588,7 +588,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.EntryQueryCache.NativeMethodInfoPtr_GetEntries_Internal_AList_1_ActionHandlerEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.EntryQueryCache.NativeMethodInfoPtr_GetEntries_Internal_AList_1_ActionHandlerEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			// Must run before the result is wrapped. When the call throws, the result pointer
 			// carries no list.
 			Il2CppException.RaiseExceptionIfNecessary(value);
@@ -684,7 +684,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 		{
 			IntPtr value = default(IntPtr);
 			void** args = null;
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.EntryMatcher.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.EntryMatcher.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		/// <summary>
@@ -698,7 +698,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 			IntPtr value = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(entry);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.EntryMatcher.NativeMethodInfoPtr_Matches_Internal_Boolean_ActionHandlerEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.EntryMatcher.NativeMethodInfoPtr_Matches_Internal_Boolean_ActionHandlerEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			// This check must come before the unbox below. When the native method throws, the
 			// returned pointer carries no result, so reading it first would dereference a value
 			// that was never set.
@@ -804,7 +804,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 		{
 			IntPtr value = default(IntPtr);
 			void** args = null;
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.EventRule.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.EventRule.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		/// <summary>
@@ -818,7 +818,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 			IntPtr value = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(entry);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.EventRule.NativeMethodInfoPtr_Evaluate_Internal_Boolean_ActionHandlerEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.EventRule.NativeMethodInfoPtr_Evaluate_Internal_Boolean_ActionHandlerEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(bool*)((ulong)IL2CPP.il2cpp_object_unbox(intPtr));
 		}
@@ -914,7 +914,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 		{
 			IntPtr value = default(IntPtr);
 			void** args = null;
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.ScopedListener.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.ScopedListener.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		/// <summary>
@@ -929,7 +929,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 			IntPtr value = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(entry);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.ScopedListener.NativeMethodInfoPtr_IsAccepted_Internal_Boolean_ActionHandlerEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.ScopedListener.NativeMethodInfoPtr_IsAccepted_Internal_Boolean_ActionHandlerEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(bool*)((ulong)IL2CPP.il2cpp_object_unbox(intPtr));
 		}
@@ -1026,7 +1026,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 		{
 			IntPtr value = default(IntPtr);
 			void** args = null;
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.DispatchSelector.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.DispatchSelector.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		/// <summary>
@@ -1041,7 +1041,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 			IntPtr value = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(entry);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.DispatchSelector.NativeMethodInfoPtr_Qualifies_Internal_Boolean_ActionHandlerEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.DispatchSelector.NativeMethodInfoPtr_Qualifies_Internal_Boolean_ActionHandlerEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(bool*)((ulong)IL2CPP.il2cpp_object_unbox(intPtr));
 		}
@@ -1151,7 +1151,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 		{
 			IntPtr value = default(IntPtr);
 			void** args = null;
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.NotifyGuard.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.NotifyGuard.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		/// <summary>
@@ -1165,7 +1165,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 			IntPtr value = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(entry);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.NotifyGuard.NativeMethodInfoPtr_Allows_Internal_Boolean_ActionHandlerEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.NotifyGuard.NativeMethodInfoPtr_Allows_Internal_Boolean_ActionHandlerEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(bool*)((ulong)IL2CPP.il2cpp_object_unbox(intPtr));
 		}
@@ -1292,7 +1292,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 		{
 			IntPtr value = default(IntPtr);
 			void** args = null;
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.TriggerChecker.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.TriggerChecker.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		/// <summary>
@@ -1307,7 +1307,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 			IntPtr value = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(entry);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.TriggerChecker.NativeMethodInfoPtr_Checks_Internal_Boolean_ActionHandlerEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.TriggerChecker.NativeMethodInfoPtr_Checks_Internal_Boolean_ActionHandlerEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(bool*)((ulong)IL2CPP.il2cpp_object_unbox(intPtr));
 		}
@@ -1417,7 +1417,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 		{
 			IntPtr value = default(IntPtr);
 			void** args = null;
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.PhaseVerifier.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.PhaseVerifier.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		/// <summary>
@@ -1432,7 +1432,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 			IntPtr value = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(entry);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.PhaseVerifier.NativeMethodInfoPtr_Verifies_Internal_Boolean_ActionHandlerEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.PhaseVerifier.NativeMethodInfoPtr_Verifies_Internal_Boolean_ActionHandlerEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(bool*)((ulong)IL2CPP.il2cpp_object_unbox(intPtr));
 		}
@@ -1542,7 +1542,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 		{
 			IntPtr value = default(IntPtr);
 			void** args = null;
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.SubscriberAdmission.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.SubscriberAdmission.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		/// <summary>
@@ -1557,7 +1557,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 			IntPtr value = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(entry);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.SubscriberAdmission.NativeMethodInfoPtr_Admits_Internal_Boolean_ActionHandlerEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEventRegistry.SubscriberAdmission.NativeMethodInfoPtr_Admits_Internal_Boolean_ActionHandlerEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// Reads the one-byte bool out of the boxed return value.
 			return *(bool*)((ulong)IL2CPP.il2cpp_object_unbox(intPtr));

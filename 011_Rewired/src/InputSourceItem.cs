@@ -36,7 +36,7 @@ public class InputSourceItem : Il2CppSystem.Object {
         // object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(InputSourceItem.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(InputSourceItem.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Turns an exception thrown inside the native method into a managed one, so callers can
         // catch it as usual.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -49,7 +49,7 @@ public class InputSourceItem : Il2CppSystem.Object {
         IntPtr exception = IntPtr.Zero;
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(source);
-        IL2CPP.il2cpp_runtime_invoke(InputSourceItem.NativeMethodInfoPtr_CopyFrom_Public_Void_InputSourceItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(InputSourceItem.NativeMethodInfoPtr_CopyFrom_Public_Void_InputSourceItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -60,7 +60,7 @@ public class InputSourceItem : Il2CppSystem.Object {
         IntPtr exception = IntPtr.Zero;
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(state);
-        IL2CPP.il2cpp_runtime_invoke(InputSourceItem.NativeMethodInfoPtr_ApplyState_Public_Void_SharedInputState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(InputSourceItem.NativeMethodInfoPtr_ApplyState_Public_Void_SharedInputState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -68,7 +68,7 @@ public class InputSourceItem : Il2CppSystem.Object {
     [CallerCount(2343)]
     public unsafe InputSourceItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputSourceItem>.NativeClassPtr)) {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(InputSourceItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(InputSourceItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -124,7 +124,7 @@ public class ItemRegistry<T> : Il2CppSystem.Object where T : class
         IntPtr exception = IntPtr.Zero;
         // A native exception is not thrown across the runtime boundary; it comes back in the out
         // pointer and is rethrown as a managed exception on the next line.
-        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(target), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(target), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -140,7 +140,7 @@ public class ItemRegistry<T> : Il2CppSystem.Object where T : class
         // what that means.
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(slot);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, targetPtr, (void**)arguments, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, targetPtr, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The runtime returns value-type results boxed, so the bool is read from the box body.
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);

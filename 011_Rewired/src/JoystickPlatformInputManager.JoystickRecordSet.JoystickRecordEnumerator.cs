@@ -60,7 +60,7 @@ public partial class JoystickPlatformInputManager : Rewired.PlatformInputManager
                 IntPtr exception = default;
                 // The native method takes no arguments, so the argument array is a null pointer.
                 void** PARAMS = (void**)System.IntPtr.Zero.ToPointer();
-                IntPtr it = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), PARAMS, ref exception);
+                IntPtr it = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), PARAMS, out exception);
                 // Turns any exception raised on the native side into a managed exception. Without
                 // this, a native failure would pass silently and the caller would carry on.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -75,7 +75,7 @@ public partial class JoystickPlatformInputManager : Rewired.PlatformInputManager
                 void** PARAMS = (void**)System.IntPtr.Zero.ToPointer();
                 // MoveNext returns a boxed bool. The result is unboxed straight from the returned
                 // pointer, so a null return here would be read through a null pointer.
-                IntPtr it = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), PARAMS, ref exception);
+                IntPtr it = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), PARAMS, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(it);
             }
@@ -91,7 +91,7 @@ public partial class JoystickPlatformInputManager : Rewired.PlatformInputManager
                     // Reads the current record through the native generic Current. Before the
                     // first MoveNext, or after it returns false, the result depends on the native
                     // implementation.
-                    IntPtr it = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_sxsoscmiHSwMqDKjHvDZFcviuKSQ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), PARAMS, ref exception);
+                    IntPtr it = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_sxsoscmiHSwMqDKjHvDZFcviuKSQ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), PARAMS, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     IntPtr object_001 = it;
                     JoystickPlatformInputManager.JoystickRecordSet.JoystickRecord optr___Cast;
@@ -113,7 +113,7 @@ public partial class JoystickPlatformInputManager : Rewired.PlatformInputManager
                 void** PARAMS = (void**)System.IntPtr.Zero.ToPointer();
                 // Reset runs entirely on the native side. Any exception it raises, for example if
                 // resetting is not supported, comes back through the check below.
-                IntPtr it = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), PARAMS, ref exception);
+                IntPtr it = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), PARAMS, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             public unsafe Il2CppSystem.Object CurrentItem
@@ -127,7 +127,7 @@ public partial class JoystickPlatformInputManager : Rewired.PlatformInputManager
                     void** PARAMS = (void**)System.IntPtr.Zero.ToPointer();
                     // This is the non-generic Current. It returns the same record typed as
                     // Il2CppSystem.Object, for callers that only have IEnumerator.
-                    IntPtr it = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), PARAMS, ref exception);
+                    IntPtr it = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), PARAMS, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     IntPtr object_001 = it;
                     Il2CppSystem.Object optr___Cast;
@@ -148,7 +148,7 @@ public partial class JoystickPlatformInputManager : Rewired.PlatformInputManager
                 // Calls the enumerator's own GetEnumerator. Whether this returns the same native
                 // object or a new one is decided natively; if it is the same object, its position
                 // is shared with this one.
-                IntPtr it = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_sxsoscmiHSwMqDKjHvDZFcviuKSQ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), PARAMS, ref exception);
+                IntPtr it = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_sxsoscmiHSwMqDKjHvDZFcviuKSQ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), PARAMS, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr object_001 = it;
                 Il2CppSystem.Collections.Generic.IEnumerator<JoystickRecordSet.JoystickRecord> optr___Cast;
@@ -165,7 +165,7 @@ public partial class JoystickPlatformInputManager : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 void** PARAMS = (void**)System.IntPtr.Zero.ToPointer();
-                IntPtr it = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), PARAMS, ref exception);
+                IntPtr it = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), PARAMS, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr object_001 = it;
                 Il2CppSystem.Collections.IEnumerator optr___Cast;

@@ -24,7 +24,7 @@ public partial class JoystickPlatformInputManager : PlatformInputManager
 			// The method is resolved against the object's runtime class rather than called
 			// directly, so an override in a native subclass is the one that runs, matching the C#
 			// override semantics of this property.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			// A native exception is reported only through exc; this check must come before the
 			// result is used, because on failure the returned pointer is not a valid boxed value.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -49,7 +49,7 @@ public partial class JoystickPlatformInputManager : PlatformInputManager
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
 			// Virtual dispatch as in deviceCount; the getter takes no arguments.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The raw pointer is copied before the null test; both names refer to the same value.
 			IntPtr intPtr3 = intPtr2;

@@ -25,7 +25,7 @@ public class Localizable : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 		void** obj = null;
 		// The virtual lookup dispatches to the object's own override of the abstract method; it
 		// takes no arguments, so the argument array stays null.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Localize_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Localize_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		// Rethrows any native exception captured in exc as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -53,7 +53,7 @@ public sealed unsafe class LocalizationContext : LocalizationSource
             // never invoked on a null instance.
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalizedText, ptr, (void**)null, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalizedText, ptr, (void**)null, out exc);
             // A native exception comes back through exc and is rethrown as a managed exception
             // here, before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -71,7 +71,7 @@ public sealed unsafe class LocalizationContext : LocalizationSource
         {
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceInfo, ptr, (void**)null, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceInfo, ptr, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A null native result maps to null rather than to an empty wrapper.
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Internal.Localization.DeviceLocalizationInfo>(__result);

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public class LocalizationContext2 : Il2CppSystem.Object
+public partial class LocalizationContext2 : Il2CppSystem.Object
 {
 	static LocalizationContext2()
 	{

@@ -43,7 +43,7 @@ public sealed class LocalizationProxy : ProxyBase
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Owner, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Owner, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 // Any native exception recorded in exc is rethrown here as a managed exception
                 // before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -64,7 +64,7 @@ public sealed class LocalizationProxy : ProxyBase
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayName, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayName, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native string is converted into a new managed string on every call.
                 return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -80,7 +80,7 @@ public sealed class LocalizationProxy : ProxyBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Localization, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Localization, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Goes through the native getter rather than the LocalizationInfo field, so any logic
             // in that getter applies; a zero result gives null.
@@ -100,7 +100,7 @@ public sealed class LocalizationProxy : ProxyBase
             // parameter.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native method returns a boxed bool, so the result pointer must be unboxed before
             // reading; this assumes the call never returns a null box.

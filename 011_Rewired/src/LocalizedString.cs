@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public class LocalizedString : Il2CppSystem.Object
+public partial class LocalizedString : Il2CppSystem.Object
 {
 	static LocalizedString()
 	{

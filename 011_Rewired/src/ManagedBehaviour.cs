@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public class ManagedBehaviour : Il2CppSystem.Object
+public partial class ManagedBehaviour : Il2CppSystem.Object
 {
 	static ManagedBehaviour()
 	{

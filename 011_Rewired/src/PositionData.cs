@@ -40,7 +40,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
                 IntPtr arg = default;
                 // A null argument array, since the native method takes no parameters.
                 IntPtr* intPtr = (IntPtr*) 0;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.PositionData.NativeMethodInfoPtr_eHqciSCBllbYTLyucfubBKvJfvIHA_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref arg);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.PositionData.NativeMethodInfoPtr_eHqciSCBllbYTLyucfubBKvJfvIHA_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out arg);
                 // arg receives any native exception, which is rethrown here as a managed
                 // exception.
                 Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -52,7 +52,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr arg = default;
                 IntPtr* intPtr = (IntPtr*) 0;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.PositionData.NativeMethodInfoPtr_bGhvcnkOMWAxeXBMFhPQcBmQkoPzA_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref arg);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.PositionData.NativeMethodInfoPtr_bGhvcnkOMWAxeXBMFhPQcBmQkoPzA_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
             }
             
@@ -62,7 +62,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             {
                 IntPtr arg = default;
                 IntPtr* intPtr = (IntPtr*) 0;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.PositionData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref arg);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.PositionData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
             }
             

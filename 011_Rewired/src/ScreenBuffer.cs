@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public class ScreenBuffer : Il2CppSystem.Object
+public partial class ScreenBuffer : Il2CppSystem.Object
 {
 	static ScreenBuffer()
 	{

@@ -57,7 +57,7 @@ public class ScreenBufferGroup : Il2CppSystem.Object
     // Runs the native four-argument constructor on the object allocated by the chained this(...)
     // call; the array slots must stay in parameter order, since the native side binds them by
     // position.
-    IL2CPP.il2cpp_runtime_invoke(ScreenBufferGroup.NativeMethodInfoPtr__ctor_Public_Void_4, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(ScreenBufferGroup.NativeMethodInfoPtr__ctor_Public_Void_4, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, out exc);
     // A managed exception thrown inside the native constructor comes back only through exc, so
     // skipping this check would leave a half-built object looking valid.
     Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -64,7 +64,7 @@ public class SharedInputState : Il2CppSystem.Object
 		// Receives any native exception raised by the constructor, instead of it propagating
 		// across the boundary.
 		IntPtr intPtr2 = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SharedInputState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SharedInputState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 		// Rethrows a native failure as a managed exception; skipping this would leave a half-built
 		// object looking valid.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);

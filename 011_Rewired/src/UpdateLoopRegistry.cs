@@ -95,7 +95,7 @@ public class UpdateLoopRegistry : Il2CppSystem.Object
       IntPtr exception = IntPtr.Zero;
       // A static method has no instance, so the instance pointer is zero. With no parameters, the
       // argument array is null.
-      IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.NativeMethodInfoPtr_ResetAll_Public_Static_Void_0, IntPtr.Zero, (void**) null, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.NativeMethodInfoPtr_ResetAll_Public_Static_Void_0, IntPtr.Zero, (void**) null, out exception);
       // Turns an exception raised inside the native call into a managed one. It has to follow
       // every invoke, because the exception only lands in the local, and without this check a
       // native failure would go unnoticed.
@@ -112,7 +112,7 @@ public class UpdateLoopRegistry : Il2CppSystem.Object
       // invoke reads it.
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) registry);
-      IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.NativeMethodInfoPtr_Register_Private_Static_Void_UpdateLoopRegistry_0, IntPtr.Zero, (void**) args, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.NativeMethodInfoPtr_Register_Private_Static_Void_UpdateLoopRegistry_0, IntPtr.Zero, (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -122,7 +122,7 @@ public class UpdateLoopRegistry : Il2CppSystem.Object
     {
       IntPtr exception = IntPtr.Zero;
       // Static call: the instance pointer is zero, and the count comes back boxed.
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.NativeMethodInfoPtr_GetInstanceCount_Private_Static_Int32_0, IntPtr.Zero, (void**) null, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.NativeMethodInfoPtr_GetInstanceCount_Private_Static_Int32_0, IntPtr.Zero, (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // The runtime returns a value-type result as a boxed object, and unboxing yields a pointer
       // to the int inside it. The read comes after the exception check, so the result is only used
@@ -138,7 +138,7 @@ public class UpdateLoopRegistry : Il2CppSystem.Object
       {
         IntPtr exception = IntPtr.Zero;
         // The boolean result comes back boxed and is unboxed only after the exception check.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.NativeMethodInfoPtr_get_IsEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.NativeMethodInfoPtr_get_IsEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*) IL2CPP.il2cpp_object_unbox(result);
       }
@@ -151,7 +151,7 @@ public class UpdateLoopRegistry : Il2CppSystem.Object
       get
       {
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.NativeMethodInfoPtr_get_IsLocked_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.NativeMethodInfoPtr_get_IsLocked_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*) IL2CPP.il2cpp_object_unbox(result);
       }
@@ -164,7 +164,7 @@ public class UpdateLoopRegistry : Il2CppSystem.Object
     {
       IntPtr exception = IntPtr.Zero;
       // Runs the native parameterless constructor on the object allocated just above.
-      IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -175,7 +175,7 @@ public class UpdateLoopRegistry : Il2CppSystem.Object
       IntPtr exception = IntPtr.Zero;
       // Instance call: this object's native pointer is passed as the instance, and there are no
       // arguments.
-      IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.NativeMethodInfoPtr_Flush_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.NativeMethodInfoPtr_Flush_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -319,7 +319,7 @@ public class UpdateLoopRegistry : Il2CppSystem.Object
         {
           IntPtr exception = IntPtr.Zero;
           // The boolean result comes back boxed and is unboxed only after the exception check.
-          IntPtr result = IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.LoopEntry.NativeMethodInfoPtr_get_IsRunning_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.LoopEntry.NativeMethodInfoPtr_get_IsRunning_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           return *(bool*) IL2CPP.il2cpp_object_unbox(result);
         }
@@ -331,7 +331,7 @@ public class UpdateLoopRegistry : Il2CppSystem.Object
         get
         {
           IntPtr exception = IntPtr.Zero;
-          IntPtr result = IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.LoopEntry.NativeMethodInfoPtr_get_IsPaused_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.LoopEntry.NativeMethodInfoPtr_get_IsPaused_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           return *(bool*) IL2CPP.il2cpp_object_unbox(result);
         }
@@ -343,7 +343,7 @@ public class UpdateLoopRegistry : Il2CppSystem.Object
       {
         IntPtr exception = IntPtr.Zero;
         // Instance call with no arguments. A native exception is rethrown here.
-        IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.LoopEntry.NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.LoopEntry.NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
 
@@ -351,7 +351,7 @@ public class UpdateLoopRegistry : Il2CppSystem.Object
       public unsafe void Stop()
       {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.LoopEntry.NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.LoopEntry.NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
 
@@ -362,7 +362,7 @@ public class UpdateLoopRegistry : Il2CppSystem.Object
       {
         IntPtr exception = IntPtr.Zero;
         // Runs the native constructor on the object allocated just above.
-        IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.LoopEntry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.LoopEntry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
 
@@ -501,7 +501,7 @@ public class UpdateLoopRegistry : Il2CppSystem.Object
         get
         {
           IntPtr exception = IntPtr.Zero;
-          IntPtr result = IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.FlagPair.NativeMethodInfoPtr_get_Default_Public_Static_get_FlagPair_0, IntPtr.Zero, (void**) null, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.FlagPair.NativeMethodInfoPtr_get_Default_Public_Static_get_FlagPair_0, IntPtr.Zero, (void**) null, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           // The default pair comes back boxed. Dereferencing the unboxed pointer copies its two
           // bytes into a new struct, so each caller gets its own copy.
@@ -577,7 +577,7 @@ public class UpdateLoopRegistry : Il2CppSystem.Object
       {
         IntPtr exception = IntPtr.Zero;
         // Runs the native constructor on the freshly allocated object.
-        IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.CallbackCache.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.CallbackCache.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
 
@@ -586,7 +586,7 @@ public class UpdateLoopRegistry : Il2CppSystem.Object
       public unsafe UpdateLoopRegistry GetOwner()
       {
         IntPtr exception = IntPtr.Zero;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.CallbackCache.NativeMethodInfoPtr_GetOwner_Internal_UpdateLoopRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.CallbackCache.NativeMethodInfoPtr_GetOwner_Internal_UpdateLoopRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero return means the native method returned null, which maps to null here instead of
         // to a wrapper.
@@ -603,7 +603,7 @@ public class UpdateLoopRegistry : Il2CppSystem.Object
         IntPtr exception = IntPtr.Zero;
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) registry);
-        IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.CallbackCache.NativeMethodInfoPtr_SetOwner_Internal_Void_UpdateLoopRegistry_0, selfPtr, (void**) args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.CallbackCache.NativeMethodInfoPtr_SetOwner_Internal_Void_UpdateLoopRegistry_0, selfPtr, (void**) args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
 
@@ -612,7 +612,7 @@ public class UpdateLoopRegistry : Il2CppSystem.Object
       public unsafe UpdateLoopRegistry.LoopEntry GetEntry()
       {
         IntPtr exception = IntPtr.Zero;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.CallbackCache.NativeMethodInfoPtr_GetEntry_Internal_LoopEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(UpdateLoopRegistry.CallbackCache.NativeMethodInfoPtr_GetEntry_Internal_LoopEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero return maps to null. Otherwise the pool wraps the native entry.
         return obj != IntPtr.Zero ? Il2CppObjectPool.Get<UpdateLoopRegistry.LoopEntry>(obj) : (UpdateLoopRegistry.LoopEntry) null;

@@ -63,7 +63,7 @@ public struct Vector32
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vector32.NativeMethodInfoPtr_get_Zero, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vector32.NativeMethodInfoPtr_get_Zero, IntPtr.Zero, null, out exc);
 			// Turns a native exception reported through exc into a managed throw before the result
 			// pointer is touched, so a failed call never reaches the unbox.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

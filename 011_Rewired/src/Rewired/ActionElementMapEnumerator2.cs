@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
@@ -6,8 +7,10 @@ namespace Rewired;
 
 public partial class ControllerMap
 {
-    public sealed partial class ActionElementMapEnumerator2(IntPtr pointer) : Il2CppSystem.Object(pointer)
+    public sealed partial class ActionElementMapEnumerator2 : Il2CppSystem.Object
     {
+        public ActionElementMapEnumerator2(IntPtr pointer) : base(pointer) { }
+
         private static readonly IntPtr nativeFieldInfoPtrCount;
         private static readonly IntPtr nativeFieldInfoPtrLastElement;
         private static readonly IntPtr nativeFieldInfoPtrVersion;
@@ -145,7 +148,7 @@ public partial class ControllerMap
             IntPtr exception = IntPtr.Zero;
             // The methods take no arguments, so the argument array is null; a native exception
             // comes back through the out pointer instead of unwinding.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             // Turns a native exception into a managed one before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;

@@ -32,7 +32,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IntPtr intPtr = default(nint);
                     // A null argument array, because the native method takes no parameters.
                     IntPtr* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     // The native call reports a thrown exception through intPtr rather than by
                     // unwinding. This rethrows it as a managed exception, and it must run before
                     // intPtr2 is used so a failed call never reaches the wrapping below.
@@ -65,7 +65,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(nint);
                     IntPtr* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     global::Il2CppSystem.Collections.IEnumerator result;

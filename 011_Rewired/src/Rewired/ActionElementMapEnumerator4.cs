@@ -54,7 +54,7 @@ namespace Rewired
 				IntPtr val = default(IntPtr);
 				// Takes no arguments, so the argument array is null; the instance pointer must be
 				// non-null or the conversion throws before the native call.
-				IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+				IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 			}
 
@@ -65,7 +65,7 @@ namespace Rewired
 				IntPtr val = default(IntPtr);
 				// A native exception is reported through val rather than thrown, which is why
 				// every call here passes val by ref and checks it right after.
-				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				// The native call returns a boxed bool, so the result is unboxed and read as a raw
 				// bool; this happens only after the exception check, because on a thrown exception
@@ -80,7 +80,7 @@ namespace Rewired
 				IntPtr val = default(IntPtr);
 				// Calls a private native method with no arguments; any exception it raises is
 				// rethrown on the managed side by the next line.
-				IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator4.NativeMethodInfoPtr_MmsPcADSxIHqGsNQfUeeSuzrmVOI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+				IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator4.NativeMethodInfoPtr_MmsPcADSxIHqGsNQfUeeSuzrmVOI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 			}
 
@@ -91,7 +91,7 @@ namespace Rewired
 				IntPtr val = default(IntPtr);
 				// Calls another private native method with no arguments; any exception it raises
 				// is rethrown on the managed side by the next line.
-				IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator4.NativeMethodInfoPtr_lMMbrpkSTGTskFKjxmzdgDUhByYt_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+				IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator4.NativeMethodInfoPtr_lMMbrpkSTGTskFKjxmzdgDUhByYt_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 			}
 
@@ -102,7 +102,7 @@ namespace Rewired
 				get
 				{
 					IntPtr val = default(IntPtr);
-					IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+					IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 					Il2CppException.RaiseExceptionIfNecessary(val);
 					// A zero pointer maps to null instead of a wrapper; otherwise the object pool
 					// returns a managed wrapper for the same native object.
@@ -117,7 +117,7 @@ namespace Rewired
 				IntPtr val = default(IntPtr);
 				// Calls the explicit non-generic Reset implementation; whatever state it restores
 				// is decided by the native code.
-				IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+				IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 			}
 
@@ -130,7 +130,7 @@ namespace Rewired
 					IntPtr val = default(IntPtr);
 					// Goes through the non-generic Current, which returns the same binding typed
 					// as a plain object.
-					IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+					IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 					Il2CppException.RaiseExceptionIfNecessary(val);
 					return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(val2);
 				}
@@ -143,7 +143,7 @@ namespace Rewired
 				IntPtr val = default(IntPtr);
 				// The enumerator can also act as its own enumerable; the returned native object is
 				// wrapped as a generic enumerator, or null when the pointer is zero.
-				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator<ActionElementMap>>(val2);
 			}
@@ -154,7 +154,7 @@ namespace Rewired
 			{
 				IntPtr val = default(IntPtr);
 				// Result is wrapped as a non-generic enumerator, or null when the pointer is zero.
-				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator4.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator4.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator>(val2);
 			}

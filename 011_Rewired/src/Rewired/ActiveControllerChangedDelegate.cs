@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class ActiveControllerChangedDelegate : Il2CppSystem.Object
+	public partial class ActiveControllerChangedDelegate : Il2CppSystem.Object
 	{
 		static ActiveControllerChangedDelegate()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class BehaviorSet : Il2CppSystem.Object
+	public partial class BehaviorSet : Il2CppSystem.Object
 	{
 		static BehaviorSet()
 		{

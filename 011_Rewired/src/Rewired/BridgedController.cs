@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class BridgedController : Il2CppSystem.Object
+	public partial class BridgedController : Il2CppSystem.Object
 	{
 		static BridgedController()
 		{

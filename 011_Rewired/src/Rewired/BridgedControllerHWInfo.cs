@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class BridgedControllerHWInfo : Il2CppSystem.Object
+	public partial class BridgedControllerHWInfo : Il2CppSystem.Object
 	{
 		static BridgedControllerHWInfo()
 		{

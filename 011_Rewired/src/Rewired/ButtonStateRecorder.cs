@@ -197,7 +197,7 @@ namespace Rewired
                 // The native call reports failures through this out value instead of throwing, and
                 // RaiseExceptionIfNecessary turns a non-zero value into a managed exception.
                 nint exception = default;
-                IL2CPP.il2cpp_runtime_invoke(CopyFromMethod, instance, (void**)arguments, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(CopyFromMethod, instance, (void**)arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -207,7 +207,7 @@ namespace Rewired
             {
                 nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                IL2CPP.il2cpp_runtime_invoke(ResetMethod, instance, null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(ResetMethod, instance, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -220,7 +220,7 @@ namespace Rewired
             {
                 nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                IL2CPP.il2cpp_runtime_invoke(ConstructorMethod, instance, null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(ConstructorMethod, instance, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -279,7 +279,7 @@ namespace Rewired
         {
             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -291,7 +291,7 @@ namespace Rewired
         {
             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // il2cpp_runtime_invoke returns a value-type result boxed, so the double is read from
             // the unboxed payload; a null result here would be dereferenced without a check.

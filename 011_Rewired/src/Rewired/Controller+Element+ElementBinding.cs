@@ -101,7 +101,7 @@ namespace Rewired
                         IntPtr exception = IntPtr.Zero;
                         // Invokes the native getter with no arguments. A native exception is
                         // passed back through the exception out-pointer, not thrown.
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElementBinding.allStepsGetterMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElementBinding.allStepsGetterMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                         // Turns a native exception from the getter into a managed throw before the
                         // result pointer is used.
                         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -117,7 +117,7 @@ namespace Rewired
                     IntPtr exception = IntPtr.Zero;
                     // Runs the binding inside the game. Any native exception it raises is rethrown
                     // as managed by the next line.
-                    IL2CPP.il2cpp_runtime_invoke(ElementBinding.runMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(ElementBinding.runMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
@@ -245,6 +245,7 @@ namespace Rewired
                         // this exact build of the game.
                         ElementBindingBase.runStepMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Element.ElementBinding.ElementBindingBase>.NativeClassPtr, 100664076);
                         ElementBindingBase.constructorMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Element.ElementBinding.ElementBindingBase>.NativeClassPtr, 100664077);
+                    	NativeMethodInfoPtr_Refresh_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Element.ElementBinding.ElementBindingBase>.NativeClassPtr, false, "Refresh", "System.Void");
                     }
                 }
 

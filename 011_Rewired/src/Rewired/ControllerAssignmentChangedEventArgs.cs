@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class ControllerAssignmentChangedEventArgs : Il2CppSystem.Object
+	public partial class ControllerAssignmentChangedEventArgs : Il2CppSystem.Object
 	{
 		static ControllerAssignmentChangedEventArgs()
 		{

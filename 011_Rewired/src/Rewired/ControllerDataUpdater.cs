@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class ControllerDataUpdater : Il2CppSystem.Object
+	public partial class ControllerDataUpdater : Il2CppSystem.Object
 	{
 		static ControllerDataUpdater()
 		{

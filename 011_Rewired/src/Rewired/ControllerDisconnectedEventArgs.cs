@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class ControllerDisconnectedEventArgs : Il2CppSystem.Object
+	public partial class ControllerDisconnectedEventArgs : Il2CppSystem.Object
 	{
 		static ControllerDisconnectedEventArgs()
 		{

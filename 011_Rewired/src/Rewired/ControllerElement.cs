@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class ControllerElement : Il2CppSystem.Object
+	public partial class ControllerElement : Il2CppSystem.Object
 	{
 		static ControllerElement()
 		{

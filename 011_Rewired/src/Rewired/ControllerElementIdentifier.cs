@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class ControllerElementIdentifier : Il2CppSystem.Object
+	public partial class ControllerElementIdentifier : Il2CppSystem.Object
 	{
 		static ControllerElementIdentifier()
 		{

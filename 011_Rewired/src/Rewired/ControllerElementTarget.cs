@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class ControllerElementTarget : Il2CppSystem.Object
+	public partial class ControllerElementTarget : Il2CppSystem.Object
 	{
 		static ControllerElementTarget()
 		{

@@ -177,7 +177,7 @@ namespace Rewired
                     // object behind it.
                     nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)args, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)args, out exception);
                     // A native exception comes back through the out pointer, not as a throw, so it
                     // is rethrown here before any result is used.
                     Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class ControllerIdentifier : Il2CppSystem.Object
+	public partial class ControllerIdentifier : Il2CppSystem.Object
 	{
 		static ControllerIdentifier()
 		{

@@ -316,5 +316,7 @@ public partial class ControllerMap : Il2CppSystem.Object
         // of map to build.
         NativeMethodInfoPtr_CreateFromXml_Public_Static_ControllerMap_ControllerType_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, 100666504);
         NativeMethodInfoPtr_CreateFromJson_Public_Static_ControllerMap_ControllerType_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, 100666505);
+    	NativeMethodInfoPtr_Serialize_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "Serialize", "System.Void", "Rewired.Utils.Classes.Data.SerializedObject");
+    	NativeMethodInfoPtr_TryLoad_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "TryLoad", "System.Boolean", "Rewired.Utils.Classes.Data.SerializedObject");
     }
 }

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class ControllerMapEnabler : Il2CppSystem.Object
+	public partial class ControllerMapEnabler : Il2CppSystem.Object
 	{
 		static ControllerMapEnabler()
 		{

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Rewired
 {
-	public class ControllerMapHandle<T> : Il2CppSystem.Object
+	public partial class ControllerMapHandle<T> : Il2CppSystem.Object
 	{
 		static ControllerMapHandle()
 		{

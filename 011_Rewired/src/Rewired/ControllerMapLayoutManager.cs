@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class ControllerMapLayoutManager : Il2CppSystem.Object
+	public partial class ControllerMapLayoutManager : Il2CppSystem.Object
 	{
 		static ControllerMapLayoutManager()
 		{

@@ -171,7 +171,7 @@ public partial class ControllerMapWithAxes : ControllerMap
 			IntPtr exc = default(IntPtr);
 			// Calls the native method through the runtime so the call goes to the game's compiled
 			// code; any managed exception thrown there comes back in exc instead of unwinding.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Rethrows a native exception as a managed one before the result is used, since the
 			// result is not meaningful after a failure.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

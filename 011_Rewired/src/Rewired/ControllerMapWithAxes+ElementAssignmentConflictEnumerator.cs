@@ -75,7 +75,7 @@ public partial class ControllerMapWithAxes : ControllerMap
 			IntPtr exc = default(IntPtr);
 			// Dispose runs natively and returns nothing; the returned pointer carries no value
 			// here.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A native exception during disposal is rethrown as managed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

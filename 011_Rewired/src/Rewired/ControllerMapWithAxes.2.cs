@@ -73,7 +73,7 @@ namespace Rewired {
                 // check.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 System.IntPtr exc = System.IntPtr.Zero;
-                var ret = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                 // Turns a native exception written into exc into a managed throw, so a failure is
                 // never silently skipped.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -84,7 +84,7 @@ namespace Rewired {
             public unsafe bool MoveNext() {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 System.IntPtr exc = System.IntPtr.Zero;
-                var ret = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native bool comes back boxed and is unboxed and read straight from memory. A
                 // null result here would be dereferenced rather than reported.
@@ -96,7 +96,7 @@ namespace Rewired {
             public unsafe void Refresh() {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 System.IntPtr exc = System.IntPtr.Zero;
-                var ret = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator.NativeMethodInfoPtr_Refresh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator.NativeMethodInfoPtr_Refresh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -109,7 +109,7 @@ namespace Rewired {
                 get {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                     System.IntPtr exc = System.IntPtr.Zero;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(ElementAssignmentConflictInfo*) IL2CPP.il2cpp_object_unbox(ret);
                 }
@@ -120,7 +120,7 @@ namespace Rewired {
             public unsafe void System_Collections_IEnumerator_Reset() {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 System.IntPtr exc = System.IntPtr.Zero;
-                var ret = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -134,7 +134,7 @@ namespace Rewired {
                 get {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                     System.IntPtr exc = System.IntPtr.Zero;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     System.IntPtr obj5 = ret;
                     return (obj5 == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(obj5);
@@ -146,7 +146,7 @@ namespace Rewired {
             public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator() {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 System.IntPtr exc = System.IntPtr.Zero;
-                var ret = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 System.IntPtr obj5 = ret;
                 return (obj5 == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(obj5);
@@ -157,7 +157,7 @@ namespace Rewired {
             public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator() {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 System.IntPtr exc = System.IntPtr.Zero;
-                var ret = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 System.IntPtr obj5 = ret;
                 return (obj5 == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj5);

@@ -41,7 +41,7 @@ namespace Rewired
                 IntPtr* ptr = null;
                 // MoveNext takes no arguments, so a null argument array is passed; the instance
                 // pointer is checked for null before the call.
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr, ref exc);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr, out exc);
                 // Any managed exception thrown on the native side comes back through exc and is
                 // rethrown here before the result is touched.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -62,7 +62,7 @@ namespace Rewired
                     IntPtr* ptr = null;
                     // Reads the generic Current through the explicit interface implementation's
                     // method pointer.
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr obj = ptr2;
                     ActionElementMap result;
@@ -98,7 +98,7 @@ namespace Rewired
                         IL2CPP.il2cpp_runtime_invoke(
                             NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0,
                             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this),
-                            (void**) (IntPtr*) ptr, ref exc);
+                            (void**) (IntPtr*) ptr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr obj = ptr2;
                     Il2CppSystem.Object result;
@@ -127,7 +127,7 @@ namespace Rewired
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr,
-                    ref exc);
+                    out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -143,7 +143,7 @@ namespace Rewired
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr,
-                    ref exc);
+                    out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -160,7 +160,7 @@ namespace Rewired
                     IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0,
                         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this),
-                        (void**) (IntPtr*) ptr, ref exc);
+                        (void**) (IntPtr*) ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr obj = ptr2;
                 Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;

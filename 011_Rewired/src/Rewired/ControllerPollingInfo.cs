@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class ControllerPollingInfo : Il2CppSystem.ValueType
+	public partial class ControllerPollingInfo : Il2CppSystem.ValueType
 	{
 		static ControllerPollingInfo()
 		{

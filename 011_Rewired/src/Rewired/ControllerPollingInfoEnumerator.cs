@@ -113,7 +113,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     nint* __params = null;
                     // Dispose takes no arguments, so the parameter array is null. The return value
                     // is ignored because the native method returns void.
-                    var __retval = IL2CPP.il2cpp_runtime_invoke(__method, __this, (void**)__params, ref __exception);
+                    var __retval = IL2CPP.il2cpp_runtime_invoke(__method, __this, (void**)__params, out __exception);
                     // A native exception is caught in the out-pointer and rethrown here as a
                     // managed exception. Without this step, failures inside Dispose would pass
                     // silently.
@@ -248,7 +248,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     var __method = NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
                     IntPtr __exception = default;
                     nint* __params = null;
-                    var __retval = IL2CPP.il2cpp_runtime_invoke(__method, __this, (void**)__params, ref __exception);
+                    var __retval = IL2CPP.il2cpp_runtime_invoke(__method, __this, (void**)__params, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     // MoveNext returns a boxed native bool, which is unboxed and read in place. A
                     // null return at this point would be dereferenced, not treated as false.
@@ -267,7 +267,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     var __method = NativeMethodInfoPtr_ClearPendingPolls_Private_Void_0;
                     IntPtr __exception = default;
                     nint* __params = null;
-                    var __retval = IL2CPP.il2cpp_runtime_invoke(__method, __this, (void**)__params, ref __exception);
+                    var __retval = IL2CPP.il2cpp_runtime_invoke(__method, __this, (void**)__params, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                 }
 
@@ -284,7 +284,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         var __method = NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
                         IntPtr __exception = default;
                         nint* __params = null;
-                        var __retval = IL2CPP.il2cpp_runtime_invoke(__method, __this, (void**)__params, ref __exception);
+                        var __retval = IL2CPP.il2cpp_runtime_invoke(__method, __this, (void**)__params, out __exception);
                         Il2CppException.RaiseExceptionIfNecessary(__exception);
                         // The native return pointer is wrapped directly as a
                         // ControllerPollingInfo, with no null check, unlike the object-returning
@@ -305,7 +305,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     var __method = NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
                     IntPtr __exception = default;
                     nint* __params = null;
-                    var __retval = IL2CPP.il2cpp_runtime_invoke(__method, __this, (void**)__params, ref __exception);
+                    var __retval = IL2CPP.il2cpp_runtime_invoke(__method, __this, (void**)__params, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                 }
 
@@ -323,7 +323,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         var __method = NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
                         IntPtr __exception = default;
                         nint* __params = null;
-                        var __retval = IL2CPP.il2cpp_runtime_invoke(__method, __this, (void**)__params, ref __exception);
+                        var __retval = IL2CPP.il2cpp_runtime_invoke(__method, __this, (void**)__params, out __exception);
                         Il2CppException.RaiseExceptionIfNecessary(__exception);
                         // A null native Current becomes a managed null rather than an empty
                         // wrapper.
@@ -343,7 +343,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     var __method = NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
                     IntPtr __exception = default;
                     nint* __params = null;
-                    var __retval = IL2CPP.il2cpp_runtime_invoke(__method, __this, (void**)__params, ref __exception);
+                    var __retval = IL2CPP.il2cpp_runtime_invoke(__method, __this, (void**)__params, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     // The result comes back through the object pool, so callers get a managed
                     // wrapper over the native enumerator or null, never a zero-pointer wrapper.
@@ -358,7 +358,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     var __method = NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
                     IntPtr __exception = default;
                     nint* __params = null;
-                    var __retval = IL2CPP.il2cpp_runtime_invoke(__method, __this, (void**)__params, ref __exception);
+                    var __retval = IL2CPP.il2cpp_runtime_invoke(__method, __this, (void**)__params, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     // Same null mapping as the generic overload. This is the non-generic native
                     // implementation.

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class ControllerSourceProvider : Il2CppSystem.Object
+	public partial class ControllerSourceProvider : Il2CppSystem.Object
 	{
 		static ControllerSourceProvider()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class ControllerStatusChangedEventArgs : Il2CppSystem.Object
+	public partial class ControllerStatusChangedEventArgs : Il2CppSystem.Object
 	{
 		static ControllerStatusChangedEventArgs()
 		{

@@ -71,7 +71,7 @@ namespace Rewired
                     // The getter takes no arguments, so a null argument array is passed. Any
                     // managed exception thrown natively is reported through exc instead of
                     // unwinding here.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DirectionalElement.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DirectionalElement.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     // Must run before the result is used: when exc is set, ptr holds no valid
                     // boxed value.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -97,7 +97,7 @@ namespace Rewired
                     IntPtr exc = default(IntPtr);
                     // Invokes the native valuePrev getter with no arguments. Exceptions come back
                     // through exc.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DirectionalElement.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DirectionalElement.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Copies the boxed Vector2 out of native memory. This is only valid after the
                     // exception check above.
@@ -121,7 +121,7 @@ namespace Rewired
                     IntPtr exc = default(IntPtr);
                     // Returns a native object pointer, not a boxed value, so there is nothing to
                     // unbox here.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DirectionalElement.NativeMethodInfoPtr_get_up_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DirectionalElement.NativeMethodInfoPtr_get_up_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr arg = intPtr;
                     // A zero pointer maps to null rather than to a wrapper around nothing. Callers
@@ -142,7 +142,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DirectionalElement.NativeMethodInfoPtr_get_right_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DirectionalElement.NativeMethodInfoPtr_get_right_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr arg = intPtr;
                     // Null when the native side has no right button. Otherwise the pooled wrapper
@@ -163,7 +163,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DirectionalElement.NativeMethodInfoPtr_get_down_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DirectionalElement.NativeMethodInfoPtr_get_down_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr arg = intPtr;
                     // Null when the native side has no down button.
@@ -183,7 +183,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DirectionalElement.NativeMethodInfoPtr_get_left_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DirectionalElement.NativeMethodInfoPtr_get_left_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr arg = intPtr;
                     // Null when the native side has no left button.
@@ -203,7 +203,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DirectionalElement.NativeMethodInfoPtr_get_press_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DirectionalElement.NativeMethodInfoPtr_get_press_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr arg = intPtr;
                     // Null when the native side has no press button.

@@ -87,7 +87,7 @@ namespace Rewired
                     IntPtr exc = default(IntPtr);
                     // A getter with no arguments, so the argument array is null. Native exceptions
                     // come back through exc.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ThrottleElement.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ThrottleElement.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Unboxes the returned float. This is only valid after the exception check
                     // above.
@@ -110,7 +110,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     // Invokes the native valuePrev getter with no arguments.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ThrottleElement.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ThrottleElement.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Copies the boxed float out once the exception check has passed.
                     return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);

@@ -23,7 +23,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			nint num = default(nint);
 			// il2cpp_object_new in the chained constructor only allocates the native object, so
 			// the native constructor must be invoked here before the registry is used.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			// A nonzero num holds a native exception, which is raised here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
@@ -36,7 +36,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			// argument of the invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mRVlBMVXNgmcbWgcoEvYDbZcUNro_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mRVlBMVXNgmcbWgcoEvYDbZcUNro_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -46,7 +46,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TxSYpkRDosRbPBmrYItBORKkDvJp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TxSYpkRDosRbPBmrYItBORKkDvJp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -59,7 +59,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(element);
 			// The method is static, so the instance pointer is zero and the single argument slot
 			// holds the element's native pointer.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nxavhDsXkpuLmMEFozwIuxzGrVxM_Public_Static_rEprLCRNFOnGqOjbYHizijDOHMOyA_rEprLCRNFOnGqOjbYHizijDOHMOyA_0, (IntPtr)0, (void**)obj, ref intPtr);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nxavhDsXkpuLmMEFozwIuxzGrVxM_Public_Static_rEprLCRNFOnGqOjbYHizijDOHMOyA_rEprLCRNFOnGqOjbYHizijDOHMOyA_0, (IntPtr)0, (void**)obj, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr4 = num;
 			// A zero return from the native call maps to null. Otherwise the pool supplies a
@@ -75,7 +75,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(element);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LZundCnJzwwlVREdscKJYRvFemlkA_Public_Static_Void_rEprLCRNFOnGqOjbYHizijDOHMOyA_0, (IntPtr)0, (void**)obj, ref intPtr);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LZundCnJzwwlVREdscKJYRvFemlkA_Public_Static_Void_rEprLCRNFOnGqOjbYHizijDOHMOyA_0, (IntPtr)0, (void**)obj, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -155,7 +155,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ComparerCache>.NativeClassPtr))
 			{
 				nint num = default(nint);
-				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -169,7 +169,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				void** obj = stackalloc void*[2];
 				*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(left);
 				obj[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(right);
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AreEqual, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref value);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AreEqual, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				// The native call returns a boxed bool. It is unboxed only after any native
 				// exception has already been raised above.

@@ -126,7 +126,7 @@ namespace Rewired
 					IntPtr exc = IntPtr.Zero;
 					// The getter takes no arguments, so the argument array is null. exc receives
 					// any native exception.
-					IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					// This must run before the result is touched. When the native call throws, exc
 					// is set and the returned pointer is not a usable boxed value.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -144,7 +144,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_descriptiveName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_descriptiveName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return IL2CPP.Il2CppStringToManaged(intPtr);
 				}
@@ -158,7 +158,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_InternalName_Internal_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_InternalName_Internal_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return IL2CPP.Il2CppStringToManaged(intPtr);
 				}
@@ -172,7 +172,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = IntPtr.Zero;
-					IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_type_Public_Virtual_Final_New_get_ControllerTemplateElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_type_Public_Virtual_Final_New_get_ControllerTemplateElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The enum is returned boxed like an int and is read the same way.
 					return *(ControllerTemplateElementType*)IL2CPP.il2cpp_object_unbox(num);
@@ -187,7 +187,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_parent_Public_Virtual_Final_New_get_IControllerTemplate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_parent_Public_Virtual_Final_New_get_IControllerTemplate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr num = intPtr;
 					// When the native side has no parent, this yields null rather than a wrapper
@@ -208,7 +208,7 @@ namespace Rewired
 					// this lookup.
 					IntPtr obj = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_elementCount_Public_Abstract_Virtual_New_get_Int32_0);
 					IntPtr exc = IntPtr.Zero;
-					IntPtr num = IL2CPP.il2cpp_runtime_invoke(obj, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr num = IL2CPP.il2cpp_runtime_invoke(obj, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(int*)IL2CPP.il2cpp_object_unbox(num);
 				}
@@ -224,7 +224,7 @@ namespace Rewired
 					// also abstract on the native side.
 					IntPtr obj = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_source_Public_Abstract_Virtual_New_get_IControllerTemplateElementSource_0);
 					IntPtr exc = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(obj, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(obj, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr num = intPtr;
 					return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IControllerTemplateElementSource>(num);

@@ -74,7 +74,7 @@ namespace Rewired
                     void** param = null;
                     // Calls the resolved method directly, with no virtual lookup on the object's
                     // runtime class.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, out exc);
                     // Turns a native exception into a managed one before the result pointer is
                     // touched, since the pointer is not meaningful when a call fails.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -92,7 +92,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                     IntPtr exc = default;
                     void** param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Same unbox-and-copy as value, through a separate native method.
                     return *(UnityEngine.Vector2*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -107,7 +107,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                     IntPtr exc = default;
                     void** param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A zero native pointer maps to null; otherwise the object pool supplies the
                     // managed wrapper for that pointer.
@@ -123,7 +123,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                     IntPtr exc = default;
                     void** param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Same null mapping as horizontal.
                     return ptr == IntPtr.Zero ? default(IControllerTemplateAxis) : Il2CppObjectPool.Get<IControllerTemplateAxis>(ptr);
@@ -244,7 +244,7 @@ namespace Rewired
                     void** param = null;
                     // Looks up the override on the object's runtime class before invoking, so a
                     // native subclass's version of source is the one that runs.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Rewired.ControllerTemplate.ControllerTemplateElement.NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Rewired.ControllerTemplate.ControllerTemplateElement.NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr v1 = ptr;
                     // A zero result maps to null, as with the axis getters.
@@ -261,7 +261,7 @@ namespace Rewired
                     IntPtr exc = default;
                     void** param = null;
                     // Same virtual lookup as source; the boxed bool result is unboxed below.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Rewired.ControllerTemplate.ControllerTemplateElement.NativeMethodInfoPtr_get_exists_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Rewired.ControllerTemplate.ControllerTemplateElement.NativeMethodInfoPtr_get_exists_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
                 }
@@ -277,7 +277,7 @@ namespace Rewired
                     void** param = null;
                     // Same virtual lookup as source. The count is read from the boxed int, and a
                     // native exception is raised above before the unbox.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Rewired.ControllerTemplate.ControllerTemplateElement.NativeMethodInfoPtr_get_elementCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Rewired.ControllerTemplate.ControllerTemplateElement.NativeMethodInfoPtr_get_elementCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
                 }

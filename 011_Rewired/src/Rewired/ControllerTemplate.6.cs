@@ -37,7 +37,7 @@ get
             // Passes null for the argument list because the getter takes no parameters. Any
             // managed exception thrown on the native side comes back through ptr rather than being
             // raised directly.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             // Must run before result is used. When the native call threw, result is not a valid
             // boxed vector.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -58,7 +58,7 @@ get
 {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
 }
@@ -74,7 +74,7 @@ get
 {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             IntPtr value = result;
             Rewired.IControllerTemplateAxis o;
@@ -104,7 +104,7 @@ get
 {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             IntPtr value = result;
             Rewired.IControllerTemplateAxis o;
@@ -130,7 +130,7 @@ get
 {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_depth_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_depth_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             IntPtr value = result;
             Rewired.IControllerTemplateAxis o;
@@ -248,7 +248,7 @@ get
             IntPtr ptr = default;
             // Same invoke, exception check and unbox steps as the stick's value getter. Changing
             // their order would let a failed call's result be dereferenced.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplatePoseTracker.NativeMethodInfoPtr_get_position_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplatePoseTracker.NativeMethodInfoPtr_get_position_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
 }
@@ -265,7 +265,7 @@ get
 {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplatePoseTracker.NativeMethodInfoPtr_get_positionPrev_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplatePoseTracker.NativeMethodInfoPtr_get_positionPrev_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             // Checked before unboxing, because a failed call leaves no valid box to read.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);

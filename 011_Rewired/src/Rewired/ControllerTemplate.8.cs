@@ -31,7 +31,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IntPtr* intPtr = null;
 				// Invokes the native getter with no argument array; any managed-side exception
 				// object comes back through value rather than being thrown by the call itself.
-				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_downLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_downLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				// Must run before the result is used: if the native getter threw, value2 is not
 				// meaningful and this rethrows the native exception as a managed one.
 				Il2CppException.RaiseExceptionIfNecessary(value);
@@ -64,7 +64,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				IntPtr value = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_left_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_left_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				IntPtr obj = value2;
 				IControllerTemplateButton result;
@@ -92,7 +92,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				IntPtr value = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_upLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_upLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				IntPtr obj = value2;
 				IControllerTemplateButton result;
@@ -234,7 +234,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				IntPtr value = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				IntPtr obj = value2;
 				IControllerTemplateAxis result;
@@ -262,7 +262,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				IntPtr value = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_pushPull_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_pushPull_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				IntPtr obj = value2;
 				IControllerTemplateAxis result;
@@ -358,7 +358,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			IntPtr* intPtr = stackalloc IntPtr[2];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(element);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IControllerElementTarget_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IControllerElementTarget_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 			// A native exception from the constructor surfaces here, after the native object has
 			// already been allocated.
 			Il2CppException.RaiseExceptionIfNecessary(value);

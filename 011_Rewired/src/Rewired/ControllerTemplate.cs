@@ -172,7 +172,7 @@ namespace Rewired
 			*(nint*)value = IL2CPP.Il2CppObjectBaseToPtr(a);
 			// The return value is unused because a constructor returns nothing; only the exception
 			// slot matters.
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr__ctor_Protected_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref num);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr__ctor_Protected_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out num);
 			// Turns a native exception into a managed one, so a failed native constructor is never
 			// silently ignored.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -192,7 +192,7 @@ namespace Rewired
 			*(nint*)value = IL2CPP.Il2CppObjectBaseToPtr(a);
 			// Invokes the private native constructor on the newly allocated object, with the
 			// marker as its single argument.
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr__ctor_Private_Void_eoOkOaRsGaSjDpWOtrSOieAaBGUy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref num);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr__ctor_Private_Void_eoOkOaRsGaSjDpWOtrSOieAaBGUy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -211,7 +211,7 @@ namespace Rewired
 				global::System.IntPtr num = default(global::System.IntPtr);
 				// No arguments, so the argument array is null; the instance pointer must not be
 				// null, or the NotNull conversion fails before the call.
-				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_MdzyvIGaOOErbrfNdQvRUdCRdXcE_Internal_get_DeviceLocalizationInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_MdzyvIGaOOErbrfNdQvRUdCRdXcE_Internal_get_DeviceLocalizationInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				global::System.IntPtr value = intPtr;
 				// Il2CppObjectPool returns a managed wrapper for the native pointer; a zero
@@ -232,7 +232,7 @@ namespace Rewired
 			get
 			{
 				global::System.IntPtr num = default(global::System.IntPtr);
-				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_Rewired_IControllerTemplate_Internal_get_deviceLocalizationInfo_Private_Virtual_Final_New_get_DeviceLocalizationInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_Rewired_IControllerTemplate_Internal_get_deviceLocalizationInfo_Private_Virtual_Final_New_get_DeviceLocalizationInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				global::System.IntPtr value = intPtr;
 				return (intPtr != global::System.IntPtr.Zero) ? Il2CppObjectPool.Get<Rewired.Internal.Localization.DeviceLocalizationInfo>(value) : null;
@@ -252,7 +252,7 @@ namespace Rewired
 				global::System.IntPtr num = default(global::System.IntPtr);
 				// Any native exception is rethrown on the next line before the returned pointer is
 				// read, so a failed call never yields a wrapper.
-				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_Rewired_IControllerTemplate_get_controller_Private_Virtual_Final_New_get_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_Rewired_IControllerTemplate_get_controller_Private_Virtual_Final_New_get_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				global::System.IntPtr value = intPtr;
 				// Wraps the pointer as Controller; the pool returns a wrapper for the pointer as

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class ControllerTemplateElementIdentifier : Il2CppSystem.Object
+	public partial class ControllerTemplateElementIdentifier : Il2CppSystem.Object
 	{
 		static ControllerTemplateElementIdentifier()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class ControllerTemplateElementTarget : Il2CppSystem.Object
+	public partial class ControllerTemplateElementTarget : Il2CppSystem.Object
 	{
 		static ControllerTemplateElementTarget()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class ControllerTemplateSettings : Il2CppSystem.Object
+	public partial class ControllerTemplateSettings : Il2CppSystem.Object
 	{
 		static ControllerTemplateSettings()
 		{

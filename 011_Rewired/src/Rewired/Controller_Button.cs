@@ -61,7 +61,7 @@ namespace Rewired
                       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Controller.Button.ButtonBinding.ButtonAxisBinding>.NativeClassPtr))
                     {
                         IntPtr exc = default;
-                        IL2CPP.il2cpp_runtime_invoke(Controller.Button.ButtonBinding.ButtonAxisBinding.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(Controller.Button.ButtonBinding.ButtonAxisBinding.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                         // A native exception reported through exc is rethrown here as a managed
                         // exception, so callers see constructor failures.
                         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -76,7 +76,7 @@ namespace Rewired
                     public override unsafe void enQqZrrHTjcSXmmCnGWoqjMNdcPC()
                     {
                         IntPtr exc = default;
-                        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Controller.Button.ButtonBinding.ButtonAxisBinding.NativeMethodInfoPtr_enQqZrrHTjcSXmmCnGWoqjMNdcPC_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Controller.Button.ButtonBinding.ButtonAxisBinding.NativeMethodInfoPtr_enQqZrrHTjcSXmmCnGWoqjMNdcPC_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 

@@ -53,7 +53,7 @@ namespace Rewired
                 get
                 {
                     IntPtr exc = default;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Controller.CompoundElement.NativeMethodInfoPtr_get_id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Controller.CompoundElement.NativeMethodInfoPtr_get_id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Unboxing dereferences the returned object; the exception check above must
                     // come first, because a failed call leaves no valid box to read.
@@ -72,7 +72,7 @@ namespace Rewired
                 get
                 {
                     IntPtr exc = default;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Controller.CompoundElement.NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Controller.CompoundElement.NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return IL2CPP.Il2CppStringToManaged(num);
                 }
@@ -89,7 +89,7 @@ namespace Rewired
                 get
                 {
                     IntPtr exc = default;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Controller.CompoundElement.NativeMethodInfoPtr_get_type_Public_get_CompoundControllerElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Controller.CompoundElement.NativeMethodInfoPtr_get_type_Public_get_CompoundControllerElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(CompoundControllerElementType*) IL2CPP.il2cpp_object_unbox(num);
                 }
@@ -105,7 +105,7 @@ namespace Rewired
                 get
                 {
                     IntPtr exc = default;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Controller.CompoundElement.NativeMethodInfoPtr_get_hasElements_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Controller.CompoundElement.NativeMethodInfoPtr_get_hasElements_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*) IL2CPP.il2cpp_object_unbox(num);
                 }
@@ -149,6 +149,7 @@ namespace Rewired
                 Controller.CompoundElement.NativeMethodInfoPtr_SetElement_Private_Boolean_Element_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.CompoundElement>.NativeClassPtr, 100664165);
                 Controller.CompoundElement.NativeMethodInfoPtr_IsValidIndex_Private_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.CompoundElement>.NativeClassPtr, 100664166);
                 Controller.CompoundElement.NativeMethodInfoPtr_FindFreeIndex_Private_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.CompoundElement>.NativeClassPtr, 100664167);
+            	NativeMethodInfoPtr_get_elementCapacity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.CompoundElement>.NativeClassPtr, false, "get_elementCapacity", "System.Int32");
             }
         }
     }

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class CustomController : Il2CppSystem.Object
+	public partial class CustomController : Controller
 	{
 		static CustomController()
 		{

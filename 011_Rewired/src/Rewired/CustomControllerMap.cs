@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class CustomControllerMap : Il2CppSystem.Object
+	public partial class CustomControllerMap : ControllerMapWithAxes
 	{
 		static CustomControllerMap()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class DataStoreBase : Il2CppSystem.Object
+	public partial class DataStoreBase : Il2CppSystem.Object
 	{
 		static DataStoreBase()
 		{

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Rewired
 {
-	public class DelegateList<T> : Il2CppSystem.Object
+	public partial class DelegateList<T> : Il2CppSystem.Object
 	{
 		static DelegateList()
 		{

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Rewired
 {
-	public class ElementList<T> : Il2CppSystem.Object
+	public partial class ElementList<T> : Il2CppSystem.Object
 	{
 		static ElementList()
 		{

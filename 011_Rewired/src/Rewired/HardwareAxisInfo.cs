@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class HardwareAxisInfo : Il2CppSystem.Object
+	public partial class HardwareAxisInfo : Il2CppSystem.Object
 	{
 		static HardwareAxisInfo()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class HardwareControllerMap_Game : Il2CppSystem.Object
+	public partial class HardwareControllerMap_Game : Il2CppSystem.Object
 	{
 		static HardwareControllerMap_Game()
 		{

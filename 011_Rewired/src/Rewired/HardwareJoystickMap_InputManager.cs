@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class HardwareJoystickMap_InputManager : Il2CppSystem.Object
+	public partial class HardwareJoystickMap_InputManager : Il2CppSystem.Object
 	{
 		static HardwareJoystickMap_InputManager()
 		{

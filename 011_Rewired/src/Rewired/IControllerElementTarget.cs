@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class IControllerElementTarget : Il2CppSystem.Object
+	public partial class IControllerElementTarget : Il2CppSystem.Object
 	{
 		static IControllerElementTarget()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class IControllerTemplate : Il2CppSystem.Object
+	public partial class IControllerTemplate : Il2CppSystem.Object
 	{
 		static IControllerTemplate()
 		{

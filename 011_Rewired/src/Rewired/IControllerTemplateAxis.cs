@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class IControllerTemplateAxis : Il2CppSystem.Object
+	public partial class IControllerTemplateAxis : Il2CppSystem.Object
 	{
 		static IControllerTemplateAxis()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class IControllerTemplateAxisSource : Il2CppSystem.Object
+	public partial class IControllerTemplateAxisSource : Il2CppSystem.Object
 	{
 		static IControllerTemplateAxisSource()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class IControllerTemplateButton : Il2CppSystem.Object
+	public partial class IControllerTemplateButton : Il2CppSystem.Object
 	{
 		static IControllerTemplateButton()
 		{

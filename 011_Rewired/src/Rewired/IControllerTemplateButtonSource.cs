@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class IControllerTemplateButtonSource : Il2CppSystem.Object
+	public partial class IControllerTemplateButtonSource : Il2CppSystem.Object
 	{
 		static IControllerTemplateButtonSource()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class IControllerTemplateElement : Il2CppSystem.Object
+	public partial class IControllerTemplateElement : Il2CppSystem.Object
 	{
 		static IControllerTemplateElement()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class IControllerTemplateElementSource : Il2CppSystem.Object
+	public partial class IControllerTemplateElementSource : Il2CppSystem.Object
 	{
 		static IControllerTemplateElementSource()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class IInputSource : Il2CppSystem.Object
+	public partial class IInputSource : Il2CppSystem.Object
 	{
 		static IInputSource()
 		{

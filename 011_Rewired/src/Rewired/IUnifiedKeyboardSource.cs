@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class IUnifiedKeyboardSource : Il2CppSystem.Object
+	public partial class IUnifiedKeyboardSource : Il2CppSystem.Object
 	{
 		static IUnifiedKeyboardSource()
 		{

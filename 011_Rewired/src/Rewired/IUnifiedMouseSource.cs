@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class IUnifiedMouseSource : Il2CppSystem.Object
+	public partial class IUnifiedMouseSource : Il2CppSystem.Object
 	{
 		static IUnifiedMouseSource()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class IUserDataStore : Il2CppSystem.Object
+	public partial class IUserDataStore : Il2CppSystem.Object
 	{
 		static IUserDataStore()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class IXboxOneInputSource : Il2CppSystem.Object
+	public partial class IXboxOneInputSource : Il2CppSystem.Object
 	{
 		static IXboxOneInputSource()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class InputAction : Il2CppSystem.Object
+	public partial class InputAction : Il2CppSystem.Object
 	{
 		static InputAction()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class InputActionCategory : Il2CppSystem.Object
+	public partial class InputActionCategory : Il2CppSystem.Object
 	{
 		static InputActionCategory()
 		{

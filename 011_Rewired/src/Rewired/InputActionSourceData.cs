@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class InputActionSourceData : Il2CppSystem.Object
+	public partial class InputActionSourceData : Il2CppSystem.Object
 	{
 		static InputActionSourceData()
 		{

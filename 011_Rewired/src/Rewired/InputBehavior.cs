@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class InputBehavior : Il2CppSystem.Object
+	public partial class InputBehavior : Il2CppSystem.Object
 	{
 		static InputBehavior()
 		{

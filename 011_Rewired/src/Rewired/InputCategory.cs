@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class InputCategory : Il2CppSystem.Object
+	public partial class InputCategory : Il2CppSystem.Object
 	{
 		static InputCategory()
 		{

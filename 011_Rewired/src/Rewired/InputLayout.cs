@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class InputLayout : Il2CppSystem.Object
+	public partial class InputLayout : Il2CppSystem.Object
 	{
 		static InputLayout()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class InputManager_Base : Il2CppSystem.Object
+	public partial class InputManager_Base : Il2CppSystem.Object
 	{
 		static InputManager_Base()
 		{

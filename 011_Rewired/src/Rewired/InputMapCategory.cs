@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class InputMapCategory : Il2CppSystem.Object
+	public partial class InputMapCategory : Il2CppSystem.Object
 	{
 		static InputMapCategory()
 		{

@@ -106,7 +106,7 @@ public sealed unsafe partial class InputMapper : Il2CppSystem.Object
                 nint exception = default;
                 // Throws if this wrapper holds no native object, rather than passing a null
                 // instance to the runtime.
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 // Any native exception captured by the invoke is rethrown here as a managed
                 // exception before the result is used.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

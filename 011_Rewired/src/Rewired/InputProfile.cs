@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class InputProfile : Il2CppSystem.Object
+	public partial class InputProfile : Il2CppSystem.Object
 	{
 		static InputProfile()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class InputSourceBase : Il2CppSystem.Object
+	public partial class InputSourceBase : Il2CppSystem.Object
 	{
 		static InputSourceBase()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class Joystick : Il2CppSystem.Object
+	public partial class Joystick : Controller
 	{
 		static Joystick()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class JoystickMap : Il2CppSystem.Object
+	public partial class JoystickMap : ControllerMapWithAxes
 	{
 		static JoystickMap()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class Keyboard : Il2CppSystem.Object
+	public partial class Keyboard : Controller
 	{
 		static Keyboard()
 		{

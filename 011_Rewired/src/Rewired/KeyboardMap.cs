@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class KeyboardMap : Il2CppSystem.Object
+	public partial class KeyboardMap : ControllerMap
 	{
 		static KeyboardMap()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class MapCategory : Il2CppSystem.Object
+	public partial class MapCategory : Il2CppSystem.Object
 	{
 		static MapCategory()
 		{

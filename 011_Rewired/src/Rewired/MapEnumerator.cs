@@ -71,7 +71,7 @@ namespace Rewired
                         // The native call reports a thrown exception through the out pointer
                         // instead of unwinding, so it must be checked right after every invoke or
                         // the failure is silently lost.
-                        IL2CPP.il2cpp_runtime_invoke(MapEnumerator<T>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                        IL2CPP.il2cpp_runtime_invoke(MapEnumerator<T>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
 
@@ -82,7 +82,7 @@ namespace Rewired
                         IntPtr intPtr = default;
                         // Advances the native enumerator; the return value tells whether Current
                         // now holds a valid map.
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapEnumerator<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapEnumerator<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // The runtime returns value-type results boxed, so the bool is read out of
                         // the box; the pointer is only used after the exception check, since a
@@ -97,7 +97,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = default;
-                            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapEnumerator<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get___0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapEnumerator<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get___0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                             Il2CppException.RaiseExceptionIfNecessary(intPtr);
                             // Converts the returned pointer into a managed T; a null native
                             // reference comes back as null.
@@ -112,7 +112,7 @@ namespace Rewired
                         IntPtr intPtr = default;
                         // Rewinds the native enumerator to its starting position so the maps can
                         // be walked again.
-                        IL2CPP.il2cpp_runtime_invoke(MapEnumerator<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                        IL2CPP.il2cpp_runtime_invoke(MapEnumerator<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
 
@@ -123,7 +123,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = default;
-                            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapEnumerator<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapEnumerator<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                             Il2CppException.RaiseExceptionIfNecessary(intPtr);
                             // A zero pointer means the native side returned null; only nonzero
                             // pointers go to the object pool, which hands back a wrapper for that
@@ -149,7 +149,7 @@ namespace Rewired
                         IntPtr intPtr = default;
                         // Asks the native object for an enumerator over T; it may hand back itself
                         // or a fresh object, which the native code decides.
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapEnumerator<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1___0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapEnumerator<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1___0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         IntPtr intPtr3 = intPtr2;
                         Il2CppSystem.Collections.Generic.IEnumerator<T> @object;
@@ -169,7 +169,7 @@ namespace Rewired
                     public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
                     {
                         IntPtr intPtr = default;
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapEnumerator<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapEnumerator<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         IntPtr intPtr3 = intPtr2;
                         Il2CppSystem.Collections.IEnumerator @object;

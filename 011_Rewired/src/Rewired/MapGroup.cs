@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class MapGroup : Il2CppSystem.Object
+	public partial class MapGroup : Il2CppSystem.Object
 	{
 		static MapGroup()
 		{

@@ -183,7 +183,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				public unsafe void System_IDisposable_Dispose()
 				{
 					IntPtr intPtr = default(IntPtr);
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -198,7 +198,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					// Any managed exception thrown natively arrives through the out pointer rather
 					// than as a throw, so the next line must run before the return value is
 					// trusted.
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The native invoke returns the bool boxed as a managed object, so it is
 					// unboxed and read in place; the pointer is only valid while that boxed value
@@ -215,7 +215,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				public unsafe void Release()
 				{
 					IntPtr intPtr = default(IntPtr);
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -229,7 +229,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = default(IntPtr);
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// A zero native pointer is passed back as null rather than wrapped, so
 						// callers must check for null before using the map.
@@ -250,7 +250,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				public unsafe void System_Collections_IEnumerator_Reset()
 				{
 					IntPtr intPtr = default(IntPtr);
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -265,7 +265,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = default(IntPtr);
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						if (!(intPtr2 == IntPtr.Zero))
 						{

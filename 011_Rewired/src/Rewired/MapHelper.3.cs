@@ -24,7 +24,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr exception = default;
 					// Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object
 					// behind it, so every member requires a live native instance.
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					// Any native exception captured by the invoke is rethrown here as a managed
 					// exception, so failures surface at the call site.
 					Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -37,7 +37,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr exception = default;
 					// Advances the native enumerator; a false result means the sequence is
 					// exhausted and CurrentControllerMap should not be relied on afterwards.
-					IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The native call returns a boxed bool; unboxing yields a pointer to its
 					// payload, which is read directly.
@@ -51,7 +51,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr exception = default;
-						IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+						IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						IntPtr intPtr = val;
 						// A zero pointer from the native getter becomes null; otherwise the pool
@@ -67,7 +67,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr exception = default;
 					// Invokes the native Reset; if the native implementation does not support
 					// resetting, its exception is rethrown as a managed one.
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 
@@ -78,7 +78,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr exception = default;
-						IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+						IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						IntPtr intPtr = val;
 						return ((!(val == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null);
@@ -92,7 +92,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr exception = default;
 					// Returns whatever enumerator the native code hands back, which may be this
 					// same instance or a new one; a zero pointer becomes null.
-					IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					IntPtr intPtr = val;
 					return ((!(val == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap>>(intPtr) : null);
@@ -103,7 +103,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
 				{
 					IntPtr exception = default;
-					IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					IntPtr intPtr = val;
 					return ((!(val == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr) : null);

@@ -29,7 +29,7 @@ public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
         // parameter order.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(category);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         // Turns a native exception into a managed one; this must run before the result is read,
         // because the result is not usable after a throw.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -49,7 +49,7 @@ public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
         IntPtr ex = default;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(categoryName);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -65,7 +65,7 @@ public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default;
             IntPtr* ptr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // A zero result becomes null rather than a wrapper around nothing.
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IList<global::Rewired.InputBehavior>>(result);
@@ -84,7 +84,7 @@ public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
         IntPtr ex = default;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(behaviorName);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // Returns null when no native behaviour object comes back.
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Rewired.InputBehavior>(result);
@@ -97,7 +97,7 @@ public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
         IntPtr* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dqkgCdIPlsNKuSqeCxDwbUADddZp_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dqkgCdIPlsNKuSqeCxDwbUADddZp_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -108,7 +108,7 @@ public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
         IntPtr* ptr = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_dHFzbYxRwrclZnvQoNBveNcaTAhk_Private_LHFFMGlNzQDlKcUlwcOoHfRBSUQZb_0<TMap>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_dHFzbYxRwrclZnvQoNBveNcaTAhk_Private_LHFFMGlNzQDlKcUlwcOoHfRBSUQZb_0<TMap>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The native result is wrapped as a ControllerEntry, not as a TMap.
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Rewired.Player.ControllerHelper.ControllerEntry>(result);
@@ -125,7 +125,7 @@ public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
         *(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(map);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dfhEcQKumnFtfdHxyJlvgzBHQQIpA_Internal_Void_Controller_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dfhEcQKumnFtfdHxyJlvgzBHQQIpA_Internal_Void_Controller_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -137,7 +137,7 @@ public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
         IntPtr ex = default;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_bjlXKpEaVwgvZiVYXWCCPWzzJBOJ_Private_IList_1___Controller_0<TMap>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_bjlXKpEaVwgvZiVYXWCCPWzzJBOJ_Private_IList_1___Controller_0<TMap>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IList<TMap>>(result);
     }
@@ -150,7 +150,7 @@ public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
         IntPtr ex = default;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bjlXKpEaVwgvZiVYXWCCPWzzJBOJ_Private_IList_1_ControllerMap_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bjlXKpEaVwgvZiVYXWCCPWzzJBOJ_Private_IList_1_ControllerMap_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IList<global::Rewired.ControllerMap>>(result);
     }
@@ -165,7 +165,7 @@ public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
         *(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(xml);
         *(IntPtr*)((nuint)ptr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(fileName);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fVVzKvZtVmbZlwEupCblCfSNbEEf_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fVVzKvZtVmbZlwEupCblCfSNbEEf_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -179,7 +179,7 @@ public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
         *(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(xml);
         *(IntPtr*)((nuint)ptr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(fileName);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dJqdhpAmGpxogzithCoTUEElmaDJ_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dJqdhpAmGpxogzithCoTUEElmaDJ_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -192,7 +192,7 @@ public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
         *(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(map);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HzmzTpNLWcAVDTvimApgKwwRDqlM_Private_Void_Controller_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HzmzTpNLWcAVDTvimApgKwwRDqlM_Private_Void_Controller_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -206,7 +206,7 @@ public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
         *(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(xml);
         *(IntPtr*)((nuint)ptr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(fileName);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CGSkWFcwvMcJImJAdKxweLgaqECG_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CGSkWFcwvMcJImJAdKxweLgaqECG_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -221,7 +221,7 @@ public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
         *(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(categoryName);
         *(IntPtr*)((nuint)ptr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(layoutName);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pmOgCfamVhJbdijrGMkzkftXQlYU_Private_ControllerMap_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pmOgCfamVhJbdijrGMkzkftXQlYU_Private_ControllerMap_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // Null means the native call returned no map.
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Rewired.ControllerMap>(result);
@@ -236,7 +236,7 @@ public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
         *(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(layout);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JzTUIMSOiSZzvsjbiietkCGJWEDN_Private_ControllerMap_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JzTUIMSOiSZzvsjbiietkCGJWEDN_Private_ControllerMap_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Rewired.ControllerMap>(result);
     }
@@ -252,7 +252,7 @@ public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
         *(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(category);
         *(IntPtr*)((nuint)ptr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(mapsDestination);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_muRHrMrVKcfmdZRMTnaVdJZHokLR_Private_Int32_Controller_String_List_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_muRHrMrVKcfmdZRMTnaVdJZHokLR_Private_Int32_Controller_String_List_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // An Int32 return comes back boxed and is unboxed before it is read.
         return *(int*)IL2CPP.il2cpp_object_unbox(result);

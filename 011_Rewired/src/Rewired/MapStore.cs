@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class MapStore : Il2CppSystem.Object
+	public partial class MapStore : Il2CppSystem.Object
 	{
 		static MapStore()
 		{

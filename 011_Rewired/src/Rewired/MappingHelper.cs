@@ -18,7 +18,7 @@ namespace Rewired
             /// pointer. Instance2 is static, so it passes IntPtr.Zero as the instance and null as
             /// the argument array. A zero result comes back as null rather than as a wrapper.
             /// </summary>
-            public static unsafe MappingHelper Instance2 { [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 70242, XrefRangeEnd = 70249, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get { nint num = 0; nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_fopdvHolQXYLZSTZbGIfYeJAqUZp_Internal_Static_get_MappingHelper_0, IntPtr.Zero, null, ref num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; MappingHelper result = (__result != 0 ? Il2CppObjectPool.Get<MappingHelper>(handle1) : null);return result; } }
+            public static unsafe MappingHelper Instance2 { [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 70242, XrefRangeEnd = 70249, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get { nint num = 0; nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_fopdvHolQXYLZSTZbGIfYeJAqUZp_Internal_Static_get_MappingHelper_0, IntPtr.Zero, null, out num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; MappingHelper result = (__result != 0 ? Il2CppObjectPool.Get<MappingHelper>(handle1) : null);return result; } }
             /// <summary>
             /// il2cpp_object_new only allocates the native object. The native constructor runs in
             /// the body, so the object is not initialised until that invoke returns. Skipping or
@@ -34,7 +34,7 @@ namespace Rewired
                 // num after the invoke means the native constructor threw.
                 // RaiseExceptionIfNecessary rethrows it here, so construction never completes
                 // normally after a native failure.
-                nint* ptr = null;IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);
+                nint* ptr = null;IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);
             }
 
             /// <summary>
@@ -42,7 +42,7 @@ namespace Rewired
             /// cannot be used where a managed list is expected without copying. A zero native
             /// result yields null, not an empty list.
             /// </summary>
-            public unsafe global::Il2CppSystem.Collections.Generic.IList<InputMapCategory> MapCategories { [Il2CppInterop.Common.Attributes.CallerCount(1)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 70257, RefRangeEnd = 70258, XrefRangeStart = 70249, XrefRangeEnd = 70257, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get { IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this); nint num = 0; nint* ptr = null; nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; global::Il2CppSystem.Collections.Generic.IList<InputMapCategory> result = (__result != 0 ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IList<InputMapCategory>>(handle1) : null);return result; } }
+            public unsafe global::Il2CppSystem.Collections.Generic.IList<InputMapCategory> MapCategories { [Il2CppInterop.Common.Attributes.CallerCount(1)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 70257, RefRangeEnd = 70258, XrefRangeStart = 70249, XrefRangeEnd = 70257, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get { IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this); nint num = 0; nint* ptr = null; nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; global::Il2CppSystem.Collections.Generic.IList<InputMapCategory> result = (__result != 0 ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IList<InputMapCategory>>(handle1) : null);return result; } }
 
             /// <summary>
             /// Looks up a map category by name. When the native side returns no object, the caller
@@ -64,7 +64,7 @@ namespace Rewired
                 // its native string object. Members without parameters pass null instead of an
                 // array.
                 nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetMapCategory_Public_InputMapCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; InputMapCategory result = (__result != 0 ? Il2CppObjectPool.Get<InputMapCategory>(handle1) : null);return result;
+                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetMapCategory_Public_InputMapCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; InputMapCategory result = (__result != 0 ? Il2CppObjectPool.Get<InputMapCategory>(handle1) : null);return result;
             }
 
             /// <summary>
@@ -80,7 +80,7 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 nint num = 0;
                 nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint intPtr = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetMapCategoryId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint intPtr = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetMapCategoryId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
 
             /// <summary>
@@ -95,14 +95,14 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 nint num = 0;
                 nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.ManagedStringToIl2Cpp(tag);nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_MapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory> result = (__result != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory>>(handle1) : null);return result;
+                *ptr = IL2CPP.ManagedStringToIl2Cpp(tag);nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_MapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory> result = (__result != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory>>(handle1) : null);return result;
             }
 
             /// <summary>
             /// Same contract as MapCategoriesWithTag without the tag argument: a native sequence,
             /// or null when the runtime returns none.
             /// </summary>
-            public unsafe Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory> UserAssignableMapCategories { [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 70415, XrefRangeEnd = 70427, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get { IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this); nint num = 0; nint* ptr = null; nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_get_UserAssignableMapCategories_Public_get_IEnumerable_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory> result = (__result != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory>>(handle1) : null);return result; } }
+            public unsafe Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory> UserAssignableMapCategories { [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 70415, XrefRangeEnd = 70427, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get { IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this); nint num = 0; nint* ptr = null; nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_get_UserAssignableMapCategories_Public_get_IEnumerable_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory> result = (__result != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory>>(handle1) : null);return result; } }
 
             /// <summary>
             /// Combines the user-assignable filter with a tag. The argument is marshalled the same
@@ -116,7 +116,7 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 nint num = 0;
                 nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.ManagedStringToIl2Cpp(tag);nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_UserAssignableMapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory> result = (__result != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory>>(handle1) : null);return result;
+                *ptr = IL2CPP.ManagedStringToIl2Cpp(tag);nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_UserAssignableMapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory> result = (__result != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputMapCategory>>(handle1) : null);return result;
             }
 
             /// <summary>
@@ -130,7 +130,7 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 nint num = 0;
                 nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetActionCategory_Public_InputCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; InputCategory result = (__result != 0 ? Il2CppObjectPool.Get<InputCategory>(handle1) : null);return result;
+                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetActionCategory_Public_InputCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; InputCategory result = (__result != 0 ? Il2CppObjectPool.Get<InputCategory>(handle1) : null);return result;
             }
 
             /// <summary>
@@ -143,14 +143,14 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 nint num = 0;
                 nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint intPtr = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetActionCategoryId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint intPtr = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetActionCategoryId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
 
             /// <summary>
             /// Works like MapCategories but for action categories. It returns the runtime's list
             /// type, or null when the native result is zero.
             /// </summary>
-            public unsafe Il2CppSystem.Collections.Generic.IList<InputCategory> ActionCategories { [Il2CppInterop.Common.Attributes.CallerCount(1)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 70489, RefRangeEnd = 70490, XrefRangeStart = 70481, XrefRangeEnd = 70489, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get { IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this); nint num = 0; nint* ptr = null; nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_get_ActionCategories_Public_get_IList_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; Il2CppSystem.Collections.Generic.IList<InputCategory> result = (__result != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<InputCategory>>(handle1) : null);return result; } }
+            public unsafe Il2CppSystem.Collections.Generic.IList<InputCategory> ActionCategories { [Il2CppInterop.Common.Attributes.CallerCount(1)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 70489, RefRangeEnd = 70490, XrefRangeStart = 70481, XrefRangeEnd = 70489, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get { IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this); nint num = 0; nint* ptr = null; nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_get_ActionCategories_Public_get_IList_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; Il2CppSystem.Collections.Generic.IList<InputCategory> result = (__result != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<InputCategory>>(handle1) : null);return result; } }
 
             /// <summary>
             /// Works like MapCategoriesWithTag but yields InputCategory items.
@@ -162,13 +162,13 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 nint num = 0;
                 nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.ManagedStringToIl2Cpp(tag);nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_ActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; Il2CppSystem.Collections.Generic.IEnumerable<InputCategory> result = (__result != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputCategory>>(handle1) : null);return result;
+                *ptr = IL2CPP.ManagedStringToIl2Cpp(tag);nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_ActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; Il2CppSystem.Collections.Generic.IEnumerable<InputCategory> result = (__result != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputCategory>>(handle1) : null);return result;
             }
 
             /// <summary>
             /// Works like UserAssignableMapCategories but over action categories.
             /// </summary>
-            public unsafe Il2CppSystem.Collections.Generic.IEnumerable<InputCategory> UserAssignableActionCategories { [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 70502, XrefRangeEnd = 70514, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get { IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this); nint num = 0; nint* ptr = null; nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_get_UserAssignableActionCategories_Public_get_IEnumerable_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; Il2CppSystem.Collections.Generic.IEnumerable<InputCategory> result = (__result != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputCategory>>(handle1) : null);return result; } }
+            public unsafe Il2CppSystem.Collections.Generic.IEnumerable<InputCategory> UserAssignableActionCategories { [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 70502, XrefRangeEnd = 70514, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get { IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this); nint num = 0; nint* ptr = null; nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_get_UserAssignableActionCategories_Public_get_IEnumerable_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; Il2CppSystem.Collections.Generic.IEnumerable<InputCategory> result = (__result != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputCategory>>(handle1) : null);return result; } }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 70514, XrefRangeEnd = 70526, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -177,7 +177,7 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 nint num = 0;
                 nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.ManagedStringToIl2Cpp(tag);nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_UserAssignableActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; Il2CppSystem.Collections.Generic.IEnumerable<InputCategory> result = (__result != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputCategory>>(handle1) : null);return result;
+                *ptr = IL2CPP.ManagedStringToIl2Cpp(tag);nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_UserAssignableActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; Il2CppSystem.Collections.Generic.IEnumerable<InputCategory> result = (__result != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<InputCategory>>(handle1) : null);return result;
             }
 
             /// <summary>
@@ -192,7 +192,7 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 nint num = 0;
                 nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetJoystickLayout_Public_InputLayout_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; InputLayout result = (__result != 0 ? Il2CppObjectPool.Get<InputLayout>(handle1) : null);return result;
+                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetJoystickLayout_Public_InputLayout_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; InputLayout result = (__result != 0 ? Il2CppObjectPool.Get<InputLayout>(handle1) : null);return result;
             }
 
             /// <summary>
@@ -205,7 +205,7 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 nint num = 0;
                 nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint intPtr = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetJoystickLayoutId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint intPtr = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetJoystickLayoutId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -215,7 +215,7 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 nint num = 0;
                 nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetKeyboardLayout_Public_InputLayout_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; InputLayout result = (__result != 0 ? Il2CppObjectPool.Get<InputLayout>(handle1) : null);return result;
+                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetKeyboardLayout_Public_InputLayout_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; InputLayout result = (__result != 0 ? Il2CppObjectPool.Get<InputLayout>(handle1) : null);return result;
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -225,7 +225,7 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 nint num = 0;
                 nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint intPtr = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetKeyboardLayoutId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint intPtr = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetKeyboardLayoutId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -235,7 +235,7 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 nint num = 0;
                 nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetMouseLayout_Public_InputLayout_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; InputLayout result = (__result != 0 ? Il2CppObjectPool.Get<InputLayout>(handle1) : null);return result;
+                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetMouseLayout_Public_InputLayout_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);nint handle1 = __result; InputLayout result = (__result != 0 ? Il2CppObjectPool.Get<InputLayout>(handle1) : null);return result;
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -245,7 +245,7 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 nint num = 0;
                 nint* ptr = stackalloc nint[1];
-                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint intPtr = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetMouseLayoutId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);Il2CppException.RaiseExceptionIfNecessary(num);return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                *ptr = IL2CPP.ManagedStringToIl2Cpp(name);nint intPtr = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetMouseLayoutId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);Il2CppException.RaiseExceptionIfNecessary(num);return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
     }

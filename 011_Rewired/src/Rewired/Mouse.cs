@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class Mouse : Il2CppSystem.Object
+	public partial class Mouse : Controller
 	{
 		static Mouse()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class MouseMap : Il2CppSystem.Object
+	public partial class MouseMap : ControllerMapWithAxes
 	{
 		static MouseMap()
 		{

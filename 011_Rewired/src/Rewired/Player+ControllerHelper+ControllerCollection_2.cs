@@ -112,7 +112,7 @@ namespace Rewired
                     *(intPtr) = IL2CPP.Il2CppObjectBaseToPtr(controller);
                     // The native exception slot is passed by reference and is filled only when the
                     // call throws.
-                    var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_ENhDRWAdEeuXOilsQrVyBkpbklLs_Controller_0, il2CppObjectPtrNotNull, (void**)intPtr, ref ptr);
+                    var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_ENhDRWAdEeuXOilsQrVyBkpbklLs_Controller_0, il2CppObjectPtrNotNull, (void**)intPtr, out ptr);
                     // A native exception is rethrown here as a managed one, before the return
                     // value is read, since that value is not meaningful after a throw.
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -143,7 +143,7 @@ namespace Rewired
                     IntPtr ptr = default;
                     var intPtr = stackalloc IntPtr[1];
                     *(intPtr) = IL2CPP.Il2CppObjectBaseToPtr(entry);
-                    var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_ENhDRWAdEeuXOilsQrVyBkpbklLs_0, il2CppObjectPtrNotNull, (void**)intPtr, ref ptr);
+                    var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_ENhDRWAdEeuXOilsQrVyBkpbklLs_0, il2CppObjectPtrNotNull, (void**)intPtr, out ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                 }
 
@@ -155,7 +155,7 @@ namespace Rewired
                     IntPtr ptr = default;
                     var intPtr = stackalloc IntPtr[1];
                     *(intPtr) = IL2CPP.Il2CppObjectBaseToPtr(controller);
-                    var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_RemoveController_Private_Virtual_Final_New_Void_Controller_0, il2CppObjectPtrNotNull, (void**)intPtr, ref ptr);
+                    var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_RemoveController_Private_Virtual_Final_New_Void_Controller_0, il2CppObjectPtrNotNull, (void**)intPtr, out ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                 }
 
@@ -167,7 +167,7 @@ namespace Rewired
                     IntPtr ptr = default;
                     var intPtr = stackalloc IntPtr[1];
                     *(intPtr) = IL2CPP.Il2CppObjectBaseToPtr(controller);
-                    var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_Contains_Private_Virtual_Final_New_Boolean_Controller_0, il2CppObjectPtrNotNull, (void**)intPtr, ref ptr);
+                    var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_Contains_Private_Virtual_Final_New_Boolean_Controller_0, il2CppObjectPtrNotNull, (void**)intPtr, out ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                     // A bool result comes back boxed, so it is unboxed and read through a pointer.
                     // This assumes a non-zero result, which the native bool-returning call
@@ -183,7 +183,7 @@ namespace Rewired
                     IntPtr ptr = default;
                     var intPtr = stackalloc IntPtr[1];
                     *(intPtr) = IL2CPP.Il2CppObjectBaseToPtr(controller);
-                    var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_IndexOf_Private_Virtual_Final_New_Int32_Controller_0, il2CppObjectPtrNotNull, (void**)intPtr, ref ptr);
+                    var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_IndexOf_Private_Virtual_Final_New_Int32_Controller_0, il2CppObjectPtrNotNull, (void**)intPtr, out ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                     // The int result is unboxed the same way as in Contains. This wrapper adds no
                     // check or mapping of its own to the returned index.
@@ -198,7 +198,7 @@ namespace Rewired
                     IntPtr ptr = default;
                     var intPtr = stackalloc IntPtr[1];
                     *(intPtr) = IL2CPP.ManagedStringToIl2Cpp(tag);
-                    var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetControllerWithTag_Private_Virtual_Final_New_Controller_String_0, il2CppObjectPtrNotNull, (void**)intPtr, ref ptr);
+                    var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetControllerWithTag_Private_Virtual_Final_New_Controller_String_0, il2CppObjectPtrNotNull, (void**)intPtr, out ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                     var il2CppObject = returnValue;
                     Controller unityEngineObject;
@@ -246,7 +246,7 @@ namespace Rewired
                             IntPtr ptr = default;
                             // The getter takes no parameters, so a null argument array is passed.
                             IntPtr* intPtr = null;
-                            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_controller_Private_Virtual_Final_New_get_Controller_0, il2CppObjectPtrNotNull, (void**)intPtr, ref ptr);
+                            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_controller_Private_Virtual_Final_New_get_Controller_0, il2CppObjectPtrNotNull, (void**)intPtr, out ptr);
                             Il2CppException.RaiseExceptionIfNecessary(ptr);
                             var il2CppObject = returnValue;
                             Controller unityEngineObject;
@@ -272,7 +272,7 @@ namespace Rewired
                             var il2CppObjectPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr ptr = default;
                             IntPtr* intPtr = null;
-                            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_mapSet_Private_Virtual_Final_New_get_MapGroup_0, il2CppObjectPtrNotNull, (void**)intPtr, ref ptr);
+                            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_mapSet_Private_Virtual_Final_New_get_MapGroup_0, il2CppObjectPtrNotNull, (void**)intPtr, out ptr);
                             Il2CppException.RaiseExceptionIfNecessary(ptr);
                             var il2CppObject = returnValue;
                             MapGroup unityEngineObject;

@@ -135,7 +135,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)entry);
 				// Any native exception is returned through the last argument rather than thrown.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(nativeApplyMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(nativeApplyMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
 				// Turns a native exception into a managed one; when the call succeeds, this does
 				// nothing.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -149,7 +149,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				// The method takes no arguments, so a null argument array is passed.
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yIwusGzwdnrEwYucsWGOtopTEKuCA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yIwusGzwdnrEwYucsWGOtopTEKuCA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -160,7 +160,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_udUTdThNaYWBUsLGWHxRFAkRUulDA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_udUTdThNaYWBUsLGWHxRFAkRUulDA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 

@@ -95,7 +95,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr* ptrs_ = null;
 					// Takes no arguments, so the argument array is null; any managed exception
 					// raised natively is returned through exc.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs_, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs_, out exc);
 					// A native exception is rethrown here as a managed one; without this it would
 					// be silently dropped.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -108,7 +108,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* ptrs_ = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs_, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs_, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// il2cpp_runtime_invoke returns value-type results boxed, so the bool is read
 					// from the unboxed data.
@@ -124,7 +124,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr* ptrs_ = null;
 					// The native method is private; calling it from here bypasses any state checks
 					// the enumerator may do elsewhere.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invalidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs_, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invalidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs_, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -136,7 +136,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc = default(IntPtr);
 						IntPtr* ptrs_ = null;
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs_, ref exc);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs_, out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						// The returned pointer is passed straight to the struct wrapper; it is not
 						// checked for zero, unlike CurrentItem.
@@ -153,7 +153,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr* ptrs_ = null;
 					// Reset is invoked natively like the others, with any native exception
 					// rethrown as managed.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs_, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs_, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -166,7 +166,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc = default(IntPtr);
 						IntPtr* ptrs_ = null;
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs_, ref exc);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs_, out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						IntPtr intPtr2 = intPtr;
 						Il2CppSystem.Object result;

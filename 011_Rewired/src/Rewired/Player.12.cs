@@ -71,7 +71,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     // Dispose takes no arguments, so a null argument array is passed. A managed
                     // exception from the native side comes back through exc instead of unwinding
                     // across the native boundary.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     // Rethrows any native exception as a managed one before the caller can go on
                     // with a half-disposed enumerator.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -84,7 +84,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     IntPtr exc = default;
                     // The native bool comes back boxed, so ptr points at a boxed object rather
                     // than the value itself.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Reads the bool out of the boxed native object. This relies on the invoke
                     // returning a non-null box whenever no exception was raised.
@@ -98,7 +98,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     IntPtr exc = default;
                     // Forwards to the native private state reset. Whatever the native code clears
                     // there, this wrapper holds no managed state to clear alongside it.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -112,7 +112,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                         // Goes through the generic
                         // IEnumerator<ElementAssignmentConflictInfo>.Current implementation. The
                         // result is a boxed struct, not a reference.
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // The struct is copied out of the box by value. Changes to the returned
                         // copy never reach the native enumerator's current item.
@@ -127,7 +127,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     IntPtr exc = default;
                     // Forwards to the explicit non-generic IEnumerator.Reset. Any exception the
                     // native method throws is raised here as a managed exception.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -140,7 +140,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                         IntPtr exc = default;
                         // Non-generic Current returns the item as a native object reference, which
                         // is boxed for a value type.
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // A zero pointer maps to null. Otherwise the object pool supplies a
                         // managed wrapper for the native object.
@@ -154,7 +154,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     IntPtr exc = default;
                     // The enumerable GetEnumerator is forwarded to native code as is. Whether it
                     // returns this same instance or a new one is up to the native implementation.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A native null becomes a managed null, so callers must check for null before
                     // enumerating.
@@ -166,7 +166,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Same null mapping as the generic overload, but the result is wrapped as the
                     // non-generic IEnumerator.

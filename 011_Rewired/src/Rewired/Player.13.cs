@@ -76,7 +76,7 @@ namespace Rewired
                         IntPtr ___方法参数指针 = default;
                         // The last argument receives any native exception; it starts at zero so
                         // that a call which did not throw leaves nothing to raise.
-                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, _thisPointer, null, ref ___方法参数指针);
+                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, _thisPointer, null, out ___方法参数指针);
                         // Turns a native exception into a managed one; the result is ignored
                         // because the native method returns nothing.
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___方法参数指针);
@@ -88,7 +88,7 @@ namespace Rewired
                     {
                         var _thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ___方法参数指针 = default;
-                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, _thisPointer, null, ref ___方法参数指针);
+                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, _thisPointer, null, out ___方法参数指针);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___方法参数指针);
                         // The boxed native bool is read through a raw pointer; false means the
                         // enumeration is past its last element and Current should not be read.
@@ -117,7 +117,7 @@ namespace Rewired
                         {
                             var _thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr ___方法参数指针 = default;
-                            var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, _thisPointer, null, ref ___方法参数指针);
+                            var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, _thisPointer, null, out ___方法参数指针);
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___方法参数指针);
                             // Unboxing assumes the native getter never returns a null pointer; a
                             // null result here would be dereferenced rather than mapped to a
@@ -132,7 +132,7 @@ namespace Rewired
                     {
                         var _thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ___方法参数指针 = default;
-                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, _thisPointer, null, ref ___方法参数指针);
+                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, _thisPointer, null, out ___方法参数指针);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___方法参数指针);
                     }
 
@@ -149,7 +149,7 @@ namespace Rewired
                         {
                             var _thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr ___方法参数指针 = default;
-                            var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, _thisPointer, null, ref ___方法参数指针);
+                            var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, _thisPointer, null, out ___方法参数指针);
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___方法参数指针);
                             // A zero pointer from the native side maps to a C# null, so callers
                             // must check before use; non-zero pointers go through the object pool
@@ -164,7 +164,7 @@ namespace Rewired
                     {
                         var _thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ___方法参数指针 = default;
-                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, _thisPointer, null, ref ___方法参数指针);
+                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, _thisPointer, null, out ___方法参数指针);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___方法参数指针);
                         return ___ret != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(___ret) : null;
                     }
@@ -179,7 +179,7 @@ namespace Rewired
                     {
                         var _thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ___方法参数指针 = default;
-                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, _thisPointer, null, ref ___方法参数指针);
+                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, _thisPointer, null, out ___方法参数指针);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___方法参数指针);
                         return ___ret != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(___ret) : null;
                     }

@@ -14,63 +14,63 @@ namespace Rewired
     {
         public sealed partial class ControllerHelper : Il2CppSystem.Object
         {
-            public unsafe sealed partial class ControllerCollection<@_, T1> : Il2CppSystem.Object where @_: Controller where T1: ControllerMap
+            public unsafe sealed partial class ControllerCollection<TController, TControllerMap> : Il2CppSystem.Object where TController: Controller where TControllerMap: ControllerMap
             {
                 static ControllerCollection()
                 {
                     // Resolves the native class for this exact pair of type arguments by looking
                     // up the nested generic definition inside Player.ControllerHelper and closing
-                    // it over the native classes of @_ and T1. Every field and method lookup below
-                    // depends on this pointer, so it must be set first; if @_ or T1 has no native
+                    // it over the native classes of TController and TControllerMap. Every field and method lookup below
+                    // depends on this pointer, so it must be set first; if TController or TControllerMap has no native
                     // class registered yet, the lookup has nothing to close over.
-                    Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "HeVmBQwfMkyNoeZbrkXUkNsMGXQ"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                    Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "HeVmBQwfMkyNoeZbrkXUkNsMGXQ"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
                     {
-                        Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<@_>.NativeClassPtr)),
-                        Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr))
+                        Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TController>.NativeClassPtr)),
+                        Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TControllerMap>.NativeClassPtr))
                     })).TypeHandle.value);
                     // Runs the native static constructor before any member is reached, so that
                     // native static state exists before the first invoke through this wrapper.
-                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr);
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr);
                     // Field handles are looked up by their native names, so each string must match
                     // the runtime metadata exactly; a mismatch leaves the handle empty rather than
                     // failing here.
-                    ControllerCollection<@_, T1>.NativeFieldInfoPtr_YBmdzWCqhrWglrSBRsmarjgsHQXlA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, "YBmdzWCqhrWglrSBRsmarjgsHQXlA");
-                    ControllerCollection<@_, T1>.NativeFieldInfoPtr_oEcruhDbCofPfIWmAQENgwCZcgHS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, "oEcruhDbCofPfIWmAQENgwCZcgHS");
-                    ControllerCollection<@_, T1>.NativeFieldInfoPtr_qhNCoehKgWpkEdznYqzjIFCCBekfA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, "qhNCoehKgWpkEdznYqzjIFCCBekfA");
-                    ControllerCollection<@_, T1>.NativeFieldInfoPtr_VorJuWhbZTZLndZChKtFxBbtaXQO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, "VorJuWhbZTZLndZChKtFxBbtaXQO");
+                    ControllerCollection<TController, TControllerMap>.NativeFieldInfoPtr_YBmdzWCqhrWglrSBRsmarjgsHQXlA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, "YBmdzWCqhrWglrSBRsmarjgsHQXlA");
+                    ControllerCollection<TController, TControllerMap>.NativeFieldInfoPtr_oEcruhDbCofPfIWmAQENgwCZcgHS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, "oEcruhDbCofPfIWmAQENgwCZcgHS");
+                    ControllerCollection<TController, TControllerMap>.NativeFieldInfoPtr_qhNCoehKgWpkEdznYqzjIFCCBekfA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, "qhNCoehKgWpkEdznYqzjIFCCBekfA");
+                    ControllerCollection<TController, TControllerMap>.NativeFieldInfoPtr_VorJuWhbZTZLndZChKtFxBbtaXQO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, "VorJuWhbZTZLndZChKtFxBbtaXQO");
                     // Methods are found by metadata token rather than by name, because several of
                     // them share a name shape and differ only in signature. The tokens are tied to
                     // the exact game build this wrapper was made against.
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_hLljZdWjRkaXwvtZqntfXolFedxn_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667692);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_skkBGNlVkyQxttufJJgzWCtdjpmW_Public_get_IList_1___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667693);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_EvnyFcOdxBeTzvbaxVQKIbaqHgws_Public_get_EHnhffGfifZDKhlGFjWrvIhLpZUs_____Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667694);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_vKQZsVdUeMwtiYfsyAvGcDZwQcW_Public_Virtual_Final_New_get_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667695);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667696);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_LFlUEzKDTIeiDfXTRFtQMKGWGRkk_Public_EHnhffGfifZDKhlGFjWrvIhLpZUs_____Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667697);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_htdehijBtSRnqmhlrHhqZlxEopQtA_Public_EHnhffGfifZDKhlGFjWrvIhLpZUs_______0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667698);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_lnTDWcAVlEapmcccRgtpUeHiedwDA_Public_Void_EHnhffGfifZDKhlGFjWrvIhLpZUs_____0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667699);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_bKqOQfDbPlAxUFaymrnhKbsWNPPPA_Public_Virtual_Final_New_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667700);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_gOLRfGtKihoUwqVmDpsFjMqHluZF_Public_Void___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667701);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_GOMjypCPcSsJCsIjGwWUUGWnutoE_Public_Virtual_Final_New_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667702);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_OntDUjUAVvBxvBqtQwNmtIFcLSkE_Public___Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667703);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_fmWNhrWMsSgfVInLFBlOXJUKGDGjb_Public_Virtual_Final_New_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667704);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_HGpfToBnPuYrrstbosAAfEwBazBR_Public_Boolean___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667705);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_JlSvDjPViCmcAlkExAMGZHHDhQkb_Public_Virtual_Final_New_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667706);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_xmEzTRMveHpSTDSSBUumITxlUPCQ_Public_Int32___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667707);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_inoeAccSEbAthRuwaYhSPXpzfRqP_Public_Virtual_Final_New_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667708);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_xtHQFNpRIxMaXAmnNjHdCaQFFYSZA_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667709);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_hLljZdWjRkaXwvtZqntfXolFedxn_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667692);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_skkBGNlVkyQxttufJJgzWCtdjpmW_Public_get_IList_1___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667693);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_EvnyFcOdxBeTzvbaxVQKIbaqHgws_Public_get_EHnhffGfifZDKhlGFjWrvIhLpZUs_____Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667694);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_vKQZsVdUeMwtiYfsyAvGcDZwQcW_Public_Virtual_Final_New_get_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667695);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667696);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_LFlUEzKDTIeiDfXTRFtQMKGWGRkk_Public_EHnhffGfifZDKhlGFjWrvIhLpZUs_____Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667697);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_htdehijBtSRnqmhlrHhqZlxEopQtA_Public_EHnhffGfifZDKhlGFjWrvIhLpZUs_______0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667698);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_lnTDWcAVlEapmcccRgtpUeHiedwDA_Public_Void_EHnhffGfifZDKhlGFjWrvIhLpZUs_____0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667699);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_bKqOQfDbPlAxUFaymrnhKbsWNPPPA_Public_Virtual_Final_New_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667700);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_gOLRfGtKihoUwqVmDpsFjMqHluZF_Public_Void___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667701);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_GOMjypCPcSsJCsIjGwWUUGWnutoE_Public_Virtual_Final_New_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667702);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_OntDUjUAVvBxvBqtQwNmtIFcLSkE_Public___Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667703);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_fmWNhrWMsSgfVInLFBlOXJUKGDGjb_Public_Virtual_Final_New_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667704);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_HGpfToBnPuYrrstbosAAfEwBazBR_Public_Boolean___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667705);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_JlSvDjPViCmcAlkExAMGZHHDhQkb_Public_Virtual_Final_New_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667706);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_xmEzTRMveHpSTDSSBUumITxlUPCQ_Public_Int32___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667707);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_inoeAccSEbAthRuwaYhSPXpzfRqP_Public_Virtual_Final_New_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667708);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_xtHQFNpRIxMaXAmnNjHdCaQFFYSZA_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667709);
                     // The entries from here on are the explicit implementations of the
                     // IControllerSet interface. They are private on the native side, so their
                     // handles are stored but no public wrapper calls them.
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_get_Item_Private_Virtual_Final_New_get_ENhDRWAdEeuXOilsQrVyBkpbklLs_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667710);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_ENhDRWAdEeuXOilsQrVyBkpbklLs_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667711);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_ENhDRWAdEeuXOilsQrVyBkpbklLs_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667712);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_ENhDRWAdEeuXOilsQrVyBkpbklLs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667713);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_RemoveController_Private_Virtual_Final_New_Void_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667714);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetController_Private_Virtual_Final_New_Controller_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667715);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_Contains_Private_Virtual_Final_New_Boolean_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667716);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_IndexOf_Private_Virtual_Final_New_Int32_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667717);
-                    ControllerCollection<@_, T1>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetControllerWithTag_Private_Virtual_Final_New_Controller_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr, 100667718);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_get_Item_Private_Virtual_Final_New_get_ENhDRWAdEeuXOilsQrVyBkpbklLs_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667710);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_ENhDRWAdEeuXOilsQrVyBkpbklLs_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667711);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_ENhDRWAdEeuXOilsQrVyBkpbklLs_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667712);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_ENhDRWAdEeuXOilsQrVyBkpbklLs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667713);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_RemoveController_Private_Virtual_Final_New_Void_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667714);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetController_Private_Virtual_Final_New_Controller_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667715);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_Contains_Private_Virtual_Final_New_Boolean_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667716);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_IndexOf_Private_Virtual_Final_New_Int32_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667717);
+                    ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetControllerWithTag_Private_Virtual_Final_New_Controller_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr, 100667718);
                 }
 
                 /// <summary>
@@ -87,7 +87,7 @@ namespace Rewired
                         // call is made.
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default;
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerCollection<@_, T1>.NativeMethodInfoPtr_hLljZdWjRkaXwvtZqntfXolFedxn_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_hLljZdWjRkaXwvtZqntfXolFedxn_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                         // A native exception comes back through intPtr rather than being thrown,
                         // so it must be raised here before the boxed result is unboxed; otherwise
                         // a failed call would be read as a value.
@@ -102,18 +102,18 @@ namespace Rewired
                 /// The native controller list of this set. It is wrapped rather than copied, so
                 /// changes to the native list show through it.
                 /// </summary>
-                public Il2CppSystem.Collections.Generic.IList<@_> Controllers
+                public Il2CppSystem.Collections.Generic.IList<TController> Controllers
                 {
                     [CallerCount(0)]
                     get
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default;
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerCollection<@_, T1>.NativeMethodInfoPtr_skkBGNlVkyQxttufJJgzWCtdjpmW_Public_get_IList_1___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_skkBGNlVkyQxttufJJgzWCtdjpmW_Public_get_IList_1___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // A null native list maps to null; otherwise the object pool returns a
                         // wrapper for that native pointer.
-                        return (intPtr2 != IntPtr.Zero) ? ((Il2CppSystem.Collections.Generic.IList<@_>)Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<@_>>(intPtr2)) : null;
+                        return (intPtr2 != IntPtr.Zero) ? ((Il2CppSystem.Collections.Generic.IList<TController>)Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<TController>>(intPtr2)) : null;
                     }
                 }
 
@@ -127,7 +127,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default;
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerCollection<@_, T1>.NativeMethodInfoPtr_vKQZsVdUeMwtiYfsyAvGcDZwQcW_Public_Virtual_Final_New_get_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_vKQZsVdUeMwtiYfsyAvGcDZwQcW_Public_Virtual_Final_New_get_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // ControllerType is unboxed by reinterpreting its raw storage, so the
                         // managed enum must keep the same size and values as the native one.
@@ -142,10 +142,10 @@ namespace Rewired
                 /// </summary>
                 [CallerCount(4)]
                 [CachedScanResults(RefRangeStart = 54220, RefRangeEnd = 54224, XrefRangeStart = 54183, XrefRangeEnd = 54220, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                public ControllerCollection() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<@_, T1>>.NativeClassPtr))
+                public ControllerCollection() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>>.NativeClassPtr))
                 {
                     IntPtr intPtr = default;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerCollection<@_, T1>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     // If the native constructor throws, the exception is raised here, leaving this
                     // wrapper around a partly built native object.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -153,7 +153,7 @@ namespace Rewired
 
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 54227, XrefRangeEnd = 54231, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 [CallerCount(0)]
-                public void Add(Player.ControllerHelper.ControllerCollection<@_, T1>.ControllerEntry entry)
+                public void Add(Player.ControllerHelper.ControllerCollection<TController, TControllerMap>.ControllerEntry entry)
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default;
@@ -161,7 +161,7 @@ namespace Rewired
                     // argument for the duration of the call.
                     IntPtr* args = stackalloc IntPtr[1];
                     *args = IL2CPP.Il2CppObjectBaseToPtr(entry);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerCollection<@_, T1>.NativeMethodInfoPtr_lnTDWcAVlEapmcccRgtpUeHiedwDA_Public_Void_EHnhffGfifZDKhlGFjWrvIhLpZUs_____0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_lnTDWcAVlEapmcccRgtpUeHiedwDA_Public_Void_EHnhffGfifZDKhlGFjWrvIhLpZUs_____0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -173,7 +173,7 @@ namespace Rewired
                     IntPtr intPtr = default;
                     IntPtr* args = stackalloc IntPtr[1];
                     *args = IL2CPP.ManagedStringToIl2Cpp(name);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerCollection<@_, T1>.NativeMethodInfoPtr_inoeAccSEbAthRuwaYhSPXpzfRqP_Public_Virtual_Final_New_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_inoeAccSEbAthRuwaYhSPXpzfRqP_Public_Virtual_Final_New_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The result is a boxed int copied out the same way as Count; what it holds
                     // when no entry matches is decided natively.
@@ -186,7 +186,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerCollection<@_, T1>.NativeMethodInfoPtr_xtHQFNpRIxMaXAmnNjHdCaQFFYSZA_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerCollection<TController, TControllerMap>.NativeMethodInfoPtr_xtHQFNpRIxMaXAmnNjHdCaQFFYSZA_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
             }

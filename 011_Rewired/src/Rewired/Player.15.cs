@@ -32,7 +32,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						nint exc = default(nint);
 						nint* ptr = null;
-						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 						// Turns a native exception raised during the call into a managed
 						// exception, so native failures are not silently ignored.
 						Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -49,7 +49,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						nint exc = default(nint);
 						nint* ptr = null;
-						nint intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+						nint intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						// The runtime returns the bool boxed as a native object, so it has to be
 						// unboxed before it is read.
@@ -66,7 +66,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						nint exc = default(nint);
 						nint* ptr = null;
-						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator9.NativeMethodInfoPtr_Release_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator9.NativeMethodInfoPtr_Release_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 					}
 
@@ -83,7 +83,7 @@ namespace Rewired
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							nint exc = default(nint);
 							nint* ptr = null;
-							nint intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+							nint intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 							// The exception check must run before the returned pointer is used,
 							// since the pointer is not valid when the call threw.
 							Il2CppException.RaiseExceptionIfNecessary(exc);

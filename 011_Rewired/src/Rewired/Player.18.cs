@@ -73,7 +73,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc0 = default;
 						// The result is discarded because the native method returns void.
-						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc0);
+						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc0);
 						// A managed exception raised inside the native call is rethrown here on
 						// the caller's thread.
 						Il2CppException.RaiseExceptionIfNecessary(exc0);
@@ -85,7 +85,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc0 = default;
-						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc0);
+						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc0);
 						Il2CppException.RaiseExceptionIfNecessary(exc0);
 						// The native call returns a boxed bool; unboxing reads the value in place,
 						// so the returned pointer must not be null.
@@ -105,7 +105,7 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr exc0 = default;
-							var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc0);
+							var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc0);
 							Il2CppException.RaiseExceptionIfNecessary(exc0);
 							var val1 = ret0;
 							ActionElementMap val6;
@@ -123,7 +123,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc0 = default;
-						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc0);
+						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc0);
 						Il2CppException.RaiseExceptionIfNecessary(exc0);
 					}
 
@@ -139,7 +139,7 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr exc0 = default;
-							var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc0);
+							var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc0);
 							Il2CppException.RaiseExceptionIfNecessary(exc0);
 							var val1 = ret0;
 							Il2CppSystem.Object val6;
@@ -155,7 +155,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc0 = default;
-						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc0);
+						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc0);
 						Il2CppException.RaiseExceptionIfNecessary(exc0);
 						var val1 = ret0;
 						Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> val6;
@@ -170,7 +170,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc0 = default;
-						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc0);
+						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc0);
 						Il2CppException.RaiseExceptionIfNecessary(exc0);
 						var val1 = ret0;
 						Il2CppSystem.Collections.IEnumerator val6;
@@ -261,7 +261,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc0 = default;
-						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseCurrent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc0);
+						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseCurrent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc0);
 						Il2CppException.RaiseExceptionIfNecessary(exc0);
 					}
 				}

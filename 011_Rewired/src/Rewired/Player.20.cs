@@ -67,7 +67,7 @@ namespace Rewired
 						// The native method takes no arguments, so a null argument array is
 						// passed. Any managed exception thrown inside comes back through exc
 						// instead of unwinding across the native boundary.
-						obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+						obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 						// This has to run before anything that comes back from the call is used.
 						// Otherwise a failed native call would look like it had worked.
 						Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -85,7 +85,7 @@ namespace Rewired
 						var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc = default;
 						IntPtr* ptr = null;
-						IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+						IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						// The runtime returns a bool as a boxed object, so it is unboxed here.
 						// That is only done after the exception check. If that check threw, the
@@ -106,7 +106,7 @@ namespace Rewired
 						IntPtr exc = default;
 						IntPtr obj;
 						IntPtr* ptr = null;
-						obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+						obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 					}
 
@@ -124,7 +124,7 @@ namespace Rewired
 							IntPtr exc = default;
 							IntPtr obj;
 							IntPtr* ptr = null;
-							obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+							obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 							Il2CppException.RaiseExceptionIfNecessary(exc);
 							nint nint1 = obj;
 							ActionElementMap actionElementMap;
@@ -158,7 +158,7 @@ namespace Rewired
 						IntPtr exc = default;
 						IntPtr obj;
 						IntPtr* ptr = null;
-						obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+						obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 					}
 
@@ -177,7 +177,7 @@ namespace Rewired
 							IntPtr exc = default;
 							IntPtr obj;
 							IntPtr* ptr = null;
-							obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+							obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 							Il2CppException.RaiseExceptionIfNecessary(exc);
 							nint nint1 = obj;
 							Il2CppSystem.Object @object;
@@ -205,7 +205,7 @@ namespace Rewired
 						IntPtr exc = default;
 						IntPtr obj;
 						IntPtr* ptr = null;
-						obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+						obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						nint nint1 = obj;
 						Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> enumerator;
@@ -232,7 +232,7 @@ namespace Rewired
 						IntPtr exc = default;
 						IntPtr obj;
 						IntPtr* ptr = null;
-						obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+						obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						nint nint1 = obj;
 						Il2CppSystem.Collections.IEnumerator enumerator;

@@ -16,7 +16,7 @@ namespace Rewired {
           // A null argument array is passed because the native method takes no parameters.
           nint* d0 = null;
           // d1 receives a native exception object, or stays zero when the call completes normally.
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gHTOrwgWSWWdyJjRkXRVSorQOSWh_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gHTOrwgWSWWdyJjRkXRVSorQOSWh_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           // This must run before d2 is read, because d2 is not meaningful when the native call
           // threw.
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
@@ -35,7 +35,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_acPkvYgVOvZRqkPSuZzycAPrBQbI_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_acPkvYgVOvZRqkPSuZzycAPrBQbI_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
           return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
@@ -49,7 +49,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vJXXBALHfqxSZKClfMBxviQVqVGx_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vJXXBALHfqxSZKClfMBxviQVqVGx_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
           return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
@@ -63,7 +63,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GTjcyjwYFtLEXBPYEcAWlstLFtzFA_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GTjcyjwYFtLEXBPYEcAWlstLFtzFA_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
           return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
@@ -77,7 +77,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VydVJwfLodHPjiaaFvteNujrWyTD_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VydVJwfLodHPjiaaFvteNujrWyTD_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
           return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
@@ -92,7 +92,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gNUwtiGEYbuMVZRMRfkmroHysIcV_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gNUwtiGEYbuMVZRMRfkmroHysIcV_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           // `new` always yields an object, so callers cannot use null to detect an absent record.
           return new(d2);
@@ -106,7 +106,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WijYKOcLaKqOhQVjwgEEibBluuyo_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WijYKOcLaKqOhQVjwgEEibBluuyo_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           return new(d2);
         }
@@ -119,7 +119,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HHCIiIFXHSqPTNeOoYAGzZGIJOHD_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HHCIiIFXHSqPTNeOoYAGzZGIJOHD_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           return new(d2);
         }
@@ -132,7 +132,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eSoiFIgCPQyEgJWwGBkkxdJTFneh_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eSoiFIgCPQyEgJWwGBkkxdJTFneh_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           return new(d2);
         }
@@ -145,7 +145,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zaePPxHecxasNdfjzRlWkNeHNKetA_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zaePPxHecxasNdfjzRlWkNeHNKetA_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           return new(d2);
         }
@@ -158,7 +158,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cBpkKFRIdReXIHJlOWoLPSDJLYyU_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cBpkKFRIdReXIHJlOWoLPSDJLYyU_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
           return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
@@ -172,7 +172,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iwQCFcdyfovqqsPiDUfGLVXOvRCTA_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iwQCFcdyfovqqsPiDUfGLVXOvRCTA_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
           return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
@@ -186,7 +186,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZlmdiFJplIPCfotsZAJKpNAxDGwAA_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZlmdiFJplIPCfotsZAJKpNAxDGwAA_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
           return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
@@ -200,7 +200,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_maKhcQCjvSRQjhkPnoMGzAtjBgsEb_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_maKhcQCjvSRQjhkPnoMGzAtjBgsEb_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
           return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
@@ -214,7 +214,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sbppJYEJtqYtDQuOvMDkpSvlZxod_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sbppJYEJtqYtDQuOvMDkpSvlZxod_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
           return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);

@@ -99,7 +99,7 @@ namespace Rewired {
                             IL2CPP.il2cpp_runtime_invoke(
                                 EnumeratorHolder
                                     .NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0,
-                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         // Turns a native exception captured in intPtr into a managed one. With no
                         // exception, nothing happens.
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -119,7 +119,7 @@ namespace Rewired {
                         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                             EnumeratorHolder
                                 .NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0,
-                            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         // The exception slot has to be checked before unboxing. When the native
                         // call throws, the returned pointer is not a boxed bool and must not be
                         // dereferenced.
@@ -152,7 +152,7 @@ namespace Rewired {
                                 IL2CPP.il2cpp_runtime_invoke(
                                     EnumeratorHolder
                                         .NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0,
-                                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                             Il2CppException.RaiseExceptionIfNecessary(intPtr);
                             // The returned pointer is wrapped as-is with no zero check, unlike the
                             // reference-returning members below.
@@ -170,7 +170,7 @@ namespace Rewired {
                             IL2CPP.il2cpp_runtime_invoke(
                                 EnumeratorHolder
                                     .NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0,
-                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
 
@@ -189,7 +189,7 @@ namespace Rewired {
                                 IL2CPP.il2cpp_runtime_invoke(
                                     EnumeratorHolder
                                         .NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0,
-                                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                             Il2CppException.RaiseExceptionIfNecessary(intPtr);
                             IntPtr intPtr2 = nativeClassStructPtr;
                             Il2CppSystem.Object @object;
@@ -219,7 +219,7 @@ namespace Rewired {
                             IL2CPP.il2cpp_runtime_invoke(
                                 EnumeratorHolder
                                     .NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0,
-                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         IntPtr intPtr2 = nativeClassStructPtr;
                         Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> enumerator;
@@ -243,7 +243,7 @@ namespace Rewired {
                             IL2CPP.il2cpp_runtime_invoke(
                                 EnumeratorHolder
                                     .NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0,
-                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         var intPtr2 = nativeClassStructPtr;
                         Il2CppSystem.Collections.IEnumerator enumerator;

@@ -110,22 +110,22 @@ namespace Rewired
                     }
                     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 60134, XrefRangeEnd = 60139, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                     [CallerCount(0)]
-                    public unsafe void System_IDisposable_Dispose() { IntPtr exception = IntPtr.Zero; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
+                    public unsafe void System_IDisposable_Dispose() { IntPtr exception = IntPtr.Zero; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
                     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 60139, XrefRangeEnd = 60169, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                     [CallerCount(0)]
-                    public unsafe System.Boolean MoveNext() { IntPtr exception = IntPtr.Zero; IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception); Il2CppException.RaiseExceptionIfNecessary(exception); return *(bool*)IL2CPP.il2cpp_object_unbox(result); }
+                    public unsafe System.Boolean MoveNext() { IntPtr exception = IntPtr.Zero; IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); return *(bool*)IL2CPP.il2cpp_object_unbox(result); }
                     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 60169, XrefRangeEnd = 60172, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                     [CallerCount(0)]
-                    public unsafe void ReleaseState() { IntPtr exception = IntPtr.Zero; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
+                    public unsafe void ReleaseState() { IntPtr exception = IntPtr.Zero; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
                     /// <summary>
                     /// Wraps the boxed value returned by the native getter, giving a value copy
                     /// taken at the time of the call. A later MoveNext does not change an instance
                     /// already returned.
                     /// </summary>
-                    public unsafe Rewired.ControllerPollingInfo CurrentPollingInfo { [CallerCount(0)] get { IntPtr exception = IntPtr.Zero; IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception); Il2CppException.RaiseExceptionIfNecessary(exception); return new Rewired.ControllerPollingInfo(result); } }
+                    public unsafe Rewired.ControllerPollingInfo CurrentPollingInfo { [CallerCount(0)] get { IntPtr exception = IntPtr.Zero; IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); return new Rewired.ControllerPollingInfo(result); } }
                     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 60172, XrefRangeEnd = 60177, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                     [CallerCount(0)]
-                    public unsafe void System_Collections_IEnumerator_Reset() { IntPtr exception = IntPtr.Zero; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
+                    public unsafe void System_Collections_IEnumerator_Reset() { IntPtr exception = IntPtr.Zero; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
                 }
             }
         }

@@ -104,7 +104,7 @@ namespace Rewired {
                     {
                         IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exception = IntPtr.Zero;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, thisPtr, (void**)null, ref exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, thisPtr, (void**)null, out exception);
                         // Any native exception caught during the call is rethrown here as a
                         // managed exception, so callers see failures from the native Dispose.
                         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -116,7 +116,7 @@ namespace Rewired {
                     {
                         IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exception = IntPtr.Zero;
-                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, thisPtr, (void**)null, ref exception);
+                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, thisPtr, (void**)null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         // The native call returns the bool boxed as an object, so it is unboxed
                         // and read in place; a null return here would fault, since the pointer is
@@ -130,7 +130,7 @@ namespace Rewired {
                     {
                         IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exception = IntPtr.Zero;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, thisPtr, (void**)null, ref exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, thisPtr, (void**)null, out exception);
                         // ReleaseState runs in native code; a native exception surfaces here as a
                         // managed one.
                         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -142,7 +142,7 @@ namespace Rewired {
                         {
                             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr exception = IntPtr.Zero;
-                            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, thisPtr, (void**)null, ref exception);
+                            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, thisPtr, (void**)null, out exception);
                             Il2CppException.RaiseExceptionIfNecessary(exception);
                             // The returned struct comes back boxed; wrapping the box gives a
                             // separate copy, so reading this twice yields two independent values.
@@ -156,7 +156,7 @@ namespace Rewired {
                     {
                         IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exception = IntPtr.Zero;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, thisPtr, (void**)null, ref exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, thisPtr, (void**)null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
 
@@ -167,7 +167,7 @@ namespace Rewired {
                         {
                             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr exception = IntPtr.Zero;
-                            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, (void**)null, ref exception);
+                            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, (void**)null, out exception);
                             Il2CppException.RaiseExceptionIfNecessary(exception);
                             // The non-generic Current returns an object reference, which may be
                             // null when the native side has no current item.
@@ -181,7 +181,7 @@ namespace Rewired {
                     {
                         IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exception = IntPtr.Zero;
-                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, thisPtr, (void**)null, ref exception);
+                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, thisPtr, (void**)null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         // A zero result from the native GetEnumerator maps to null instead of a
                         // wrapper.
@@ -194,7 +194,7 @@ namespace Rewired {
                     {
                         IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exception = IntPtr.Zero;
-                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, thisPtr, (void**)null, ref exception);
+                        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, thisPtr, (void**)null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         // A zero result from the native GetEnumerator maps to null instead of a
                         // wrapper.

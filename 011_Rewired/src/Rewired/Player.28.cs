@@ -190,7 +190,7 @@ namespace Rewired
 						// zero when the call succeeds.
 						IntPtr value = default(IntPtr);
 						// The call takes no arguments, so the argument array is null.
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PollingData2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PollingData2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 						// A native exception is rethrown here as a managed exception.
 						Il2CppException.RaiseExceptionIfNecessary(value);
 					}
@@ -201,7 +201,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr value = default(IntPtr);
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PollingData2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PollingData2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 						Il2CppException.RaiseExceptionIfNecessary(value);
 						// The runtime returns the bool boxed as a native object, so it is unboxed
 						// and the raw value is read.
@@ -215,7 +215,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr value = default(IntPtr);
 						// The returned pointer is not used because the method returns void.
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PollingData2.NativeMethodInfoPtr_Prepare_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PollingData2.NativeMethodInfoPtr_Prepare_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 						Il2CppException.RaiseExceptionIfNecessary(value);
 					}
 
@@ -226,7 +226,7 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr value = default(IntPtr);
-							IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PollingData2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+							IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PollingData2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 							Il2CppException.RaiseExceptionIfNecessary(value);
 							// The pointer returned by the call is handed to the wrapper's
 							// constructor as it is, with no zero check.
@@ -240,7 +240,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr value = default(IntPtr);
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PollingData2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PollingData2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 						Il2CppException.RaiseExceptionIfNecessary(value);
 					}
 
@@ -252,7 +252,7 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr value = default(IntPtr);
-							IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PollingData2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+							IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PollingData2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 							Il2CppException.RaiseExceptionIfNecessary(value);
 							IntPtr intPtr2 = intPtr;
 							Il2CppSystem.Object result;
@@ -278,7 +278,7 @@ namespace Rewired
 						// otherwise returns a pooled wrapper of the generic enumerator type.
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr value = default(IntPtr);
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PollingData2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PollingData2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 						Il2CppException.RaiseExceptionIfNecessary(value);
 						IntPtr intPtr2 = intPtr;
 						IEnumerator<ControllerPollingInfo> result;
@@ -299,7 +299,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr value = default(IntPtr);
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PollingData2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PollingData2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 						Il2CppException.RaiseExceptionIfNecessary(value);
 						IntPtr intPtr2 = intPtr;
 						IEnumerator result;

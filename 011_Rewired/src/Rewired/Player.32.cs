@@ -19,7 +19,7 @@ namespace Rewired
                     public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
                     {
                         IntPtr num = default(IntPtr);
-                        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PollingInfoCollection.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PollingInfoCollection.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                         // Rethrows a native exception as a managed one before the return value is
                         // touched; a call that threw yields no usable pointer.
                         Il2CppException.RaiseExceptionIfNecessary(num);
@@ -218,7 +218,7 @@ namespace Rewired
                         // Dispose forwards straight to the native explicit interface method; the
                         // managed wrapper object itself stays usable and is not released by this
                         // call.
-                        IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                        IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                         Il2CppException.RaiseExceptionIfNecessary(num);
                     }
 
@@ -226,7 +226,7 @@ namespace Rewired
                     public unsafe bool MoveNext()
                     {
                         IntPtr num = default(IntPtr);
-                        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                         Il2CppException.RaiseExceptionIfNecessary(num);
                         // The native call returns a boxed bool; unboxing it reads the raw byte.
                         // The result is read only after the exception check, since a failed call
@@ -240,7 +240,7 @@ namespace Rewired
                         IntPtr num = default(IntPtr);
                         // A native method with no arguments or result; any native exception
                         // surfaces here as a managed one.
-                        IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_FinishIteration_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                        IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_FinishIteration_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                         Il2CppException.RaiseExceptionIfNecessary(num);
                     }
 
@@ -250,7 +250,7 @@ namespace Rewired
                         get
                         {
                             IntPtr num = default(IntPtr);
-                            IntPtr value = IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                            IntPtr value = IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                             Il2CppException.RaiseExceptionIfNecessary(num);
                             // Wraps the returned pointer directly without a zero check, unlike the
                             // object-typed getters; this relies on the native getter returning a
@@ -265,7 +265,7 @@ namespace Rewired
                         IntPtr num = default(IntPtr);
                         // Resets the native enumerator in place; this wrapper holds no managed
                         // position that would need resetting as well.
-                        IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                        IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                         Il2CppException.RaiseExceptionIfNecessary(num);
                     }
 
@@ -275,7 +275,7 @@ namespace Rewired
                         get
                         {
                             IntPtr num = default(IntPtr);
-                            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                             Il2CppException.RaiseExceptionIfNecessary(num);
                             // A zero pointer maps to null instead of a wrapper, so callers must
                             // handle a null current entry.

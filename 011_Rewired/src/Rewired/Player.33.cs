@@ -23,7 +23,7 @@ namespace Rewired
 					public unsafe global::Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator()
 					{
 						IntPtr intPtr = IntPtr.Zero;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, base.Pointer, null, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, base.Pointer, null, out intPtr);
 						// The native exception must be converted and thrown before the returned
 						// pointer is used, because the pointer is not meaningful when an exception
 						// was reported.
@@ -52,7 +52,7 @@ namespace Rewired
 						IntPtr intPtr = IntPtr.Zero;
 						// This is the non-generic counterpart of the method above, with the same
 						// exception-then-null handling.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, base.Pointer, null, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, base.Pointer, null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr intPtr3 = intPtr2;
 						global::Il2CppSystem.Collections.IEnumerator result;
@@ -282,7 +282,7 @@ namespace Rewired
 						IntPtr intPtr = IntPtr.Zero;
 						// Forwards to the native Dispose. A native exception is rethrown as a
 						// managed one.
-						IL2CPP.il2cpp_runtime_invoke(PollingInfoCollection2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(PollingInfoCollection2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -293,7 +293,7 @@ namespace Rewired
 						IntPtr intPtr = IntPtr.Zero;
 						// Advances the native enumerator. Any native exception is raised before
 						// the return value is unboxed.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingInfoCollection2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingInfoCollection2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// The runtime returns the bool boxed, so the native object is unboxed and
 						// its first byte is read as the result.
@@ -307,7 +307,7 @@ namespace Rewired
 						IntPtr intPtr = IntPtr.Zero;
 						// Runs the native Cleanup with no arguments and surfaces any native
 						// exception.
-						IL2CPP.il2cpp_runtime_invoke(PollingInfoCollection2.NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(PollingInfoCollection2.NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -318,7 +318,7 @@ namespace Rewired
 						{
 							IntPtr intPtr = IntPtr.Zero;
 							// Reads the current item through the native generic Current getter.
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingInfoCollection2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingInfoCollection2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							// The pointer returned by the runtime is wrapped directly; no null
 							// check is made here, unlike the GetEnumerator wrappers.
@@ -333,7 +333,7 @@ namespace Rewired
 						IntPtr intPtr = IntPtr.Zero;
 						// Forwards to the native Reset. Whether the native side supports resetting
 						// is decided there, and any exception it raises is rethrown here.
-						IL2CPP.il2cpp_runtime_invoke(PollingInfoCollection2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(PollingInfoCollection2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 				}

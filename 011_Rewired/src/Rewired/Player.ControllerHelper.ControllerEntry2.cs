@@ -34,7 +34,7 @@ public sealed partial class Player {
 					IntPtr intPtr = default(IntPtr);
 					// Resolves the override for the object's runtime class, so a subclass's getter
 					// is the one invoked.
-					IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_sBxmhuCOxDwOPgvJtwDNRowtSyTS_Public_Abstract_Virtual_New_get_LSyYHQxxAXwqwPgWTQdJlOCEXqNW_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+					IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_sBxmhuCOxDwOPgvJtwDNRowtSyTS_Public_Abstract_Virtual_New_get_LSyYHQxxAXwqwPgWTQdJlOCEXqNW_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// A zero native result becomes null. Otherwise the pointer is wrapped through
 					// the object pool.
@@ -47,7 +47,7 @@ public sealed partial class Player {
 				get {
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_lauWghqdroMEdGCofhkTHpQAJXjj_Public_Abstract_Virtual_New_get_Controller_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+					IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_lauWghqdroMEdGCofhkTHpQAJXjj_Public_Abstract_Virtual_New_get_Controller_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return (!(num == IntPtr.Zero)) ? Il2CppObjectPool.Get<Controller>(num) : null;
 				}
@@ -58,7 +58,7 @@ public sealed partial class Player {
 				get {
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_mxugzODMTOLCxWmzhoUgEcuNHIkK_Public_Abstract_Virtual_New_get_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_mxugzODMTOLCxWmzhoUgEcuNHIkK_Public_Abstract_Virtual_New_get_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The runtime returns the double boxed, so it is unboxed and read as a double.
 					return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -13,7 +13,7 @@ public sealed partial class Player
         public sealed partial class MapHelper
         {
 
-            public sealed partial class MapEnumerator<@_> : Il2CppSystem.Object where @_ : ControllerMap
+            public sealed partial class MapEnumerator<T> : Il2CppSystem.Object where T : ControllerMap
             {
                 public unsafe int Index
                 {

@@ -86,7 +86,7 @@ public sealed partial class Player
                     // call completes normally.
                     nint exception = default;
                     // Dispose takes no arguments, so the argument array is null.
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     // Rethrows any native exception as a managed one; skipping this would let a
                     // failed dispose pass silently.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -98,7 +98,7 @@ public sealed partial class Player
                 {
                     nint exception = default;
                     // The runtime returns the bool boxed as a native object, not as a raw value.
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     // Checked before unboxing, because after a native exception the result is not
                     // a valid boxed bool.
                     Il2CppException.RaiseExceptionIfNecessary(exception);

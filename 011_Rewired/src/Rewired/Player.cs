@@ -25,7 +25,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			// The native call returns value types boxed, so the int comes back as an object
 			// pointer that has to be unboxed. A null argument array matches a getter that takes no
 			// parameters.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_get_id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_get_id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			// This check must stay ahead of the unbox. If the native getter throws, exc is set and
 			// ptr carries no result to read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -42,7 +42,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
@@ -57,7 +57,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			*ptr = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value);
 			IntPtr exc = default;
 			// The setter returns void, so the invoke result is ignored and only exc is checked.
-			IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_CzOedOpibUVoqRGpgTVQEaseGbJm_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_CzOedOpibUVoqRGpgTVQEaseGbJm_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -69,7 +69,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_get_descriptiveName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_get_descriptiveName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
@@ -80,7 +80,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value);
 			IntPtr exc = default;
-			IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_PNOnCbUdKdRRDoMkQNdMMSHUqVLh_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_PNOnCbUdKdRRDoMkQNdMMSHUqVLh_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -92,7 +92,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_get_isPlaying_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_get_isPlaying_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boolean arrives boxed like the int getters, and its payload is read through a
 			// bool pointer.
@@ -107,7 +107,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_get_nonLocalizedDescriptiveName_Internal_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_get_nonLocalizedDescriptiveName_Internal_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
@@ -118,7 +118,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value);
 			IntPtr exc = default;
-			IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_set_nonLocalizedDescriptiveName_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_set_nonLocalizedDescriptiveName_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -130,7 +130,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_Rewired_Internal_Localization_INameLocalizerSource_get_keyCategory_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_Rewired_Internal_Localization_INameLocalizerSource_get_keyCategory_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
@@ -142,7 +142,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_Rewired_Internal_Localization_INameLocalizerSource_get_scriptingName_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_Rewired_Internal_Localization_INameLocalizerSource_get_scriptingName_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
@@ -158,7 +158,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			// This is a different native method from the one behind nonLocalizedDescriptiveName,
 			// even though both field names carry the same property name. Swapping the method
 			// pointers changes which implementation runs.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_Rewired_Internal_Localization_INameLocalizerSource_get_nonLocalizedDescriptiveName_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_Rewired_Internal_Localization_INameLocalizerSource_get_nonLocalizedDescriptiveName_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
@@ -171,7 +171,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			IntPtr exc = default;
 			// It writes through the interface setter, so it does not call the native method behind
 			// the nonLocalizedDescriptiveName setter.
-			IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_Rewired_Internal_Localization_INameLocalizerSource_set_nonLocalizedDescriptiveName_Private_Virtual_Final_New_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_Rewired_Internal_Localization_INameLocalizerSource_set_nonLocalizedDescriptiveName_Private_Virtual_Final_New_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -183,7 +183,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_Rewired_Internal_Localization_INameLocalizerSource_get_key_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_Rewired_Internal_Localization_INameLocalizerSource_get_key_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
@@ -198,7 +198,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			IntPtr exc = default;
 			// The flags come back as a plain boxed int. This wrapper gives no meaning to
 			// individual bits.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_Rewired_Internal_Localization_INameLocalizerSource_get_autoGeneratedValueFlags_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_Rewired_Internal_Localization_INameLocalizerSource_get_autoGeneratedValueFlags_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -216,7 +216,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(actionName);
 		IntPtr exc = default;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButton_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButton_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// This check must run before the unbox. A failed call leaves result without a boolean to
 		// read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -232,7 +232,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		IntPtr exc = default;
 		// The check-then-unbox order matters here for the same reason as in GetButton. Each
 		// variant differs only in which native method pointer it invokes.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -244,7 +244,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(actionName);
 		IntPtr exc = default;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -256,7 +256,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(actionName);
 		IntPtr exc = default;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonPrev_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonPrev_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -268,7 +268,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(actionName);
 		IntPtr exc = default;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonSinglePressHold_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonSinglePressHold_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -280,7 +280,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(actionName);
 		IntPtr exc = default;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonSinglePressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonSinglePressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -292,7 +292,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(actionName);
 		IntPtr exc = default;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonSinglePressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonSinglePressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -304,7 +304,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(actionName);
 		IntPtr exc = default;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonDoublePressHold_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonDoublePressHold_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -316,7 +316,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(actionName);
 		IntPtr exc = default;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonDoublePressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonDoublePressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -328,7 +328,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(actionName);
 		IntPtr exc = default;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonDoublePressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonDoublePressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class PlayerActiveControllerChangedDelegate : Il2CppSystem.Object
+	public partial class PlayerActiveControllerChangedDelegate : Il2CppSystem.Object
 	{
 		static PlayerActiveControllerChangedDelegate()
 		{

@@ -133,7 +133,7 @@ public partial class PlayerController : Il2CppSystem.Object
         // then runs the native constructor on it with the definition as its only argument. A null
         // definition is passed through as a zero pointer, and the native side decides whether it
         // accepts that.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Definition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Definition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Any managed exception thrown natively comes back through the out pointer and is rethrown
         // here as a managed exception; skipping this check would let a failed construction go
         // unnoticed.
@@ -152,7 +152,7 @@ public partial class PlayerController : Il2CppSystem.Object
         IntPtr* args = null;
         // Finalize is virtual, so the slot is resolved against this object's runtime class; a
         // subclass override then runs instead of the base method that the stored pointer names.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -168,7 +168,7 @@ public partial class PlayerController : Il2CppSystem.Object
             IntPtr* args = null;
             // The getter is invoked through the stored pointer directly, with no virtual lookup,
             // so any override of the native getter is bypassed.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns the value type boxed, and unboxing yields a pointer to its
             // payload, which is read here as a bool.
@@ -189,7 +189,7 @@ public partial class PlayerController : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = IntPtr.Zero;
             IntPtr* args = null;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_playerId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_playerId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native int is returned boxed and read back through the unboxed payload pointer.
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -208,7 +208,7 @@ public partial class PlayerController : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = IntPtr.Zero;
             IntPtr* args = null;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttons_Public_Virtual_Final_New_get_IList_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttons_Public_Virtual_Final_New_get_IList_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr = result;
             Il2CppSystem.Collections.Generic.IList<PlayerController.Button> il2CppObjectBase;
@@ -241,7 +241,7 @@ public partial class PlayerController : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = IntPtr.Zero;
             IntPtr* args = null;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_axes_Public_Virtual_Final_New_get_IList_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_axes_Public_Virtual_Final_New_get_IList_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr = result;
             Il2CppSystem.Collections.Generic.IList<PlayerController.Axis> il2CppObjectBase;

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class PlayerDataSlot : Il2CppSystem.Object
+	public partial class PlayerDataSlot : Il2CppSystem.Object
 	{
 		static PlayerDataSlot()
 		{

@@ -25,7 +25,7 @@ namespace Rewired
                     // throwing.
                     IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JoystickMaps_Private_get_ControllerCollection_Joystick_JoystickMap_0, thisPtr, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JoystickMaps_Private_get_ControllerCollection_Joystick_JoystickMap_0, thisPtr, null, out exception);
                     // This must run before result is read, because when the native side throws,
                     // result holds no usable object.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -41,7 +41,7 @@ namespace Rewired
                 {
                     IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyboardMaps_Private_get_SlotMap_KeyboardMap_0, thisPtr, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyboardMaps_Private_get_SlotMap_KeyboardMap_0, thisPtr, null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SlotMap<KeyboardMap>>(result);
                 }
@@ -53,7 +53,7 @@ namespace Rewired
                 {
                     IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MouseMaps_Private_get_SlotMap_MouseMap_0, thisPtr, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MouseMaps_Private_get_SlotMap_MouseMap_0, thisPtr, null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SlotMap<MouseMap>>(result);
                 }
@@ -65,7 +65,7 @@ namespace Rewired
                 {
                     IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllerMaps_Private_get_ControllerCollection_CustomController_CustomControllerMap_0, thisPtr, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllerMaps_Private_get_ControllerCollection_CustomController_CustomControllerMap_0, thisPtr, null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerCollection<CustomController, CustomControllerMap>>(result);
                 }
@@ -90,7 +90,7 @@ namespace Rewired
                 args[1] = IL2CPP.Il2CppObjectBaseToPtr(sourceProvider);
                 args[2] = IL2CPP.Il2CppObjectBaseToPtr(layoutManager);
                 args[3] = IL2CPP.Il2CppObjectBaseToPtr(mapEnabler);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerSourceProvider_ControllerMapLayoutManagerHandle_ControllerMapEnablerHandle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerSourceProvider_ControllerMapLayoutManagerHandle_ControllerMapEnablerHandle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -105,7 +105,7 @@ namespace Rewired
                 IntPtr* args = stackalloc IntPtr[1];
                 // A null value is passed on as a zero pointer and is not rejected here.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ControllerAddedEvent_Public_add_Void_Action_1_ControllerAssignmentChangedEventArgs_0, thisPtr, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ControllerAddedEvent_Public_add_Void_Action_1_ControllerAssignmentChangedEventArgs_0, thisPtr, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -119,7 +119,7 @@ namespace Rewired
                 IntPtr exception = default;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ControllerAddedEvent_Public_rem_Void_Action_1_ControllerAssignmentChangedEventArgs_0, thisPtr, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ControllerAddedEvent_Public_rem_Void_Action_1_ControllerAssignmentChangedEventArgs_0, thisPtr, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -133,7 +133,7 @@ namespace Rewired
                 IntPtr exception = default;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ControllerRemovedEvent_Public_add_Void_Action_1_ControllerAssignmentChangedEventArgs_0, thisPtr, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ControllerRemovedEvent_Public_add_Void_Action_1_ControllerAssignmentChangedEventArgs_0, thisPtr, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -143,7 +143,7 @@ namespace Rewired
                 IntPtr exception = default;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ControllerRemovedEvent_Public_rem_Void_Action_1_ControllerAssignmentChangedEventArgs_0, thisPtr, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ControllerRemovedEvent_Public_rem_Void_Action_1_ControllerAssignmentChangedEventArgs_0, thisPtr, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -153,7 +153,7 @@ namespace Rewired
                 {
                     IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasMouse_Public_get_Boolean_0, thisPtr, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasMouse_Public_get_Boolean_0, thisPtr, null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // Value-type results come back boxed, so the bool is read out of the unboxed
                     // payload. There is no zero check here, unlike the reference-type getters.
@@ -167,7 +167,7 @@ namespace Rewired
                 {
                     IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasKeyboard_Public_get_Boolean_0, thisPtr, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasKeyboard_Public_get_Boolean_0, thisPtr, null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -182,7 +182,7 @@ namespace Rewired
                 {
                     IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_excludeFromControllerAutoAssignment_Public_get_Boolean_0, thisPtr, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_excludeFromControllerAutoAssignment_Public_get_Boolean_0, thisPtr, null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -194,7 +194,7 @@ namespace Rewired
                 {
                     IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0, thisPtr, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0, thisPtr, null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Keyboard>(result);
                 }
@@ -206,7 +206,7 @@ namespace Rewired
                 {
                     IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0, thisPtr, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0, thisPtr, null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Mouse>(result);
                 }
@@ -218,7 +218,7 @@ namespace Rewired
                 {
                     IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0, thisPtr, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0, thisPtr, null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The int is read out of the boxed result in the same way as the bool getters.
                     return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -235,7 +235,7 @@ namespace Rewired
                 {
                     IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0, thisPtr, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0, thisPtr, null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Joystick>>(result);
                 }
@@ -251,7 +251,7 @@ namespace Rewired
                 {
                     IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0, thisPtr, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0, thisPtr, null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(int*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -263,7 +263,7 @@ namespace Rewired
                 {
                     IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0, thisPtr, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0, thisPtr, null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<CustomController>>(result);
                 }
@@ -279,7 +279,7 @@ namespace Rewired
                 {
                     IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Controllers_Public_get_IEnumerable_1_Controller_0, thisPtr, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Controllers_Public_get_IEnumerable_1_Controller_0, thisPtr, null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Controller>>(result);
                 }
@@ -298,7 +298,7 @@ namespace Rewired
                 // The managed string is converted to a native string before the call, because the
                 // native method takes only native pointers.
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(tag);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetControllerWithTag_Public_T_String_0<T>.Pointer, thisPtr, (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetControllerWithTag_Public_T_String_0<T>.Pointer, thisPtr, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The returned pointer is converted to T here. Unlike the property getters, this
                 // method has no explicit zero check.

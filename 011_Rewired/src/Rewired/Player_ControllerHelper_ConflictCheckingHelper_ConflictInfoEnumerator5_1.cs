@@ -36,7 +36,7 @@ namespace Rewired
 		{
 			public sealed unsafe partial class ConflictCheckingHelper
 			{
-				public sealed unsafe partial class ConflictInfoEnumerator5<@_> : Il2CppSystem.Object where @_ : Rewired.ControllerMap
+				public sealed unsafe partial class ConflictInfoEnumerator5<TMap> : Il2CppSystem.Object where TMap : Rewired.ControllerMap
 				{
 					/// <summary>
 					/// Every accessor here finds its field the same way: the native object's
@@ -115,7 +115,7 @@ namespace Rewired
 								value;
 						}
 					}
-					public ControllerMapHandle<@_> PrimaryMap
+					public ControllerMapHandle<TMap> PrimaryMap
 					{
 						get
 						{
@@ -127,7 +127,7 @@ namespace Rewired
 							// null; any other value is wrapped through Il2CppObjectPool rather
 							// than constructed directly.
 							var fieldValue = *(IntPtr*) intPtr;
-							return fieldValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ControllerMapHandle<@_>>(fieldValue);
+							return fieldValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ControllerMapHandle<TMap>>(fieldValue);
 						}
 						set
 						{
@@ -147,7 +147,7 @@ namespace Rewired
 					/// Mirrors PrimaryMap with its own field-info pointer: a zero pointer reads as
 					/// null, and a write goes through the barrier.
 					/// </summary>
-					public ControllerMapHandle<@_> SecondaryMap
+					public ControllerMapHandle<TMap> SecondaryMap
 					{
 						get
 						{
@@ -156,7 +156,7 @@ namespace Rewired
 							                          IL2CPP
 							                             .il2cpp_field_get_offset(NativeFieldInfoPtr_uDUSDOIrHKnAwbaOquaXrMBOdqZCA));
 							var fieldValue = *(IntPtr*) intPtr;
-							return fieldValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ControllerMapHandle<@_>>(fieldValue);
+							return fieldValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ControllerMapHandle<TMap>>(fieldValue);
 						}
 						set
 						{
@@ -168,7 +168,7 @@ namespace Rewired
 							                                    IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
-					public @_ InputMap
+					public TMap InputMap
 					{
 						get
 						{
@@ -176,13 +176,13 @@ namespace Rewired
 							IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) +
 							                          IL2CPP
 							                             .il2cpp_field_get_offset(NativeFieldInfoPtr_uMebQwwAVeDHofNiuwFZCVMzvsfx));
-							return IL2CPP.PointerToValueGeneric<@_>(intPtr, true, false);
+							return IL2CPP.PointerToValueGeneric<TMap>(intPtr, true, false);
 						}
 					}
 					/// <summary>
 					/// Same read-only conversion as InputMap, at a separate offset.
 					/// </summary>
-					public @_ OutputMap
+					public TMap OutputMap
 					{
 						get
 						{
@@ -190,7 +190,7 @@ namespace Rewired
 							IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) +
 							                          IL2CPP
 							                             .il2cpp_field_get_offset(NativeFieldInfoPtr_ZcuXpbyQegAoxBqxzgsuzjuIuAax));
-							return IL2CPP.PointerToValueGeneric<@_>(intPtr, true, false);
+							return IL2CPP.PointerToValueGeneric<TMap>(intPtr, true, false);
 						}
 					}
 					/// <summary>

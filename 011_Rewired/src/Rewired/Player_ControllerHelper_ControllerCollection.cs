@@ -11,7 +11,7 @@ public sealed partial class Player : Il2CppSystem.Object
 {
 	public sealed partial class ControllerHelper : Il2CppSystem.Object
 	{
-		public sealed partial class ControllerCollection<TController, TMap> : Il2CppSystem.Object where TController : Controller where TMap : ControllerMap
+		public sealed partial class ControllerCollection<TController, TControllerMap> : Il2CppSystem.Object where TController : Controller where TControllerMap : ControllerMap
 		{
 			public partial class ControllerEntry : Il2CppSystem.Object
 			{
@@ -26,7 +26,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						nint exc = default(nint);
-						nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_lastActiveTime_Private_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+						nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_lastActiveTime_Private_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						return *(double*)IL2CPP.il2cpp_object_unbox(ptr);
 					}
@@ -43,16 +43,16 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 				}
 
-				public unsafe ControllerMapHandle<TMap> Map
+				public unsafe ControllerMapHandle<TControllerMap> Map
 				{
 					get
 					{
 						nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qoECNyCQSvSvuiuGAKWDOjDfErtp));
 						nint intPtr = *ptr;
-						ControllerMapHandle<TMap> result;
+						ControllerMapHandle<TControllerMap> result;
 						if (intPtr != 0)
 						{
-							ControllerMapHandle<TMap> obj = Il2CppObjectPool.Get<ControllerMapHandle<TMap>>(intPtr);
+							ControllerMapHandle<TControllerMap> obj = Il2CppObjectPool.Get<ControllerMapHandle<TControllerMap>>(intPtr);
 							result = obj;
 						}
 						else
@@ -94,7 +94,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint exc = default(nint);
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SPuBmGixsNGBOZoFPecxhqoNaeLOA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SPuBmGixsNGBOZoFPecxhqoNaeLOA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 

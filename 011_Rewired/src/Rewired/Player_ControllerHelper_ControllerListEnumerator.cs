@@ -65,7 +65,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // Invokes the explicit IEnumerator<Controller>.Current implementation on the
                     // native object. Virtual dispatch is resolved by the runtime from the method
                     // handle.
-                    nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Controller__get_Current_Private_Virtual_Final_New_get_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, ref exception);
+                    nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Controller__get_Current_Private_Virtual_Final_New_get_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, out exception);
                     // A managed exception thrown inside the native getter comes back through this
                     // out value and is rethrown here as a managed exception. That happens before
                     // the return pointer is used.
@@ -133,7 +133,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 void** num = (void**)null;
                 // Forwards to the native IDisposable.Dispose. Only the native enumerator state is
                 // affected; this managed wrapper is not released by the call.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -144,7 +144,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 void** num = (void**)null;
-                nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, ref exception);
+                nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native call returns the bool boxed as an object, so the result is read by
                 // unboxing it. A null return from the native side would dereference a bad pointer
@@ -161,7 +161,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 void** num = (void**)null;
                 // Forwards to the native IEnumerator.Reset. Any exception the native side raises
                 // is rethrown below rather than swallowed.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -176,7 +176,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     void** num = (void**)null;
                     // The non-generic Current may return the same object as the typed Current
                     // property, but it is wrapped here only as Il2CppSystem.Object.
-                    nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, ref exception);
+                    nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     IntPtr pointer = obj;
                     Il2CppSystem.Object result;
@@ -204,7 +204,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 // The native GetEnumerator may hand back this same object or a fresh enumerator.
                 // Either way the result is wrapped through the object pool, and a zero pointer
                 // becomes null.
-                nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Controller__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, ref exception);
+                nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Controller__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr pointer = obj;
                 Il2CppSystem.Collections.Generic.IEnumerator<Controller> result;
@@ -230,7 +230,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 void** num = (void**)null;
                 // Non-generic counterpart of the method above, with the result typed only as
                 // Il2CppSystem.Collections.IEnumerator.
-                nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, ref exception);
+                nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), num, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr pointer = obj;
                 Il2CppSystem.Collections.IEnumerator result;

@@ -101,7 +101,7 @@ namespace Rewired
                         // Native exceptions do not cross il2cpp_runtime_invoke on their own. They
                         // come back through __exceptionPtr, which is why it must start at zero and
                         // be tested right after the call.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exceptionPtr);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exceptionPtr);
                         // Rethrows the native exception as a managed Il2CppException so callers
                         // can catch it. Without this check a failed Dispose would pass unnoticed.
                         if (__exceptionPtr != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(__exceptionPtr);
@@ -117,7 +117,7 @@ namespace Rewired
                         IntPtr __exceptionPtr = IntPtr.Zero;
                         // No arguments are passed because the native method takes none; the null
                         // argument array is valid only while that stays true.
-                        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exceptionPtr);
+                        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exceptionPtr);
                         if (__exceptionPtr != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(__exceptionPtr);
                         // The runtime returns value types boxed, so the bool is read through the
                         // unboxed pointer. This must happen only after the exception check, since
@@ -134,7 +134,7 @@ namespace Rewired
                         IntPtr __exceptionPtr = IntPtr.Zero;
                         // Reinitialize is invoked on the native side with no arguments; any state
                         // it resets lives in the native fields, not in this wrapper.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reinitialize_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exceptionPtr);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reinitialize_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exceptionPtr);
                         // Failures in Reinitialize surface as managed Il2CppException, never as a
                         // silent no-op.
                         if (__exceptionPtr != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(__exceptionPtr);
@@ -151,7 +151,7 @@ namespace Rewired
                             // Calls the generic IEnumerator<ActionElementMap>.Current
                             // implementation. The value reflects the native iterator's state, so
                             // it is meaningful only after MoveNext has returned true.
-                            var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exceptionPtr);
+                            var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exceptionPtr);
                             if (__exceptionPtr != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(__exceptionPtr);
                             // A zero pointer becomes null instead of a wrapper around nothing.
                             // Otherwise the object pool hands back a managed wrapper for the
@@ -168,7 +168,7 @@ namespace Rewired
                         IntPtr __exceptionPtr = IntPtr.Zero;
                         // Calls the native IEnumerator.Reset implementation; any exception it
                         // raises is rethrown below like the others.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exceptionPtr);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exceptionPtr);
                         if (__exceptionPtr != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(__exceptionPtr);
                     }
                     
@@ -182,7 +182,7 @@ namespace Rewired
                             IntPtr __exceptionPtr = IntPtr.Zero;
                             // Non-generic Current returns the same native slot typed as
                             // Il2CppSystem.Object; use Current for the typed ActionElementMap.
-                            var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exceptionPtr);
+                            var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exceptionPtr);
                             if (__exceptionPtr != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(__exceptionPtr);
                             // A null native result maps to null; any other result is wrapped as a
                             // plain Il2CppSystem.Object, so callers must cast it themselves.
@@ -198,7 +198,7 @@ namespace Rewired
                         IntPtr __exceptionPtr = IntPtr.Zero;
                         // The native side decides whether this returns the same iterator or a
                         // fresh one; the wrapper only passes the result through.
-                        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exceptionPtr);
+                        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exceptionPtr);
                         if (__exceptionPtr != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(__exceptionPtr);
                         // A zero pointer gives null. Otherwise the native enumerator is wrapped as
                         // the Il2Cpp generic IEnumerator interface, not as
@@ -213,7 +213,7 @@ namespace Rewired
                         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr __exceptionPtr = IntPtr.Zero;
                         // Non-generic GetEnumerator, wrapped the same way as the generic one.
-                        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exceptionPtr);
+                        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exceptionPtr);
                         if (__exceptionPtr != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(__exceptionPtr);
                         // Returns the Il2Cpp IEnumerator interface type. Managed foreach over
                         // System.Collections interfaces will not accept it directly.

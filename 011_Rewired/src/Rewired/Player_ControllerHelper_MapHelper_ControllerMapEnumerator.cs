@@ -95,7 +95,7 @@ namespace Rewired
 						// completes normally.
 						IntPtr intPtr = default(IntPtr);
 						// Dispose takes no arguments, so the argument array is null.
-						IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
 						// Turns a native exception into a managed one before returning, so a
 						// failed dispose is never silent.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -108,7 +108,7 @@ namespace Rewired
 						IntPtr intPtr = default(IntPtr);
 						// The native call returns the bool boxed, so it has to be unboxed before
 						// reading.
-						IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, ref intPtr);
+						IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, out intPtr);
 						// Checked before unboxing: when the call threw, the returned pointer is
 						// not a valid boxed value.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -126,7 +126,7 @@ namespace Rewired
 							IntPtr intPtr = default(IntPtr);
 							// Calls the typed Current of the generic enumerator interface; the
 							// untyped Current below is a separate native method.
-							IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, this.Pointer, null, ref intPtr);
+							IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, this.Pointer, null, out intPtr);
 							// Raised before the result is touched, so a native failure never
 							// produces a wrapper over a bad pointer.
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -144,7 +144,7 @@ namespace Rewired
 						IntPtr intPtr = default(IntPtr);
 						// Reset takes no arguments; any native exception it raises surfaces
 						// through the check that follows.
-						IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -157,7 +157,7 @@ namespace Rewired
 							IntPtr intPtr = default(IntPtr);
 							// Same value as CurrentMap, but wrapped only as a general runtime
 							// object, so callers must cast to reach map members.
-							IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, ref intPtr);
+							IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							IntPtr intPtr2 = num;
 							// A zero pointer maps to null here as well.

@@ -247,7 +247,7 @@ namespace Rewired
 						IntPtr exc = default(IntPtr);
 						// The native method writes any thrown managed exception into exc, not
 						// across the boundary; a nonzero value means the call failed.
-						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 						// Rethrows the native exception on the managed side; without this a failed
 						// Dispose would pass silently.
 						Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -59,7 +59,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				// The invoke reports a native exception through exc instead of throwing. The next
 				// line turns a non-zero exc into a managed exception, so it must follow every
 				// invoke.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -78,7 +78,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				nint* ptr = stackalloc nint[2];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(joystick);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(maps);
-				IL2CPP.il2cpp_runtime_invoke(nativeBindJoystickMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(nativeBindJoystickMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}

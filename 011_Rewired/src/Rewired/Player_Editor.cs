@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class Player_Editor : Il2CppSystem.Object
+	public partial class Player_Editor : Il2CppSystem.Object
 	{
 		static Player_Editor()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class PointerTracker : Il2CppSystem.Object
+	public partial class PointerTracker : Il2CppSystem.Object
 	{
 		static PointerTracker()
 		{

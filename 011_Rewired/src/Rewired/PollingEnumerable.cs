@@ -97,7 +97,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					void** ptr2 = null;
 					// The method takes no arguments, so a null argument array is passed. Any
 					// native exception is written into ptr rather than thrown.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
 					// This must follow every invoke, or a native failure would pass silently and
 					// the caller would continue on bad state.
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -114,7 +114,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 					IntPtr ptr = default(IntPtr);
 					void** ptr2 = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 					// The native bool comes back boxed. Its first byte is read, and any nonzero
 					// value counts as true.
@@ -132,7 +132,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 					IntPtr ptr = default(IntPtr);
 					void** ptr2 = null;
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 				}
 
@@ -147,7 +147,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 					IntPtr ptr = default(IntPtr);
 					void** ptr2 = null;
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 				}
 			}

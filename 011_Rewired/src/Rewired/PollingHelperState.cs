@@ -50,7 +50,7 @@ namespace Rewired {
                         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint* __args = null;
                         nint __exception = default;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __this, (void**)__args, ref __exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __this, (void**)__args, out __exception);
                         Il2CppException.RaiseExceptionIfNecessary(__exception);
                     }
 
@@ -66,7 +66,7 @@ namespace Rewired {
                         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint* __args = null;
                         nint __exception = default;
-                        nint __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, __this, (void**)__args, ref __exception);
+                        nint __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, __this, (void**)__args, out __exception);
                         Il2CppException.RaiseExceptionIfNecessary(__exception);
                         return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
                     }
@@ -82,7 +82,7 @@ namespace Rewired {
                         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint* __args = null;
                         nint __exception = default;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, __this, (void**)__args, ref __exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, __this, (void**)__args, out __exception);
                         Il2CppException.RaiseExceptionIfNecessary(__exception);
                     }
 
@@ -98,7 +98,7 @@ namespace Rewired {
                             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             nint* __args = null;
                             nint __exception = default;
-                            nint __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, __this, (void**)__args, ref __exception);
+                            nint __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, __this, (void**)__args, out __exception);
                             Il2CppException.RaiseExceptionIfNecessary(__exception);
                             return new ControllerPollingInfo(__result);
                         }
@@ -115,7 +115,7 @@ namespace Rewired {
                         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint* __args = null;
                         nint __exception = default;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __this, (void**)__args, ref __exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __this, (void**)__args, out __exception);
                         Il2CppException.RaiseExceptionIfNecessary(__exception);
                     }
 
@@ -132,7 +132,7 @@ namespace Rewired {
                             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             nint* __args = null;
                             nint __exception = default;
-                            nint __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __this, (void**)__args, ref __exception);
+                            nint __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __this, (void**)__args, out __exception);
                             Il2CppException.RaiseExceptionIfNecessary(__exception);
                             return __result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
                         }
@@ -149,7 +149,7 @@ namespace Rewired {
                         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint* __args = null;
                         nint __exception = default;
-                        nint __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, __this, (void**)__args, ref __exception);
+                        nint __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, __this, (void**)__args, out __exception);
                         Il2CppException.RaiseExceptionIfNecessary(__exception);
                         return __result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(__result);
                     }
@@ -164,7 +164,7 @@ namespace Rewired {
                         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint* __args = null;
                         nint __exception = default;
-                        nint __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, __this, (void**)__args, ref __exception);
+                        nint __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, __this, (void**)__args, out __exception);
                         Il2CppException.RaiseExceptionIfNecessary(__exception);
                         return __result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);
                     }

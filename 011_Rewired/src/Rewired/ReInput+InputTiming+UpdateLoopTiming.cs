@@ -22,7 +22,7 @@ namespace Rewired
                         // The null argument pointer matches a getter that takes no parameters; the
                         // NotNull conversion throws before any native call if this wrapper holds
                         // no object.
-                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitialDelay, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitialDelay, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                         // The invoke returns the double boxed, so it is unboxed and read as a
                         // double; the cast must match the native return type or the bits are
@@ -37,7 +37,7 @@ namespace Rewired
                     get
                     {
                         IntPtr exceptionPtr = default;
-                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RepeatDelay, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RepeatDelay, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                         return *(double*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
                     }
@@ -49,7 +49,7 @@ namespace Rewired
                     get
                     {
                         IntPtr exceptionPtr = default;
-                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HoldThreshold, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HoldThreshold, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                         return *(double*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
                     }
@@ -65,7 +65,7 @@ namespace Rewired
                     get
                     {
                         IntPtr exceptionPtr = default;
-                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PollCount, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PollCount, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                         // Read as uint to match the native type; reading it as a signed int would
                         // show values above 2147483647 as negative.
@@ -79,7 +79,7 @@ namespace Rewired
                     get
                     {
                         IntPtr exceptionPtr = default;
-                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FrameCount, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FrameCount, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                         return *(uint*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
                     }
@@ -95,7 +95,7 @@ namespace Rewired
                     get
                     {
                         IntPtr exceptionPtr = default;
-                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sensitivity, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sensitivity, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                         return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
                     }
@@ -107,7 +107,7 @@ namespace Rewired
                     get
                     {
                         IntPtr exceptionPtr = default;
-                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeadZone, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeadZone, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                         return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
                     }
@@ -121,7 +121,7 @@ namespace Rewired
                 public unsafe void Refresh()
                 {
                     IntPtr exceptionPtr = default;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RefreshMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RefreshMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
                     // A native failure during Refresh surfaces here as a managed exception, after
                     // any changes the native code made before failing.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

@@ -119,7 +119,7 @@ namespace Rewired
                         // The method takes no arguments, so the argument array is null. A native
                         // exception is not thrown across the boundary; it comes back through
                         // intPtr.
-                        IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingInfoList.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                        IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingInfoList.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         // This turns a non-zero native exception pointer into a managed exception.
                         // It must run before any result is used, because a failed call leaves no
                         // valid return value.
@@ -134,7 +134,7 @@ namespace Rewired
                         IntPtr intPtr = default(IntPtr);
                         // MoveNext's bool result comes back boxed as a native object pointer, not
                         // as a raw value.
-                        IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingInfoList.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                        IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingInfoList.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         // On failure this throws before the unbox below, so a null return is never
                         // dereferenced.
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -151,7 +151,7 @@ namespace Rewired
                         // then rethrow any native exception. There is no return value to read.
                         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default(IntPtr);
-                        IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingInfoList.NativeMethodInfoPtr_FinallyBlock1_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                        IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingInfoList.NativeMethodInfoPtr_FinallyBlock1_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
 
@@ -161,7 +161,7 @@ namespace Rewired
                     {
                         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default(IntPtr);
-                        IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingInfoList.NativeMethodInfoPtr_FinallyBlock2_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                        IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingInfoList.NativeMethodInfoPtr_FinallyBlock2_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
 
@@ -171,7 +171,7 @@ namespace Rewired
                     {
                         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default(IntPtr);
-                        IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingInfoList.NativeMethodInfoPtr_FinallyBlock3_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                        IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingInfoList.NativeMethodInfoPtr_FinallyBlock3_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
 
@@ -185,7 +185,7 @@ namespace Rewired
                             // ControllerPollingInfo is built from the result.
                             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr intPtr = default(IntPtr);
-                            IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingInfoList.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                            IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingInfoList.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                             return new ControllerPollingInfo(obj);
                         }
@@ -200,7 +200,7 @@ namespace Rewired
                         // below.
                         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default(IntPtr);
-                        IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingInfoList.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                        IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingInfoList.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
                 }
@@ -218,7 +218,7 @@ namespace Rewired
                     IntPtr intPtr = default(IntPtr);
                     // There are no arguments to pass, and the native exception, if any, lands in
                     // intPtr rather than being thrown here.
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_uIIyDnGRHKyOAWXxPuLrMgrQmeVL_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_uIIyDnGRHKyOAWXxPuLrMgrQmeVL_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr2 = obj;
                     Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
@@ -246,7 +246,7 @@ namespace Rewired
                     // This reaches a different native method from GetPollingInfos, and the
                     // token-resolved pointer decides which. The results need not be the same
                     // sequence.
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_uXJjifaLMNyaHuKNBnZOUzwOGyym_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_uXJjifaLMNyaHuKNBnZOUzwOGyym_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr2 = obj;
                     Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
@@ -270,7 +270,7 @@ namespace Rewired
                     IntPtr intPtr = default(IntPtr);
                     // As above, only the method pointer differs. Null handling and the exception
                     // check are identical.
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_HDiiTxMdioRsEfqlgeURiNQWVrtbA_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_HDiiTxMdioRsEfqlgeURiNQWVrtbA_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr2 = obj;
                     Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
@@ -293,7 +293,7 @@ namespace Rewired
                     IntPtr intPtr = default(IntPtr);
                     // Same call shape, bound to its own native method pointer. A zero result gives
                     // null.
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_FiCQemPVbCjRdBQGOvouQtkjNdcM_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_FiCQemPVbCjRdBQGOvouQtkjNdcM_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr2 = obj;
                     Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
@@ -316,7 +316,7 @@ namespace Rewired
                     IntPtr intPtr = default(IntPtr);
                     // Same call shape, bound to its own native method pointer. A zero result gives
                     // null, and any native exception is raised before the check.
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_nPdHpIYqvBrrljqSXTPmEiTigrtr_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_nPdHpIYqvBrrljqSXTPmEiTigrtr_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr2 = obj;
                     Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;

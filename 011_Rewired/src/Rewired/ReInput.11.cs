@@ -63,7 +63,7 @@ namespace Rewired
 						// Any native exception is written into intPtr rather than thrown, and the
 						// next line rethrows it on the managed side. The invoke result is not used
 						// for a void method.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -73,7 +73,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = IntPtr.Zero;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// The native bool comes back boxed. Only its first byte is read, and any
 						// nonzero value counts as true.
@@ -86,7 +86,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = IntPtr.Zero;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_ResetInternalState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_ResetInternalState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -96,7 +96,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = IntPtr.Zero;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_RunPendingAction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_RunPendingAction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -106,7 +106,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = IntPtr.Zero;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_AdvanceInternalCursor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_AdvanceInternalCursor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -116,7 +116,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = IntPtr.Zero;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_Flush_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_Flush_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -131,7 +131,7 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = IntPtr.Zero;
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							// intPtr2 is the boxed result of the invoke, so the wrapper holds that
 							// box and not the iterator's own field.
@@ -145,7 +145,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = IntPtr.Zero;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -161,7 +161,7 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = IntPtr.Zero;
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							IntPtr intPtr3 = intPtr2;
 							Il2CppSystem.Object @object;
@@ -188,7 +188,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = IntPtr.Zero;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr intPtr3 = intPtr2;
 						global::Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> enumerator;
@@ -209,7 +209,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = IntPtr.Zero;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPollingStateIterator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr intPtr3 = intPtr2;
 						global::Il2CppSystem.Collections.IEnumerator enumerator;

@@ -79,7 +79,7 @@ namespace Rewired
                         System.IntPtr* ___1_args = (System.IntPtr*)(global::System.IntPtr.Zero);
                         // The boxed return is unused because the native method returns void; only
                         // the exception slot matters.
-                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), ref ___0_requestStackTrace);
+                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), out ___0_requestStackTrace);
                         // This turns a native exception into a managed one; without it a failure
                         // in native Dispose would pass silently.
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((___0_requestStackTrace));
@@ -95,7 +95,7 @@ namespace Rewired
                         // MoveNext advances the native iterator; it must return true before
                         // Current holds a valid item, and after it returns false, Current should
                         // not be read.
-                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), ref ___0_requestStackTrace);
+                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), out ___0_requestStackTrace);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((___0_requestStackTrace));
                         // The native invoke returns a boolean boxed as a native object, so the
                         // value is read from the unboxed payload; this expects a non-null box
@@ -112,7 +112,7 @@ namespace Rewired
                         System.IntPtr* ___1_args = (System.IntPtr*)(global::System.IntPtr.Zero);
                         // RunFinally is invoked directly on the native side, and a native
                         // exception raised there comes back as a managed one from the next line.
-                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_RunFinally_Private_Void_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), ref ___0_requestStackTrace);
+                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_RunFinally_Private_Void_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), out ___0_requestStackTrace);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((___0_requestStackTrace));
                     }
 
@@ -128,7 +128,7 @@ namespace Rewired
                             var __this = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                             System.IntPtr ___0_requestStackTrace = (new System.IntPtr(0));
                             System.IntPtr* ___1_args = (System.IntPtr*)(global::System.IntPtr.Zero);
-                            global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), ref ___0_requestStackTrace);
+                            global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), out ___0_requestStackTrace);
                             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((___0_requestStackTrace));
                             // Unlike the reference-returning members below, this wraps the
                             // returned pointer directly and never returns null.
@@ -143,7 +143,7 @@ namespace Rewired
                         var __this = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                         System.IntPtr ___0_requestStackTrace = (new System.IntPtr(0));
                         System.IntPtr* ___1_args = (System.IntPtr*)(global::System.IntPtr.Zero);
-                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), ref ___0_requestStackTrace);
+                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), out ___0_requestStackTrace);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((___0_requestStackTrace));
                     }
 
@@ -161,7 +161,7 @@ namespace Rewired
                             var __this = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                             System.IntPtr ___0_requestStackTrace = (new System.IntPtr(0));
                             System.IntPtr* ___1_args = (System.IntPtr*)(global::System.IntPtr.Zero);
-                            global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), ref ___0_requestStackTrace);
+                            global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), out ___0_requestStackTrace);
                             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((___0_requestStackTrace));
                             // A zero native result maps to null; otherwise the object pool returns
                             // a managed wrapper for that native pointer.
@@ -176,7 +176,7 @@ namespace Rewired
                         var __this = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                         System.IntPtr ___0_requestStackTrace = (new System.IntPtr(0));
                         System.IntPtr* ___1_args = (System.IntPtr*)(global::System.IntPtr.Zero);
-                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), ref ___0_requestStackTrace);
+                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), out ___0_requestStackTrace);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((___0_requestStackTrace));
                         // The native GetEnumerator may hand back this same object or a fresh one;
                         // either way the result is wrapped through the object pool, and a zero
@@ -191,7 +191,7 @@ namespace Rewired
                         var __this = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                         System.IntPtr ___0_requestStackTrace = (new System.IntPtr(0));
                         System.IntPtr* ___1_args = (System.IntPtr*)(global::System.IntPtr.Zero);
-                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), ref ___0_requestStackTrace);
+                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), out ___0_requestStackTrace);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((___0_requestStackTrace));
                         // This is the non-generic counterpart of the generic GetEnumerator above,
                         // with the same rule that a zero pointer yields null.

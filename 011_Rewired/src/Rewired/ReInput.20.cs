@@ -95,7 +95,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IntPtr exceptionPointer = IntPtr.Zero;
 					// There are no parameters, so the argument array is null. A native exception
 					// is not thrown here but written into exceptionPointer.
-					IntPtr @object = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPointer);
+					IntPtr @object = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPointer);
 					// This has to run before the result is used, because when the native call
 					// failed the returned pointer means nothing.
 					Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
@@ -113,7 +113,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IntPtr exceptionPointer = IntPtr.Zero;
 					// Same invoke pattern as the generic version, typed as the non-generic
 					// Il2CppSystem enumerator.
-					IntPtr @object = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPointer);
+					IntPtr @object = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPointer);
 					Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
 					IntPtr intPtr = @object;
 					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);

@@ -71,7 +71,7 @@ namespace Rewired {
                         // Receives any exception thrown on the native side. It stays zero when the
                         // call succeeds.
                         nint ptr = default;
-                        nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                        nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                         // Turns a native exception into a managed one. Without this, a native
                         // failure would pass silently and the method would return as though it had
                         // worked.
@@ -87,7 +87,7 @@ namespace Rewired {
                     {
                         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint ptr = default;
-                        nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                        nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                         // The native call returns a boxed bool. Unboxing reads the value straight
                         // from that box.
@@ -103,7 +103,7 @@ namespace Rewired {
                     {
                         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint ptr = default;
-                        nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_ClearState_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                        nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_ClearState_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                     }
                     
@@ -118,7 +118,7 @@ namespace Rewired {
                         {
                             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             nint ptr = default;
-                            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                             // The struct is copied out of the boxed result. Later changes to the
                             // enumerator do not alter a value already returned.
@@ -135,7 +135,7 @@ namespace Rewired {
                     {
                         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint ptr = default;
-                        nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                        nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                     }
                     
@@ -151,7 +151,7 @@ namespace Rewired {
                         {
                             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             nint ptr = default;
-                            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                             nint intPtr2 = intPtr;
                             global::Il2CppSystem.Object @object;
@@ -177,7 +177,7 @@ namespace Rewired {
                     {
                         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint ptr = default;
-                        nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                        nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                         nint intPtr2 = intPtr;
                         global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ElementAssignmentConflictInfo> @object;
@@ -201,7 +201,7 @@ namespace Rewired {
                     {
                         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint ptr = default;
-                        nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                        nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                         nint intPtr2 = intPtr;
                         global::Il2CppSystem.Collections.IEnumerator @object;

@@ -25,7 +25,7 @@ namespace Rewired
 						void* ptr = null;
 						// The native call gets no arguments, so a null argument array is passed;
 						// any native exception is stored in intPtr and rethrown on the next line.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -38,7 +38,7 @@ namespace Rewired
 						void* ptr = null;
 						// Any native exception is captured in intPtr and raised before the result
 						// is unboxed, so a failed call never reads the return value.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// The native call returns the bool boxed, so the result is unboxed and
 						// read from the box's data rather than used as a pointer directly.
@@ -54,7 +54,7 @@ namespace Rewired
 						void* ptr = null;
 						// Calls a private native method with no arguments; a native exception is
 						// rethrown as a managed one.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_iiQgPhvveFBFgkUnKFqOMOCnCHiM_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_iiQgPhvveFBFgkUnKFqOMOCnCHiM_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -68,7 +68,7 @@ namespace Rewired
 							void* ptr = null;
 							// The exception check must run before unboxing, because a failed call
 							// leaves no valid boxed result to read.
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							// The native getter returns the struct boxed; unboxing yields a
 							// pointer to its data, which is copied out by value, so later changes
@@ -86,7 +86,7 @@ namespace Rewired
 						void* ptr = null;
 						// Resets the native enumerator's state; native exceptions surface as
 						// managed ones.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -99,7 +99,7 @@ namespace Rewired
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = default(IntPtr);
 							void* ptr = null;
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							// A zero pointer from native code becomes null; otherwise the pooled
 							// managed wrapper for that native object is returned.
@@ -114,7 +114,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						void* ptr = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// Returns null when the native call yields no enumerator, else the wrapper
 						// for the returned native object.
@@ -128,7 +128,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						void* ptr = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// Same null handling as the generic GetEnumerator: a zero pointer maps to
 						// null.

@@ -15,7 +15,7 @@ namespace Rewired {
 					IntPtr obj = IntPtr.Zero;
 					// No arguments are passed. obj receives a native exception pointer and stays
 					// zero when the call succeeds.
-					IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.PlayerHelper.NativeMethodInfoPtr_get_AllPlayers_Public_get_IList_1_Player_0, base.Pointer, (void**)null, ref obj);
+					IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.PlayerHelper.NativeMethodInfoPtr_get_AllPlayers_Public_get_IList_1_Player_0, base.Pointer, (void**)null, out obj);
 					// Checked before the return value is used, since a call that threw leaves that
 					// value meaningless. A native exception surfaces here as a managed one.
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -45,7 +45,7 @@ namespace Rewired {
 					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr obj = IntPtr.Zero;
 					// Same call pattern as AllPlayers. A null native result becomes null.
-					IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.PlayerHelper.NativeMethodInfoPtr_get_SystemPlayer_Public_get_Player_0, base.Pointer, (void**)null, ref obj);
+					IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.PlayerHelper.NativeMethodInfoPtr_get_SystemPlayer_Public_get_Player_0, base.Pointer, (void**)null, out obj);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 					IntPtr ptr = intPtr;
 					Player result;
@@ -70,7 +70,7 @@ namespace Rewired {
 				// returns, which covers the synchronous call.
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.PlayerHelper.NativeMethodInfoPtr_GetPlayer_Public_Player_String_0, base.Pointer, (void**)args, ref value);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.PlayerHelper.NativeMethodInfoPtr_GetPlayer_Public_Player_String_0, base.Pointer, (void**)args, out value);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 				IntPtr ptr = intPtr;
 				Player result;
@@ -93,7 +93,7 @@ namespace Rewired {
 				IntPtr obj = IntPtr.Zero;
 				// Same pattern as the SystemPlayer getter, but it goes through the separate
 				// GetSystemPlayer method handle.
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.PlayerHelper.NativeMethodInfoPtr_GetSystemPlayer_Public_Player_0, base.Pointer, (void**)null, ref obj);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.PlayerHelper.NativeMethodInfoPtr_GetSystemPlayer_Public_Player_0, base.Pointer, (void**)null, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 				IntPtr ptr = intPtr;
 				Player result;
@@ -115,7 +115,7 @@ namespace Rewired {
 				IntPtr obj = IntPtr.Zero;
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(playerName);
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.PlayerHelper.NativeMethodInfoPtr_GetPlayerId_Public_Int32_String_0, base.Pointer, (void**)args, ref obj);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.PlayerHelper.NativeMethodInfoPtr_GetPlayerId_Public_Int32_String_0, base.Pointer, (void**)args, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 				// Value-type returns come back boxed. Unboxing yields a pointer to the raw value,
 				// which is read as int to match the native return type.
@@ -186,7 +186,7 @@ namespace Rewired {
 				{
 					IntPtr obj = IntPtr.Zero;
 					// Static native method, so the instance pointer passed is zero.
-					IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.TimeHelper.NativeMethodInfoPtr_get_Current_Internal_Static_get_TimeHelper_0, IntPtr.Zero, (void**)null, ref obj);
+					IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.TimeHelper.NativeMethodInfoPtr_get_Current_Internal_Static_get_TimeHelper_0, IntPtr.Zero, (void**)null, out obj);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 					IntPtr ptr = intPtr;
 					TimeHelper result;
@@ -205,7 +205,7 @@ namespace Rewired {
 			[Il2CppInterop.Common.Attributes.CallerCount(203)]
 			public unsafe TimeHelper() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.TimeHelper>.NativeClassPtr)) {
 				IntPtr value = IntPtr.Zero;
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.TimeHelper.NativeMethodInfoPtr__ctor_Private_Void_0, base.Pointer, (void**)null, ref value);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.TimeHelper.NativeMethodInfoPtr__ctor_Private_Void_0, base.Pointer, (void**)null, out value);
 				// If the native constructor threw, this rethrows it on the managed side, leaving
 				// the allocated object unused.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
@@ -218,7 +218,7 @@ namespace Rewired {
 				{
 					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = IntPtr.Zero;
-					IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.TimeHelper.NativeMethodInfoPtr_get_unscaledDeltaTime_Public_get_Single_0, base.Pointer, (void**)null, ref value);
+					IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.TimeHelper.NativeMethodInfoPtr_get_unscaledDeltaTime_Public_get_Single_0, base.Pointer, (void**)null, out value);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 					// The boxed result is read through a float pointer. The read width must match
 					// the native return type, just as the double and uint getters below use their
@@ -235,7 +235,7 @@ namespace Rewired {
 					// Throws before the native call when this wrapper has no native object.
 					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = IntPtr.Zero;
-					IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.TimeHelper.NativeMethodInfoPtr_get_unscaledTime_Public_get_Double_0, base.Pointer, (void**)null, ref value);
+					IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.TimeHelper.NativeMethodInfoPtr_get_unscaledTime_Public_get_Double_0, base.Pointer, (void**)null, out value);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 					// Read as double to match the native return type. Reading it as float would
 					// take only half of the 8 bytes.
@@ -250,7 +250,7 @@ namespace Rewired {
 				{
 					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = IntPtr.Zero;
-					IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.TimeHelper.NativeMethodInfoPtr_get_currentFrame_Public_get_UInt32_0, base.Pointer, (void**)null, ref value);
+					IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.TimeHelper.NativeMethodInfoPtr_get_currentFrame_Public_get_UInt32_0, base.Pointer, (void**)null, out value);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 					// Read as a 32-bit unsigned value, matching the native frame counter type.
 					return *(uint*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);

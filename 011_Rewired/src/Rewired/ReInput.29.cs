@@ -24,7 +24,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IntPtr* intPtr = null;
                 // The runtime hands back the value boxed as a native object, and any native
                 // exception arrives through exc rather than being thrown.
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MviZOjhSPAAKnzePmJUwtryedUOb_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MviZOjhSPAAKnzePmJUwtryedUOb_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 // This must run before the unbox, because when a native exception was raised the
                 // returned pointer cannot be relied on.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -42,7 +42,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rUzoQBksgxAinonNXyLXvfIfLkNh_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rUzoQBksgxAinonNXyLXvfIfLkNh_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(double*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -56,7 +56,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MLpACOjBtdRNIDLnMqqgqzJswuNgA_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MLpACOjBtdRNIDLnMqqgqzJswuNgA_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(double*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -74,7 +74,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SiDHZIAVmfszUpOfJGLCGwqHVsMh_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SiDHZIAVmfszUpOfJGLCGwqHVsMh_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -89,7 +89,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zTsZMtsbzmUlDoecSfdhbCgttCEKA_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zTsZMtsbzmUlDoecSfdhbCgttCEKA_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -104,7 +104,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_razZOGEopFBcYKpECKYyVxfZqHKT_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_razZOGEopFBcYKpECKYyVxfZqHKT_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(double*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -118,7 +118,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VjSPwcGqLFQgdSMzVhhpdUuBpYKM_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VjSPwcGqLFQgdSMzVhhpdUuBpYKM_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -132,7 +132,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KjlIvJalnymmCWuFWhAsJEsRBonp_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KjlIvJalnymmCWuFWhAsJEsRBonp_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -147,7 +147,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NiHRnErTVsMkJdCuPaTVbgvnJZqt_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NiHRnErTVsMkJdCuPaTVbgvnJZqt_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -192,7 +192,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             private static readonly IntPtr CommitPtr;
         }
 
-        public unsafe Utility.StopwatchBase Stopwatch
+        public unsafe Utils.Classes.Utility.StopwatchBase Stopwatch
         {
             get
             {
@@ -291,7 +291,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             // invoke is skipped, every field keeps its zeroed allocation state.
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // If the native constructor throws, the wrapper already points at an allocated but
             // partly initialised object.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -305,7 +305,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CQaEJypmCSsDWFuxjyUvFiajSclG_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CQaEJypmCSsDWFuxjyUvFiajSclG_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // Native exceptions from the reset are raised here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -318,7 +318,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
             // No arguments are passed; the native routine works only on this instance's own state.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HjkmegKiXSnuKAgSMooCIrwsaVtO_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HjkmegKiXSnuKAgSMooCIrwsaVtO_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -22,7 +22,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         // The instance is IntPtr.Zero because the method is static, and the argument pointer is
         // null because it takes no parameters. The return value is dropped because the method
         // returns nothing.
-        IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_Update_Public_Static_Void_0, IntPtr.Zero, null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_Update_Public_Static_Void_0, IntPtr.Zero, null, out num);
         // This check has to come straight after the invoke and before any result is used. It
         // throws when the exception slot is non-zero. Without it a native failure would pass
         // silently and the caller would carry on as if the call had worked.
@@ -34,7 +34,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
     public static unsafe void Reset()
     {
         nint num = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_Reset_Public_Static_Void_0, IntPtr.Zero, null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_Reset_Public_Static_Void_0, IntPtr.Zero, null, out num);
         // Reset returns nothing either, but a native exception is still raised here, so a failed
         // reset is never silently ignored.
         Il2CppException.RaiseExceptionIfNecessary(num);
@@ -47,7 +47,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_id_Internal_Static_get_Int32_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_id_Internal_Static_get_Int32_0, IntPtr.Zero, null, out num);
             // The exception is checked before unboxing. When the call throws, the returned pointer
             // is not a boxed result, and unboxing it would read memory that holds no value.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -65,7 +65,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_initialized_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_initialized_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // Reads one byte as a bool. Any non-zero byte counts as true.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -79,7 +79,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_currentUpdateLoop_Internal_Static_get_UpdateLoopType_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_currentUpdateLoop_Internal_Static_get_UpdateLoopType_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // Enums are read through a pointer of the enum type, so they use its underlying size.
             // That size must match the native enum's underlying type.
@@ -94,7 +94,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_configVars_Internal_Static_get_ConfigVars_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_configVars_Internal_Static_get_ConfigVars_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // A zero pointer from the runtime becomes null, so callers must handle a null result.
             // Any other pointer becomes a managed wrapper taken from the object pool. Handing zero
@@ -110,7 +110,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_pluginConfigVars_Internal_Static_get_IConfigVars_Internal_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_pluginConfigVars_Internal_Static_get_IConfigVars_Internal_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The wrapper is typed as the interface, so only members the interface declares are
             // reachable from it. The null rule is the same as for configVars.
@@ -125,7 +125,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_UserData_Internal_Static_get_UserData_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_UserData_Internal_Static_get_UserData_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // Returns null when the native side has no user data. A non-null result is a wrapper
             // around the native object, so changes made through it reach native state.
@@ -144,7 +144,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_currentPlatform_Internal_Static_get_Platform_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_currentPlatform_Internal_Static_get_Platform_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(Rewired.Platforms.Platform*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -157,7 +157,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_webplayerPlatform_Internal_Static_get_WebplayerPlatform_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_webplayerPlatform_Internal_Static_get_WebplayerPlatform_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(Rewired.Platforms.WebplayerPlatform*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -170,7 +170,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_editorPlatform_Internal_Static_get_EditorPlatform_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_editorPlatform_Internal_Static_get_EditorPlatform_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(Rewired.Platforms.EditorPlatform*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -183,7 +183,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_checkNeverPressed_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_checkNeverPressed_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // Same unboxing rule as the other bool getters: the value is copied, so the managed
             // copy does not follow later changes on the native side.
@@ -198,7 +198,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isEditor_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isEditor_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // Each call crosses into the runtime, so hold the result in a local rather than
             // reading it repeatedly inside a loop.
@@ -213,7 +213,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_defaultHardwareJoystickMapGuid_Internal_Static_get_Guid_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_defaultHardwareJoystickMapGuid_Internal_Static_get_Guid_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The Guid is a struct, so the full value is copied out of the box. Changing the copy
             // leaves the native side untouched.
@@ -228,7 +228,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isRunningInEditMode_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isRunningInEditMode_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -241,7 +241,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isEditorPaused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isEditorPaused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -254,7 +254,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_unityUnscaledDeltaTime_Internal_Static_get_Single_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_unityUnscaledDeltaTime_Internal_Static_get_Single_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // Every access is its own runtime invocation. Two reads within one frame of managed
             // code may therefore differ, so read it once into a local when a single consistent
@@ -270,7 +270,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_unityUnscaledDeltaTimePrev_Internal_Static_get_Single_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_unityUnscaledDeltaTimePrev_Internal_Static_get_Single_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // Read separately from unityUnscaledDeltaTime. Reading the two in one expression still
             // makes two independent calls.
@@ -285,7 +285,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_realTime_Internal_Static_get_Double_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_realTime_Internal_Static_get_Double_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The time is read as a double, so its precision is kept. Narrowing it to float loses
             // precision as the value grows. Like the other getters, each read calls into the
@@ -301,7 +301,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_currentUnityFrame_Internal_Static_get_Int32_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_currentUnityFrame_Internal_Static_get_Int32_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The frame number is an int copied from the box. Comparing two reads shows whether a
             // frame boundary passed between them.
@@ -318,7 +318,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             nint num = default(nint);
             // Calls a private static native getter. The boolean comes back boxed and is read like
             // the public flags.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_prHACaIolDOaJDDKCUxYiXXZVOVMb_Private_Static_get_Boolean_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_prHACaIolDOaJDDKCUxYiXXZVOVMb_Private_Static_get_Boolean_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -331,7 +331,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isAllowedEditorWindowFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isAllowedEditorWindowFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -344,7 +344,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isUnityEditorFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isUnityEditorFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -357,7 +357,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isWindowsStandaloneWebplayerOrEditorPlatform_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isWindowsStandaloneWebplayerOrEditorPlatform_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -372,7 +372,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             nint num = default(nint);
             // Private static native getter. The exception check and the bool read follow the same
             // order as the others.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_BZWKHMRmZnQvvZSLqLkWuPVIhaDo_Private_Static_get_Boolean_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_BZWKHMRmZnQvvZSLqLkWuPVIhaDo_Private_Static_get_Boolean_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -385,7 +385,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_applicationIsFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_applicationIsFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -398,7 +398,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_applicationIsPaused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_applicationIsPaused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -411,7 +411,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_applicationIsFullScreen_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_applicationIsFullScreen_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -424,7 +424,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_applicationRunInBackground_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_applicationRunInBackground_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -437,7 +437,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_timeScaleIsPaused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_timeScaleIsPaused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -450,7 +450,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_rewiredInputManager_Internal_Static_get_InputManager_Base_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_rewiredInputManager_Internal_Static_get_InputManager_Base_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // May be null. Callers must test the result before using it. The wrapper type is the
             // base manager type, so only members of the base type are reachable without a cast.
@@ -465,7 +465,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         get
         {
             nint num = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_primaryInputManager_Internal_Static_get_PlatformInputManager_0, IntPtr.Zero, null, ref num);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_primaryInputManager_Internal_Static_get_PlatformInputManager_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // Null when the runtime returns a zero pointer. A non-null result is a pool wrapper
             // for the native manager instance.

@@ -30,7 +30,7 @@ namespace Rewired
             IntPtr exception = IntPtr.Zero;
             // The target is static, so the instance pointer is zero. If the native method throws,
             // exception receives the native exception object.
-            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_sjgKjrZLKQhnPErtyocKGvjUhkqT_Private_Static_Void_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_sjgKjrZLKQhnPErtyocKGvjUhkqT_Private_Static_Void_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)args, out exception);
             // This turns a native exception into a managed throw. Without it a native failure
             // would be ignored and the call would look successful.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -47,7 +47,7 @@ namespace Rewired
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventArgs);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_FcnjGjwsSgYFbvaChVnhAmRJepcs_Private_Static_Void_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_FcnjGjwsSgYFbvaChVnhAmRJepcs_Private_Static_Void_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -62,7 +62,7 @@ namespace Rewired
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventArgs);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_kqKBaNvBzmBWKhiFxerOlRvWgKVcb_Private_Static_Void_UpdateControllerInfoEventArgs_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_kqKBaNvBzmBWKhiFxerOlRvWgKVcb_Private_Static_Void_UpdateControllerInfoEventArgs_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -77,7 +77,7 @@ namespace Rewired
             IntPtr exception = IntPtr.Zero;
             // A null argument array is valid here only because the native method takes no
             // parameters.
-            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_xKkXbgsRRAtvvFFYfEvErXMocIrT_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_xKkXbgsRRAtvvFFYfEvErXMocIrT_Private_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -90,7 +90,7 @@ namespace Rewired
         public unsafe static void Deinitialize()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_mPBtdWWprFCmYEAMuRQKcwjZTGgkA_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_mPBtdWWprFCmYEAMuRQKcwjZTGgkA_Private_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -115,7 +115,7 @@ namespace Rewired
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(platformCallback);
             IntPtr exception = IntPtr.Zero;
             // The target is static, so the instance pointer is zero.
-            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_wvmcqvrbskoqdvNCxCOCBPpTimKk_Private_Static_Void_Func_2_ConfigVars_Object_yiCGleINFzLRZTJTgOkuDhNgeBpiB_Action_1_Platform_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_wvmcqvrbskoqdvNCxCOCBPpTimKk_Private_Static_Void_Func_2_ConfigVars_Object_yiCGleINFzLRZTJTgOkuDhNgeBpiB_Action_1_Platform_0, IntPtr.Zero, (void**)args, out exception);
             // Any native exception is rethrown before the method returns, so the caller never
             // continues after a failed setup without knowing.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -129,7 +129,7 @@ namespace Rewired
         public unsafe static void ReleaseResources()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_aPFkoHElJTIOXICPakLeCivIOegNB_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_aPFkoHElJTIOXICPakLeCivIOegNB_Private_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -141,7 +141,7 @@ namespace Rewired
         public unsafe static void ClearCache()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_gTfrMAGEeqmDTqnGTarTnDCxvLAQ_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_gTfrMAGEeqmDTqnGTarTnDCxvLAQ_Private_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -119,7 +119,7 @@ namespace Rewired
 					IntPtr exc = default(IntPtr);
 					// The native static getter takes no instance (IntPtr.Zero) and no arguments
 					// (null).
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.LocalizationHelper.NativeMethodInfoPtr_get_Current_Internal_Static_get_LocalizationHelper_0, IntPtr.Zero, null, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.LocalizationHelper.NativeMethodInfoPtr_get_Current_Internal_Static_get_LocalizationHelper_0, IntPtr.Zero, null, out exc);
 					// This must run before the returned pointer is used. If the native side threw,
 					// the pointer is not a valid result.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -145,7 +145,7 @@ namespace Rewired
 			public unsafe LocalizationHelper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReInput.LocalizationHelper>.NativeClassPtr))
 			{
 				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(ReInput.LocalizationHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(ReInput.LocalizationHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -155,7 +155,7 @@ namespace Rewired
 			{
 				IntPtr exc = default(IntPtr);
 				// Static native method: no instance and no arguments.
-				IL2CPP.il2cpp_runtime_invoke(ReInput.LocalizationHelper.NativeMethodInfoPtr_Initialize_Internal_Static_Void_0, IntPtr.Zero, null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(ReInput.LocalizationHelper.NativeMethodInfoPtr_Initialize_Internal_Static_Void_0, IntPtr.Zero, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -168,7 +168,7 @@ namespace Rewired
 					// Throws before the native call if this wrapper has no native pointer.
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.LocalizationHelper.NativeMethodInfoPtr_get_localizedStringProvider_Public_get_ILocalizedStringProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.LocalizationHelper.NativeMethodInfoPtr_get_localizedStringProvider_Public_get_ILocalizedStringProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr2 = intPtr;
 					global::Rewired.Interfaces.ILocalizedStringProvider result;
@@ -192,7 +192,7 @@ namespace Rewired
 					// value passes a zero pointer to the native setter.
 					IntPtr* ptr = stackalloc IntPtr[1];
 					*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.LocalizationHelper.NativeMethodInfoPtr_set_localizedStringProvider_Public_set_Void_ILocalizedStringProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.LocalizationHelper.NativeMethodInfoPtr_set_localizedStringProvider_Public_set_Void_ILocalizedStringProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 			}
@@ -205,7 +205,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.LocalizationHelper.NativeMethodInfoPtr_get_prefetch_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.LocalizationHelper.NativeMethodInfoPtr_get_prefetch_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The runtime returns value types boxed, so the result is unboxed and read as
 					// a bool. If intPtr is zero, nothing here guards the unbox.
@@ -220,7 +220,7 @@ namespace Rewired
 				// Fails fast if the wrapper is detached, before invoking the native Reload.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(ReInput.LocalizationHelper.NativeMethodInfoPtr_Reload_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(ReInput.LocalizationHelper.NativeMethodInfoPtr_Reload_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -311,7 +311,7 @@ namespace Rewired
 				get
 				{
 					IntPtr exc = default(IntPtr);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_get_Current_Internal_Static_get_GlyphHelper_0, IntPtr.Zero, null, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_get_Current_Internal_Static_get_GlyphHelper_0, IntPtr.Zero, null, out exc);
 					// Raise any native exception before trusting the returned pointer.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr2 = intPtr;
@@ -334,7 +334,7 @@ namespace Rewired
 			public unsafe GlyphHelper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReInput.GlyphHelper>.NativeClassPtr))
 			{
 				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -343,7 +343,7 @@ namespace Rewired
 			public unsafe static void Initialize()
 			{
 				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_Initialize_Internal_Static_Void_0, IntPtr.Zero, null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_Initialize_Internal_Static_Void_0, IntPtr.Zero, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -356,7 +356,7 @@ namespace Rewired
 					// Throws if this wrapper has no native pointer.
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_get_glyphProvider_Public_get_IGlyphProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_get_glyphProvider_Public_get_IGlyphProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr2 = intPtr;
 					global::Rewired.Interfaces.IGlyphProvider result;
@@ -379,7 +379,7 @@ namespace Rewired
 					// A single argument slot. A null provider is passed as a zero pointer.
 					IntPtr* ptr = stackalloc IntPtr[1];
 					*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_set_glyphProvider_Public_set_Void_IGlyphProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_set_glyphProvider_Public_set_Void_IGlyphProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 			}
@@ -392,7 +392,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_get_prefetch_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_get_prefetch_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The boxed bool is unboxed and read directly.
 					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -405,7 +405,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_Reload_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(ReInput.GlyphHelper.NativeMethodInfoPtr_Reload_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 

@@ -125,7 +125,7 @@ namespace Rewired
                     // The getter is static, so it passes a zero instance pointer and no arguments.
                     // Any native exception comes back through the out pointer rather than being
                     // thrown.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_Instance2_Internal_Static_get_ControllerHelper_0, IntPtr.Zero, null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_Instance2_Internal_Static_get_ControllerHelper_0, IntPtr.Zero, null, out intPtr);
                     // This is checked before the return pointer is used, because the returned
                     // value is not meaningful when the native call threw.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -144,7 +144,7 @@ namespace Rewired
                 IntPtr obj = IntPtr.Zero;
                 // The constructor takes no arguments, so the argument array is null.
                 // Il2CppObjectBaseToPtrNotNull throws if this wrapper holds no native pointer.
-                IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+                IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
 
@@ -162,7 +162,7 @@ namespace Rewired
                     // invoke when this wrapper has no native pointer.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr obj = IntPtr.Zero;
-                    IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+                    IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     // The native getter returns its Int32 boxed, so the value is read through the
                     // unbox pointer. This dereference happens only after the exception check, so

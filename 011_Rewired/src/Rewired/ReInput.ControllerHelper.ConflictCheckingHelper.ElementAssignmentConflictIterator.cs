@@ -69,7 +69,7 @@ namespace Rewired
                         // A null argument array is passed because the native method takes no
                         // parameters.
                         nint* intPtr2 = null;
-                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ptr, (void**)intPtr2, ref intPtr);
+                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ptr, (void**)intPtr2, out intPtr);
                         // A native exception is rethrown on the managed side here; it is not
                         // swallowed, and the return value is never read after a failure.
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -85,7 +85,7 @@ namespace Rewired
                         nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint intPtr = 0;
                         nint* intPtr2 = null;
-                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ptr, (void**)intPtr2, ref intPtr);
+                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ptr, (void**)intPtr2, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // The native call returns a boxed bool, so the result is unboxed and read
                         // directly from the box's memory.
@@ -103,7 +103,7 @@ namespace Rewired
                         nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint intPtr = 0;
                         nint* intPtr2 = null;
-                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rXpLxxJqluuSQRROoWydgPQDcweo_Private_Void_0, ptr, (void**)intPtr2, ref intPtr);
+                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rXpLxxJqluuSQRROoWydgPQDcweo_Private_Void_0, ptr, (void**)intPtr2, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
 
@@ -120,7 +120,7 @@ namespace Rewired
                             nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             nint intPtr = 0;
                             nint* intPtr2 = null;
-                            nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, ptr, (void**)intPtr2, ref intPtr);
+                            nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, ptr, (void**)intPtr2, out intPtr);
                             Il2CppException.RaiseExceptionIfNecessary(intPtr);
                             // The conflict info is a value type, so it is copied out of the
                             // returned box; changing the copy leaves the iterator unaffected.
@@ -139,7 +139,7 @@ namespace Rewired
                         nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint intPtr = 0;
                         nint* intPtr2 = null;
-                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ptr, (void**)intPtr2, ref intPtr);
+                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ptr, (void**)intPtr2, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
 
@@ -156,7 +156,7 @@ namespace Rewired
                             nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             nint intPtr = 0;
                             nint* intPtr2 = null;
-                            nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ptr, (void**)intPtr2, ref intPtr);
+                            nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ptr, (void**)intPtr2, out intPtr);
                             Il2CppException.RaiseExceptionIfNecessary(intPtr);
                             // A zero pointer is mapped to null; otherwise the pool supplies the
                             // managed wrapper for that native object.
@@ -175,7 +175,7 @@ namespace Rewired
                         nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint intPtr = 0;
                         nint* intPtr2 = null;
-                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, ptr, (void**)intPtr2, ref intPtr);
+                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, ptr, (void**)intPtr2, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // A zero native result is turned into null rather than wrapped.
                         return intPtr3 == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(intPtr3);
@@ -188,7 +188,7 @@ namespace Rewired
                         nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint intPtr = 0;
                         nint* intPtr2 = null;
-                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ptr, (void**)intPtr2, ref intPtr);
+                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ptr, (void**)intPtr2, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // As with the generic version, a zero pointer comes back as null and is
                         // never wrapped.

@@ -202,7 +202,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     // exception comes back through intPtr, not as a managed throw.
                     var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     // Turns a native exception reported through intPtr into a managed one;
                     // skipping this would let the call look successful.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -222,7 +222,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     var intPtr2 = (void*)null;
                     var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The runtime hands back a boxed bool, so the result must be unboxed; reading
                     // intPtr3 as a bool directly would read the box pointer.
@@ -243,7 +243,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     var intPtr2 = (void*)null;
                     var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_ResetEnumerator_Private_Void_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
             }
@@ -310,7 +310,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 var intPtr = (IntPtr)0;
                 var intPtr2 = (void*)null;
                 var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 // If the native constructor throws, the allocated native object is left behind
                 // without being constructed, and the exception surfaces here.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -330,7 +330,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 var intPtr2 = (void*)null;
                 var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Same boxed-bool return as MoveNext, so the result is unboxed the same way.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);

@@ -34,7 +34,7 @@ namespace Rewired
                     IntPtr* param = null;
                     // The instance pointer is fetched again rather than reused from above. Both
                     // fetches apply the same not-null check.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MFnBLUGqGkWcItVJkHfQYeTyOYh_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MFnBLUGqGkWcItVJkHfQYeTyOYh_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     // This must stay ahead of the return. After a native throw, ptr carries no
                     // usable result and must not be wrapped.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -54,7 +54,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yVJGxTiMiLiyIhmZhiSFteQKfKRbb_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yVJGxTiMiLiyIhmZhiSFteQKfKRbb_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(ptr);
                 }
@@ -71,7 +71,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VOqgfwjdEPRFnVnmMFjgmxDnscbw_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VOqgfwjdEPRFnVnmMFjgmxDnscbw_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(ptr);
                 }
@@ -83,7 +83,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NLEVZOOFMsNwqBQPYGdGccyEoFEu_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NLEVZOOFMsNwqBQPYGdGccyEoFEu_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(ptr);
                 }
@@ -95,7 +95,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WycfwhJbHWWvZgMRNqFxEMigMjJx_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WycfwhJbHWWvZgMRNqFxEMigMjJx_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(ptr);
                 }
@@ -107,7 +107,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qjPuVEkmvfFAJPSnMBZAhRoSuLmKA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qjPuVEkmvfFAJPSnMBZAhRoSuLmKA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(ptr);
                 }
@@ -119,7 +119,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IlcLBBQEcEBigglLoZUYfzkqzXhpA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IlcLBBQEcEBigglLoZUYfzkqzXhpA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(ptr);
                 }
@@ -140,7 +140,7 @@ namespace Rewired
                     IntPtr* param = null;
                     // Only the result type differs from the single-value getters. The argument
                     // array is null and exceptions go through exc in the same way.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CziIOXMucyRiwJMEsGpMqunUvyUQ_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CziIOXMucyRiwJMEsGpMqunUvyUQ_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     // Checked before the pointer is looked at, so a failed call never yields a
                     // wrapper around a leftover value.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -162,7 +162,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ESKJRMzLWGLlnFDfFHOuVOIbaTbx_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ESKJRMzLWGLlnFDfFHOuVOIbaTbx_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(ptr) : null;
                 }
@@ -174,7 +174,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JcZNbZWQpcTAUcYHHaIkDWIFEUni_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JcZNbZWQpcTAUcYHHaIkDWIFEUni_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(ptr) : null;
                 }
@@ -186,7 +186,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ORveDxAJlfdNaaJUWZpYgMIDhFow_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ORveDxAJlfdNaaJUWZpYgMIDhFow_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(ptr) : null;
                 }
@@ -198,7 +198,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fKUqnNrQCnYMaGyPNePLlwYDFIeC_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fKUqnNrQCnYMaGyPNePLlwYDFIeC_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(ptr) : null;
                 }
@@ -214,7 +214,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_scqokCKUJZjLJkoYwaQrAdsqcCfcA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_scqokCKUJZjLJkoYwaQrAdsqcCfcA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Wrapping happens only after the exception check and only for a non-zero
                     // pointer, as in the other list getters.
@@ -228,7 +228,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BNPthIMppXbJRivvoEATrAgSDUPF_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BNPthIMppXbJRivvoEATrAgSDUPF_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(ptr) : null;
                 }
@@ -240,7 +240,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kOesypkDRVdXQLOaYetWaAhVDwZG_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kOesypkDRVdXQLOaYetWaAhVDwZG_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(ptr) : null;
                 }
@@ -252,7 +252,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qeiiQeSWpvNSdPyUrivzIaaSbLuF_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qeiiQeSWpvNSdPyUrivzIaaSbLuF_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(ptr) : null;
                 }
@@ -264,7 +264,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MJugqdgVhRldsCIdHspWbpnLGwRNc_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MJugqdgVhRldsCIdHspWbpnLGwRNc_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(ptr) : null;
                 }
@@ -276,7 +276,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sPhEFIKUKWPxxbQEIqQiAsQEIikED_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sPhEFIKUKWPxxbQEIqQiAsQEIikED_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(ptr) : null;
                 }
@@ -288,7 +288,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lrZYytANCLqJCrpDogWoKSelwoqg_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lrZYytANCLqJCrpDogWoKSelwoqg_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<IEnumerable<ControllerPollingInfo>>(ptr) : null;
                 }

@@ -103,7 +103,7 @@ namespace Rewired{
                         // The native method takes no arguments, so a null argument array is
                         // passed.
                         System.IntPtr** param = null;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JSIPGHmtZIKwllVQyqJqrDnmmOGh_Private_Void_0, obj0, (void**) param    , ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JSIPGHmtZIKwllVQyqJqrDnmmOGh_Private_Void_0, obj0, (void**) param    , out exc);
                         // A managed exception is raised only after the native call returns, and
                         // only if it reported one through exc.
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -117,7 +117,7 @@ namespace Rewired{
                         System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr exc = default;
                         System.IntPtr** param = null;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VozNNZVccQWGZZqvFrAZxluDNVGF_Private_Void_0, obj0, (void**) param    , ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VozNNZVccQWGZZqvFrAZxluDNVGF_Private_Void_0, obj0, (void**) param    , out exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -129,7 +129,7 @@ namespace Rewired{
                             System.IntPtr** param = null;
                             // Calls the native current-item accessor of the generic enumerator
                             // interface, which returns ControllerPollingInfo.
-                            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, obj0, (void**) param    , ref exc);
+                            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, obj0, (void**) param    , out exc);
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                             // The result pointer is wrapped without a zero check, unlike the
                             // reference-returning members below.
@@ -145,7 +145,7 @@ namespace Rewired{
                         System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr exc = default;
                         System.IntPtr** param = null;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, obj0, (void**) param    , ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, obj0, (void**) param    , out exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -157,7 +157,7 @@ namespace Rewired{
                             System.IntPtr exc = default;
                             System.IntPtr** param = null;
                             // The untyped Current may return zero, which becomes null below.
-                            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, obj0, (void**) param    , ref exc);
+                            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, obj0, (void**) param    , out exc);
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                             System.IntPtr obj1 = result;
                             return (result == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(obj1);
@@ -172,7 +172,7 @@ namespace Rewired{
                         System.IntPtr** param = null;
                         // The native call may return this object or another one; the pool wrapper
                         // reflects whichever pointer comes back.
-                        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, obj0, (void**) param    , ref exc);
+                        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, obj0, (void**) param    , out exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                         System.IntPtr obj1 = result;
                         return (result == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>>(obj1);
@@ -184,7 +184,7 @@ namespace Rewired{
                         System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr exc = default;
                         System.IntPtr** param = null;
-                        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, obj0, (void**) param    , ref exc);
+                        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, obj0, (void**) param    , out exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                         System.IntPtr obj1 = result;
                         // A zero result becomes null, so callers must check before iterating.

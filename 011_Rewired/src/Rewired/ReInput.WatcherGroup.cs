@@ -22,7 +22,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
 				IntPtr* intPtr = null;
 				// The getter takes no arguments, so the argument array is null. The boxed int that
 				// comes back is unboxed and read directly.
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hluMEAcTvHRKUQUNFJapjuIFBYim_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref _);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hluMEAcTvHRKUQUNFJapjuIFBYim_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out _);
 				// Turns a managed exception thrown on the native side into a managed exception
 				// here. It has to come before the result is read, because a failed call returns no
 				// valid object to unbox.
@@ -37,7 +37,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WatcherGroup>.NativeClassPtr)) {
 			IntPtr _ = IntPtr.Zero;
 			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref _);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out _);
 			Il2CppException.RaiseExceptionIfNecessary(_);
 		}
 
@@ -51,7 +51,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr _ = IntPtr.Zero;
 			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NdnnAMCMhwfkvFSGZXEHmlNcluch_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref _);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NdnnAMCMhwfkvFSGZXEHmlNcluch_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out _);
 			Il2CppException.RaiseExceptionIfNecessary(_);
 		}
 
@@ -65,7 +65,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr _ = IntPtr.Zero;
 			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mAitmmpJJAakBQqtlfdlmJpXCroI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref _);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mAitmmpJJAakBQqtlfdlmJpXCroI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out _);
 			Il2CppException.RaiseExceptionIfNecessary(_);
 		}
 

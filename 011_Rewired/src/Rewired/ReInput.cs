@@ -24,7 +24,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// IntPtr.Zero as the instance makes this a static call, and the null argument array
 			// matches a getter that takes no parameters.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rwDdmHBOlyEoipvKPSPrcwaSwqYW_Private_Static_get_GDeUDbcggsHnsyilpsHGAjrjDDZi_0, IntPtr.Zero, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rwDdmHBOlyEoipvKPSPrcwaSwqYW_Private_Static_get_GDeUDbcggsHnsyilpsHGAjrjDDZi_0, IntPtr.Zero, null, out exc);
 			// This must run before ptr is used. If the native getter threw, exc holds that
 			// exception and this rethrows it as a managed exception, so a failed call never
 			// reaches the wrapping step.
@@ -54,7 +54,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		// Static invoke of the native add accessor. The handler reaches native code only as the
 		// object pointer stored in the argument slot.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ControllerConnectedEvent_Public_Static_add_Void_Action_1_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ControllerConnectedEvent_Public_Static_add_Void_Action_1_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)obj, out ptr);
 		// Rethrows a native exception from the add accessor as a managed exception. Without this
 		// check a failed subscription would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -72,7 +72,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ControllerConnectedEvent_Public_Static_rem_Void_Action_1_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ControllerConnectedEvent_Public_Static_rem_Void_Action_1_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -88,7 +88,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ControllerPreDisconnectEvent_Public_Static_add_Void_Action_1_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ControllerPreDisconnectEvent_Public_Static_add_Void_Action_1_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -103,7 +103,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ControllerPreDisconnectEvent_Public_Static_rem_Void_Action_1_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ControllerPreDisconnectEvent_Public_Static_rem_Void_Action_1_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -119,7 +119,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ControllerDisconnectedEvent_Public_Static_add_Void_Action_1_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ControllerDisconnectedEvent_Public_Static_add_Void_Action_1_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -134,7 +134,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ControllerDisconnectedEvent_Public_Static_rem_Void_Action_1_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ControllerDisconnectedEvent_Public_Static_rem_Void_Action_1_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -149,7 +149,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_InputSourceUpdateEvent_Public_Static_add_Void_Action_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_InputSourceUpdateEvent_Public_Static_add_Void_Action_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -164,7 +164,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_InputSourceUpdateEvent_Public_Static_rem_Void_Action_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_InputSourceUpdateEvent_Public_Static_rem_Void_Action_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -179,7 +179,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EditorRecompileEvent_Public_Static_add_Void_Action_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EditorRecompileEvent_Public_Static_add_Void_Action_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -194,7 +194,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EditorRecompileEvent_Public_Static_rem_Void_Action_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EditorRecompileEvent_Public_Static_rem_Void_Action_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -209,7 +209,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_PreShutDownEvent_Public_Static_add_Void_Action_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_PreShutDownEvent_Public_Static_add_Void_Action_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -224,7 +224,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_PreShutDownEvent_Public_Static_rem_Void_Action_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_PreShutDownEvent_Public_Static_rem_Void_Action_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -239,7 +239,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ShutDownEvent_Public_Static_add_Void_Action_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ShutDownEvent_Public_Static_add_Void_Action_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -254,7 +254,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ShutDownEvent_Public_Static_rem_Void_Action_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ShutDownEvent_Public_Static_rem_Void_Action_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -269,7 +269,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_InitializedEvent_Public_Static_add_Void_Action_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_InitializedEvent_Public_Static_add_Void_Action_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -284,7 +284,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_InitializedEvent_Public_Static_rem_Void_Action_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_InitializedEvent_Public_Static_rem_Void_Action_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -299,7 +299,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ApplicationFocusChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ApplicationFocusChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -314,7 +314,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ApplicationFocusChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ApplicationFocusChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -329,7 +329,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ApplicationPauseChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ApplicationPauseChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -344,7 +344,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ApplicationPauseChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ApplicationPauseChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -359,7 +359,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EarlyUpdateEvent_Internal_Static_add_Void_Action_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EarlyUpdateEvent_Internal_Static_add_Void_Action_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -374,7 +374,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EarlyUpdateEvent_Internal_Static_rem_Void_Action_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EarlyUpdateEvent_Internal_Static_rem_Void_Action_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -390,7 +390,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_BeforeTimeManagerUpdateEvent_Internal_Static_add_Void_Action_1_UpdateLoopType_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_BeforeTimeManagerUpdateEvent_Internal_Static_add_Void_Action_1_UpdateLoopType_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -405,7 +405,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_BeforeTimeManagerUpdateEvent_Internal_Static_rem_Void_Action_1_UpdateLoopType_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_BeforeTimeManagerUpdateEvent_Internal_Static_rem_Void_Action_1_UpdateLoopType_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -421,7 +421,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_UpdateStartedEvent_Internal_Static_add_Void_Action_1_UpdateLoopType_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_UpdateStartedEvent_Internal_Static_add_Void_Action_1_UpdateLoopType_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -436,7 +436,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_UpdateStartedEvent_Internal_Static_rem_Void_Action_1_UpdateLoopType_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_UpdateStartedEvent_Internal_Static_rem_Void_Action_1_UpdateLoopType_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 }

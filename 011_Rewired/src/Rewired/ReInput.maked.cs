@@ -58,18 +58,18 @@ namespace Rewired
                 ReInput.UnityTouch.NativeMethodInfoPtr_GetTouch_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.UnityTouch>.NativeClassPtr, 100669345);
             }
 
-            public static UnityTouch Instance
+            public static unsafe UnityTouch Instance
             {
                 [CallerCount(0)]
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 72404, XrefRangeEnd = 72411, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                unsafe get
+                get
                 {
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = null;
                     // The instance argument is IntPtr.Zero because this getter is static on the
                     // native side, and the argument pointer is null because it takes no
                     // parameters.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.UnityTouch.NativeMethodInfoPtr__get_UnityTouch_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.UnityTouch.NativeMethodInfoPtr__get_UnityTouch_0, IntPtr.Zero, (void**)ptr, out intPtr);
                     // This must run before the result is used, since a returned pointer is
                     // meaningless once the native call has thrown.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -90,7 +90,7 @@ namespace Rewired
             {
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = null;
-                IL2CPP.il2cpp_runtime_invoke(ReInput.UnityTouch.NativeMethodInfoPtr__ctor_0, this.Pointer, (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(ReInput.UnityTouch.NativeMethodInfoPtr__ctor_0, this.Pointer, (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -103,7 +103,7 @@ namespace Rewired
                     IntPtr pointer = this.Pointer;
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.UnityTouch.NativeMethodInfoPtr_get_touchCount_0, this.Pointer, (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.UnityTouch.NativeMethodInfoPtr_get_touchCount_0, this.Pointer, (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The primitive result comes back boxed, and unboxing yields a pointer to its
                     // int payload.
@@ -120,7 +120,7 @@ namespace Rewired
                     IntPtr pointer = this.Pointer;
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.UnityTouch.NativeMethodInfoPtr_get_touches_0, this.Pointer, (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.UnityTouch.NativeMethodInfoPtr_get_touches_0, this.Pointer, (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<UnityEngine.Touch>>(intPtr3);
@@ -136,7 +136,7 @@ namespace Rewired
                     IntPtr pointer = this.Pointer;
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.UnityTouch.NativeMethodInfoPtr_get_simulateMouseWithTouches_0, this.Pointer, (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.UnityTouch.NativeMethodInfoPtr_get_simulateMouseWithTouches_0, this.Pointer, (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The same unboxing applies here, reading the payload as a bool.
                     return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -152,7 +152,7 @@ namespace Rewired
                     IntPtr pointer = this.Pointer;
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.UnityTouch.NativeMethodInfoPtr_get_multiTouchEnabled_0, this.Pointer, (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.UnityTouch.NativeMethodInfoPtr_get_multiTouchEnabled_0, this.Pointer, (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
@@ -256,7 +256,7 @@ namespace Rewired
                     {
                         IntPtr intPtr = default(IntPtr);
                         IntPtr* ptr = null;
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.InputTiming.StopwatchCache.NativeMethodInfoPtr__get_StopwatchBase_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.InputTiming.StopwatchCache.NativeMethodInfoPtr__get_StopwatchBase_0, IntPtr.Zero, (void**)ptr, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         IntPtr intPtr3 = intPtr2;
                         return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<StopwatchBase>(intPtr3);
@@ -269,7 +269,7 @@ namespace Rewired
                 {
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.InputTiming.StopwatchCache.NativeMethodInfoPtr_CreateStopwatch_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.InputTiming.StopwatchCache.NativeMethodInfoPtr_CreateStopwatch_0, IntPtr.Zero, (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<StopwatchBase>(intPtr3);
@@ -281,7 +281,7 @@ namespace Rewired
                 {
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.InputTiming.StopwatchCache.NativeMethodInfoPtr_CreatePrecisionStopwatch_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.InputTiming.StopwatchCache.NativeMethodInfoPtr_CreatePrecisionStopwatch_0, IntPtr.Zero, (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<StopwatchBase>(intPtr3);

@@ -140,7 +140,7 @@ namespace Rewired
 						// The native method takes no arguments, so a null argument array is
 						// passed.
 						IntPtr* ptr = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						// A native exception arrives as a pointer in intPtr and is raised here as
 						// a managed exception; when it is zero, the call returns normally.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -153,7 +153,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = IntPtr.Zero;
 						IntPtr* ptr = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// The bool result comes back boxed, so it must be unboxed before reading;
 						// the read happens only after any native exception has been rethrown.
@@ -169,7 +169,7 @@ namespace Rewired
 						IntPtr* ptr = null;
 						// Forwards to a parameterless native method; its result pointer is ignored
 						// and only exceptions are surfaced.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_GPcIAzJrcHCNVHytzlkbTceFceLbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_GPcIAzJrcHCNVHytzlkbTceFceLbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -182,7 +182,7 @@ namespace Rewired
 						IntPtr* ptr = null;
 						// Forwards to a parameterless native method; any native exception is
 						// rethrown.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_rCCimQhzXlbpqCiosuldyKFrZOjm_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_rCCimQhzXlbpqCiosuldyKFrZOjm_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -195,7 +195,7 @@ namespace Rewired
 						IntPtr* ptr = null;
 						// Forwards to a parameterless native method; any native exception is
 						// rethrown.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_vhzcnGxfQKNjCRAhaqGeGjzFUxZL_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_vhzcnGxfQKNjCRAhaqGeGjzFUxZL_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -208,7 +208,7 @@ namespace Rewired
 						IntPtr* ptr = null;
 						// Forwards to a parameterless native method; any native exception is
 						// rethrown.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_pJAgrnvzFzbvcQfSyAiKFbWKGmMH_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_pJAgrnvzFzbvcQfSyAiKFbWKGmMH_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -220,7 +220,7 @@ namespace Rewired
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = IntPtr.Zero;
 							IntPtr* ptr = null;
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							// The native call returns the struct already boxed, so the result
 							// pointer is wrapped as is; compare Current, which boxes from the raw
@@ -237,7 +237,7 @@ namespace Rewired
 						IntPtr intPtr = IntPtr.Zero;
 						IntPtr* ptr = null;
 						// Forwards the non-generic Reset to native code; exceptions surface here.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -254,7 +254,7 @@ namespace Rewired
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = IntPtr.Zero;
 							IntPtr* ptr = null;
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							IntPtr pointer = intPtr2;
 							Il2CppSystem.Object result;
@@ -276,7 +276,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = IntPtr.Zero;
 						IntPtr* ptr = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr pointer = intPtr2;
 						Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
@@ -296,7 +296,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = IntPtr.Zero;
 						IntPtr* ptr = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr pointer = intPtr2;
 						Il2CppSystem.Collections.IEnumerator result;

@@ -24,7 +24,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
                 var __result = (IntPtr*) null;
                 // This invokes the native getter on the object this wrapper points to. The
                 // returned pointer has meaning only if __1 is still zero afterwards.
-                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Controllers_Public_get_IList_1_Controller_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, ref __1);
+                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Controllers_Public_get_IList_1_Controller_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, out __1);
                 // This must run before the result pointer is read. It turns a native exception
                 // into a managed one, so a caller never receives a value from a failed call.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
@@ -57,7 +57,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             // conversion is used, a null identifier throws here and never reaches native code.
             var __param0 = stackalloc global::System.IntPtr[1];
             *__param0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(controllerIdentifier));
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetController_Public_Controller_ControllerIdentifier_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __param0, ref __1);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetController_Public_Controller_ControllerIdentifier_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __param0, out __1);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
             IntPtr __returnValue = __result;
             global::Rewired.Controller __result_2;
@@ -80,7 +80,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __1 = default(global::System.IntPtr);
                 var __result = (IntPtr*) null;
-                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, ref __1);
+                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, out __1);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
                 IntPtr __returnValue_1 = __returnValue;
                 global::Rewired.Mouse __returnValue_2;
@@ -104,7 +104,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __1 = default(global::System.IntPtr);
                 var __result = (IntPtr*) null;
-                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, ref __1);
+                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, out __1);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
                 IntPtr __returnValue_1 = __returnValue;
                 global::Rewired.Keyboard __returnValue_2;
@@ -128,7 +128,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __1 = default(global::System.IntPtr);
                 var __result = (IntPtr*) null;
-                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_keyboardEnabled_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, ref __1);
+                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_keyboardEnabled_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, out __1);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
                 // il2cpp_runtime_invoke returns value-type results boxed. Unboxing gives the
                 // address of the payload, which is then read as a bool.
@@ -147,7 +147,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __1 = default(global::System.IntPtr);
                 var __result = (IntPtr*) null;
-                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, ref __1);
+                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, out __1);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
                 // The boxed int is unboxed and read from its payload address, the same way as the
                 // bool results.
@@ -167,7 +167,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __1 = default(global::System.IntPtr);
                 var __result = (IntPtr*) null;
-                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, ref __1);
+                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, out __1);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
                 IntPtr __returnValue_1 = __returnValue;
                 Il2CppSystem.Collections.Generic.IList<Joystick> __returnValue_2;
@@ -190,7 +190,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __1 = default(global::System.IntPtr);
             var __result = (IntPtr*) null;
-            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoysticks_Public_Il2CppReferenceArray_1_Joystick_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, ref __1);
+            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoysticks_Public_Il2CppReferenceArray_1_Joystick_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, out __1);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
             IntPtr __returnValue_1 = __returnValue;
             global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Rewired.Joystick> __returnValue_2;
@@ -211,7 +211,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __1 = default(global::System.IntPtr);
             var __result = (IntPtr*) null;
-            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoystickNames_Public_Il2CppStringArray_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, ref __1);
+            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoystickNames_Public_Il2CppStringArray_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, out __1);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
             IntPtr __returnValue_1 = __returnValue;
             global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray __returnValue_2;
@@ -236,7 +236,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             // native method decides what that means.
             var __param0 = stackalloc global::System.IntPtr[1];
             *__param0 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(joystick);
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsJoystickAssigned_Public_Boolean_Joystick_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __param0, ref __1);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsJoystickAssigned_Public_Boolean_Joystick_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __param0, out __1);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
             return *(bool*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -250,7 +250,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __1 = default(global::System.IntPtr);
             var __result = (IntPtr*) null;
-            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnityJoystickIdFromAnyButtonPress_Public_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, ref __1);
+            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnityJoystickIdFromAnyButtonPress_Public_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, out __1);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
             return *(int*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__returnValue);
         }
@@ -267,7 +267,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __1 = default(global::System.IntPtr);
                 var __result = (IntPtr*) null;
-                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, ref __1);
+                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, out __1);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
                 return *(int*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__returnValue);
             }
@@ -285,7 +285,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __1 = default(global::System.IntPtr);
                 var __result = (IntPtr*) null;
-                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, ref __1);
+                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, out __1);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
                 IntPtr __returnValue_1 = __returnValue;
                 Il2CppSystem.Collections.Generic.IList<CustomController> __returnValue_2;
@@ -308,7 +308,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __1 = default(global::System.IntPtr);
             var __result = (IntPtr*) null;
-            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCustomControllers_Public_Il2CppReferenceArray_1_CustomController_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, ref __1);
+            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCustomControllers_Public_Il2CppReferenceArray_1_CustomController_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, out __1);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
             IntPtr __returnValue_1 = __returnValue;
             global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Rewired.CustomController> __returnValue_2;
@@ -328,7 +328,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __1 = default(global::System.IntPtr);
             var __result = (IntPtr*) null;
-            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCustomControllerNames_Public_Il2CppStringArray_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, ref __1);
+            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCustomControllerNames_Public_Il2CppStringArray_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, out __1);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
             IntPtr __returnValue_1 = __returnValue;
             global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray __returnValue_2;
@@ -351,7 +351,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             // argument reaches native code as a zero pointer rather than throwing here.
             var __param0 = stackalloc global::System.IntPtr[1];
             *__param0 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(customController);
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCustomControllerAssigned_Public_Boolean_CustomController_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __param0, ref __1);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCustomControllerAssigned_Public_Boolean_CustomController_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __param0, out __1);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
             return *(bool*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -369,7 +369,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             // unboxed below.
             var __param0 = stackalloc global::System.IntPtr[1];
             *__param0 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(customController);
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyCustomController_Public_Boolean_CustomController_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __param0, ref __1);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyCustomController_Public_Boolean_CustomController_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __param0, out __1);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
             return *(bool*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -386,7 +386,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             // the argument list, and it lives only for the duration of this call.
             var __param0 = stackalloc global::System.IntPtr[1];
             *__param0 = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(tag);
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstCustomControllerWithTag_Public_CustomController_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __param0, ref __1);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstCustomControllerWithTag_Public_CustomController_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __param0, out __1);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
             IntPtr __returnValue = __result;
             global::Rewired.CustomController __result_2;
@@ -411,7 +411,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             // to null.
             var __param0 = stackalloc global::System.IntPtr[1];
             *__param0 = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(tag);
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CustomControllersWithTag_Public_IEnumerable_1_CustomController_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __param0, ref __1);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CustomControllersWithTag_Public_IEnumerable_1_CustomController_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __param0, out __1);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
             IntPtr __returnValue = __result;
             Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.CustomController> __result_2;
@@ -436,7 +436,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             // The method-info pointer comes from a store keyed by TInterface. Each type argument
             // therefore invokes its own instantiation of the generic native method, and no pointer
             // is shared between instantiations.
-            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetControllerTemplates_Public_IList_1_TInterface_0<TInterface>.Pointer, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, ref __1);
+            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetControllerTemplates_Public_IList_1_TInterface_0<TInterface>.Pointer, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, out __1);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
             IntPtr __returnValue_1 = __returnValue;
             Il2CppSystem.Collections.Generic.IList<TInterface> __returnValue_2;
@@ -458,7 +458,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __1 = default(global::System.IntPtr);
             var __result = (IntPtr*) null;
-            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, ref __1);
+            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __result, out __1);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
             IntPtr __returnValue_1 = __returnValue;
             global::Rewired.Controller __returnValue_2;

@@ -125,7 +125,7 @@ public partial class Controller
 						IntPtr exception = IntPtr.Zero;
 						void** arguments = null;
 						// A parameterless getter needs no argument array, so null is passed.
-						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VbgpFLYOXoCgxRFVtguSkKofUtQD_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, ref exception);
+						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VbgpFLYOXoCgxRFVtguSkKofUtQD_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
 						// Turns a native exception into a managed one before the result is used,
 						// since after a failure the result cannot be unboxed.
 						Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -144,7 +144,7 @@ public partial class Controller
 						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 						IntPtr exception = IntPtr.Zero;
 						void** arguments = null;
-						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RyEXWSyTgekgAaWiLuvtTFfnnEDQ_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, ref exception);
+						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RyEXWSyTgekgAaWiLuvtTFfnnEDQ_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						return *(double*)IL2CPP.il2cpp_object_unbox(result);
 					}
@@ -159,7 +159,7 @@ public partial class Controller
 						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 						IntPtr exception = IntPtr.Zero;
 						void** arguments = null;
-						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NchjqAhAngzqNUgYYBzwrDqbqJxuA_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, ref exception);
+						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NchjqAhAngzqNUgYYBzwrDqbqJxuA_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						return *(double*)IL2CPP.il2cpp_object_unbox(result);
 					}
@@ -174,7 +174,7 @@ public partial class Controller
 						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 						IntPtr exception = IntPtr.Zero;
 						void** arguments = null;
-						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zqgcAVjZyIgvUjYrIdnwZmoWLFlhA_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, ref exception);
+						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zqgcAVjZyIgvUjYrIdnwZmoWLFlhA_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						return *(double*)IL2CPP.il2cpp_object_unbox(result);
 					}
@@ -191,7 +191,7 @@ public partial class Controller
 					void** arguments = null;
 					// Looking up the virtual method uses the unchecked pointer, but the check
 					// above has already thrown for a null object.
-					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_TPxYprZfgTQMPdXjAHVBHMZawygl_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_TPxYprZfgTQMPdXjAHVBHMZawygl_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 
@@ -208,7 +208,7 @@ public partial class Controller
 					// A native exception is raised as a managed one, so a failed constructor
 					// throws here and leaves the wrapper holding an object that was allocated but
 					// not constructed.
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 

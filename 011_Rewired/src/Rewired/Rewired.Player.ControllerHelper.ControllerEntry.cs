@@ -33,7 +33,7 @@ namespace Rewired
 								IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CurrentControllerKind),
 								IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
 							(void**)args,
-							ref exc
+							out exc
 						);
 
 						// This has to run before unboxing: when the native call throws, ptr holds
@@ -60,7 +60,7 @@ namespace Rewired
 								IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Count),
 								IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
 							(void**)args,
-							ref exc
+							out exc
 						);
 
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -85,7 +85,7 @@ namespace Rewired
 					IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
 						IL2CPP.Il2CppObjectBaseToPtr(this),
 						NativeMethodInfoPtr_ContainsController2),
-						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref ret);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, out ret);
 
 					var exc = ret;
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -107,7 +107,7 @@ namespace Rewired
 					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
 						IL2CPP.Il2CppObjectBaseToPtr(this),
 						NativeMethodInfoPtr_AddController),
-						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref ret);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, out ret);
 
 					var exc = ret;
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -128,7 +128,7 @@ namespace Rewired
 					var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
 						IL2CPP.Il2CppObjectBaseToPtr(this),
 						NativeMethodInfoPtr_FindController),
-						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref ret);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, out ret);
 
 					var exc = ret;
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -163,7 +163,7 @@ namespace Rewired
 					var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
 						IL2CPP.Il2CppObjectBaseToPtr(this),
 						NativeMethodInfoPtr_IndexOfController),
-						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref ret);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, out ret);
 
 					var exc = ret;
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -186,7 +186,7 @@ namespace Rewired
 					var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
 						IL2CPP.Il2CppObjectBaseToPtr(this),
 						NativeMethodInfoPtr_IndexOfControllerName),
-						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref ret);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, out ret);
 
 					var exc = ret;
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -205,7 +205,7 @@ namespace Rewired
 					var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
 						IL2CPP.Il2CppObjectBaseToPtr(this),
 						NativeMethodInfoPtr_Clear),
-						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
 
 					var exc = ret;
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -224,7 +224,7 @@ namespace Rewired
 					var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
 						IL2CPP.Il2CppObjectBaseToPtr(this),
 						NativeMethodInfoPtr_GetMapFor),
-						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref ret);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, out ret);
 
 					var exc = ret;
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -258,7 +258,7 @@ namespace Rewired
 					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
 						IL2CPP.Il2CppObjectBaseToPtr(this),
 						NativeMethodInfoPtr_RemoveMap),
-						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref ret);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, out ret);
 					var exc = ret;
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				}

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class RewiredVersion : Il2CppSystem.Object
+	public partial class RewiredVersion : Il2CppSystem.Object
 	{
 		static RewiredVersion()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class SettingsBase : Il2CppSystem.Object
+	public partial class SettingsBase : Il2CppSystem.Object
 	{
 		static SettingsBase()
 		{

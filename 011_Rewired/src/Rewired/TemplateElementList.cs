@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class TemplateElementList : Il2CppSystem.Object
+	public partial class TemplateElementList : Il2CppSystem.Object
 	{
 		static TemplateElementList()
 		{

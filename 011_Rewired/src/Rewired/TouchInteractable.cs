@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class TouchInteractable : Il2CppSystem.Object
+	public partial class TouchInteractable : Il2CppSystem.Object
 	{
 		static TouchInteractable()
 		{

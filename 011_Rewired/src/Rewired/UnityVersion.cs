@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class UnityVersion : Il2CppSystem.Object
+	public partial class UnityVersion : Il2CppSystem.Object
 	{
 		static UnityVersion()
 		{

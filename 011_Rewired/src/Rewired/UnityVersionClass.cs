@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class UnityVersionClass : Il2CppSystem.Object
+	public partial class UnityVersionClass : Il2CppSystem.Object
 	{
 		static UnityVersionClass()
 		{

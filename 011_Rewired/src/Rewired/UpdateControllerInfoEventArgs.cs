@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class UpdateControllerInfoEventArgs : Il2CppSystem.Object
+	public partial class UpdateControllerInfoEventArgs : Il2CppSystem.Object
 	{
 		static UpdateControllerInfoEventArgs()
 		{

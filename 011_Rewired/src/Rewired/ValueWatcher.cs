@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Rewired
 {
-	public class ValueWatcher<T> : Il2CppSystem.Object
+	public partial class ValueWatcher<T> : Il2CppSystem.Object
 	{
 		static ValueWatcher()
 		{
@@ -18,7 +18,7 @@ namespace Rewired
 		}
 	}
 
-	public class ValueWatcher : Il2CppSystem.Object
+	public partial class ValueWatcher : Il2CppSystem.Object
 	{
 		static ValueWatcher()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class jiRlNtHLYPFbXOfvwkTQcXsWOmrA : Il2CppSystem.Object
+	public partial class jiRlNtHLYPFbXOfvwkTQcXsWOmrA : Il2CppSystem.Object
 	{
 		static jiRlNtHLYPFbXOfvwkTQcXsWOmrA()
 		{

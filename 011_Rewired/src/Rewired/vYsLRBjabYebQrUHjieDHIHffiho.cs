@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public class vYsLRBjabYebQrUHjieDHIHffiho : Il2CppSystem.Object
+	public partial class vYsLRBjabYebQrUHjieDHIHffiho : Il2CppSystem.Object
 	{
 		static vYsLRBjabYebQrUHjieDHIHffiho()
 		{

@@ -90,7 +90,7 @@ public sealed partial class TouchJoystick : TouchInteractable
 			// native constructor run on it. A native exception comes back through ex and is
 			// rethrown as a managed one.
 			System.IntPtr ex = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -222,7 +222,7 @@ public sealed partial class TouchJoystick : TouchInteractable
 				System.IntPtr ex = default(System.IntPtr);
 				// The generic IEnumerator<object> getter. It is a separate native method from
 				// CurrentObject's getter, though both return an object or null.
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				System.IntPtr intPtr2 = intPtr;
 				return (intPtr != System.IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null;
@@ -238,7 +238,7 @@ public sealed partial class TouchJoystick : TouchInteractable
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr ex = default(System.IntPtr);
 				// The non-generic IEnumerator getter, called through its own method pointer.
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				System.IntPtr intPtr2 = intPtr;
 				return (intPtr != System.IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null;
@@ -253,7 +253,7 @@ public sealed partial class TouchJoystick : TouchInteractable
 			System.IntPtr ex = default(System.IntPtr);
 			// Calls the native step routine. The exception check comes before the unbox, so a
 			// failed call never unboxes a missing result.
-			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The native call returns a boxed bool: true if the routine advanced, false once it
 			// has finished.
@@ -268,7 +268,7 @@ public sealed partial class TouchJoystick : TouchInteractable
 			System.IntPtr ex = default(System.IntPtr);
 			// Forwards to the native Reset; any exception it throws is rethrown here as a managed
 			// one.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -279,7 +279,7 @@ public sealed partial class TouchJoystick : TouchInteractable
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr ex = default(System.IntPtr);
 			// Forwards to the native Dispose; a native exception is rethrown as a managed one.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 

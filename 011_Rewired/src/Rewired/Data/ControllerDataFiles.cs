@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Data
 {
-	public class ControllerDataFiles : Il2CppSystem.Object
+	public partial class ControllerDataFiles : Il2CppSystem.Object
 	{
 		static ControllerDataFiles()
 		{

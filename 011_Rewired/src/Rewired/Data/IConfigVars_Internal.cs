@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Data
 {
-	public class IConfigVars_Internal : Il2CppSystem.Object
+	public partial class IConfigVars_Internal : Il2CppSystem.Object
 	{
 		static IConfigVars_Internal()
 		{

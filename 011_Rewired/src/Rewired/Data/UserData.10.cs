@@ -113,7 +113,7 @@ namespace Rewired.Data
 				IntPtr* intPtr = null;
 				// Arguments are passed as a null pointer because the native method takes none; any
 				// native exception lands in the out parameter, not in the return value.
-				IntPtr exc = IL2CPP.il2cpp_runtime_invoke(UserData.ActionEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				IntPtr exc = IL2CPP.il2cpp_runtime_invoke(UserData.ActionEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				// Rethrows a native exception as a managed one; without this a failing native call
 				// would pass silently.
 				Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -126,7 +126,7 @@ namespace Rewired.Data
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.ActionEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.ActionEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native call returns a boxed bool; unboxing gives a pointer to the value
 				// inside the box, which is read once and copied out.
@@ -182,7 +182,7 @@ namespace Rewired.Data
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* intPtr = null;
-				IntPtr exc = IL2CPP.il2cpp_runtime_invoke(UserData.ActionEnumerator.NativeMethodInfoPtr_Invalidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				IntPtr exc = IL2CPP.il2cpp_runtime_invoke(UserData.ActionEnumerator.NativeMethodInfoPtr_Invalidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -212,7 +212,7 @@ namespace Rewired.Data
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* intPtr = null;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserData.ActionEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputAction__get_Current_Private_Virtual_Final_New_get_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserData.ActionEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputAction__get_Current_Private_Virtual_Final_New_get_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					IntPtr intPtr2 = ptr;
 					InputAction result;
@@ -237,7 +237,7 @@ namespace Rewired.Data
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* intPtr = null;
-				IntPtr exc = IL2CPP.il2cpp_runtime_invoke(UserData.ActionEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				IntPtr exc = IL2CPP.il2cpp_runtime_invoke(UserData.ActionEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -254,7 +254,7 @@ namespace Rewired.Data
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* intPtr = null;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserData.ActionEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserData.ActionEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					IntPtr intPtr2 = ptr;
 					Il2CppSystem.Object result;
@@ -279,7 +279,7 @@ namespace Rewired.Data
 				IntPtr* intPtr = null;
 				// The native method may return this same object or a new enumerator; the pool call
 				// wraps whichever pointer comes back.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserData.ActionEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserData.ActionEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				IntPtr intPtr2 = ptr;
 				Il2CppSystem.Collections.Generic.IEnumerator<InputAction> result;
@@ -301,7 +301,7 @@ namespace Rewired.Data
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* intPtr = null;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserData.ActionEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserData.ActionEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				IntPtr intPtr2 = ptr;
 				Il2CppSystem.Collections.IEnumerator result;

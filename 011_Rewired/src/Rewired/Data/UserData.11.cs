@@ -143,7 +143,7 @@ namespace Rewired.Data
 					// The getter has no arguments, so a null argument array is passed; any native
 					// exception is written into the out pointer instead of unwinding through this
 					// frame.
-					var value = IL2CPP.il2cpp_runtime_invoke(StringEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_String__get_Current_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+					var value = IL2CPP.il2cpp_runtime_invoke(StringEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_String__get_Current_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 					// Must run right after the invoke so a native exception is rethrown as a
 					// managed one before the result is used.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -161,7 +161,7 @@ namespace Rewired.Data
 				var intPtr2 = (IntPtr*)null;
 				// Same call pattern as the getters: no arguments, exception pointer checked right
 				// after.
-				IL2CPP.il2cpp_runtime_invoke(StringEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(StringEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -174,7 +174,7 @@ namespace Rewired.Data
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					var intPtr = IntPtr.Zero;
 					var intPtr2 = (IntPtr*)null;
-					var intPtr3 = IL2CPP.il2cpp_runtime_invoke(StringEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+					var intPtr3 = IL2CPP.il2cpp_runtime_invoke(StringEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					var ptr = intPtr3;
 					// Current through the non-generic interface returns an object reference, so a
@@ -192,7 +192,7 @@ namespace Rewired.Data
 				var intPtr2 = (IntPtr*)null;
 				// Returns the native enumerator object itself as a generic enumerator; callers get
 				// a pooled wrapper, or null when the call yields zero.
-				var intPtr3 = IL2CPP.il2cpp_runtime_invoke(StringEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				var intPtr3 = IL2CPP.il2cpp_runtime_invoke(StringEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				var ptr = intPtr3;
 				return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<string>>(ptr);
@@ -205,7 +205,7 @@ namespace Rewired.Data
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				var intPtr = IntPtr.Zero;
 				var intPtr2 = (IntPtr*)null;
-				var intPtr3 = IL2CPP.il2cpp_runtime_invoke(StringEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				var intPtr3 = IL2CPP.il2cpp_runtime_invoke(StringEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				var ptr = intPtr3;
 				return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr);
@@ -261,7 +261,7 @@ namespace Rewired.Data
 				var intPtr2 = (IntPtr*)null;
 				// Disposal happens only in native code; this wrapper holds no managed resources of
 				// its own.
-				IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerable.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerable.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -274,7 +274,7 @@ namespace Rewired.Data
 				var intPtr2 = (IntPtr*)null;
 				// A boolean comes back boxed as a native object, so the result must be unboxed
 				// before reading.
-				var intPtr3 = IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerable.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				var intPtr3 = IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerable.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Reads the single byte of the boxed bool; the pointer is assumed non-zero because
 				// a value type is always boxed on success.
@@ -290,7 +290,7 @@ namespace Rewired.Data
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					var intPtr = IntPtr.Zero;
 					var intPtr2 = (IntPtr*)null;
-					var intPtr3 = IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerable.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputCategory__get_Current_Private_Virtual_Final_New_get_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+					var intPtr3 = IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerable.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputCategory__get_Current_Private_Virtual_Final_New_get_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					var ptr = intPtr3;
 					// A category is a reference type here, so a zero result becomes null, as

@@ -154,7 +154,7 @@ namespace Rewired.Data
 				IntPtr empty = IntPtr.Zero;
 				// No argument array is passed because the native method takes none. Any exception
 				// the native method raises comes back through the out pointer.
-				IL2CPP.il2cpp_runtime_invoke(InputCategoryEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref empty);
+				IL2CPP.il2cpp_runtime_invoke(InputCategoryEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out empty);
 				// This must come after the invoke: it turns a non-zero exception pointer into a
 				// managed exception. Skipping it would let a native failure pass silently.
 				Il2CppException.RaiseExceptionIfNecessary(empty);
@@ -170,7 +170,7 @@ namespace Rewired.Data
 					IntPtr empty = IntPtr.Zero;
 					// The value is returned as the base object type. A caller needing an
 					// InputCategory has to cast the pooled wrapper.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputCategoryEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref empty);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputCategoryEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out empty);
 					Il2CppException.RaiseExceptionIfNecessary(empty);
 					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
@@ -184,7 +184,7 @@ namespace Rewired.Data
 				IntPtr empty = IntPtr.Zero;
 				// The native method decides whether this returns itself or a fresh enumerator. The
 				// wrapper only maps a zero pointer to null.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputCategoryEnumerable.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputCategory__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref empty);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputCategoryEnumerable.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputCategory__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out empty);
 				Il2CppException.RaiseExceptionIfNecessary(empty);
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<InputCategory>>(intPtr);
 			}
@@ -195,7 +195,7 @@ namespace Rewired.Data
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr empty = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputCategoryEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref empty);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputCategoryEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out empty);
 				Il2CppException.RaiseExceptionIfNecessary(empty);
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			}

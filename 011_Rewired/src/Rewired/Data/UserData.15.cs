@@ -49,7 +49,7 @@ namespace Rewired.Data
                 IntPtr arg = default;
                 // A native exception is not thrown here; it is written into arg, and nothing
                 // reaches managed callers until the next line raises it.
-                IL2CPP.il2cpp_runtime_invoke(InputMapCategoryEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+                IL2CPP.il2cpp_runtime_invoke(InputMapCategoryEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
                 // This must stay directly after the invoke, because arg is the only record of a
                 // native failure and is lost once the method returns.
                 Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -61,7 +61,7 @@ namespace Rewired.Data
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr arg = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapCategoryEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapCategoryEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
                 // MoveNext's result comes back boxed; it is read by unboxing the returned pointer,
                 // so the native method must return a non-null boxed bool or this dereference
@@ -77,7 +77,7 @@ namespace Rewired.Data
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr arg = default;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapCategoryEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputMapCategory__get_Current_Private_Virtual_Final_New_get_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapCategoryEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputMapCategory__get_Current_Private_Virtual_Final_New_get_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
                     Il2CppException.RaiseExceptionIfNecessary(arg);
                     IntPtr intPtr2 = intPtr;
                     InputMapCategory result;
@@ -103,7 +103,7 @@ namespace Rewired.Data
                 IntPtr arg = default;
                 // Reset is forwarded unchanged; whether native code supports it is decided there,
                 // and any failure surfaces as a raised exception.
-                IL2CPP.il2cpp_runtime_invoke(InputMapCategoryEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+                IL2CPP.il2cpp_runtime_invoke(InputMapCategoryEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
             }
 
@@ -115,7 +115,7 @@ namespace Rewired.Data
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr arg = default;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapCategoryEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapCategoryEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
                     Il2CppException.RaiseExceptionIfNecessary(arg);
                     IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Object result;
@@ -142,7 +142,7 @@ namespace Rewired.Data
                 // The enumerable and enumerator roles are exposed by the same native object;
                 // GetEnumerator returns whatever native code hands back, possibly this same
                 // instance, wrapped through the pool.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapCategoryEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputMapCategory__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapCategoryEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputMapCategory__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
                 IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Collections.Generic.IEnumerator<InputMapCategory> result;
@@ -163,7 +163,7 @@ namespace Rewired.Data
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr arg = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapCategoryEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapCategoryEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
                 IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Collections.IEnumerator result;

@@ -98,7 +98,7 @@ namespace Rewired.Data
                 {
                     nint exception = default;
                     // The constructor takes no arguments, so a null argument array is passed.
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
@@ -147,7 +147,7 @@ namespace Rewired.Data
                     // so a null collection is passed on to the native method as a null pointer
                     // rather than failing here.
                     arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(argument);
-                    nint result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, out exception);
                     // A native exception comes back through the out slot rather than unwinding
                     // into managed code; this rethrows it as a managed exception before the
                     // pointer is used.

@@ -34,7 +34,7 @@ namespace Rewired.Data {
 					// il2cpp_object_new; a native exception comes back through exc and is rethrown
 					// as a managed one.
 					IntPtr exc = default;
-					var VirtualInvokeData = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					var VirtualInvokeData = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -48,7 +48,7 @@ namespace Rewired.Data {
 					// A null entry is passed as a zero pointer, so the native method receives null
 					// instead of the managed call failing.
 					var __params = stackalloc IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(entry)};
-					var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HpVTjKyIKOefYhnoaRBiAyaEQQESA_Internal_Boolean_MKZgRxlrwninNfcKyokwbuPEJCSh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__params, ref exc);
+					var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HpVTjKyIKOefYhnoaRBiAyaEQQESA_Internal_Boolean_MKZgRxlrwninNfcKyokwbuPEJCSh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__params, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The runtime returns a boxed bool, which must be unboxed before it is read.
 					return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
@@ -113,7 +113,7 @@ namespace Rewired.Data {
 					// The native constructor is invoked on the freshly allocated object;
 					// exceptions from it are rethrown as managed ones.
 					IntPtr exc = default;
-					var VirtualInvokeData = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					var VirtualInvokeData = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -125,7 +125,7 @@ namespace Rewired.Data {
 					IntPtr exc = default;
 					// A null entry is sent as a zero pointer.
 					var __params = stackalloc IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(entry)};
-					var __result = IL2CPP.il2cpp_runtime_invoke(NativeHasItemMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__params, ref exc);
+					var __result = IL2CPP.il2cpp_runtime_invoke(NativeHasItemMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__params, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The boxed bool result is unboxed before reading.
 					return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
@@ -187,7 +187,7 @@ namespace Rewired.Data {
 					IntPtr exc = default;
 					// Runs the native constructor on the new native object and rethrows any native
 					// exception.
-					var VirtualInvokeData = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					var VirtualInvokeData = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -200,7 +200,7 @@ namespace Rewired.Data {
 					// Arguments are passed in declaration order, editor then editors; either may
 					// be null and is then sent as a zero pointer.
 					var __params = stackalloc IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(editor), IL2CPP.Il2CppObjectBaseToPtr(editors)};
-					var __result = IL2CPP.il2cpp_runtime_invoke(NativeIndexOfMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__params, ref exc);
+					var __result = IL2CPP.il2cpp_runtime_invoke(NativeIndexOfMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__params, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The int result arrives boxed and is unboxed here; any sentinel for a missing
 					// editor comes from the native method.
@@ -214,7 +214,7 @@ namespace Rewired.Data {
 					IntPtr exc = default;
 					var __params = stackalloc IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(collection)};
 					// The result is an object pointer, not a boxed value, so it is not unboxed.
-					var __result = IL2CPP.il2cpp_runtime_invoke(NativeFindEditorMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__params, ref exc);
+					var __result = IL2CPP.il2cpp_runtime_invoke(NativeFindEditorMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__params, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					var __value = __result;
 					// A zero result means no editor was found and is returned as null.

@@ -156,7 +156,7 @@ namespace Rewired.Data
                     // The native constructor is invoked separately after allocation; allocating
                     // alone leaves the native fields at their zero defaults.
                     nint exc = default(nint);
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     // Turns a native exception reported through the out pointer into a managed
                     // exception, so a failing native constructor throws here instead of returning
                     // a half-built object.
@@ -176,7 +176,7 @@ namespace Rewired.Data
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
                     // A null entry is passed through as a zero pointer; how it is handled is up to
                     // the native method.
-                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchesEntry_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchesEntry_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The native result comes back boxed, so it is unboxed and read as a bool.
                     return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -193,7 +193,7 @@ namespace Rewired.Data
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
                     // Match and exclusion are separate native calls, so an entry could report both
                     // or neither; callers should not treat one as the negation of the other.
-                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExcludesEntry_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExcludesEntry_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
                 }
@@ -245,7 +245,7 @@ namespace Rewired.Data
                     // Allocation happens in the chained constructor; this invokes the native
                     // parameterless constructor on the new object.
                     nint exc = default(nint);
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -261,7 +261,7 @@ namespace Rewired.Data
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
                     // Validity and lock state are queried separately; each call crosses into the
                     // native runtime once.
-                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEntryValid_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEntryValid_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Unboxes the returned bool; a thrown native exception is raised before this
                     // read is reached.
@@ -277,7 +277,7 @@ namespace Rewired.Data
                     nint* ptr = stackalloc nint[1];
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
                     // A null entry is forwarded as a zero pointer rather than rejected here.
-                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEntryLocked_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEntryLocked_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
                 }

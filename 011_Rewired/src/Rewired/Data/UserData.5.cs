@@ -84,7 +84,7 @@ namespace Rewired.Data
                 public unsafe InputCategoryMap() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserData.ControllerMapEditing.InputCategoryMap>.NativeClassPtr))
                 {
                     IntPtr intPtr = default;
-                    IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.InputCategoryMap.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.InputCategoryMap.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
                     // Turns a native exception reported during construction into a managed throw,
                     // so a half-built object is not silently returned.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -102,7 +102,7 @@ namespace Rewired.Data
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)categories);
                     IntPtr intPtr2 = default;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.InputCategoryMap.NativeMethodInfoPtr_FindCategory, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr2);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.InputCategoryMap.NativeMethodInfoPtr_FindCategory, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr2);
                     // Must run before the result is read. If the native call threw, the returned
                     // pointer is not a valid result.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -190,7 +190,7 @@ namespace Rewired.Data
                 public unsafe ActionMapEntry() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserData.ControllerMapEditing.ActionMapEntry>.NativeClassPtr))
                 {
                     IntPtr intPtr = default;
-                    IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionMapEntry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionMapEntry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -204,7 +204,7 @@ namespace Rewired.Data
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)entry);
                     IntPtr intPtr = default;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionMapEntry.NativeMethodInfoPtr_IsMatch, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionMapEntry.NativeMethodInfoPtr_IsMatch, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The native invoke returns a boxed bool. It is unboxed and read as one byte,
                     // which is valid only after the exception check above has passed.

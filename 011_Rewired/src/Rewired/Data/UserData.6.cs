@@ -34,7 +34,7 @@ public sealed partial class UserData : global::Il2CppSystem.Object
                 // The native parameterless constructor runs on the object that il2cpp_object_new
                 // allocated in the chained constructor. It takes no arguments, so the argument
                 // pointer stays null.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ControllerMapEditorSlot.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ControllerMapEditorSlot.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 // If the native constructor threw, that exception surfaces here and the managed
                 // wrapper is not returned to the caller.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -121,7 +121,7 @@ public sealed partial class UserData : global::Il2CppSystem.Object
                 // The argument block holds a single native pointer, matching the one MapEntry
                 // parameter. A null entry is passed as a zero pointer, and how that is handled is
                 // left to the native method.
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ControllerMapEditorSlot.NativeMethodInfoPtr_HasEntry_Internal_Boolean_MapEntry_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ControllerMapEditorSlot.NativeMethodInfoPtr_HasEntry_Internal_Boolean_MapEntry_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 // Any exception raised natively comes back through exc and is rethrown here as a
                 // managed exception before the result is touched.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -139,7 +139,7 @@ public sealed partial class UserData : global::Il2CppSystem.Object
                 global::System.IntPtr exc = default(global::System.IntPtr);
                 nint* ptr = stackalloc nint[1];
                 *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)entry);
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ControllerMapEditorSlot.NativeMethodInfoPtr_CanAcceptEntry_Internal_Boolean_MapEntry_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ControllerMapEditorSlot.NativeMethodInfoPtr_CanAcceptEntry_Internal_Boolean_MapEntry_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -162,7 +162,7 @@ public sealed partial class UserData : global::Il2CppSystem.Object
             {
                 global::System.IntPtr exc = default(global::System.IntPtr);
                 void* ptr = default(global::System.IntPtr*);
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionElementMapContainer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionElementMapContainer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -232,7 +232,7 @@ public sealed partial class UserData : global::Il2CppSystem.Object
                 global::System.IntPtr exc = default(global::System.IntPtr);
                 nint* ptr = stackalloc nint[1];
                 *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)entry);
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionElementMapContainer.NativeMethodInfoPtr_ContainsEntry_Internal_Boolean_MapEntry_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionElementMapContainer.NativeMethodInfoPtr_ContainsEntry_Internal_Boolean_MapEntry_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }

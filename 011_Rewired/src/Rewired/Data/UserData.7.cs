@@ -37,7 +37,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				nint exception = default;
 				// The managed wrapper is allocated first via the pointer constructor, then the
 				// native parameterless constructor runs on that same object.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				// Turns a native exception raised by the constructor into a managed one; without
 				// it a failed construction would go unnoticed.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -55,7 +55,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// A null entry is passed as a zero pointer rather than rejected, so the native
 				// check decides what null means.
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(entry);
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XLmTEShBCXbvkVzSEwONbekFglZD_Internal_Boolean_MKZgRxlrwninNfcKyokwbuPEJCSh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XLmTEShBCXbvkVzSEwONbekFglZD_Internal_Boolean_MKZgRxlrwninNfcKyokwbuPEJCSh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The runtime hands back a boxed bool; unboxing reads the value out of the native
 				// heap, so the result must not be null when no exception was raised.
@@ -70,7 +70,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				nint exception = default;
 				nint* args = stackalloc nint[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(entry);
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZlZfMtxCtzrZgtJWhhVXrNGuCpGl_Internal_Boolean_MKZgRxlrwninNfcKyokwbuPEJCSh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZlZfMtxCtzrZgtJWhhVXrNGuCpGl_Internal_Boolean_MKZgRxlrwninNfcKyokwbuPEJCSh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -152,7 +152,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ActionElementBinding>.NativeClassPtr))
 			{
 				nint exception = default;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -166,7 +166,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(entry);
 				// Same call pattern as MatchesTarget: one pointer argument, native exception
 				// rethrown, boxed bool unboxed.
-				nint result = IL2CPP.il2cpp_runtime_invoke(CheckTargetMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(CheckTargetMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -244,7 +244,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerMapCollection2>.NativeClassPtr))
 			{
 				nint exception = default;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}

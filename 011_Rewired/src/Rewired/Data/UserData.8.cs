@@ -61,7 +61,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// Arguments go as an array of object pointers in parameter order: editor first,
 				// list second. A null editor or list is passed on as a zero pointer, not rejected
 				// here.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection2.NativeMethodInfoPtr_DAMmpAZblcVUOzMwWtuurGksRivh_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection2.NativeMethodInfoPtr_DAMmpAZblcVUOzMwWtuurGksRivh_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				// A native exception is only written into the out pointer, so it must be raised as
 				// a managed exception before the return value is touched.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -80,7 +80,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(editors);
 				// Passes the editor collection as the only argument; the native method may return
 				// null, which is mapped to a null result below.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection2.NativeMethodInfoPtr_desYKiYAdlXbVpGyfiQnHNZLGPSu_Internal_ControllerMap_Editor_CHUdMmXfmQOgaxhstvUBLLdAAwwI_ControllerMap_Editor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection2.NativeMethodInfoPtr_desYKiYAdlXbVpGyfiQnHNZLGPSu_Internal_ControllerMap_Editor_CHUdMmXfmQOgaxhstvUBLLdAAwwI_ControllerMap_Editor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				Mapping.ControllerMap_Editor result;
@@ -143,7 +143,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// native object has been allocated by the chained constructor.
 				IntPtr intPtr = default;
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.EntryIdMatcher.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.EntryIdMatcher.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -154,7 +154,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				IntPtr intPtr = default;
 				IntPtr* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(entry);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.EntryIdMatcher.NativeMethodInfoPtr_Matches_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.EntryIdMatcher.NativeMethodInfoPtr_Matches_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The boolean comes back boxed and is unboxed before reading.
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -238,7 +238,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			{
 				IntPtr intPtr = default;
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.EntryPredicateSet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.EntryPredicateSet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -249,7 +249,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				IntPtr intPtr = default;
 				IntPtr* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(entry);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.EntryPredicateSet.NativeMethodInfoPtr_FilterAccepts_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.EntryPredicateSet.NativeMethodInfoPtr_FilterAccepts_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -261,7 +261,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				IntPtr intPtr = default;
 				IntPtr* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(entry);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.EntryPredicateSet.NativeMethodInfoPtr_ValidatesItem_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.EntryPredicateSet.NativeMethodInfoPtr_ValidatesItem_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -273,7 +273,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				IntPtr intPtr = default;
 				IntPtr* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(entry);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.EntryPredicateSet.NativeMethodInfoPtr_SortsBefore_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.EntryPredicateSet.NativeMethodInfoPtr_SortsBefore_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}

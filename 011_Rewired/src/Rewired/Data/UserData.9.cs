@@ -32,7 +32,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				IntPtr* param = null;
 				// The native constructor takes no arguments, so a null argument array is passed.
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				// A native exception is turned into a managed one here, after the object was
 				// already allocated by the chained pointer constructor.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -111,7 +111,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			{
 				IntPtr exc = default(IntPtr);
 				IntPtr* param = null;
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -127,7 +127,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// method.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(entry);
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(nativeAcceptsMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(nativeAcceptsMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native call returns a boxed bool, which is unboxed and read here; a native
 				// exception has already been raised on the line before, so this point is reached
@@ -257,7 +257,7 @@ public sealed partial class LambdaCache : Il2CppSystem.Object
 		IntPtr* param = null;
 		// Native constructor with no arguments, run on the object allocated by the chained pointer
 		// constructor.
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

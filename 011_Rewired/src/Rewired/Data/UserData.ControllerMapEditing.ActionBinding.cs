@@ -43,7 +43,7 @@ namespace Rewired.Data
                 {
                     var intPtr0 = IntPtr.Zero;
                     void** param = default;
-                    IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionBinding.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), param, ref intPtr0);
+                    IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionBinding.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), param, out intPtr0);
                     // Turns a native exception reported through intPtr0 into a managed one, so a
                     // failed constructor does not return a half-built wrapper.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr0);
@@ -59,7 +59,7 @@ namespace Rewired.Data
                     // routine decides what that means.
                     IntPtr* param = stackalloc IntPtr[1];
                     *param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)entry);
-                    var intPtr3 = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionBinding.NativeMethodInfoPtr_tlmHfUhppdGqrqsSEEvMefZQSHRQA_Internal_Boolean_MKZgRxlrwninNfcKyokwbuPEJCSh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, ref intPtr0);
+                    var intPtr3 = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionBinding.NativeMethodInfoPtr_tlmHfUhppdGqrqsSEEvMefZQSHRQA_Internal_Boolean_MKZgRxlrwninNfcKyokwbuPEJCSh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, out intPtr0);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr0);
                     // The native call returns a boxed boolean, which is unboxed and read here.
                     // This only runs when no exception was raised, so the result is not read after

@@ -49,7 +49,7 @@ namespace Rewired.Data
                 {
                     var intPtr0 = IntPtr.Zero;
                     void** param = default;
-                    IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ControllerMap2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), param, ref intPtr0);
+                    IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ControllerMap2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), param, out intPtr0);
                     // Raises any native exception captured during construction as a managed
                     // exception.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr0);
@@ -66,7 +66,7 @@ namespace Rewired.Data
                     // pointer and is still passed to the native routine.
                     IntPtr* param = stackalloc IntPtr[1];
                     *param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)entry);
-                    var intPtr3 = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ControllerMap2.NativeMethodInfoPtr_Accepts_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, ref intPtr0);
+                    var intPtr3 = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ControllerMap2.NativeMethodInfoPtr_Accepts_Internal_Boolean_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, out intPtr0);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr0);
                     // The result comes back boxed and is unboxed to a boolean. It is read only
                     // after the exception check has passed.

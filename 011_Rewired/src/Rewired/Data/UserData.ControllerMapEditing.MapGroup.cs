@@ -50,7 +50,7 @@ namespace Rewired.Data
                 {
                     var intPtr0 = IntPtr.Zero;
                     void** param = default;
-                    IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.MapGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), param, ref intPtr0);
+                    IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.MapGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), param, out intPtr0);
                     // Raises a failure from the native constructor as a managed exception.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr0);
                 }
@@ -68,7 +68,7 @@ namespace Rewired.Data
                     IntPtr* param = stackalloc IntPtr[2];
                     param[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)mappings);
                     param[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)entries);
-                    IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.MapGroup.NativeMethodInfoPtr_ApplyMappings_Internal_Void_List_1_Mapping_List_1_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, ref intPtr0);
+                    IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.MapGroup.NativeMethodInfoPtr_ApplyMappings_Internal_Void_List_1_Mapping_List_1_MapEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)param, out intPtr0);
                     // The native routine returns nothing, so the only result checked is a raised
                     // exception.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr0);

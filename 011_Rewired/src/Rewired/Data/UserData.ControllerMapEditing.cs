@@ -78,7 +78,7 @@ namespace Rewired.Data
                     nint* ptr = null;
                     // The argument array is null because the native constructor takes no
                     // parameters.
-                    IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Data.UserData.ControllerMapEditing.EntryRecord.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                    IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Data.UserData.ControllerMapEditing.EntryRecord.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                     // Any exception thrown on the native side is passed back through the out
                     // value. Here it is rethrown as a managed exception, so a failed constructor
                     // never returns silently.
@@ -96,7 +96,7 @@ namespace Rewired.Data
                     // for the duration of the invoke.
                     nint* ptr = stackalloc nint[1];
                     *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(a);
-                    IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Data.UserData.ControllerMapEditing.EntryRecord.HasRuleMethodPtr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                    IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Data.UserData.ControllerMapEditing.EntryRecord.HasRuleMethodPtr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
                     // The native call returns a boxed bool. Unboxing reads the value out of that
                     // object, so a null return after a successful call would not be valid here.
@@ -178,7 +178,7 @@ namespace Rewired.Data
                 {
                     nint num = default;
                     nint* ptr = null;
-                    IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Data.UserData.ControllerMapEditing.Controller2.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                    IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Data.UserData.ControllerMapEditing.Controller2.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
                 }
 
@@ -240,7 +240,7 @@ namespace Rewired.Data
                 {
                     nint num = default;
                     nint* ptr = null;
-                    IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Data.UserData.ControllerMapEditing.ToggleState.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                    IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Data.UserData.ControllerMapEditing.ToggleState.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
                 }
 
@@ -251,7 +251,7 @@ namespace Rewired.Data
                     nint num = default;
                     nint* ptr = stackalloc nint[1];
                     *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(a);
-                    IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Data.UserData.ControllerMapEditing.ToggleState.IsEnabledMethodPtr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                    IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Data.UserData.ControllerMapEditing.ToggleState.IsEnabledMethodPtr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
                     return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
                 }

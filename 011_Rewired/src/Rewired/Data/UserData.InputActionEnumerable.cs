@@ -101,7 +101,7 @@ public sealed partial class UserData
 			IntPtr exc = IntPtr.Zero;
 			// Native disposal only runs on the native object. The managed wrapper stays reachable
 			// and can still be called afterwards.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -113,7 +113,7 @@ public sealed partial class UserData
 			IntPtr exc = IntPtr.Zero;
 			// The native return value comes back boxed, because the runtime invoke always returns
 			// an object pointer.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// This unboxes the native bool. It assumes the invoke returned a non-null box, which
 			// holds only when no exception was raised, and the check above makes sure of that.

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Data
 {
-	public class UserDataStore : Il2CppSystem.Object
+	public partial class UserDataStore : Il2CppSystem.Object
 	{
 		static UserDataStore()
 		{

@@ -75,7 +75,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			public unsafe ControllerMapCollection() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerMapCollection>.NativeClassPtr))
 			{
 				nint empty = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref empty);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out empty);
 				// Any native exception captured in the out slot is rethrown here as a managed
 				// exception before the object is used.
 				Il2CppException.RaiseExceptionIfNecessary(empty);
@@ -110,7 +110,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 					num = IL2CPP.Il2CppObjectBaseToPtrNotNull(b);
 				}
 				ptr[1] = num;
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CEHRZWJBPWBrgDADdezNCmRPhaZsA_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CEHRZWJBPWBrgDADdezNCmRPhaZsA_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out empty);
 				Il2CppException.RaiseExceptionIfNecessary(empty);
 				// The native call returns a boxed Int32; unboxing yields a pointer to the raw
 				// value, read here without a null check on the box.
@@ -136,7 +136,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 					num = IL2CPP.Il2CppObjectBaseToPtrNotNull(a);
 				}
 				*ptr = num;
-				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZldKkpWIlgbrWpbsrthehFcZrmBn_Internal_ControllerMap_Editor_CHUdMmXfmQOgaxhstvUBLLdAAwwI_ControllerMap_Editor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
+				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZldKkpWIlgbrWpbsrthehFcZrmBn_Internal_ControllerMap_Editor_CHUdMmXfmQOgaxhstvUBLLdAAwwI_ControllerMap_Editor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out empty);
 				Il2CppException.RaiseExceptionIfNecessary(empty);
 				nint num3 = num2;
 				// A zero result means no map was found, returned as null instead of wrapping a
@@ -258,7 +258,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			public unsafe MapFilter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapFilter>.NativeClassPtr))
 			{
 				nint empty = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref empty);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out empty);
 				Il2CppException.RaiseExceptionIfNecessary(empty);
 			}
 
@@ -276,7 +276,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				*ptr = num;
 				// The entry is passed as the only argument; the boxed bool result is unboxed and
 				// read directly.
-				nint value = IL2CPP.il2cpp_runtime_invoke(AcceptsMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
+				nint value = IL2CPP.il2cpp_runtime_invoke(AcceptsMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out empty);
 				Il2CppException.RaiseExceptionIfNecessary(empty);
 				// The return value is assumed non-null; the native method is expected always to
 				// return a boxed bool.
@@ -295,7 +295,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 					num = IL2CPP.Il2CppObjectBaseToPtrNotNull(a);
 				}
 				*ptr = num;
-				nint value = IL2CPP.il2cpp_runtime_invoke(MatchesMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
+				nint value = IL2CPP.il2cpp_runtime_invoke(MatchesMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out empty);
 				Il2CppException.RaiseExceptionIfNecessary(empty);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}

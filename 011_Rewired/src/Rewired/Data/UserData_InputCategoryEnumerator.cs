@@ -55,7 +55,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			IntPtr* exc = (IntPtr*)null;
 			// The method takes no arguments, so a null argument array is passed. Any native
 			// exception is returned through intPtr rather than thrown across the native boundary.
-			IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			// This turns a native exception into a managed one. It has to run before any result is
 			// used, because the result is not meaningful when the call failed.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -70,7 +70,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			IntPtr* exc = (IntPtr*)null;
 			// The runtime returns value-type results boxed, so the bool has to be unboxed from the
 			// returned object.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// This dereferences the boxed payload directly. It relies on RaiseExceptionIfNecessary
 			// having thrown already if the call failed and left no box.
@@ -86,7 +86,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* exc = (IntPtr*)null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputCategory__get_Current_Private_Virtual_Final_New_get_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputCategory__get_Current_Private_Virtual_Final_New_get_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr ptr = intPtr2;
 				// A null native pointer maps to a managed null. Otherwise the object pool hands
@@ -102,7 +102,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* exc = (IntPtr*)null;
-			IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -115,7 +115,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* exc = (IntPtr*)null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr ptr = intPtr2;
 				// This is the non-generic view of the current item. It has the same null mapping
@@ -131,7 +131,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* exc = (IntPtr*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputCategory__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputCategory__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr ptr = intPtr2;
 			// Whatever native enumerator is returned gets wrapped as the generic interface. A zero
@@ -146,7 +146,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* exc = (IntPtr*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.InputCategoryEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr ptr = intPtr2;
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr);

@@ -29,7 +29,7 @@ namespace Rewired.InputManagers
                     // The method pointer is filled in by the static constructor, so this getter
                     // relies on that lookup having found the method; a null pointer here would
                     // reach the native runtime unchecked.
-                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerEntry.NativeMethodInfoPtr_ObiqIJXiSxxCgFpDDRDOZIUvxnNO_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exception);
+                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerEntry.NativeMethodInfoPtr_ObiqIJXiSxxCgFpDDRDOZIUvxnNO_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
                     // Must run before the unbox: when the native call throws, the result pointer
                     // is not a valid boxed int, and reading it would dereference garbage.
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -55,7 +55,7 @@ namespace Rewired.InputManagers
                     void** __args = null;
                     // Relies on the method pointer bound in the static constructor; a null
                     // argument array matches the getter taking no parameters.
-                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerEntry.NativeMethodInfoPtr_aJfhGJlhXCqGpehzuacyoUsQBpvm_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exception);
+                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerEntry.NativeMethodInfoPtr_aJfhGJlhXCqGpehzuacyoUsQBpvm_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
                     // Checked before unboxing, because a failed call leaves no valid boxed result
                     // to read.
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -147,7 +147,7 @@ namespace Rewired.InputManagers
                     // The method takes no parameters, so a null argument array is passed; any
                     // managed exception thrown inside the runtime is written to the exception slot
                     // instead of propagating.
-                    nint result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exception);
                     // Rethrows a native exception as a managed one, so callers of every wrapper
                     // below see runtime failures and never receive a result from a failed call.
                     Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -270,7 +270,7 @@ namespace Rewired.InputManagers
 				nint intPtr2 = 0;
 				// The method is looked up on the object's runtime class rather than called
 				// directly, so an override in a native subclass is the one that runs.
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomInputManager.NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomInputManager.NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 				// This turns a native exception into a managed throw; it has to run before the
 				// result is used, because the result is not valid after a failed call.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -288,7 +288,7 @@ namespace Rewired.InputManagers
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr2 = 0;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomInputManager.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomInputManager.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				nint intPtr3 = intPtr;
 				PlatformInputManager result;
@@ -315,7 +315,7 @@ namespace Rewired.InputManagers
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr2 = 0;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomInputManager.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomInputManager.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				nint intPtr3 = intPtr;
 				IInputSource result;
@@ -338,7 +338,7 @@ namespace Rewired.InputManagers
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr2 = 0;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomInputManager.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomInputManager.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				// The enum comes back boxed like the int above and is read from the unboxed
 				// payload, so InputSource must keep the same size as the native enum.
@@ -355,7 +355,7 @@ namespace Rewired.InputManagers
 			nint value = 0;
 			// Initialize returns void, so the invoke result is discarded and only the exception
 			// slot is checked.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomInputManager.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomInputManager.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -366,7 +366,7 @@ namespace Rewired.InputManagers
 			nint value = 0;
 			// OnDestroy is dispatched virtually as well, so a native override runs its own
 			// shutdown steps.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomInputManager.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomInputManager.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Interfaces
 {
-	public class IAndroidFallbackPlatformHelper : Il2CppSystem.Object
+	public partial class IAndroidFallbackPlatformHelper : Il2CppSystem.Object
 	{
 		static IAndroidFallbackPlatformHelper()
 		{

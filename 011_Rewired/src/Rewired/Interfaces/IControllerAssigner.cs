@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Interfaces
 {
-	public class IControllerAssigner : Il2CppSystem.Object
+	public partial class IControllerAssigner : Il2CppSystem.Object
 	{
 		static IControllerAssigner()
 		{

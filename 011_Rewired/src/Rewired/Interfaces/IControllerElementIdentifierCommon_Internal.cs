@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Interfaces
 {
-	public class IControllerElementIdentifierCommon_Internal : Il2CppSystem.Object
+	public partial class IControllerElementIdentifierCommon_Internal : Il2CppSystem.Object
 	{
 		static IControllerElementIdentifierCommon_Internal()
 		{

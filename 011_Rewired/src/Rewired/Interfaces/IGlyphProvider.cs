@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Interfaces
 {
-	public class IGlyphProvider : Il2CppSystem.Object
+	public partial class IGlyphProvider : Il2CppSystem.Object
 	{
 		static IGlyphProvider()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Interfaces
 {
-	public class ILocalizedStringProvider : Il2CppSystem.Object
+	public partial class ILocalizedStringProvider : Il2CppSystem.Object
 	{
 		static ILocalizedStringProvider()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Internal
 {
-	public class GUIText : Il2CppSystem.Object
+	public partial class GUIText : Il2CppSystem.Object
 	{
 		static GUIText()
 		{

@@ -27,7 +27,7 @@ namespace Rewired.Utils
 				// The getter is static and takes no arguments, so a null argument array is passed
 				// along with a null instance below.
 				IntPtr* args = null;
-				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.NativeMethodInfoPtr_get_Default_Public_Static_get_IEqualityComparer_1_T_0, IntPtr.Zero, (void**)args, ref zero);
+				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.NativeMethodInfoPtr_get_Default_Public_Static_get_IEqualityComparer_1_T_0, IntPtr.Zero, (void**)args, out zero);
 				// The native exception must be turned into a managed one before the result is
 				// used. Otherwise the code would go on with a return pointer that means nothing.
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -93,7 +93,7 @@ namespace Rewired.Utils
 					// is taken to mean the call threw.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_UInt64Comparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_UInt64Comparer_0, IntPtr.Zero, (void**)args, out zero);
 					// Raises the native exception as a managed one before the return pointer is
 					// read.
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -125,7 +125,7 @@ namespace Rewired.Utils
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
 				// The instance is passed as the native this pointer, and the result comes back as
 				// a boxed boolean.
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// Reads the boolean out of the boxed result. This is only valid after the
 				// exception check, since a call that threw leaves no result to read.
@@ -143,7 +143,7 @@ namespace Rewired.Utils
 				// The native method takes a single argument, so the stack block holds one slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native method returns a boxed int, and this reads the value out of it.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -161,7 +161,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// The native constructor takes no arguments, so the argument array is null.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				// When the native constructor throws, the exception surfaces here, even though the
 				// allocated object is already wrapped.
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -257,7 +257,7 @@ namespace Rewired.Utils
 					// the native code threw.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_Int32Comparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_Int32Comparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer>(intPtr);
 				}
@@ -283,7 +283,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boxed boolean is only read once the exception check has passed.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -299,7 +299,7 @@ namespace Rewired.Utils
 				// One pointer slot holds the single object argument.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// Reads the int out of the boxed result that the native call returns.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -316,7 +316,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* intPtr = null;
 				// The constructor is invoked on the object that was just allocated, with no
 				// arguments.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -407,7 +407,7 @@ namespace Rewired.Utils
 					// The exception slot must start at zero.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_DoubleComparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_DoubleComparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer>(intPtr);
 				}
@@ -433,7 +433,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boolean is read from the box only after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -449,7 +449,7 @@ namespace Rewired.Utils
 				// A single-slot argument block.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The int is unboxed from the native result.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -464,7 +464,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// The native constructor is parameterless, so the argument pointer is null.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -550,7 +550,7 @@ namespace Rewired.Utils
 					// The exception slot is cleared before the call.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_SingleComparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_SingleComparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer>(intPtr);
 				}
@@ -575,7 +575,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The box is read only after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -591,7 +591,7 @@ namespace Rewired.Utils
 				// One argument slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The int is unboxed from the native result.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -606,7 +606,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// The parameterless native constructor is invoked on the new object.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -691,7 +691,7 @@ namespace Rewired.Utils
 					// The exception slot must start at zero.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_UInt32Comparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_UInt32Comparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer>(intPtr);
 				}
@@ -716,7 +716,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boolean is unboxed after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -732,7 +732,7 @@ namespace Rewired.Utils
 				// One slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native int is unboxed.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -747,7 +747,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// The native constructor takes no arguments.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -834,7 +834,7 @@ namespace Rewired.Utils
 					// The exception slot must start at zero.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_UInt64AltComparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_UInt64AltComparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer>(intPtr);
 				}
@@ -860,7 +860,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boolean is unboxed after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -877,7 +877,7 @@ namespace Rewired.Utils
 				// One slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native int is unboxed.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -892,7 +892,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// Parameterless native constructor.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -976,7 +976,7 @@ namespace Rewired.Utils
 					// The exception slot must start at zero.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_ByteComparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_ByteComparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer>(intPtr);
 				}
@@ -1001,7 +1001,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boolean is unboxed after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1017,7 +1017,7 @@ namespace Rewired.Utils
 				// One slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native int is unboxed.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1032,7 +1032,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// Parameterless native constructor.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -1116,7 +1116,7 @@ namespace Rewired.Utils
 					// The exception slot must start at zero.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_SByteComparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_SByteComparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer>(intPtr);
 				}
@@ -1141,7 +1141,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boolean is unboxed after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1157,7 +1157,7 @@ namespace Rewired.Utils
 				// One slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native int is unboxed.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1172,7 +1172,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// Parameterless native constructor.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -1256,7 +1256,7 @@ namespace Rewired.Utils
 					// The exception slot must start at zero.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_BooleanComparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_BooleanComparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer>(intPtr);
 				}
@@ -1281,7 +1281,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boolean is unboxed after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1297,7 +1297,7 @@ namespace Rewired.Utils
 				// One slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native int is unboxed.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1312,7 +1312,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// Parameterless native constructor.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -1397,7 +1397,7 @@ namespace Rewired.Utils
 					// The exception slot must start at zero.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_IntPtrComparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_IntPtrComparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer>(intPtr);
 				}
@@ -1422,7 +1422,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boolean is unboxed after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1438,7 +1438,7 @@ namespace Rewired.Utils
 				// One slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native int is unboxed.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1453,7 +1453,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// Parameterless native constructor.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -1537,7 +1537,7 @@ namespace Rewired.Utils
 					// The exception slot must start at zero.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_GuidComparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_GuidComparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer>(intPtr);
 				}
@@ -1562,7 +1562,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boolean is unboxed after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1578,7 +1578,7 @@ namespace Rewired.Utils
 				// One slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native int is unboxed.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1593,7 +1593,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// Parameterless native constructor.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -1677,7 +1677,7 @@ namespace Rewired.Utils
 					// The exception slot must start at zero.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_Bytes20Comparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_Bytes20Comparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer>(intPtr);
 				}
@@ -1703,7 +1703,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boolean is unboxed after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1719,7 +1719,7 @@ namespace Rewired.Utils
 				// One slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native int is unboxed.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1734,7 +1734,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// Parameterless native constructor.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Rewired.Utils
 {
-	public class SafeAction : Il2CppSystem.Object
+	public partial class SafeAction : Il2CppSystem.Object
 	{
 		static SafeAction()
 		{
@@ -17,7 +17,7 @@ namespace Rewired.Utils
 		}
 	}
 
-	public class SafeAction<T> : Il2CppSystem.Object
+	public partial class SafeAction<T> : Il2CppSystem.Object
 	{
 		static SafeAction()
 		{

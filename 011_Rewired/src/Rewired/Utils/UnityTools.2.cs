@@ -570,7 +570,7 @@ namespace Rewired.Utils
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)@orig);
             // Static method, so the instance pointer is zero; any native exception is reported
             // through exc rather than thrown.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_Static_AnimationCurve_AnimationCurve_0, default(IntPtr), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_Static_AnimationCurve_AnimationCurve_0, default(IntPtr), (void**)intPtr, out exc);
             // Must run before the result is used, because when a native exception occurred the
             // returned pointer is not meaningful.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -595,7 +595,7 @@ namespace Rewired.Utils
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)@object);
             // A null argument is passed as a zero pointer and left for the native method to judge.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_Object_0, default(IntPtr), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_Object_0, default(IntPtr), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed bool; it is unboxed and read in place.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -608,7 +608,7 @@ namespace Rewired.Utils
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(text);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dkwoRAkkFsGLfBYEDMWKnLnIOAPhb_Internal_Static_ButtonStateFlags_String_0, default(IntPtr), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dkwoRAkkFsGLfBYEDMWKnLnIOAPhb_Internal_Static_ButtonStateFlags_String_0, default(IntPtr), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed result is read as ButtonStateFlags, so the managed enum must share the
             // native underlying size.

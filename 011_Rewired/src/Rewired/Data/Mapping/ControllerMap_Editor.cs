@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Data.Mapping
 {
-	public class ControllerMap_Editor : Il2CppSystem.Object
+	public partial class ControllerMap_Editor : Il2CppSystem.Object
 	{
 		static ControllerMap_Editor()
 		{

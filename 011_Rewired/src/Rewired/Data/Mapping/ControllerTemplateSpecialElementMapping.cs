@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Data.Mapping
 {
-	public class ControllerTemplateSpecialElementMapping : Il2CppSystem.Object
+	public partial class ControllerTemplateSpecialElementMapping : Il2CppSystem.Object
 	{
 		static ControllerTemplateSpecialElementMapping()
 		{

@@ -85,7 +85,7 @@ namespace Rewired.Data.Mapping
                     System.IntPtr exc = default(System.IntPtr);
                     // Native exceptions come back through exc and are rethrown as managed
                     // exceptions on the next line, so this call must stay paired with that check.
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     // Skipping this check would silently ignore a failed dispose.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
@@ -97,7 +97,7 @@ namespace Rewired.Data.Mapping
                     System.IntPtr exc = default(System.IntPtr);
                     // Each MoveNext advances native state; calling it again after it returns false
                     // relies on the native implementation for what happens.
-                    System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The native call returns a boxed bool; unboxing reads the raw byte, so a null
                     // return from a failed invoke would fault here rather than return false.
@@ -111,7 +111,7 @@ namespace Rewired.Data.Mapping
                     get
                     {
                         System.IntPtr exc = default(System.IntPtr);
-                        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // A zero pointer maps to null instead of a wrapper, so callers must handle
                         // null after the enumeration has ended or before it starts.
@@ -124,7 +124,7 @@ namespace Rewired.Data.Mapping
                 public unsafe void System_Collections_IEnumerator_Reset()
                 {
                     System.IntPtr exc = default(System.IntPtr);
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -135,7 +135,7 @@ namespace Rewired.Data.Mapping
                     get
                     {
                         System.IntPtr exc = default(System.IntPtr);
-                        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // The non-generic Current returns the same element typed as
                         // Il2CppSystem.Object, or null for a zero pointer.
@@ -148,7 +148,7 @@ namespace Rewired.Data.Mapping
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Platform_Custom.Button> System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator()
                 {
                     System.IntPtr exc = default(System.IntPtr);
-                    System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return value == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Platform_Custom.Button>>(value);
                 }
@@ -158,7 +158,7 @@ namespace Rewired.Data.Mapping
                 public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
                 {
                     System.IntPtr exc = default(System.IntPtr);
-                    System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return value == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
                 }

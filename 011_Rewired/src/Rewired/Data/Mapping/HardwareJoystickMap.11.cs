@@ -72,7 +72,7 @@ namespace Rewired.Data.Mapping
                 // Null arguments are fine here because the method takes no parameters. A native
                 // exception comes back through the exception pointer and is rethrown as a managed
                 // one.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVariants_Public_Virtual_IList_1_Platform_0, instance, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVariants_Public_Virtual_IList_1_Platform_0, instance, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IList<Platform>>(result);
             }
@@ -83,7 +83,7 @@ namespace Rewired.Data.Mapping
             {
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, instance, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, instance, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(result);
             }
@@ -98,7 +98,7 @@ namespace Rewired.Data.Mapping
                 // A null destination is passed on as a zero pointer, and the native CopyVars
                 // decides what to do with it.
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(destination);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, instance, (void**)arguments, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, instance, (void**)arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -110,7 +110,7 @@ namespace Rewired.Data.Mapping
                 IntPtr* arguments = stackalloc IntPtr[1];
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(bridgedController);
                 // This is a static method, so the instance pointer is zero.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDefaultMap_Internal_Static_Platform_WindowsWGI_BridgedControllerHWInfo_0, IntPtr.Zero, (void**)arguments, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDefaultMap_Internal_Static_Platform_WindowsWGI_BridgedControllerHWInfo_0, IntPtr.Zero, (void**)arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Platform_WindowsWGI>(result);
             }
@@ -120,7 +120,7 @@ namespace Rewired.Data.Mapping
             public unsafe Platform_WindowsWGI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Platform_WindowsWGI>.NativeClassPtr))
             {
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

@@ -18,7 +18,7 @@ namespace Rewired.Data.Mapping
 				IntPtr exception = IntPtr.Zero;
 				// Calls the native interface method with no arguments; any native exception comes
 				// back through the out pointer instead of being thrown here.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Interfaces_IControllerElementIdentifierCommon_Internal__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_IControllerElementIdentifierCommon_Internal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Interfaces_IControllerElementIdentifierCommon_Internal__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_IControllerElementIdentifierCommon_Internal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				// Turns a non-zero native exception pointer into a managed exception before the
 				// result is used, so a failed call never returns a partial value.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -32,7 +32,7 @@ namespace Rewired.Data.Mapping
 			public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
 			{
 				IntPtr exception = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			}
@@ -131,7 +131,7 @@ namespace Rewired.Data.Mapping
 			{
 				// Dispose runs natively; the wrapper keeps no managed state that needs releasing.
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -140,7 +140,7 @@ namespace Rewired.Data.Mapping
 			public unsafe bool MoveNext()
 			{
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns a boxed bool, so the value is read from the unboxed
 				// payload; a null result here would be dereferenced without a check.
@@ -157,7 +157,7 @@ namespace Rewired.Data.Mapping
 					// Current is computed natively on every read, so it reflects the state left by
 					// the last MoveNext; read before the first MoveNext or after it returns false,
 					// it gives whatever the native getter returns.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerElementIdentifier__get_Current_Private_Virtual_Final_New_get_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerElementIdentifier__get_Current_Private_Virtual_Final_New_get_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// A zero pointer from the native getter becomes null, so callers must allow a
 					// null element.
@@ -172,7 +172,7 @@ namespace Rewired.Data.Mapping
 				IntPtr exception = IntPtr.Zero;
 				// Reset is forwarded to the native side; any exception it raises there is rethrown
 				// as a managed exception.
-				IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -185,7 +185,7 @@ namespace Rewired.Data.Mapping
 					IntPtr exception = IntPtr.Zero;
 					// Non-generic Current goes through a separate native method but follows the
 					// same null mapping as the typed getter.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
@@ -198,7 +198,7 @@ namespace Rewired.Data.Mapping
 				IntPtr exception = IntPtr.Zero;
 				// Asking for an enumerator calls native code, which decides whether this instance
 				// or a new one is returned; the pool wraps whatever pointer comes back.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerElementIdentifier__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerElementIdentifier__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerElementIdentifier>>(intPtr);
 			}
@@ -209,7 +209,7 @@ namespace Rewired.Data.Mapping
 			{
 				IntPtr exception = IntPtr.Zero;
 				// Same forwarding as the typed GetEnumerator, returning the non-generic interface.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			}

@@ -226,7 +226,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			IntPtr intPtr3 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
 			// The runtime reports a managed exception through the out pointer, not by unwinding.
 			// It stays zero when the call succeeds.
-			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, ref intPtr2);
+			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, out intPtr2);
 			// This must run right after the invoke. It turns a non-zero exception pointer into a
 			// thrown managed exception before any result is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -241,7 +241,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			IntPtr intPtr = NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 			IntPtr intPtr2 = IntPtr.Zero;
 			IntPtr intPtr3 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, ref intPtr2);
+			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// The runtime returns value types boxed. The bool is read from the unboxed payload, so
 			// the result must not be used before the exception check above.
@@ -256,7 +256,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				IntPtr intPtr = NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Guid__get_Current_Private_Virtual_Final_New_get_Guid_0;
 				IntPtr intPtr2 = IntPtr.Zero;
 				IntPtr intPtr3 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, ref intPtr2);
+				IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				// The Guid is copied out of the boxed return value. This calls the native getter,
 				// unlike CurrentValue, which reads the backing field directly.
@@ -271,7 +271,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			IntPtr intPtr = NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 			IntPtr intPtr2 = IntPtr.Zero;
 			IntPtr intPtr3 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, ref intPtr2);
+			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -284,7 +284,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				IntPtr intPtr = NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 				IntPtr intPtr2 = IntPtr.Zero;
 				IntPtr intPtr3 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, ref intPtr2);
+				IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				// A zero return maps to null. Otherwise the returned object is wrapped through the
 				// pool.
@@ -299,7 +299,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			IntPtr intPtr = NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Guid__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Guid_0;
 			IntPtr intPtr2 = IntPtr.Zero;
 			IntPtr intPtr3 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, ref intPtr2);
+			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// A zero return maps to null. Otherwise the native enumerator is wrapped as the
 			// generic Guid enumerator interface.
@@ -313,7 +313,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			IntPtr intPtr = NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 			IntPtr intPtr2 = IntPtr.Zero;
 			IntPtr intPtr3 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, ref intPtr2);
+			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// Same zero-to-null mapping as above, for the non-generic enumerator.
 			return (intPtr4 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr4) : null;

@@ -135,7 +135,7 @@ namespace Rewired.Data.Mapping {
                     // Any exception raised inside the native call is caught into ptr instead of
                     // unwinding through native frames; the next line rethrows it as a managed
                     // exception.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                 }
                 [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -145,7 +145,7 @@ namespace Rewired.Data.Mapping {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = IntPtr.Zero;
                     void** param = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                     // il2cpp_runtime_invoke boxes value-type returns, so the result is an object
                     // pointer whose payload is the bool.
@@ -162,7 +162,7 @@ namespace Rewired.Data.Mapping {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ptr = IntPtr.Zero;
                         void** param = null;
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
                         Il2CppException.RaiseExceptionIfNecessary(ptr);
                         IntPtr ptr2 = intPtr;
                         HardwareJoystickMap.Platform_OSX_Base.Axis axis;
@@ -182,7 +182,7 @@ namespace Rewired.Data.Mapping {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = IntPtr.Zero;
                     void** param = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                 }
                 /// <summary>
@@ -196,7 +196,7 @@ namespace Rewired.Data.Mapping {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ptr = IntPtr.Zero;
                         void** param = null;
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
                         Il2CppException.RaiseExceptionIfNecessary(ptr);
                         IntPtr ptr2 = intPtr;
                         Il2CppSystem.Object obj;
@@ -216,7 +216,7 @@ namespace Rewired.Data.Mapping {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = IntPtr.Zero;
                     void** param = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                     IntPtr ptr2 = intPtr;
                     Il2CppSystem.Collections.Generic.IEnumerator<HardwareJoystickMap.Platform_OSX_Base.Axis> enumerator;
@@ -235,7 +235,7 @@ namespace Rewired.Data.Mapping {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = IntPtr.Zero;
                     void** param = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                     IntPtr ptr2 = intPtr;
                     Il2CppSystem.Collections.IEnumerator enumerator;

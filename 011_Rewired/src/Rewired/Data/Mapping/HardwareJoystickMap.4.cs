@@ -196,7 +196,7 @@ namespace Rewired.Data.Mapping {
                 /// </summary>
                 private unsafe IntPtr Invoke(IntPtr method) {
                     IntPtr exception = IntPtr.Zero;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                     // This must run before the result is returned, because after a native
                     // exception the result pointer carries no usable value.
                     Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -138,7 +138,7 @@ namespace Rewired.Data.Mapping
 					IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 					IntPtr exception = IntPtr.Zero;
 					// No arguments are passed, so the argument array is null.
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, instance, (void**)null, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, instance, (void**)null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 
@@ -150,7 +150,7 @@ namespace Rewired.Data.Mapping
 					IntPtr exception = IntPtr.Zero;
 					// A native exception is reported through the out pointer rather than thrown,
 					// so it must be checked before the result is used.
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, instance, (void**)null, ref exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, instance, (void**)null, out exception);
 					// Rethrows any native exception as a managed one; the result is only unboxed
 					// after this check passes.
 					Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -171,7 +171,7 @@ namespace Rewired.Data.Mapping
 					{
 						IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 						IntPtr exception = IntPtr.Zero;
-						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_WindowsUWP_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, instance, (void**)null, ref exception);
+						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_WindowsUWP_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, instance, (void**)null, out exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						// A zero pointer means the native getter returned null; otherwise the
 						// pointer is wrapped through the object pool.
@@ -185,7 +185,7 @@ namespace Rewired.Data.Mapping
 				{
 					IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 					IntPtr exception = IntPtr.Zero;
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, instance, (void**)null, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, instance, (void**)null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 
@@ -200,7 +200,7 @@ namespace Rewired.Data.Mapping
 					{
 						IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 						IntPtr exception = IntPtr.Zero;
-						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, instance, (void**)null, ref exception);
+						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, instance, (void**)null, out exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
 					}
@@ -215,7 +215,7 @@ namespace Rewired.Data.Mapping
 				{
 					IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_WindowsUWP_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, instance, (void**)null, ref exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_WindowsUWP_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, instance, (void**)null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<HardwareJoystickMap.Platform_WindowsUWP_Base.Axis>>(result);
 				}
@@ -226,7 +226,7 @@ namespace Rewired.Data.Mapping
 				{
 					IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, instance, (void**)null, ref exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, instance, (void**)null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 				}

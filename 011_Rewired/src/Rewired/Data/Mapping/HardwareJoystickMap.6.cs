@@ -142,7 +142,7 @@ namespace Rewired.Data.Mapping
 				{
 					IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, instance, null, ref exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, instance, null, out exception);
 					// A native exception comes back through the out pointer rather than being
 					// thrown. It is rethrown here as a managed exception before the result is
 					// used.

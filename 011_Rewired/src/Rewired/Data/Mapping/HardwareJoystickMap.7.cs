@@ -94,7 +94,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 IntPtr exc = default;
                 // The native method takes no arguments, so a null argument array is passed.
                 void** args = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 // A native exception is reported through exc instead of being thrown. This line
                 // rethrows it on the managed side, so a failed native call never returns normally.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -108,7 +108,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 void** args = null;
                 // The native MoveNext advances the enumerator one step. It returns false once the
                 // custom buttons of the owning entry are used up.
-                var returnValuePtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                var returnValuePtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The invoke call returns a boxed native bool, so it has to be unboxed before it
                 // is read. This only runs after the exception check, so the box is never read
@@ -126,7 +126,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                     void** args = null;
                     // Calls the generic Current of the native enumerator, which is typed as
                     // Button.
-                    var returnValuePtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    var returnValuePtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr = returnValuePtr;
                     // Returns null when the native Current is empty, for example before the first
@@ -143,7 +143,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 void** args = null;
                 // Invokes the native Reset. Whatever the native side does on reset, including
                 // throwing, comes back through the exception check.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -157,7 +157,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                     void** args = null;
                     // The non-generic Current returns the same item as an untyped runtime object.
                     // Callers have to cast it themselves.
-                    var returnValuePtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    var returnValuePtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr = returnValuePtr;
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
@@ -172,7 +172,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 void** args = null;
                 // Asks the native object for a generic enumerator over its buttons. Depending on
                 // the native implementation, this may return this same object or a new one.
-                var returnValuePtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                var returnValuePtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr = returnValuePtr;
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Button>>(intPtr);
@@ -186,7 +186,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 void** args = null;
                 // The non-generic counterpart of the generic GetEnumerator above, invoked the same
                 // way.
-                var returnValuePtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                var returnValuePtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr = returnValuePtr;
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);

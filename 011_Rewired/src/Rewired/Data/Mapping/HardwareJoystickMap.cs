@@ -170,7 +170,7 @@ namespace Rewired.Data.Mapping {
                     // Starts at zero so a nonzero value after the invoke means the native side
                     // threw.
                     IntPtr exc = IntPtr.Zero;
-                    IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ptr, (void**)null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ptr, (void**)null, out exc);
                     // Raises only when the invoke reported an exception, so every native failure
                     // surfaces here.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -181,7 +181,7 @@ namespace Rewired.Data.Mapping {
                 public unsafe bool MoveNext() {
                     IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = IntPtr.Zero;
-                    var result = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ptr, (void**)null, ref exc);
+                    var result = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ptr, (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The native invoke returns a boxed Boolean, so the value is read by unboxing
                     // the returned object rather than by using the pointer itself.
@@ -200,7 +200,7 @@ namespace Rewired.Data.Mapping {
                     get {
                         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = IntPtr.Zero;
-                        var result = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, ptr, (void**)null, ref exc);
+                        var result = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, ptr, (void**)null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         return result == IntPtr.Zero ? default : Il2CppObjectPool.Get<Axis>(result);
                     }
@@ -211,7 +211,7 @@ namespace Rewired.Data.Mapping {
                 public unsafe void System_Collections_IEnumerator_Reset() {
                     IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = IntPtr.Zero;
-                    IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ptr, (void**)null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ptr, (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -227,7 +227,7 @@ namespace Rewired.Data.Mapping {
                     get {
                         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = IntPtr.Zero;
-                        var result = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ptr, (void**)null, ref exc);
+                        var result = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ptr, (void**)null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         return result == IntPtr.Zero ? default : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                     }
@@ -238,7 +238,7 @@ namespace Rewired.Data.Mapping {
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Axis> System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__GetEnumerator() {
                     IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = IntPtr.Zero;
-                    var result = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, ptr, (void**)null, ref exc);
+                    var result = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, ptr, (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return result == IntPtr.Zero ? default : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Axis>>(result);
                 }
@@ -248,7 +248,7 @@ namespace Rewired.Data.Mapping {
                 public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator() {
                     IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = IntPtr.Zero;
-                    var result = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ptr, (void**)null, ref exc);
+                    var result = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ptr, (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return result == IntPtr.Zero ? default : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
                 }

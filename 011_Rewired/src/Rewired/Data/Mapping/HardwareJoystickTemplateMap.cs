@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Data.Mapping
 {
-	public class HardwareJoystickTemplateMap : Il2CppSystem.Object
+	public partial class HardwareJoystickTemplateMap : Il2CppSystem.Object
 	{
 		static HardwareJoystickTemplateMap()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Data.Mapping
 {
-	public class IControllerTemplateMapSpecialElement_Internal : Il2CppSystem.Object
+	public partial class IControllerTemplateMapSpecialElement_Internal : Il2CppSystem.Object
 	{
 		static IControllerTemplateMapSpecialElement_Internal()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Data.Mapping
 {
-	public class IHardwareControllerTemplateMap_Internal : Il2CppSystem.Object
+	public partial class IHardwareControllerTemplateMap_Internal : Il2CppSystem.Object
 	{
 		static IHardwareControllerTemplateMap_Internal()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Internal.Localization
 {
-	public class LocalizedString : Il2CppSystem.Object
+	public partial class LocalizedString : Il2CppSystem.Object
 	{
 		static LocalizedString()
 		{

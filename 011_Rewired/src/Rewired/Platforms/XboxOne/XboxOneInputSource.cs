@@ -184,7 +184,7 @@ namespace Rewired.Platforms.XboxOne
             // The native call reports a thrown exception through the out pointer rather than
             // unwinding; it must be rethrown here before the result is used, or a failed call
             // would return a null result that callers then unbox.
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }
@@ -561,7 +561,7 @@ namespace Rewired.Platforms.XboxOne
             private unsafe nint Invoke(nint method, void** args)
             {
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result;
             }

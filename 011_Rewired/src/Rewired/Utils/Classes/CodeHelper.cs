@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Utils.Classes
 {
-	public class CodeHelper : Il2CppSystem.Object
+	public partial class CodeHelper : Il2CppSystem.Object
 	{
 		static CodeHelper()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Utils.Interfaces
 {
-	public class IExternalTools : Il2CppSystem.Object
+	public partial class IExternalTools : Il2CppSystem.Object
 	{
 		static IExternalTools()
 		{

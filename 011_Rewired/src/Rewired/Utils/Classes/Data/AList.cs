@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Rewired.Utils.Classes.Data
 {
-	public class AList<T> : Il2CppSystem.Object
+	public partial class AList<T> : Il2CppSystem.Object
 	{
 		static AList()
 		{

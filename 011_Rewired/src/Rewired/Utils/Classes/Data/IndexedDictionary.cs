@@ -139,7 +139,7 @@ public partial class IndexedDictionary<TKey, TValue> : Il2CppSystem.Object
             // The getter takes no arguments, so the argument array is null; the native runtime
             // writes any thrown managed exception into intPtr3 instead of unwinding through this
             // frame.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr3);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr3);
             // Must run before the result is unboxed: when the native call threw, intPtr2 is not a
             // valid boxed Int32 and unboxing it would read garbage or fault.
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);

@@ -45,7 +45,7 @@ namespace Rewired.Utils.Classes.Data
                 // The enumerator is a boxed value type, so the native constructor runs against the
                 // unboxed payload rather than the box header; passing the box pointer itself would
                 // make the constructor write its fields at the wrong address.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Enumerator.NativeMethodInfoPtr__ctor_Internal_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Enumerator.NativeMethodInfoPtr__ctor_Internal_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
                 // Any exception thrown on the native side is rethrown here as a managed exception,
                 // so failures never pass silently.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -62,7 +62,7 @@ namespace Rewired.Utils.Classes.Data
                 IntPtr* intPtr2 = null;
                 // The instance pointer is unboxed here too, so MoveNext advances the state held
                 // inside this box and the next call continues from there.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The runtime hands back the bool result as a boxed object, so it is unboxed and
                 // read in place; a null return here would fault.
@@ -112,7 +112,7 @@ namespace Rewired.Utils.Classes.Data
                     IntPtr* intPtr2 = null;
                     // The getter runs natively and may do more than read a field; AttributeStore
                     // below reads the backing storage directly.
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(XmlInfo.NativeMethodInfoPtr_get_attributes_Public_get_List_1_OIhLCOJdGSGgWdvowlIIdneUPfoBb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(XmlInfo.NativeMethodInfoPtr_get_attributes_Public_get_List_1_OIhLCOJdGSGgWdvowlIIdneUPfoBb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr4 = intPtr3;
                     Il2CppSystem.Collections.Generic.List<XmlAttribute> result;
@@ -137,7 +137,7 @@ namespace Rewired.Utils.Classes.Data
             {
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(XmlInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(XmlInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -150,7 +150,7 @@ namespace Rewired.Utils.Classes.Data
                 IntPtr* intPtr2 = null;
                 // Resolves the override for the object's actual runtime class first, so a
                 // subclass's ToString runs instead of the base one.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XmlInfo.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XmlInfo.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Native strings are copied into managed strings; a zero pointer becomes null.
                 return IL2CPP.Il2CppStringToManaged(intPtr3);
@@ -207,6 +207,7 @@ namespace Rewired.Utils.Classes.Data
                     Il2CppClassPointerStore<XmlAttribute>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<XmlInfo>.NativeClassPtr, "OIhLCOJdGSGgWdvowlIIdneUPfoBb");
                     IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<XmlAttribute>.NativeClassPtr);
                     XmlAttribute.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XmlAttribute>.NativeClassPtr, 100676642);
+                	NativeMethodInfoPtr_ToString2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializedObject.XmlInfo.XmlAttribute>.NativeClassPtr, false, "ToString2", "System.String");
                 }
 
                 [CallerCount(2343)]
@@ -215,7 +216,7 @@ namespace Rewired.Utils.Classes.Data
                 {
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(XmlAttribute.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(XmlAttribute.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -254,7 +255,7 @@ namespace Rewired.Utils.Classes.Data
                     IntPtr* intPtr2 = null;
                     // Virtual dispatch on the runtime class, the same way ToString works on
                     // XmlInfo.
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TextXmlAttribute.NativeMethodInfoPtr_ToString2_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TextXmlAttribute.NativeMethodInfoPtr_ToString2_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return IL2CPP.Il2CppStringToManaged(intPtr3);
                 }
@@ -265,7 +266,7 @@ namespace Rewired.Utils.Classes.Data
                 {
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TextXmlAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TextXmlAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Rewired.Utils.Classes.Utility
 {
-	public class ObjectPool<T> : Il2CppSystem.Object
+	public partial class ObjectPool<T> : Il2CppSystem.Object
 	{
 		static ObjectPool()
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Utils.Classes.Utility
 {
-	public class StopwatchBase : Il2CppSystem.Object
+	public partial class StopwatchBase : Il2CppSystem.Object
 	{
 		static StopwatchBase()
 		{

@@ -1,0 +1,21 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+	public partial class ControllerMapEnabler : Il2CppSystem.Object
+	{
+		public class RuleSet : Il2CppSystem.Object
+		{
+			static RuleSet()
+			{
+				Il2CppClassPointerStore<ControllerMapEnabler.RuleSet>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerMapEnabler>.NativeClassPtr, "RuleSet");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerMapEnabler.RuleSet>.NativeClassPtr);
+			}
+
+			public RuleSet(IntPtr pointer) : base(pointer)
+			{
+			}
+		}
+	}
+}
