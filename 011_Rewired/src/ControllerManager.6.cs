@@ -18,7 +18,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The field offset is looked up from the native field info on every access, and
 				// the slot is read as a raw pointer at that offset inside the native object.
-				IntPtr intPtr = *(IntPtr*)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yvcBPqEigcAGAcSqQadEQnKyccREA));
+				IntPtr intPtr = *(IntPtr*)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(BehaviorDictionaryFieldPtr));
 				global::Rewired.Utils.Classes.Data.ADictionary<int, global::Rewired.InputBehavior> result;
 				// A zero slot maps to null; any other pointer goes through Il2CppObjectPool so
 				// repeated reads can hand back a pooled wrapper rather than building a new one
@@ -40,7 +40,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 				// Reference fields must be stored through il2cpp_gc_wbarrier_set_field rather than
 				// a raw pointer write, so the native garbage collector sees the new reference; a
 				// plain store could let it free or miss the object.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yvcBPqEigcAGAcSqQadEQnKyccREA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(BehaviorDictionaryFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -52,7 +52,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			get
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = *(IntPtr*)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OLLoXykbBWAqgGmBdcvgMntyKJvn));
+				IntPtr intPtr = *(IntPtr*)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(BehaviorListFieldPtr));
 				global::Il2CppSystem.Collections.Generic.List<global::Rewired.InputBehavior> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -68,7 +68,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OLLoXykbBWAqgGmBdcvgMntyKJvn)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(BehaviorListFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -81,7 +81,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			get
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = *(IntPtr*)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RvERvLUgSUXrsLHvDITnfXQjpjhT));
+				IntPtr intPtr = *(IntPtr*)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(BehaviorListViewFieldPtr));
 				global::Il2CppSystem.Collections.Generic.IList<global::Rewired.InputBehavior> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -97,7 +97,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RvERvLUgSUXrsLHvDITnfXQjpjhT)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(BehaviorListViewFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

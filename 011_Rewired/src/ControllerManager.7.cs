@@ -17,11 +17,11 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			{
 				// Plain ints are read in place at the field's offset. No barrier is needed because
 				// no reference is stored. The offset is fetched on every access, not cached.
-				return *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerLayout.NativeFieldInfoPtr_zYJZbYQLDoAsiJzIQaVHPZeAmqps)).ToPointer());
+				return *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerLayout.NativeFieldInfoPtr_Flags)).ToPointer());
 			}
 			set
 			{
-				*(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerLayout.NativeFieldInfoPtr_zYJZbYQLDoAsiJzIQaVHPZeAmqps)).ToPointer()) = value;
+				*(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerLayout.NativeFieldInfoPtr_Flags)).ToPointer()) = value;
 			}
 		}
 
@@ -53,11 +53,11 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			get
 			{
 				// Same direct int access as Flags, through a different native field.
-				return *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerLayout.NativeFieldInfoPtr_DRPvzzVVwHTPkMuEYmEfOMqxLOxq)).ToPointer());
+				return *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerLayout.NativeFieldInfoPtr_Priority)).ToPointer());
 			}
 			set
 			{
-				*(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerLayout.NativeFieldInfoPtr_DRPvzzVVwHTPkMuEYmEfOMqxLOxq)).ToPointer()) = value;
+				*(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerLayout.NativeFieldInfoPtr_Priority)).ToPointer()) = value;
 			}
 		}
 
@@ -66,11 +66,11 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			get
 			{
 				// Same direct int access as Flags, through a different native field.
-				return *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerLayout.NativeFieldInfoPtr_gGVseHTyCTkNsDlwObPGCBPoUhblA)).ToPointer());
+				return *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerLayout.NativeFieldInfoPtr_Capacity)).ToPointer());
 			}
 			set
 			{
-				*(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerLayout.NativeFieldInfoPtr_gGVseHTyCTkNsDlwObPGCBPoUhblA)).ToPointer()) = value;
+				*(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerLayout.NativeFieldInfoPtr_Capacity)).ToPointer()) = value;
 			}
 		}
 
@@ -79,11 +79,11 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			get
 			{
 				// Same direct int access as Flags, through a different native field.
-				return *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerLayout.NativeFieldInfoPtr_XpaBrbdvAeSLrvVIfCNMgbOCAPTGA)).ToPointer());
+				return *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerLayout.NativeFieldInfoPtr_Offset)).ToPointer());
 			}
 			set
 			{
-				*(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerLayout.NativeFieldInfoPtr_XpaBrbdvAeSLrvVIfCNMgbOCAPTGA)).ToPointer()) = value;
+				*(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerLayout.NativeFieldInfoPtr_Offset)).ToPointer()) = value;
 			}
 		}
 

@@ -41,7 +41,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         {
             get
             {
-                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aSmLkgentIAxbQOfWUFyFJQWwiDP);
+                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(controllerFieldPtr);
                 nint objectPointer = *(nint*)pointer;
                 // A zero slot maps to null. Otherwise the pool hands back a managed wrapper for
                 // the native object.
@@ -53,7 +53,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
                 // Reference fields are written through the GC write barrier because a plain
                 // pointer store could let the collector miss the new reference. A null value gives
                 // a zero pointer, which clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aSmLkgentIAxbQOfWUFyFJQWwiDP), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(controllerFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -61,12 +61,12 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         {
             get
             {
-                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_npajsGtkINmamiIKqQXTYbvuDOtIA);
+                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(threadIdFieldPtr);
                 return *(int*)pointer;
             }
             set
             {
-                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_npajsGtkINmamiIKqQXTYbvuDOtIA);
+                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(threadIdFieldPtr);
                 *(int*)pointer = value;
             }
         }
@@ -75,7 +75,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         {
             get
             {
-                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QodDCeAewoStOmYrFbFVeUudgNPAA);
+                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ownerFieldPtr);
                 nint objectPointer = *(nint*)pointer;
                 // A zero slot maps to null, as with Controller.
                 return objectPointer == 0 ? null : Il2CppObjectPool.Get<ControllerManager>(objectPointer);
@@ -83,7 +83,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
             set
             {
                 nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QodDCeAewoStOmYrFbFVeUudgNPAA), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(ownerFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -91,7 +91,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         {
             get
             {
-                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_duheAqjKmNqiYPayNSKKeXyxjfKn);
+                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(sourceNameFieldPtr);
                 // The string is converted on every read, so each get builds a new managed string.
                 // A zero slot reads as null.
                 return IL2CPP.Il2CppStringToManaged(*(nint*)pointer);
@@ -100,7 +100,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
             {
                 nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Each set allocates a new native string and stores it through the write barrier.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_duheAqjKmNqiYPayNSKKeXyxjfKn), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(sourceNameFieldPtr), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -108,13 +108,13 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         {
             get
             {
-                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SaPhurpmaLoUePPhYGGdjmTeyqWw);
+                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(secondaryNameFieldPtr);
                 return IL2CPP.Il2CppStringToManaged(*(nint*)pointer);
             }
             set
             {
                 nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SaPhurpmaLoUePPhYGGdjmTeyqWw), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(secondaryNameFieldPtr), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -122,12 +122,12 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         {
             get
             {
-                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RYzQoqIpoCXLDwSpgnmYsGYfykDu);
+                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(indexFieldPtr);
                 return *(int*)pointer;
             }
             set
             {
-                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RYzQoqIpoCXLDwSpgnmYsGYfykDu);
+                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(indexFieldPtr);
                 *(int*)pointer = value;
             }
         }
@@ -136,12 +136,12 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         {
             get
             {
-                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LtNYCRjtNTfcQsFlneulQBLFLFZG);
+                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(versionFieldPtr);
                 return *(int*)pointer;
             }
             set
             {
-                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LtNYCRjtNTfcQsFlneulQBLFLFZG);
+                nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(versionFieldPtr);
                 *(int*)pointer = value;
             }
         }

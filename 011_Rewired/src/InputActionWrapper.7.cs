@@ -21,7 +21,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
                     // The NotNull conversion fails instead of yielding a zero address, so a
                     // wrapper without a native object never reads at a small offset from address
                     // zero. The offset is looked up again on every access rather than cached here.
-                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_CuYwIYVwmOBHCVcdOfbUBufMmwIeA));
+                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle03));
                     // The read is four bytes wide, matching a native float. Changing the property
                     // type to a different width would read into the neighbouring field.
                     return *(float*)(void*)intPtr;
@@ -31,7 +31,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
                 // given.
                 set
                 {
-                    *(float*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_CuYwIYVwmOBHCVcdOfbUBufMmwIeA)) = value;
+                    *(float*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle03)) = value;
                 }
             }
 
@@ -42,12 +42,12 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_UjukoPsKdJLpQPjbjWPGWNusRLUG));
+                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle04));
                     return *(float*)(void*)intPtr;
                 }
                 set
                 {
-                    *(float*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_UjukoPsKdJLpQPjbjWPGWNusRLUG)) = value;
+                    *(float*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle04)) = value;
                 }
             }
 
@@ -55,7 +55,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_iVaoclSRIiligLkRsAlOKPLdyHyp));
+                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle05));
                     // The enum is read in place at the width of its managed underlying type. That
                     // width must equal the native enum's, or the read spills into or truncates
                     // against adjacent bytes.
@@ -65,7 +65,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
                 // member.
                 set
                 {
-                    *(AxisCoordinateMode*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_iVaoclSRIiligLkRsAlOKPLdyHyp)) = value;
+                    *(AxisCoordinateMode*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle05)) = value;
                 }
             }
 
@@ -73,12 +73,12 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_vWlIADZduphXRnrjKLumqpHJGHlO));
+                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle06));
                     return *(AxisCoordinateMode*)(void*)intPtr;
                 }
                 set
                 {
-                    *(AxisCoordinateMode*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_vWlIADZduphXRnrjKLumqpHJGHlO)) = value;
+                    *(AxisCoordinateMode*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle06)) = value;
                 }
             }
 
@@ -88,14 +88,14 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
                 {
                     // Current, previous, pressed and released states are four independent native
                     // fields. Writing one never recomputes or updates the others.
-                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_eWLIMzKUWOUUDqDqEjEauNJqSSOp));
+                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle07));
                     return *(ButtonStateFlags*)(void*)intPtr;
                 }
                 // Flags are written as a whole value. To change a single bit, read the field,
                 // combine the bits, and write the result back; there is no per-bit access.
                 set
                 {
-                    *(ButtonStateFlags*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_eWLIMzKUWOUUDqDqEjEauNJqSSOp)) = value;
+                    *(ButtonStateFlags*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle07)) = value;
                 }
             }
 
@@ -103,12 +103,12 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_ezRyABlGmJxeSoYyDCdrpJdLUnJH));
+                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle08));
                     return *(ButtonStateFlags*)(void*)intPtr;
                 }
                 set
                 {
-                    *(ButtonStateFlags*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_ezRyABlGmJxeSoYyDCdrpJdLUnJH)) = value;
+                    *(ButtonStateFlags*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle08)) = value;
                 }
             }
 
@@ -116,12 +116,12 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_YqXiLJAGcMpDzmMyazPiklIDisnz));
+                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle09));
                     return *(ButtonStateFlags*)(void*)intPtr;
                 }
                 set
                 {
-                    *(ButtonStateFlags*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_YqXiLJAGcMpDzmMyazPiklIDisnz)) = value;
+                    *(ButtonStateFlags*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle09)) = value;
                 }
             }
 
@@ -129,12 +129,12 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_OrsxKOwnkTbOcWzGIbTNfzcVEuDb));
+                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle10));
                     return *(ButtonStateFlags*)(void*)intPtr;
                 }
                 set
                 {
-                    *(ButtonStateFlags*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_OrsxKOwnkTbOcWzGIbTNfzcVEuDb)) = value;
+                    *(ButtonStateFlags*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle10)) = value;
                 }
             }
 
@@ -146,12 +146,12 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_FyQEQFefSWzaiOcbHaPhZuoTQjMOA));
+                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle11));
                     return *(float*)(void*)intPtr;
                 }
                 set
                 {
-                    *(float*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_FyQEQFefSWzaiOcbHaPhZuoTQjMOA)) = value;
+                    *(float*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle11)) = value;
                 }
             }
 
@@ -159,12 +159,12 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_ETtlyROHerWkqjnNLlJEcyvxTZZp));
+                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle12));
                     return *(float*)(void*)intPtr;
                 }
                 set
                 {
-                    *(float*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_ETtlyROHerWkqjnNLlJEcyvxTZZp)) = value;
+                    *(float*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle12)) = value;
                 }
             }
 
@@ -176,12 +176,12 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_VCBPDcmrGeABxgcQrRAHgBVSfTonA));
+                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle13));
                     return *(float*)(void*)intPtr;
                 }
                 set
                 {
-                    *(float*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_VCBPDcmrGeABxgcQrRAHgBVSfTonA)) = value;
+                    *(float*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle13)) = value;
                 }
             }
 
@@ -189,12 +189,12 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_ZaPnpTAGbLeKZrNdhPOacDKMebjdA));
+                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle14));
                     return *(float*)(void*)intPtr;
                 }
                 set
                 {
-                    *(float*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_ZaPnpTAGbLeKZrNdhPOacDKMebjdA)) = value;
+                    *(float*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle14)) = value;
                 }
             }
 
@@ -202,14 +202,14 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_TJcbEkCKIVPOmomWAKuRPqLMsqWsA));
+                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle15));
                     // Timing fields are eight-byte doubles, and the read width must stay double to
                     // match the native layout.
                     return *(double*)(void*)intPtr;
                 }
                 set
                 {
-                    *(double*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_TJcbEkCKIVPOmomWAKuRPqLMsqWsA)) = value;
+                    *(double*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle15)) = value;
                 }
             }
 
@@ -221,12 +221,12 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_GCbxCRaQFIlNbUnuvIcUgByvWIKG));
+                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle16));
                     return *(double*)(void*)intPtr;
                 }
                 set
                 {
-                    *(double*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_GCbxCRaQFIlNbUnuvIcUgByvWIKG)) = value;
+                    *(double*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle16)) = value;
                 }
             }
 
@@ -238,12 +238,12 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_VczhZVbSsJEfREjnmBLEUamnbzKU));
+                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle17));
                     return *(double*)(void*)intPtr;
                 }
                 set
                 {
-                    *(double*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_VczhZVbSsJEfREjnmBLEUamnbzKU)) = value;
+                    *(double*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle17)) = value;
                 }
             }
 
@@ -310,7 +310,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_mPYlABtMwiZyOxModPhnzwhLqzIL));
+                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle20));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     ControllerProxy result;
                     if (intPtr2 == IntPtr.Zero)
@@ -328,7 +328,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
                     IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
                     // Same rules as the first binding: the barrier keeps the collector informed,
                     // and null clears the field.
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_mPYlABtMwiZyOxModPhnzwhLqzIL)), (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle20)), (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
                 }
             }
 
@@ -340,7 +340,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_myHNOIxmNeyGrMtyWgtlgDXUSYhD));
+                    IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle21));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     ButtonStateRecorder result;
                     if (intPtr2 == IntPtr.Zero)
@@ -358,7 +358,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
                     IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
                     // Same barrier and null rules as the bindings. The recorder reference is
                     // replaced, and the old recorder object is left untouched.
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_myHNOIxmNeyGrMtyWgtlgDXUSYhD)), (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle21)), (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
                 }
             }
 

@@ -18,7 +18,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 				{
 					// The field's address is the object's base pointer plus the offset that the
 					// runtime reports for the field handle.
-					IntPtr intPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_FdwYCaMKroBpIHQnIgIapaSJjuEu));
+					IntPtr intPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle23));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					// A zero pointer in the field comes back as null. Otherwise the pool supplies
 					// the managed wrapper for that native object.
@@ -29,7 +29,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Reference fields are written through the GC write barrier. A plain pointer
 					// store would hide the new reference from the native collector.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_FdwYCaMKroBpIHQnIgIapaSJjuEu)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle23)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -52,14 +52,14 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_bfTwuJyOoXbXpeMIfxcQpaUTmheaA));
+					IntPtr intPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle25));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<TimerAbs>(intPtr2);
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_bfTwuJyOoXbXpeMIfxcQpaUTmheaA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle25)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -82,14 +82,14 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_qbISIbYIoRgagnrZTDzesajpxMAy));
+					IntPtr intPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle27));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<InputSourceItem>(intPtr2);
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldInfoPtr_qbISIbYIoRgagnrZTDzesajpxMAy)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(InputActionWrapper.InputBehaviorBridge.InputBehaviorInterop.NativeFieldHandle27)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}

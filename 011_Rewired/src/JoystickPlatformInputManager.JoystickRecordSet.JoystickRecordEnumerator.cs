@@ -13,6 +13,24 @@ public partial class JoystickPlatformInputManager : Rewired.PlatformInputManager
     {
         public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_HhWBNSIoUwaHiLpXSxMZEbcDtuucb;
+            private static readonly IntPtr NativeFieldInfoPtr_NLHswxWlGTSGuLvzUDcBNgVOxXZO;
+            private static readonly IntPtr NativeFieldInfoPtr_PZyBJcyDwCwCdZsjvhoGmZkaVxvS;
+            private static readonly IntPtr NativeFieldInfoPtr_TShrzEedMVPouRnmxJvFLqKmHOxg;
+            private static readonly IntPtr NativeFieldInfoPtr_URICfzbjmSGwcuQdfqZfbBqADoRvB;
+            private static readonly IntPtr NativeFieldInfoPtr_WwoyEqEZrEagbvcovmuOwDCYjwTH;
+            private static readonly IntPtr NativeFieldInfoPtr_bhGDwGuoWvjJyeWSlvaayOWXyFbC;
+            private static readonly IntPtr NativeFieldInfoPtr_iZhKQMOhnzXcMIXthYXjUzdXVACC;
+            private static readonly IntPtr NativeFieldInfoPtr_nvZBWTRRYcokqxOYakNmkIvKHOWF;
+            private static readonly IntPtr NativeFieldInfoPtr_oZpkUCVwJpzjynzzmvWnslXJucSL;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_sxsoscmiHSwMqDKjHvDZFcviuKSQ_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_sxsoscmiHSwMqDKjHvDZFcviuKSQ_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
             /// <summary>
             /// Binds this wrapper to the native nested class and caches its field and method
             /// handles once per process. Every member below reads one of these handles, so none of

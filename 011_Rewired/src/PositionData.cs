@@ -12,6 +12,10 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
     {
         public partial class PositionData : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_vswLfbJeBSVrVRKBHkFRSzPjULYd;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_bGhvcnkOMWAxeXBMFhPQcBmQkoPzA_Internal_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_eHqciSCBllbYTLyucfubBKvJfvIHA_Internal_Void_0;
             /// <summary>
             /// Resolves the native class and caches its field and method handles once per process.
             /// The class pointer must be stored first, because every lookup below reads it.

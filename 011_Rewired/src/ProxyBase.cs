@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-public partial class ProxyBase : Il2CppSystem.Object
+public unsafe partial class ProxyBase : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_Owner_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_DisplayName_0;

@@ -102,7 +102,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         // adding it to the object's base address gives the field's address. The
                         // int is read in place on every access, so the result is the current
                         // native value, not a copy taken at wrap time.
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EdDAOYdTXoCLLAZBhBBMcXgMAClu));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr01));
                         return *(int*)intPtr;
                     }
 
@@ -111,7 +111,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         // Value fields hold no object references, so the int is written straight
                         // into the native object with no barrier. The write changes the live
                         // native state immediately.
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EdDAOYdTXoCLLAZBhBBMcXgMAClu));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr01));
                         *(int*)intPtr = value;
                     }
                 }
@@ -173,7 +173,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SbbxwftGQrfbjksYUfssjDRKLsIK));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr04));
                         IntPtr intPtr2 = *(IntPtr*)intPtr;
                         global::Rewired.Player.ControllerHelper.MapHelper result;
                         if (intPtr2 == IntPtr.Zero)
@@ -192,7 +192,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         IntPtr obj = Il2CppObjectBaseToPtrNotNull(this);
                         // As with Element, a reference store goes through
                         // il2cpp_gc_wbarrier_set_field and never through a direct pointer write.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SbbxwftGQrfbjksYUfssjDRKLsIK)), Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr04)), Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -200,13 +200,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GNynTlhDbbwkfOvcwCEIyGeHAaGy));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr05));
                         return *(int*)intPtr;
                     }
 
                     set
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GNynTlhDbbwkfOvcwCEIyGeHAaGy));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr05));
                         *(int*)intPtr = value;
                     }
                 }
@@ -215,13 +215,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xarzeWCqlFUNMthzntOsXLcHboRaA));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr06));
                         return *(int*)intPtr;
                     }
 
                     set
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xarzeWCqlFUNMthzntOsXLcHboRaA));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr06));
                         *(int*)intPtr = value;
                     }
                 }
@@ -230,7 +230,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tQNVgdPAxvYcrnNfuvYdMrxotrcU));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr07));
                         // Reads exactly one byte, the width of a C# bool, at the field's address.
                         return *(bool*)intPtr;
                     }
@@ -238,7 +238,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     set
                     {
                         // Writes exactly one byte, so nearby native fields are left untouched.
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tQNVgdPAxvYcrnNfuvYdMrxotrcU));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr07));
                         *(bool*)intPtr = value;
                     }
                 }
@@ -247,13 +247,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qKBRVrIbgNhhlaSjluDodCwDhKys));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr08));
                         return *(bool*)intPtr;
                     }
 
                     set
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qKBRVrIbgNhhlaSjluDodCwDhKys));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr08));
                         *(bool*)intPtr = value;
                     }
                 }
@@ -262,13 +262,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rReoWsQOvcMOZAsHKSREjMZfbnTdA));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr09));
                         return *(int*)intPtr;
                     }
 
                     set
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rReoWsQOvcMOZAsHKSREjMZfbnTdA));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr09));
                         *(int*)intPtr = value;
                     }
                 }
@@ -277,13 +277,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rAFlrukiJieLNQwFaUBCkSJHQSpe));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr10));
                         return *(int*)intPtr;
                     }
 
                     set
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rAFlrukiJieLNQwFaUBCkSJHQSpe));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr10));
                         *(int*)intPtr = value;
                     }
                 }
@@ -295,7 +295,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OmNakkdAVfxrGUERWmgQiDUOZSCpA));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr11));
                         IntPtr intPtr2 = *(IntPtr*)intPtr;
                         global::Rewired.Player.ControllerHelper.ControllerEntry result;
                         if (intPtr2 == IntPtr.Zero)
@@ -314,7 +314,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         IntPtr obj = Il2CppObjectBaseToPtrNotNull(this);
                         // A reference store, so it uses the barrier like the other object-typed
                         // setters.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OmNakkdAVfxrGUERWmgQiDUOZSCpA)), Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr11)), Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -337,13 +337,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zzURmtsuDcsurPqzlTLYJMQSAyIEA));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr13));
                         return *(int*)intPtr;
                     }
 
                     set
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zzURmtsuDcsurPqzlTLYJMQSAyIEA));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr13));
                         *(int*)intPtr = value;
                     }
                 }
@@ -355,7 +355,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_McZMbanOYZCBtBVADinIjNnTnmbFb));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr14));
                         IntPtr intPtr2 = *(IntPtr*)intPtr;
                         global::Rewired.Player.ControllerHelper.MapHelper.MapListReference result;
                         if (intPtr2 == IntPtr.Zero)
@@ -374,7 +374,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         IntPtr obj = Il2CppObjectBaseToPtrNotNull(this);
                         // A reference store, so it uses the barrier like the other object-typed
                         // setters.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_McZMbanOYZCBtBVADinIjNnTnmbFb)), Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr14)), Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -382,13 +382,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NwmqpKSIbBWCIpDpgHDHhlULDrRCA));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr15));
                         return *(int*)intPtr;
                     }
 
                     set
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NwmqpKSIbBWCIpDpgHDHhlULDrRCA));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr15));
                         *(int*)intPtr = value;
                     }
                 }
@@ -397,13 +397,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kSpHPNMKoaSiKODFriusZSOnptHB));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr16));
                         return *(int*)intPtr;
                     }
 
                     set
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kSpHPNMKoaSiKODFriusZSOnptHB));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr16));
                         *(int*)intPtr = value;
                     }
                 }
@@ -416,7 +416,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yPwtlTcFuGyQLeSSUhSNsiAcsPTM));
+                        IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr17));
                         IntPtr intPtr2 = *(IntPtr*)intPtr;
                         global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ActionElementMap> result;
                         if (intPtr2 == IntPtr.Zero)
@@ -435,7 +435,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         IntPtr obj = Il2CppObjectBaseToPtrNotNull(this);
                         // This replaces the stored enumerator reference through the barrier; it
                         // does not advance or dispose the object previously held.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yPwtlTcFuGyQLeSSUhSNsiAcsPTM)), Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr17)), Il2CppObjectBaseToPtr(value));
                     }
                 }
 			}

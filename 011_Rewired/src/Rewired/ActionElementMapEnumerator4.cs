@@ -12,6 +12,28 @@ namespace Rewired
 	{
 		public sealed partial class ActionElementMapEnumerator4 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_LAYdKGhURfLbmGhmhRLHuAWhBtEr;
+			private static readonly IntPtr NativeFieldInfoPtr_QNvFkHJsylutcaeKvCNrYRyfZgNM;
+			private static readonly IntPtr NativeFieldInfoPtr_TpqXVhZPNooWRCBUrzsubeZXbqsKA;
+			private static readonly IntPtr NativeFieldInfoPtr_VjPjzxpOsTszybSXyAKIYyNiSUPI;
+			private static readonly IntPtr NativeFieldInfoPtr_fmdHRFBTOzhuDRjBlHVqHTncIhEwA;
+			private static readonly IntPtr NativeFieldInfoPtr_jDAiZmyJCXGetKvecUrtPvMmSaVX;
+			private static readonly IntPtr NativeFieldInfoPtr_jdocFBIuhdNYfxrgEZBjbuXWLWcaA;
+			private static readonly IntPtr NativeFieldInfoPtr_jtgSDSadCReRCekDirGftxTBiIQg;
+			private static readonly IntPtr NativeFieldInfoPtr_lUeXOHosmXBKhEJHCjWlGlUODktT;
+			private static readonly IntPtr NativeFieldInfoPtr_mnCsStIzoRbGqLbgnxULHjhYNQhS;
+			private static readonly IntPtr NativeFieldInfoPtr_wRTrmVwStiqUknOIBsQwmCKGHsKiA;
+			private static readonly IntPtr NativeFieldInfoPtr_yRPMMIjKYaYCAUzjxKzMwsTbpPyk;
+			private static readonly IntPtr NativeMethodInfoPtr_MmsPcADSxIHqGsNQfUeeSuzrmVOI_Private_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_lMMbrpkSTGTskFKjxmzdgDUhByYt_Private_Void_0;
 			static ActionElementMapEnumerator4()
 			{
 				// The nested type is found by its runtime name under ControllerMap, so

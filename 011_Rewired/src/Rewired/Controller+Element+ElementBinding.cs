@@ -232,6 +232,10 @@ namespace Rewired
 
                 public partial class ElementBindingBase : Il2CppSystem.Object
                 {
+                    public ElementBindingBase(IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     private static readonly IntPtr runStepMethodPtr;
                     private static readonly IntPtr constructorMethodPtr;
 
@@ -245,7 +249,7 @@ namespace Rewired
                         // this exact build of the game.
                         ElementBindingBase.runStepMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Element.ElementBinding.ElementBindingBase>.NativeClassPtr, 100664076);
                         ElementBindingBase.constructorMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Element.ElementBinding.ElementBindingBase>.NativeClassPtr, 100664077);
-                    	NativeMethodInfoPtr_Refresh_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Element.ElementBinding.ElementBindingBase>.NativeClassPtr, false, "Refresh", "System.Void");
+                        NativeMethodInfoPtr_Refresh_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.Element.ElementBinding.ElementBindingBase>.NativeClassPtr, false, "Refresh", "System.Void");
                     }
                 }
 

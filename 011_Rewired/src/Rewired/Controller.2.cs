@@ -12,6 +12,37 @@ public partial class Controller : Il2CppSystem.Object
 {
 	public sealed partial class Hat : Controller.CompoundElement
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_UpdateButton_Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0;
+		private static readonly IntPtr NativeMethodInfoPtr_UpdateCompoundButton_Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0;
+		private static readonly IntPtr NativeMethodInfoPtr_UpdateValues_Internal_Void_UpdateLoopType_ControllerDataUpdater_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Controller_Int32_String_Il2CppReferenceArray_1_Button_Il2CppStructArray_1_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Buttons_Public_get_IList_1_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_buttonDownLeft_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_buttonDownRight_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_buttonDown_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_buttonLeft_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_buttonRight_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_buttonUpLeft_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_buttonUpRight_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_buttonUp_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_directionCount_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_elementCapacity_Public_Virtual_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_force4Way_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_force4Way_Public_set_Void_Boolean_0;
+		private static readonly IntPtr nativeButtonArrayFieldPtr;
+		private static readonly IntPtr nativeButtonCollectionFieldPtr;
+		private static readonly IntPtr nativeIndexFieldPtr;
+		private static readonly IntPtr nativeIsActiveFieldPtr;
+		private static readonly IntPtr nativeStaticValueEightFieldPtr;
+		private static readonly IntPtr nativeStaticValueFiveFieldPtr;
+		private static readonly IntPtr nativeStaticValueFourFieldPtr;
+		private static readonly IntPtr nativeStaticValueNineFieldPtr;
+		private static readonly IntPtr nativeStaticValueOneFieldPtr;
+		private static readonly IntPtr nativeStaticValueSevenFieldPtr;
+		private static readonly IntPtr nativeStaticValueSixFieldPtr;
+		private static readonly IntPtr nativeStaticValueThreeFieldPtr;
+		private static readonly IntPtr nativeStaticValueTwoFieldPtr;
+		private static readonly IntPtr nativeValuesFieldPtr;
 		/// <summary>
 		/// Overrides the capacity reported by CompoundElement with the native value.
 		/// </summary>

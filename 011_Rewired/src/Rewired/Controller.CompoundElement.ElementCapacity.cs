@@ -7,6 +7,10 @@ namespace Rewired
 	{
 		public partial class CompoundElement : Il2CppSystem.Object
 		{
+			public CompoundElement(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			private static readonly IntPtr NativeMethodInfoPtr_get_elementCapacity_0;
 
 			public virtual unsafe int elementCapacity

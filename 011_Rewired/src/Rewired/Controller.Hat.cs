@@ -35,7 +35,7 @@ public partial class Controller : Il2CppSystem.Object
 			{
 				// The field holds a pointer to a native array, not the array itself. A null
 				// pointer maps to a null result instead of a wrapper around address zero.
-				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JgHXtInwLFPeUxqJOoNxGaWUlgrW));
+				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeButtonArrayFieldPtr));
 				IntPtr intPtr = *(IntPtr*)(void*)(nint)value;
 				Il2CppReferenceArray<Button> result;
 				if ((IntPtr)intPtr != IntPtr.Zero)
@@ -53,7 +53,7 @@ public partial class Controller : Il2CppSystem.Object
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				// Pointer fields must be stored through the GC write barrier so the native
 				// collector sees the new reference. Assigning null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JgHXtInwLFPeUxqJOoNxGaWUlgrW)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeButtonArrayFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 			}
 		}
 

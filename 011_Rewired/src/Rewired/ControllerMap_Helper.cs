@@ -261,6 +261,10 @@ namespace Rewired
 
         public partial class ActionElementComparer : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_nNMupVAiLWNaygLeOCHxRLXNYRGH;
+            private static readonly IntPtr NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_ActionElementMap_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_sstUmaPfvNUTGONSbcrqFwOkRsat_Public_Static_get_ahWExqEOzJSLnHoTGVZatDocTTsB_0;
             public static unsafe ActionElementComparer Instance
             {
                 [CallerCount(6)]
@@ -274,7 +278,7 @@ namespace Rewired
                     IntPtr ptr2 =
                         IL2CPP.il2cpp_runtime_invoke(
                             NativeMethodInfoPtr_sstUmaPfvNUTGONSbcrqFwOkRsat_Public_Static_get_ahWExqEOzJSLnHoTGVZatDocTTsB_0,
-                            IntPtr.Zero, (void**) (IntPtr*) ptr, ref exc);
+                            IntPtr.Zero, (void**) (IntPtr*) ptr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr obj = ptr2;
                     ActionElementComparer result;
@@ -306,7 +310,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) y);
                 IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_ActionElementMap_ActionElementMap_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The int result is boxed by the native call and read back through the unboxed
                 // pointer.
@@ -321,7 +325,7 @@ namespace Rewired
                 IntPtr exc = default;
                 IntPtr* ptr = null;
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

@@ -15,6 +15,21 @@ namespace Rewired
         /// </summary>
         public sealed partial class DirectionalElement : ControllerTemplate.ControllerTemplateElement
         {
+            private static readonly IntPtr NativeFieldInfoPtr_AtLQGRXGvykJOPvvZpRXaNAfSmze;
+            private static readonly IntPtr NativeFieldInfoPtr_XkVGGAUDPUfQtkmpZWnPFeEVmPIJA;
+            private static readonly IntPtr NativeFieldInfoPtr_ZQSfxWLmHmwqZSdunUXFdTrDeRNE;
+            private static readonly IntPtr NativeFieldInfoPtr_ZxzSEiFecXNvDifVhuBhDckKvCgw;
+            private static readonly IntPtr NativeFieldInfoPtr_cJGFsZDgMtRaUIwWnjylGOdXQNiKA;
+            private static readonly IntPtr NativeFieldInfoPtr_xDfvNaShhJosKfkiQoOJWMemBHQKA;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Internal_Int32_String_String_pQNEMRCfgUVTbxxRxuobgBEmGHeBA_pQNEMRCfgUVTbxxRxuobgBEmGHeBA_pQNEMRCfgUVTbxxRxuobgBEmGHeBA_pQNEMRCfgUVTbxxRxuobgBEmGHeBA_pQNEMRCfgUVTbxxRxuobgBEmGHeBA_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Internal_Int32_String_String_Il2CppReferenceArray_1_fYYmHIBZlbiKdVBORpusGNoEDMJHA_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_down_Public_Virtual_Final_New_get_IControllerTemplateButton_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_left_Public_Virtual_Final_New_get_IControllerTemplateButton_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_press_Public_Virtual_Final_New_get_IControllerTemplateButton_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_right_Public_Virtual_Final_New_get_IControllerTemplateButton_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_up_Public_Virtual_Final_New_get_IControllerTemplateButton_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0;
             /// <summary>
             /// Runs once before first use of the type, so every pointer below is resolved before
             /// any property reads it.

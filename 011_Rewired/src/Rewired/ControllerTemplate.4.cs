@@ -49,7 +49,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             {
                 // The field offset is measured from the start of the native object, so it is added
                 // to the object pointer itself.
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ICfWXalisoCSFmuCgUTYqUhgEepC));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Template));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 IControllerTemplate result;
                 // A zero native pointer becomes null rather than a wrapper around address zero.
@@ -71,7 +71,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A reference field is stored through the GC write barrier so that the collector
                 // sees the new reference. A null value is stored as a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ICfWXalisoCSFmuCgUTYqUhgEepC)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Template)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -79,14 +79,14 @@ public partial class ControllerTemplate : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HhEBTGHTqEXMGFypMIIExSCwPvUAb));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex));
                 return *(int*)(void*)intPtr;
             }
             // Value-type fields such as this int are written directly with no write barrier, since
             // they hold no object reference.
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HhEBTGHTqEXMGFypMIIExSCwPvUAb)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex)) = value;
             }
         }
 
@@ -94,14 +94,14 @@ public partial class ControllerTemplate : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JkvDTkLfsODWThkthbXkcplURPlaA));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType));
                 return *(ControllerTemplateElementType*)(void*)intPtr;
             }
             // The enum is written as its raw underlying value, and the setter does not check it
             // against defined members.
             set
             {
-                *(ControllerTemplateElementType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JkvDTkLfsODWThkthbXkcplURPlaA)) = value;
+                *(ControllerTemplateElementType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType)) = value;
             }
         }
 
@@ -109,12 +109,12 @@ public partial class ControllerTemplate : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KMrsZpmWWctKLziZeLuPyobtGfim));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order));
                 return *(int*)(void*)intPtr;
             }
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KMrsZpmWWctKLziZeLuPyobtGfim)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order)) = value;
             }
         }
 
@@ -122,7 +122,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BRzsGfJYpXeVILQkkhDTubpJYmrL));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Option));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 TemplateElementList result;
                 // As with Template, an unset native field reads as null.
@@ -141,7 +141,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Like Template, this reference field goes through the write barrier.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BRzsGfJYpXeVILQkkhDTubpJYmrL)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Option)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
@@ -243,6 +243,10 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 
     public partial class ControllerTemplateElementBase : ControllerTemplateElement2
     {
+        public ControllerTemplateElementBase(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Native handles for this class's field and methods. Wrapper members pass them to the
         /// native runtime to reach those members.

@@ -165,6 +165,14 @@ namespace Rewired
 
         public partial class ControllerTemplateElement : TemplateElement
         {
+            private static readonly IntPtr NativeFieldInfoPtr_azCwfYXpSyBrYOaUYytkkAQUfaDiA;
+            private static readonly IntPtr NativeMethodInfoPtr_CYedUzhUmxfUSJNSsaCmyWcJLRXY_Public_Virtual_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_fYYmHIBZlbiKdVBORpusGNoEDMJHA_rEprLCRNFOnGqOjbYHizijDOHMOyA_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_elementCount_Public_Virtual_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_exists_Public_Virtual_get_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0;
+            private static readonly IntPtr NativeMethodInfoPtr_iqryFlVBTMlFLHpwcpqTbCVqcFEY_Public_Virtual_IControllerTemplateElement_Int32_0;
+            private static readonly IntPtr nativeNestedCountField;
             /// <summary>
             /// Same setup as AxisLayoutBase: nested-type lookup under ControllerTemplate, then
             /// class init, then field and token lookups in that order.

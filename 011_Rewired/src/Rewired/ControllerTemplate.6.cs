@@ -11,6 +11,10 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 {
 public partial class ControllerTemplateVectorStick : Rewired.ControllerTemplate.ControllerTemplateElement
 {
+	private static readonly IntPtr NativeFieldInfoPtr_GDhsmUtPqaDYoJXErgnOsVEzhnrX;
+	private static readonly IntPtr NativeFieldInfoPtr_aUipkNlfghKuDkMwifcBcgWiJnwd;
+	private static readonly IntPtr NativeFieldInfoPtr_mPBAxiGyfaUzKoooRFIWTTzfdlGoA;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Internal_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_fYYmHIBZlbiKdVBORpusGNoEDMJHA_rEprLCRNFOnGqOjbYHizijDOHMOyA_0;
 /// <summary>
 /// Binds this wrapper to its native nested class, runs the native class initializer, then resolves
 /// each field and method handle once. Every accessor below depends on these handles, so the class
@@ -203,6 +207,10 @@ return value;
 }
 public partial class ControllerTemplatePoseTracker : Rewired.ControllerTemplate.ControllerTemplateElement
 {
+	public ControllerTemplatePoseTracker(IntPtr pointer) : base(pointer)
+	{
+	}
+
 /// <summary>
 /// Field handles resolved once in the static constructor. They stay zero until that constructor has
 /// run.

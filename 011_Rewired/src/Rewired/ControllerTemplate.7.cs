@@ -233,7 +233,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
                 int result;
                 // The native value is copied into the local through its address, so the local must
                 // match the native field's size; int is assumed here.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZJTOYdYMiiwiDzXFGgcvJpePFPLy, &result);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ThrottleStepCount, &result);
                 return result;
             }
         }
@@ -247,7 +247,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZXidWXcfYbXewomHEoDGWOImuKCbA, &result);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ThrottleMinimum, &result);
                 return result;
             }
         }
@@ -260,7 +260,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NHotbwXHjClQkbDtcWxohmYCLDQR, &result);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ThrottleMaximum, &result);
                 return result;
             }
         }

@@ -124,7 +124,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				int result = default(int);
 				// Static fields are read by copying into a local through the field pointer, so
 				// each read reflects the current native value rather than a cached one.
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MEPVByEJXqPHSinGHAVHVSnrykht, &result);
+				IL2CPP.il2cpp_field_static_get_value(scaleLimitFieldPtr, &result);
 				return result;
 			}
 		}
@@ -144,7 +144,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_mNgWNtFiHjYFdKJafiwuOUjPTjGo, &result);
+				IL2CPP.il2cpp_field_static_get_value(buttonCountFieldPtr, &result);
 				return result;
 			}
 		}
@@ -154,7 +154,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_fWEgaBxfrZWAMOeSgbfxetLsgWZNA, &result);
+				IL2CPP.il2cpp_field_static_get_value(buttonIndexFieldPtr, &result);
 				return result;
 			}
 		}
@@ -164,7 +164,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RWTpbsuEAUQxdkjKIQHiQnqPRsrQ, &result);
+				IL2CPP.il2cpp_field_static_get_value(repeatDelayFieldPtr, &result);
 				return result;
 			}
 		}
@@ -204,7 +204,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			get
 			{
 				int result = default(int);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_jyVbooqOKbOzviFkydMIsnaVkfPM, &result);
+				IL2CPP.il2cpp_field_static_get_value(flagMaskFieldPtr, &result);
 				return result;
 			}
 		}
@@ -323,6 +323,13 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 
 	public partial class ElementBinding : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_HynxcKzxCOxdxsZZvYlGiJXmXYeH_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_LaBAetVAyrjOcUkyBPmQFwasMqyT_Public_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_kYXcaVjUemGdzRVuvCjLfOKkFMhBb_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_moDIhmVGobEdhrjSwKRbTYiiEYIf_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_mrxbrUNGouzevVpZfKyOvaakoIRX_Public_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_nYjhMyvOqXZYbJETyjMlSCMkntCI_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_zlvjETXKBvtRjxOlSpCKQUQhoLJM_Public_Static_KgIltqiLWtnSlnydpTHQwFiMVMSV_0;
 		private static readonly IntPtr targetElementFieldPtr;
 
 		private static readonly IntPtr elementTargetFieldPtr;
@@ -382,6 +389,13 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			firstValueMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, 100664649);
 			secondValueMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, 100664650);
 			createMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, 100664651);
+			NativeMethodInfoPtr_LaBAetVAyrjOcUkyBPmQFwasMqyT_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "LaBAetVAyrjOcUkyBPmQFwasMqyT", "get", "Single");
+			NativeMethodInfoPtr_zlvjETXKBvtRjxOlSpCKQUQhoLJM_Public_Static_KgIltqiLWtnSlnydpTHQwFiMVMSV_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "zlvjETXKBvtRjxOlSpCKQUQhoLJM", "KgIltqiLWtnSlnydpTHQwFiMVMSV");
+			NativeMethodInfoPtr_nYjhMyvOqXZYbJETyjMlSCMkntCI_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "nYjhMyvOqXZYbJETyjMlSCMkntCI", "get", "Boolean");
+			NativeMethodInfoPtr_HynxcKzxCOxdxsZZvYlGiJXmXYeH_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "HynxcKzxCOxdxsZZvYlGiJXmXYeH", "get", "Boolean");
+			NativeMethodInfoPtr_moDIhmVGobEdhrjSwKRbTYiiEYIf_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "moDIhmVGobEdhrjSwKRbTYiiEYIf", "get", "Boolean");
+			NativeMethodInfoPtr_kYXcaVjUemGdzRVuvCjLfOKkFMhBb_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "kYXcaVjUemGdzRVuvCjLfOKkFMhBb", "get", "Boolean");
+			NativeMethodInfoPtr_mrxbrUNGouzevVpZfKyOvaakoIRX_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "mrxbrUNGouzevVpZfKyOvaakoIRX", "get", "Single");
 		}
 	}
 

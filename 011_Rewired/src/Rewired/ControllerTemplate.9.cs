@@ -14,7 +14,7 @@ namespace Rewired
                     // The cast to byte* makes the offset count in bytes. For example, with a field
                     // offset of 16 the pointer is read from objectPointer + 16. Adding the offset
                     // to an nint* would scale it by the pointer size instead.
-                    nint arg2 = *(nint*)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PLYifUMqONezZBefXGUuvwdEkXOA));
+                    nint arg2 = *(nint*)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(targetElementFieldPtr));
                     // A zero field yields null. Any other pointer is mapped to a managed wrapper
                     // through the object pool.
                     return arg2 == (nint)0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Controller.Element>(arg2);
@@ -24,18 +24,18 @@ namespace Rewired
                     // The store goes through the GC write barrier so the native collector sees the
                     // new reference. A plain pointer write would skip that. A null value is passed
                     // as pointer 0, which clears the field.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PLYifUMqONezZBefXGUuvwdEkXOA)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(targetElementFieldPtr)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe Rewired.IControllerElementTarget ElementTarget {
                 get {
                     nint objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint arg2 = *(nint*)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SQstOhBTYsItNUZZrmmmonbiSNKx));
+                    nint arg2 = *(nint*)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(elementTargetFieldPtr));
                     return arg2 == (nint)0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.IControllerElementTarget>(arg2);
                 }
                 set {
                     nint objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SQstOhBTYsItNUZZrmmmonbiSNKx)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(elementTargetFieldPtr)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe bool IsEnabled {
@@ -110,7 +110,7 @@ namespace Rewired
             public static unsafe ElementBinding GetDefault() {
                 nint exc = 0;
                 // A static native method is invoked with instance pointer 0 and no argument array.
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zlvjETXKBvtRjxOlSpCKQUQhoLJM_Public_Static_KgIltqiLWtnSlnydpTHQwFiMVMSV_0, 0, null, out exc);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zlvjETXKBvtRjxOlSpCKQUQhoLJM_Public_Static_KgIltqiLWtnSlnydpTHQwFiMVMSV_0, default, null, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero result becomes null rather than a wrapper around a null pointer.
                 return result == (nint)0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ElementBinding>(result);
@@ -233,7 +233,7 @@ namespace Rewired
                     nint exc = 0;
                     // Any native exception raised by the getter reaches the caller through the
                     // check on the next line.
-                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fcVsdXKnbSxrjDHvFZPCplKIbnaCA_Private_Static_get_LOEwDaWROMeXvYsYPQCjDAGlSELb_0, 0, null, out exc);
+                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fcVsdXKnbSxrjDHvFZPCplKIbnaCA_Private_Static_get_LOEwDaWROMeXvYsYPQCjDAGlSELb_0, default, null, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     return result == (nint)0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ElementRegistry>(result);
                 }

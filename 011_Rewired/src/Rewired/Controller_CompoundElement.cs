@@ -149,7 +149,7 @@ namespace Rewired
                 Controller.CompoundElement.NativeMethodInfoPtr_SetElement_Private_Boolean_Element_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.CompoundElement>.NativeClassPtr, 100664165);
                 Controller.CompoundElement.NativeMethodInfoPtr_IsValidIndex_Private_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.CompoundElement>.NativeClassPtr, 100664166);
                 Controller.CompoundElement.NativeMethodInfoPtr_FindFreeIndex_Private_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.CompoundElement>.NativeClassPtr, 100664167);
-            	NativeMethodInfoPtr_get_elementCapacity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.CompoundElement>.NativeClassPtr, false, "get_elementCapacity", "System.Int32");
+                NativeMethodInfoPtr_get_elementCapacity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller.CompoundElement>.NativeClassPtr, false, "get_elementCapacity", "System.Int32");
             }
         }
     }

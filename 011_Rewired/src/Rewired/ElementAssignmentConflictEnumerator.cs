@@ -18,6 +18,27 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		{
 			public sealed partial class ElementAssignmentConflictEnumerator : Il2CppSystem.Object
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_HoWbOLpYVacVqOuSHOVcsBKDJdmM;
+				private static readonly IntPtr NativeFieldInfoPtr_KdpIMFviZwFLtiaIwTlnBTVVhnAW;
+				private static readonly IntPtr NativeFieldInfoPtr_OHVjASSWsjGbfWQXVHTTfHzCilAY;
+				private static readonly IntPtr NativeFieldInfoPtr_VSOQSALflKIugbIVAQLupTIPYKZGA;
+				private static readonly IntPtr NativeFieldInfoPtr_WPgZGdmnvIBmnFtQixYXdupmeyxSA;
+				private static readonly IntPtr NativeFieldInfoPtr_YhgDIkEQayxVhjcBrGoKnrsNmBXU;
+				private static readonly IntPtr NativeFieldInfoPtr_cSTyBOwFqZDzrjipSbsXLpgFqmnt;
+				private static readonly IntPtr NativeFieldInfoPtr_edRbqZjlNnIJMwiftTymcaJpmmlw;
+				private static readonly IntPtr NativeFieldInfoPtr_hPFyBLXanoWedSSDVSNNsaUfRXtA;
+				private static readonly IntPtr NativeFieldInfoPtr_iLzfGNvYpkGumVyLlnMefSRaccrc;
+				private static readonly IntPtr NativeFieldInfoPtr_nAjhXLjWbLbNvQKGcDCdhYuVgJtd;
+				private static readonly IntPtr NativeFieldInfoPtr_nqmbdKUuRCcqKfgItsKZJTpEOEbv;
+				private static readonly IntPtr NativeFieldInfoPtr_qpIoUyzCHjYMLONtXKZcRVSZLGiL;
+				private static readonly IntPtr NativeFieldInfoPtr_tGYIsgZqmsviAdXcOhArnBiQGjsR;
+				private static readonly IntPtr NativeFieldInfoPtr_tJHRTeirOgNgZlxXBFQVLDnkJnSX;
+				private static readonly IntPtr NativeFieldInfoPtr_uaUKUTFIckCKfWbPxDveqqAkXCMN;
+				private static readonly IntPtr NativeFieldInfoPtr_umDgyjfkGwBGhoTAcCqOcrMyJlAVA;
+				private static readonly IntPtr NativeFieldInfoPtr_voHvOnCHBBshfOplbhnCjUkegZfQ;
+				private static readonly IntPtr NativeFieldInfoPtr_yOKmGTjmPKtXLbYkhTZbqNbnVWKd;
+				private static readonly IntPtr NativeFieldInfoPtr_ygAphqJmuIbTFflensjljqgFRMogc;
+				private static readonly IntPtr NativeMethodInfoPtr_jzCeuUAsbugffiqPiYjObncnWoGhA_Private_Void_0;
 				/// <summary>
 				/// Caches the native class, field and method handles once per process; every member
 				/// below depends on them being set.

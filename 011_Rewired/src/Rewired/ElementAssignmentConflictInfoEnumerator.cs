@@ -11,20 +11,20 @@ public partial class ControllerMap
         {
             // The struct is copied in and out of the native field by value, so changing a copy has
             // no effect until it is assigned back.
-            get => *(ElementAssignmentConflictCheck*)GetFieldAddress(NativeFieldInfoPtr_uijsfdJrYZRPYFKHedMRQQfomSIo);
-            set => *(ElementAssignmentConflictCheck*)GetFieldAddress(NativeFieldInfoPtr_uijsfdJrYZRPYFKHedMRQQfomSIo) = value;
+            get => *(ElementAssignmentConflictCheck*)GetFieldAddress(ConflictCheckFieldPtr);
+            set => *(ElementAssignmentConflictCheck*)GetFieldAddress(ConflictCheckFieldPtr) = value;
         }
 
         public unsafe ElementAssignment Assignment
         {
-            get => *(ElementAssignment*)GetFieldAddress(NativeFieldInfoPtr_tMcQPokrBXDnAWmAwlelgrmyjMpr);
-            set => *(ElementAssignment*)GetFieldAddress(NativeFieldInfoPtr_tMcQPokrBXDnAWmAwlelgrmyjMpr) = value;
+            get => *(ElementAssignment*)GetFieldAddress(AssignmentFieldPtr);
+            set => *(ElementAssignment*)GetFieldAddress(AssignmentFieldPtr) = value;
         }
 
         public unsafe int ConflictCount
         {
-            get => *(int*)GetFieldAddress(NativeFieldInfoPtr_CBlQudTfuRIAkMgYcgTdiAEfdOYJA);
-            set => *(int*)GetFieldAddress(NativeFieldInfoPtr_CBlQudTfuRIAkMgYcgTdiAEfdOYJA) = value;
+            get => *(int*)GetFieldAddress(ConflictCountFieldPtr);
+            set => *(int*)GetFieldAddress(ConflictCountFieldPtr) = value;
         }
 
         private unsafe byte* GetFieldAddress(IntPtr fieldInfoPtr)

@@ -1,3 +1,4 @@
+using System;
 namespace Rewired;
 
 public sealed unsafe partial class InputMapper : Il2CppSystem.Object
@@ -6,6 +7,10 @@ public sealed unsafe partial class InputMapper : Il2CppSystem.Object
     {
         public partial class PollingRequest : Il2CppSystem.Object
         {
+            public PollingRequest(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public Player CurrentPlayer
             {
                 get

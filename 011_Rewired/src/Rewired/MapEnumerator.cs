@@ -15,6 +15,22 @@ namespace Rewired
             {
                 public sealed partial class MapEnumerator<T> : Il2CppSystem.Object where T : ControllerMap
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_Capacity;
+                    private static readonly IntPtr NativeFieldInfoPtr_Category;
+                    private static readonly IntPtr NativeFieldInfoPtr_Count;
+                    private static readonly IntPtr NativeFieldInfoPtr_CurrentIndex;
+                    private static readonly IntPtr NativeFieldInfoPtr_Index;
+                    private static readonly IntPtr NativeFieldInfoPtr_Index2;
+                    private static readonly IntPtr NativeFieldInfoPtr_Item;
+                    private static readonly IntPtr NativeFieldInfoPtr_Layout;
+                    private static readonly IntPtr NativeFieldInfoPtr_Next;
+                    private static readonly IntPtr NativeFieldInfoPtr_Owner;
+                    private static readonly IntPtr NativeFieldInfoPtr_Owner2;
+                    private static readonly IntPtr NativeFieldInfoPtr_OwnerEntry;
+                    private static readonly IntPtr NativeFieldInfoPtr_Position;
+                    private static readonly IntPtr NativeFieldInfoPtr_Slot11;
+                    private static readonly IntPtr NativeFieldInfoPtr_Slot8;
+                    private static readonly IntPtr NativeFieldInfoPtr_Version;
                     /// <summary>
                     /// Wraps an existing native object; the pointer must refer to an instance of
                     /// this closed generic class.
@@ -61,6 +77,8 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapEnumerator<T>>.NativeClassPtr, 100668219);
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapEnumerator<T>>.NativeClassPtr, 100668220);
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapEnumerator<T>>.NativeClassPtr, 100668221);
+                        NativeFieldInfoPtr_CurrentIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator<T>>.NativeClassPtr, "CurrentIndex");
+                        NativeFieldInfoPtr_OwnerEntry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator<T>>.NativeClassPtr, "OwnerEntry");
                     }
 
                     [CallerCount(13282)]

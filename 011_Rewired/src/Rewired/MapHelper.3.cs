@@ -17,6 +17,18 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class MapRecord : Il2CppSystem.Object
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_CurrentMap;
+				private static readonly IntPtr NativeFieldInfoPtr_Helper;
+				private static readonly IntPtr NativeFieldInfoPtr_InitialThreadId;
+				private static readonly IntPtr NativeFieldInfoPtr_Length;
+				private static readonly IntPtr NativeFieldInfoPtr_MapControllerType;
+				private static readonly IntPtr NativeFieldInfoPtr_Next;
+				private static readonly IntPtr NativeFieldInfoPtr_Owner;
+				private static readonly IntPtr NativeFieldInfoPtr_RequestedControllerType;
+				private static readonly IntPtr NativeFieldInfoPtr_Revision;
+				private static readonly IntPtr NativeFieldInfoPtr_Seed;
+				private static readonly IntPtr NativeFieldInfoPtr_State;
+				private static readonly IntPtr NativeFieldInfoPtr_Weight;
 				[CallerCount(13282)]
 				[CachedScanResults(RefRangeStart = 1386, RefRangeEnd = 14668, XrefRangeStart = 1386, XrefRangeEnd = 14668, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				public unsafe void System_IDisposable_Dispose()

@@ -14,6 +14,62 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 {
     public partial class Options : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_allowAxesField;
+        private static readonly IntPtr NativeFieldInfoPtr_allowButtonsField;
+        private static readonly IntPtr NativeFieldInfoPtr_allowButtonsOnFullAxisAssignmentField;
+        private static readonly IntPtr NativeFieldInfoPtr_allowKeyboardKeysWithModifiersField;
+        private static readonly IntPtr NativeFieldInfoPtr_allowKeyboardModifierKeyAsPrimaryField;
+        private static readonly IntPtr NativeFieldInfoPtr_checkForConflictsField;
+        private static readonly IntPtr NativeFieldInfoPtr_checkForConflictsWithAllPlayersField;
+        private static readonly IntPtr NativeFieldInfoPtr_checkForConflictsWithPlayerIdsField;
+        private static readonly IntPtr NativeFieldInfoPtr_checkForConflictsWithSelfField;
+        private static readonly IntPtr NativeFieldInfoPtr_checkForConflictsWithSystemPlayerField;
+        private static readonly IntPtr NativeFieldInfoPtr_defaultActionWhenConflictFoundField;
+        private static readonly IntPtr NativeFieldInfoPtr_holdDurationToMapKeyboardModifierKeyAsPrimaryField;
+        private static readonly IntPtr NativeFieldInfoPtr_ignoreMouseXAxisField;
+        private static readonly IntPtr NativeFieldInfoPtr_ignoreMouseYAxisField;
+        private static readonly IntPtr NativeFieldInfoPtr_isElementAllowedCallbackField;
+        private static readonly IntPtr NativeFieldInfoPtr_stateField;
+        private static readonly IntPtr NativeFieldInfoPtr_timeoutField;
+        private static readonly IntPtr NativeMethodInfoPtr_BuildString_Internal_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Clone_Public_Options_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Copy_Public_Static_Void_Options_Options_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Initialize_Internal_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_Options_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_allowAxes_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_allowButtonsOnFullAxisAssignment_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_allowButtons_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_allowKeyboardKeysWithModifiers_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_allowKeyboardModifierKeyAsPrimary_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflictsWithAllPlayers_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflictsWithPlayerIds_Public_get_Il2CppStructArray_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflictsWithSelf_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflictsWithSystemPlayer_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflicts_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_defaultActionWhenConflictFound_Public_get_ConflictResponse_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_holdDurationToMapKeyboardModifierKeyAsPrimary_Public_get_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ignoreMouseXAxis_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ignoreMouseYAxis_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_isElementAllowedCallback_Public_get_Predicate_1_ControllerPollingInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_timeout_Public_get_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_allowAxes_Public_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_allowButtonsOnFullAxisAssignment_Public_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_allowButtons_Public_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_allowKeyboardKeysWithModifiers_Public_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_allowKeyboardModifierKeyAsPrimary_Public_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflictsWithAllPlayers_Public_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflictsWithPlayerIds_Public_set_Void_Il2CppStructArray_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflictsWithSelf_Public_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflictsWithSystemPlayer_Public_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflicts_Public_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_defaultActionWhenConflictFound_Public_set_Void_ConflictResponse_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_holdDurationToMapKeyboardModifierKeyAsPrimary_Public_set_Void_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_ignoreMouseXAxis_Public_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_ignoreMouseYAxis_Public_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_isElementAllowedCallback_Public_set_Void_Predicate_1_ControllerPollingInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_timeout_Public_set_Void_Single_0;
         static Options()
         {
             // Resolves the native class as a type nested in InputMapper, so InputMapper's class

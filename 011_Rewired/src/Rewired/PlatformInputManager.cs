@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Rewired
 {
-	public abstract partial class PlatformInputManager : Il2CppSystem.Object
+	public partial class PlatformInputManager : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_get_deviceCount_0;
 		private static readonly IntPtr NativeMethodInfoPtr_get_primaryInputManager_0;

@@ -223,6 +223,7 @@ namespace Rewired
                 }
                 public partial class ControllerEntry : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_SPuBmGixsNGBOZoFPecxhqoNaeLOA_Public_Void_0;
                     private static readonly IntPtr NativeFieldInfoPtr_BoundController;
 
                     private static readonly IntPtr NativeFieldInfoPtr_Map;
@@ -315,6 +316,7 @@ namespace Rewired
                         Player.ControllerHelper.ControllerCollection<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_lastActiveTime_Private_Virtual_Final_New_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667721);
                         Player.ControllerHelper.ControllerCollection<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr__ctor_Public_Void_ControllerMapHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667722);
                         Player.ControllerHelper.ControllerCollection<TController, TControllerMap>.ControllerEntry.NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>.ControllerEntry>.NativeClassPtr, 100667723);
+                        NativeMethodInfoPtr_SPuBmGixsNGBOZoFPecxhqoNaeLOA_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TControllerMap>.ControllerEntry>.NativeClassPtr, false, "SPuBmGixsNGBOZoFPecxhqoNaeLOA", "Void");
                     }
                 }
             }

@@ -23,7 +23,7 @@ namespace Rewired
         			{
         				get
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_ntzdOKBfVPZSLIstfBsAMiojXKrP;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot04;
         					// The cast to int must match the field's native width of 4 bytes, or
         					// the access would read or overwrite the neighbouring field.
         					// Il2CppObjectBaseToPtrNotNull throws rather than giving a zero
@@ -35,7 +35,7 @@ namespace Rewired
         				// needs no GC write barrier.
         				set
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_ntzdOKBfVPZSLIstfBsAMiojXKrP;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot04;
         					*(int*)(((IntPtr)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer)) = value;
         				}
         			}
@@ -44,7 +44,7 @@ namespace Rewired
         			{
         				get
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_MIhPuuDolgZtELvqSUPFCPsptgzx;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot05;
         					IntPtr __ptr = *(IntPtr*)(((IntPtr)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer));
         					// A zero native pointer becomes null, and any other value is wrapped
         					// through the object pool. Callers must check for null before use.
@@ -52,7 +52,7 @@ namespace Rewired
         				}
         				set
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_MIhPuuDolgZtELvqSUPFCPsptgzx;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot05;
         					var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         					// Reference fields are stored through the GC write barrier so the
         					// collector records the new reference, which a raw pointer store would
@@ -66,7 +66,7 @@ namespace Rewired
         			{
         				get
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_HrMFgkThjEfHSEzolIFOMfdeXLHVA;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot06;
         					// This read assumes Rewired.ControllerType has the same underlying
         					// size as the native enum field, since a mismatch would reach into
         					// adjacent bytes.
@@ -74,7 +74,7 @@ namespace Rewired
         				}
         				set
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_HrMFgkThjEfHSEzolIFOMfdeXLHVA;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot06;
         					*(Rewired.ControllerType*)(((IntPtr)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer)) = value;
         				}
         			}
@@ -83,12 +83,12 @@ namespace Rewired
         			{
         				get
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_qycsDqmZLglFdqajTKzUdgRukCEE;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot07;
         					return *((Rewired.ControllerType*)(((IntPtr)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer)));
         				}
         				set
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_qycsDqmZLglFdqajTKzUdgRukCEE;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot07;
         					*(Rewired.ControllerType*)(((IntPtr)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer)) = value;
         				}
         			}
@@ -97,12 +97,12 @@ namespace Rewired
         			{
         				get
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_IvkilSNEsCPrmpYYHBvYssoLpvBX;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot08;
         					return *(int*)(((IntPtr)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer));
         				}
         				set
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_IvkilSNEsCPrmpYYHBvYssoLpvBX;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot08;
         					*(int*)(((IntPtr)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer)) = value;
         				}
         			}
@@ -111,12 +111,12 @@ namespace Rewired
         			{
         				get
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_FxZJVoWlSVFdAJKrfGkNPclNdnuK;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot09;
         					return *(int*)(((IntPtr)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer));
         				}
         				set
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_FxZJVoWlSVFdAJKrfGkNPclNdnuK;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot09;
         					*(int*)(((IntPtr)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer)) = value;
         				}
         			}
@@ -125,14 +125,14 @@ namespace Rewired
         			{
         				get
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_RozKwNCHcLuCBLlsDDPPfpFEVLQBA;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot10;
         					// A native bool occupies one byte, so the read takes exactly that
         					// byte.
         					return *(bool*)(((IntPtr)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer));
         				}
         				set
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_RozKwNCHcLuCBLlsDDPPfpFEVLQBA;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot10;
         					*(bool*)(((IntPtr)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer)) = value;
         				}
         			}
@@ -141,12 +141,12 @@ namespace Rewired
         			{
         				get
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_kLVMkQHCsUtwWxWbbbbOBwwluUZW;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot11;
         					return *(bool*)(((IntPtr)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer));
         				}
         				set
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_kLVMkQHCsUtwWxWbbbbOBwwluUZW;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot11;
         					*(bool*)(((IntPtr)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer)) = value;
         				}
         			}
@@ -155,7 +155,7 @@ namespace Rewired
         			{
         				get
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_ZEeGBgblaMhSSSJjpeMZNmrdkOJM;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot12;
         					IntPtr __ptr = *(IntPtr*)(((IntPtr)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer));
         					// The same null rule as Owner applies here: an unset list comes back
         					// as null, not as an empty list.
@@ -163,7 +163,7 @@ namespace Rewired
         				}
         				set
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_ZEeGBgblaMhSSSJjpeMZNmrdkOJM;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot12;
         					var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__thisPtr, (IntPtr)((byte*)__thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer)),Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         				}
@@ -177,12 +177,12 @@ namespace Rewired
         			{
         				get
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_BdcFzvaUpDEsLQvdYgezeNAsenLSA;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot13;
         					return *(int*)(((IntPtr)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer));
         				}
         				set
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_BdcFzvaUpDEsLQvdYgezeNAsenLSA;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot13;
         					*(int*)(((IntPtr)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer)) = value;
         				}
         			}
@@ -195,13 +195,13 @@ namespace Rewired
         			{
         				get
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_ZPvaknIwOTexzUctbJFONBZvOObL;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot14;
         					IntPtr __ptr = *(IntPtr*)(((IntPtr)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer));
         					return __ptr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap>>(__ptr);
         				}
         				set
         				{
-        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_ZPvaknIwOTexzUctbJFONBZvOObL;
+        					var __pointer = Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6.NativeFieldInfoPtr_Slot14;
         					var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         					Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__thisPtr, (IntPtr)((byte*)__thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__pointer)),Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         				}

@@ -98,13 +98,13 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					// The list is the live native list, so changes made through it are seen by the
 					// native runtime.
-					nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JELTWbmXfpswIRxFcbASGTQqPVsE));
+					nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeEntriesFieldPtr));
 					return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<MapEntry>>(num);
 				}
 				set
 				{
 					nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JELTWbmXfpswIRxFcbASGTQqPVsE)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeEntriesFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 				}
 			}
 

@@ -17,6 +17,11 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object
 			{
+				private static readonly IntPtr eighthFieldPtr;
+				private static readonly IntPtr fifthFieldPtr;
+				private static readonly IntPtr seventhFieldPtr;
+				private static readonly IntPtr sixthFieldPtr;
+				private static readonly IntPtr thirdFieldPtr;
 				private static readonly nint firstFieldPtr;
 
 				private static readonly nint secondFieldPtr;
@@ -82,6 +87,11 @@ public sealed partial class Player : Il2CppSystem.Object
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, 100668382);
 					NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, 100668383);
 					NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, 100668384);
+					eighthFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "Enumerator");
+					fifthFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "Joysticks");
+					seventhFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "RetryCount");
+					sixthFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "Timeout");
+					thirdFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "PollCount");
 				}
 
 				[CallerCount(0)]

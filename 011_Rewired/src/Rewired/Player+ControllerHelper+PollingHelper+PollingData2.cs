@@ -24,11 +24,11 @@ public sealed partial class Player : Il2CppSystem.Object
 						// The value is read in place from the native object at the field's runtime
 						// offset, so each get sees the current native state and nothing is cached
 						// on the managed side.
-						return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YueANXBIJtiGScYkDUdViyLYVLLG)));
+						return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)));
 					}
 					set
 					{
-						*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YueANXBIJtiGScYkDUdViyLYVLLG))) = value;
+						*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index))) = value;
 					}
 				}
 
@@ -38,7 +38,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						// The struct is boxed from the field's address, so the wrapper holds a
 						// copy; changes to it do not reach this object's field.
-						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pOFeHKAiBqBszSPHHyFHZIweqdMF))));
+						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfo))));
 					}
 				}
 
@@ -46,11 +46,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iJwtWXTHJWFhxsfSLFRtSWFXDHIz)));
+						return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)));
 					}
 					set
 					{
-						*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iJwtWXTHJWFhxsfSLFRtSWFXDHIz))) = value;
+						*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags))) = value;
 					}
 				}
 
@@ -58,7 +58,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gjCaksNJwawBNEpgxIMcknlXvMAh));
+						nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 						// A zero native pointer maps to null; any other pointer goes through the
 						// object pool for its managed wrapper.
 						return (num == 0) ? null : Il2CppObjectPool.Get<Player.ControllerHelper.PollingHelper>(num);
@@ -69,7 +69,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// Reference fields are written through the GC write barrier so the native
 						// collector sees the new reference; a plain pointer store could let it be
 						// collected while still referenced.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gjCaksNJwawBNEpgxIMcknlXvMAh)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -77,7 +77,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EgqwxzpBZZJBYdWnlbhTQFeOBJcv));
+						nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickList));
 						// A zero native pointer returns null rather than a wrapper around address
 						// zero.
 						return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Joystick>>(num);
@@ -86,7 +86,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// A null value stores a zero pointer, which clears the field.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EgqwxzpBZZJBYdWnlbhTQFeOBJcv)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickList)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -94,11 +94,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DaSGlJJZxmveIPiHxQfCevrjhhWeb)));
+						return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SampleIndex)));
 					}
 					set
 					{
-						*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DaSGlJJZxmveIPiHxQfCevrjhhWeb))) = value;
+						*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SampleIndex))) = value;
 					}
 				}
 
@@ -106,11 +106,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abuWJAmZsUpJZoHkyWXDJQtAAUyQ)));
+						return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StepCount)));
 					}
 					set
 					{
-						*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abuWJAmZsUpJZoHkyWXDJQtAAUyQ))) = value;
+						*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StepCount))) = value;
 					}
 				}
 
@@ -118,7 +118,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JIYuTHkNMUfSATGXFLXyAyebBOae));
+						nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoEnumerator));
 						// As with the other reference fields, a zero pointer yields null.
 						return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(num);
 					}
@@ -127,7 +127,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// Goes through the write barrier like the other reference setters, for the
 						// same reason.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JIYuTHkNMUfSATGXFLXyAyebBOae)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

@@ -18,6 +18,26 @@ namespace Rewired
                 public sealed unsafe partial class ConflictInfoEnumerator5<TMap> : Il2CppSystem.Object
                     where TMap : global::Rewired.ControllerMap
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_AUtSZTywAqtOhKSfUWFDhagLepfr;
+                    private static readonly IntPtr NativeFieldInfoPtr_DJEfDEjHmMAyPfiTBueVEwYSsGft;
+                    private static readonly IntPtr NativeFieldInfoPtr_FxbaEAJNNAtaoVmiCOgpMpEGoMpS;
+                    private static readonly IntPtr NativeFieldInfoPtr_GbcdKmcMsOdBPCPqbBkbreWtYGEFA;
+                    private static readonly IntPtr NativeFieldInfoPtr_LXGRdrUGDufdWgIPJzRfqkWhNTLB;
+                    private static readonly IntPtr NativeFieldInfoPtr_LZreinSbFRJXRxoHVxfRowyqDNcH;
+                    private static readonly IntPtr NativeFieldInfoPtr_SjBFSROVHajmXtQonasHjcOcCiCI;
+                    private static readonly IntPtr NativeFieldInfoPtr_Slot08;
+                    private static readonly IntPtr NativeFieldInfoPtr_Slot13;
+                    private static readonly IntPtr NativeFieldInfoPtr_Slot17;
+                    private static readonly IntPtr NativeFieldInfoPtr_TEndeYqcWTWWbPrvzNfSkGpgOFhv;
+                    private static readonly IntPtr NativeFieldInfoPtr_ZcuXpbyQegAoxBqxzgsuzjuIuAax;
+                    private static readonly IntPtr NativeFieldInfoPtr_bmFXDyYWrGsuCAIIhzGilRiJpGWD;
+                    private static readonly IntPtr NativeFieldInfoPtr_dtkDZhEzeMRhYtAnoTPehgvjFBWl;
+                    private static readonly IntPtr NativeFieldInfoPtr_dxERogASSXMoMIeNZqVzfZYguAdU;
+                    private static readonly IntPtr NativeFieldInfoPtr_ieMECXGCvpQqiQzbLnfdNoUmVzHI;
+                    private static readonly IntPtr NativeFieldInfoPtr_uDUSDOIrHKnAwbaOquaXrMBOdqZCA;
+                    private static readonly IntPtr NativeFieldInfoPtr_uMebQwwAVeDHofNiuwFZCVMzvsfx;
+                    private static readonly IntPtr NativeFieldInfoPtr_zBXIrMvSIODEEqYslBMNeRcVQaet;
+                    private static readonly IntPtr NativeMethodInfoPtr_oIKEievqLHuzihbXabhMaGtpXVEdA_Private_Void_0;
                     static unsafe ConflictInfoEnumerator5() {
                         // Binds this managed generic to the native nested class by name, then
                         // closes it over the native type of TMap. Every field and method lookup

@@ -13,6 +13,28 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
         {
             public sealed unsafe partial class ConflictInfoEnumerator2<_> : Il2CppSystem.Object where _ : ControllerMap
             {
+                private static readonly IntPtr FieldInfoPointer01;
+                private static readonly IntPtr FieldInfoPointer02;
+                private static readonly IntPtr FieldInfoPointer03;
+                private static readonly IntPtr FieldInfoPointer04;
+                private static readonly IntPtr FieldInfoPointer05;
+                private static readonly IntPtr FieldInfoPointer06;
+                private static readonly IntPtr FieldInfoPointer07;
+                private static readonly IntPtr FieldInfoPointer08;
+                private static readonly IntPtr FieldInfoPointer09;
+                private static readonly IntPtr FieldInfoPointer10;
+                private static readonly IntPtr FieldInfoPointer11;
+                private static readonly IntPtr FieldInfoPointer12;
+                private static readonly IntPtr FieldInfoPointer13;
+                private static readonly IntPtr FieldInfoPointer14;
+                private static readonly IntPtr FieldInfoPointer15;
+                private static readonly IntPtr FieldInfoPointer16;
+                private static readonly IntPtr FieldInfoPointer17;
+                private static readonly IntPtr FieldInfoPointer18;
+                private static readonly IntPtr FieldInfoPointer19;
+                private static readonly IntPtr FieldInfoPointer20;
+                private static readonly IntPtr FieldInfoPointer21;
+                private static readonly IntPtr NativeMethodInfoPtr_ResetState_Private_Void_0;
                 static ConflictInfoEnumerator2()
                 {
                     // Binds this wrapper to the native nested generic type closed over _, so each

@@ -31,6 +31,19 @@ namespace Rewired
             {
                 public sealed unsafe partial class ConflictInfoEnumerator4 : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_CmRwpOYeeEGGAPdHLHRtjaHbiKpr;
+                    private static readonly IntPtr NativeFieldInfoPtr_FNDIzKTpvUIjEfxqgCpXeHjZalEFA;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsvwreAchXiroELQAHFylIMbIJHZ;
+                    private static readonly IntPtr NativeFieldInfoPtr_bHEaYUxwcPtmrMLrmqRgbBMxZtKe;
+                    private static readonly IntPtr NativeFieldInfoPtr_bYUGEJaPzSFssirMxdzDEIRRzdmaA;
+                    private static readonly IntPtr NativeFieldInfoPtr_cGzftDILrCHdwaCkIxieoiTVrEzdA;
+                    private static readonly IntPtr NativeFieldInfoPtr_ipqsTnSJWXdqlPUVOxewsSxgAVug;
+                    private static readonly IntPtr NativeFieldInfoPtr_krLFBcpEDYAVTlsPkBxFWWAUmeij;
+                    private static readonly IntPtr NativeFieldInfoPtr_lJZSuSNUhkhkWLoNneXRSjKtygFn;
+                    private static readonly IntPtr NativeFieldInfoPtr_pQTnHxaoGJYjFBFTuyYwvtyPhdPW;
+                    private static readonly IntPtr NativeFieldInfoPtr_wPZxIFBTWUOcDQxGVGKloGmrdeKgA;
+                    private static readonly IntPtr NativeFieldInfoPtr_xPazgEXMpcqHIwXPfvwEoPiYHxfp;
+                    private static readonly IntPtr NativeMethodInfoPtr_DZWUPxvPWbQygSCsuzWghpIqAGEr_Private_Void_0;
                     static ConflictInfoEnumerator4()
                     {
                         // The class pointer must be resolved before anything else, since every
@@ -101,7 +114,7 @@ namespace Rewired
                     {
                         var _thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ___方法参数指针 = default;
-                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DZWUPxvPWbQygSCsuzWghpIqAGEr_Private_Void_0, _thisPointer, null, ref ___方法参数指针);
+                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DZWUPxvPWbQygSCsuzWghpIqAGEr_Private_Void_0, _thisPointer, null, out ___方法参数指针);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___方法参数指针);
                     }
 

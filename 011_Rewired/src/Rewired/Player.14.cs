@@ -16,6 +16,31 @@ namespace Rewired
         {
             public unsafe sealed partial class ControllerCollection<TController, TControllerMap> : Il2CppSystem.Object where TController: Controller where TControllerMap: ControllerMap
             {
+                private static readonly IntPtr NativeFieldInfoPtr_VorJuWhbZTZLndZChKtFxBbtaXQO;
+                private static readonly IntPtr NativeFieldInfoPtr_YBmdzWCqhrWglrSBRsmarjgsHQXlA;
+                private static readonly IntPtr NativeFieldInfoPtr_oEcruhDbCofPfIWmAQENgwCZcgHS;
+                private static readonly IntPtr NativeFieldInfoPtr_qhNCoehKgWpkEdznYqzjIFCCBekfA;
+                private static readonly IntPtr NativeMethodInfoPtr_EvnyFcOdxBeTzvbaxVQKIbaqHgws_Public_get_EHnhffGfifZDKhlGFjWrvIhLpZUs_____Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GOMjypCPcSsJCsIjGwWUUGWnutoE_Public_Virtual_Final_New_Void_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_HGpfToBnPuYrrstbosAAfEwBazBR_Public_Boolean___0;
+                private static readonly IntPtr NativeMethodInfoPtr_JlSvDjPViCmcAlkExAMGZHHDhQkb_Public_Virtual_Final_New_Int32_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_LFlUEzKDTIeiDfXTRFtQMKGWGRkk_Public_EHnhffGfifZDKhlGFjWrvIhLpZUs_____Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_OntDUjUAVvBxvBqtQwNmtIFcLSkE_Public___Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_ENhDRWAdEeuXOilsQrVyBkpbklLs_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_ENhDRWAdEeuXOilsQrVyBkpbklLs_Controller_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_ENhDRWAdEeuXOilsQrVyBkpbklLs_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_get_Item_Private_Virtual_Final_New_get_ENhDRWAdEeuXOilsQrVyBkpbklLs_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_bKqOQfDbPlAxUFaymrnhKbsWNPPPA_Public_Virtual_Final_New_Void_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_fmWNhrWMsSgfVInLFBlOXJUKGDGjb_Public_Virtual_Final_New_Boolean_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_gOLRfGtKihoUwqVmDpsFjMqHluZF_Public_Void___0;
+                private static readonly IntPtr NativeMethodInfoPtr_hLljZdWjRkaXwvtZqntfXolFedxn_Public_Virtual_Final_New_get_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_htdehijBtSRnqmhlrHhqZlxEopQtA_Public_EHnhffGfifZDKhlGFjWrvIhLpZUs_______0;
+                private static readonly IntPtr NativeMethodInfoPtr_inoeAccSEbAthRuwaYhSPXpzfRqP_Public_Virtual_Final_New_Int32_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_lnTDWcAVlEapmcccRgtpUeHiedwDA_Public_Void_EHnhffGfifZDKhlGFjWrvIhLpZUs_____0;
+                private static readonly IntPtr NativeMethodInfoPtr_skkBGNlVkyQxttufJJgzWCtdjpmW_Public_get_IList_1___0;
+                private static readonly IntPtr NativeMethodInfoPtr_vKQZsVdUeMwtiYfsyAvGcDZwQcW_Public_Virtual_Final_New_get_ControllerType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_xmEzTRMveHpSTDSSBUumITxlUPCQ_Public_Int32___0;
+                private static readonly IntPtr NativeMethodInfoPtr_xtHQFNpRIxMaXAmnNjHdCaQFFYSZA_Public_Virtual_Final_New_Void_0;
                 static ControllerCollection()
                 {
                     // Resolves the native class for this exact pair of type arguments by looking

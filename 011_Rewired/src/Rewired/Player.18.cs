@@ -16,6 +16,22 @@ namespace Rewired
             {
 				public sealed partial class ActionElementMapEnumerator6 : Il2CppSystem.Object
 				{
+					private static readonly IntPtr NativeFieldInfoPtr_Current;
+					private static readonly IntPtr NativeFieldInfoPtr_Limit;
+					private static readonly IntPtr NativeFieldInfoPtr_Position;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot04;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot05;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot06;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot07;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot08;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot09;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot10;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot11;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot12;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot13;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot14;
+					private static readonly IntPtr NativeFieldInfoPtr_StateId;
+					private static readonly IntPtr NativeMethodInfoPtr_ReleaseCurrent_Private_Void_0;
 					static ActionElementMapEnumerator6()
 					{
 						// The nested type is looked up by its native name under MapHelper's class

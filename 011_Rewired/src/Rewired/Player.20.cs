@@ -11,6 +11,22 @@ namespace Rewired
 			{
 				public sealed partial class ActionElementMapEnumerator : Il2CppSystem.Object
 				{
+					private static readonly IntPtr NativeFieldInfoPtr_CurrentMap;
+					private static readonly IntPtr NativeFieldInfoPtr_ExtraE;
+					private static readonly IntPtr NativeFieldInfoPtr_Field10;
+					private static readonly IntPtr NativeFieldInfoPtr_Field11;
+					private static readonly IntPtr NativeFieldInfoPtr_Field12;
+					private static readonly IntPtr NativeFieldInfoPtr_Field13;
+					private static readonly IntPtr NativeFieldInfoPtr_Field14;
+					private static readonly IntPtr NativeFieldInfoPtr_Field4;
+					private static readonly IntPtr NativeFieldInfoPtr_Field5;
+					private static readonly IntPtr NativeFieldInfoPtr_Field6;
+					private static readonly IntPtr NativeFieldInfoPtr_Field7;
+					private static readonly IntPtr NativeFieldInfoPtr_Field9;
+					private static readonly IntPtr NativeFieldInfoPtr_InitialThreadId;
+					private static readonly IntPtr NativeFieldInfoPtr_Position;
+					private static readonly IntPtr NativeFieldInfoPtr_State;
+					private static readonly IntPtr NativeMethodInfoPtr_ClearState_Private_Void_0;
 
 					static ActionElementMapEnumerator()
 					{

@@ -1,3 +1,4 @@
+using IntPtr = System.IntPtr;
 namespace Rewired {
   public sealed partial class Player : Il2CppSystem.Object {
     public sealed partial class ControllerHelper : Il2CppSystem.Object {
@@ -23,7 +24,7 @@ namespace Rewired {
           nint d3 = d2;
           // A zero pointer becomes null instead of a wrapper around address zero. The object pool
           // hands back a managed wrapper for the native collection.
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Same call pattern as the method above, against a different native method handle; a
@@ -38,7 +39,7 @@ namespace Rewired {
           var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_acPkvYgVOvZRqkPSuZzycAPrBQbI_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Same call pattern; a native null result comes back as null.
@@ -52,7 +53,7 @@ namespace Rewired {
           var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vJXXBALHfqxSZKClfMBxviQVqVGx_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Same call pattern; a native null result comes back as null.
@@ -66,7 +67,7 @@ namespace Rewired {
           var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GTjcyjwYFtLEXBPYEcAWlstLFtzFA_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Same call pattern; a native null result comes back as null.
@@ -80,7 +81,7 @@ namespace Rewired {
           var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VydVJwfLodHPjiaaFvteNujrWyTD_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Returns a single record rather than a collection. The native result is wrapped without a
@@ -161,7 +162,7 @@ namespace Rewired {
           var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cBpkKFRIdReXIHJlOWoLPSDJLYyU_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Collection pattern; a native null result comes back as null.
@@ -175,7 +176,7 @@ namespace Rewired {
           var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iwQCFcdyfovqqsPiDUfGLVXOvRCTA_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Collection pattern; a native null result comes back as null.
@@ -189,7 +190,7 @@ namespace Rewired {
           var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZlmdiFJplIPCfotsZAJKpNAxDGwAA_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Collection pattern; a native null result comes back as null.
@@ -203,7 +204,7 @@ namespace Rewired {
           var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_maKhcQCjvSRQjhkPnoMGzAtjBgsEb_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Collection pattern; a native null result comes back as null.
@@ -217,7 +218,7 @@ namespace Rewired {
           var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sbppJYEJtqYtDQuOvMDkpSvlZxod_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Wraps an existing native object by its pointer. The object pool calls this when it needs

@@ -13,6 +13,15 @@ namespace Rewired {
 
             public sealed partial class PollingHelper : CodeHelper {
                 public sealed partial class EnumeratorHolder : Il2CppSystem.Object {
+                    private static readonly IntPtr NativeFieldInfoPtr_ControllerIndex;
+                    private static readonly IntPtr NativeFieldInfoPtr_Controllers4;
+                    private static readonly IntPtr NativeFieldInfoPtr_Enumerator;
+                    private static readonly IntPtr NativeFieldInfoPtr_Owner;
+                    private static readonly IntPtr NativeFieldInfoPtr_Phase;
+                    private static readonly IntPtr NativeFieldInfoPtr_PollCounter;
+                    private static readonly IntPtr NativeFieldInfoPtr_PollInterval;
+                    private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
+                    private static readonly IntPtr NativeMethodInfoPtr_Finish_Private_Void_0;
                     /// <summary>
                     /// Resolves the native class, fields and methods once, before any member of
                     /// this wrapper can run. Every accessor below depends on these pointers. The
@@ -139,7 +148,7 @@ namespace Rewired {
                             IL2CPP.il2cpp_runtime_invoke(
                                 EnumeratorHolder
                                     .NativeMethodInfoPtr_Finish_Private_Void_0,
-                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
 

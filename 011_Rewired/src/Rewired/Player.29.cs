@@ -1,3 +1,4 @@
+using IntPtr = System.IntPtr;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -28,12 +29,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						// Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native
 						// object, so the pointer arithmetic never starts from zero.
-						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tpiCYofYNyWdMnnBtfYldciisceuA);
+						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State);
 						return *(int*)fieldAddress;
 					}
 					set
 					{
-						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tpiCYofYNyWdMnnBtfYldciisceuA)) = value;
+						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
 					}
 				}
 
@@ -45,7 +46,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BzNdtbmbbafMJLQtryHbqpwCrneq);
+						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfoValue);
 						// The struct is boxed from its address in the field into a new native
 						// object before wrapping, so the wrapper holds a separate boxed object
 						// rather than the field itself.
@@ -57,12 +58,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AXVGoIehEddKIASbRLuEbkyIcbYTA);
+						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItemIndex);
 						return *(int*)fieldAddress;
 					}
 					set
 					{
-						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AXVGoIehEddKIASbRLuEbkyIcbYTA)) = value;
+						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItemIndex)) = value;
 					}
 				}
 
@@ -74,7 +75,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iUCjkSndcWhIDdeoaGjKpwHbAMzLA);
+						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
 						nint objectPtr = *(nint*)fieldAddress;
 						if (objectPtr == 0)
 						{
@@ -90,7 +91,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// Reference stores go through the GC write barrier so the collector sees
 						// the new reference. A plain pointer write would skip that. A null value
 						// stores zero.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iUCjkSndcWhIDdeoaGjKpwHbAMzLA), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -102,7 +103,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cgXkJqCLSlGwShNjyDsHxlKkitEMA);
+						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks);
 						nint objectPtr = *(nint*)fieldAddress;
 						if (objectPtr == 0)
 						{
@@ -113,7 +114,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cgXkJqCLSlGwShNjyDsHxlKkitEMA), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -121,12 +122,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZFMdBGRfJqOxOaPZbdShUgMGgqiF);
+						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollCount);
 						return *(int*)fieldAddress;
 					}
 					set
 					{
-						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZFMdBGRfJqOxOaPZbdShUgMGgqiF)) = value;
+						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollCount)) = value;
 					}
 				}
 
@@ -134,12 +135,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EwleIARQBCFNsDePfkulfBbGNfKq);
+						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
 						return *(int*)fieldAddress;
 					}
 					set
 					{
-						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EwleIARQBCFNsDePfkulfBbGNfKq)) = value;
+						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)) = value;
 					}
 				}
 
@@ -150,7 +151,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rOAwnXeRIvWTiuCcEbimQHPnYatm);
+						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingEnumerator);
 						nint objectPtr = *(nint*)fieldAddress;
 						if (objectPtr == 0)
 						{
@@ -161,7 +162,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rOAwnXeRIvWTiuCcEbimQHPnYatm), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingEnumerator), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -264,6 +265,8 @@ public sealed partial class Player : Il2CppSystem.Object
 
 			public sealed partial class PollingInfoIterator : Object
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_PollTimeout;
+				private static readonly IntPtr NativeFieldInfoPtr_PollTotal;
 				/// <summary>
 				/// Each of these handles is filled once by the static constructor and is read-only
 				/// afterwards.
@@ -334,6 +337,8 @@ public sealed partial class Player : Il2CppSystem.Object
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, 100668400);
 					NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, 100668401);
 					NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, 100668402);
+					NativeFieldInfoPtr_PollTotal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "PollTotal");
+					NativeFieldInfoPtr_PollTimeout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, "PollTimeout");
 				}
 			}
 		}

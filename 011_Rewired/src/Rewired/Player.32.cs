@@ -58,7 +58,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoCollection.NativeFieldInfoPtr_cTdFiEbZnCLkqlwdmrRrrgZlqOdoA));
+                            IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoCollection.NativeCurrentInfoFieldPtr));
                             // The field holds a value type inline, so its bytes are boxed into a
                             // new managed-visible object. The result is a copy taken at call time;
                             // later native writes to the field do not show through it, and changes
@@ -74,12 +74,12 @@ namespace Rewired
                             // Count and EndIndex are independent raw fields; setting one never
                             // adjusts the other or Index, so a caller changing one must keep them
                             // consistent itself.
-                            IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoCollection.NativeFieldInfoPtr_kIzxrPpndPTwyGnkTSogLbBqToY));
+                            IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoCollection.NativeCountFieldPtr));
                             return *(int*)(void*)value;
                         }
                         set
                         {
-                            IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoCollection.NativeFieldInfoPtr_kIzxrPpndPTwyGnkTSogLbBqToY));
+                            IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoCollection.NativeCountFieldPtr));
                             *(int*)(void*)value2 = value;
                         }
                     }
@@ -88,12 +88,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoCollection.NativeFieldInfoPtr_HOiXpxfmCaIwQouwFZGwUzmAnUpv));
+                            IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoCollection.NativeEndIndexFieldPtr));
                             return *(int*)(void*)value;
                         }
                         set
                         {
-                            IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoCollection.NativeFieldInfoPtr_HOiXpxfmCaIwQouwFZGwUzmAnUpv));
+                            IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoCollection.NativeEndIndexFieldPtr));
                             *(int*)(void*)value2 = value;
                         }
                     }
@@ -121,7 +121,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoCollection.NativeFieldInfoPtr_tIAQILisEjXvHnBgdezuPjTgElYJ));
+                            IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoCollection.NativeOwnerFieldPtr));
                             // Reads the stored reference as a raw pointer; zero means no owner and
                             // is returned as null.
                             IntPtr intPtr = *(IntPtr*)(void*)value;
@@ -137,7 +137,7 @@ namespace Rewired
                             // a raw pointer store so the native garbage collector sees the new
                             // reference; a plain write could let the referenced object be
                             // collected while this field still points at it.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoCollection.NativeFieldInfoPtr_tIAQILisEjXvHnBgdezuPjTgElYJ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoCollection.NativeOwnerFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -145,7 +145,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoCollection.NativeFieldInfoPtr_sojuAIvPtvTuiXuoBUlxBfNJfMpp));
+                            IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoCollection.NativeInfoEnumeratorFieldPtr));
                             IntPtr intPtr = *(IntPtr*)(void*)value;
                             return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(intPtr) : null;
                         }
@@ -154,13 +154,19 @@ namespace Rewired
                             IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Same write-barrier rule as Owner: storing the enumerator reference
                             // without the barrier would hide it from the collector.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoCollection.NativeFieldInfoPtr_sojuAIvPtvTuiXuoBUlxBfNJfMpp)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoCollection.NativeInfoEnumeratorFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }
 
                 public sealed partial class PollingInfoEnumerable : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_Capacity;
+                    private static readonly IntPtr NativeFieldInfoPtr_CurrentInfo;
+                    private static readonly IntPtr NativeFieldInfoPtr_Helper;
+                    private static readonly IntPtr NativeFieldInfoPtr_Phase;
+                    private static readonly IntPtr NativeFieldInfoPtr_SampleIndex;
+                    private static readonly IntPtr NativeFieldInfoPtr_Source;
                     private static readonly IntPtr NativeSampleIndexFieldPtr;
                     private static readonly IntPtr NativeCurrentInfoFieldPtr;
                     private static readonly IntPtr NativePhaseFieldPtr;
@@ -209,6 +215,12 @@ namespace Rewired
                         PollingInfoEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, 100668463);
                         PollingInfoEnumerable.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, 100668464);
                         PollingInfoEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, 100668465);
+                        NativeFieldInfoPtr_Phase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "Phase");
+                        NativeFieldInfoPtr_Capacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "Capacity");
+                        NativeFieldInfoPtr_Helper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "Helper");
+                        NativeFieldInfoPtr_Source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "Source");
+                        NativeFieldInfoPtr_SampleIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "SampleIndex");
+                        NativeFieldInfoPtr_CurrentInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "CurrentInfo");
                     }
 
                     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 60823, XrefRangeEnd = 60828, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

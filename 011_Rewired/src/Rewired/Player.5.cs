@@ -14,7 +14,7 @@ namespace Rewired
 				// The field address is this object's native pointer plus the field's offset within
 				// the native object. The offset is looked up again on every access. This reads the
 				// raw reference stored there, not a copy of the string.
-				IntPtr intPtr = *(IntPtr*)((IntPtr)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_xYlzPwIlccAXgPtguATVfMfgUlFfA)))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)((IntPtr)((void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_xYlzPwIlccAXgPtguATVfMfgUlFfA)))));
 				string result;
 				// A native field that was never set holds a zero pointer, and it maps to a null
 				// string rather than an empty one.
@@ -36,7 +36,7 @@ namespace Rewired
 				// Reference fields must be stored through the garbage collector's write barrier. A
 				// plain pointer store would leave the collector unaware of the new reference. Each
 				// set also allocates a fresh native string from the managed value.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)(intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_xYlzPwIlccAXgPtguATVfMfgUlFfA)))), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((nint)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_xYlzPwIlccAXgPtguATVfMfgUlFfA)))), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -45,12 +45,12 @@ namespace Rewired
 			get
 			{
 				// This reads one byte and treats any nonzero value as true, not just 1.
-				return *(sbyte*)((IntPtr)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_pQnUdbErwVnxCjVrLEFmwUiJkTkG)))).ToPointer()) != 0;
+				return *(sbyte*)((IntPtr)((void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_pQnUdbErwVnxCjVrLEFmwUiJkTkG))))) != 0;
 			}
 			// This writes a single byte, so the getter reads it back as 0 or 1.
 			set
 			{
-				*(bool*)((IntPtr)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_pQnUdbErwVnxCjVrLEFmwUiJkTkG)))).ToPointer()) = value;
+				*(bool*)((IntPtr)((void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_pQnUdbErwVnxCjVrLEFmwUiJkTkG))))) = value;
 			}
 		}
 
@@ -60,11 +60,11 @@ namespace Rewired
 			{
 				// Value-type fields such as this int are read and written in place and need no
 				// write barrier.
-				return *(int*)((IntPtr)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_ikAvVOLbEvvGKHAxlQbgqpacBlYu)))).ToPointer());
+				return *(int*)((IntPtr)((void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_ikAvVOLbEvvGKHAxlQbgqpacBlYu)))));
 			}
 			set
 			{
-				*(int*)((IntPtr)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_ikAvVOLbEvvGKHAxlQbgqpacBlYu)))).ToPointer()) = value;
+				*(int*)((IntPtr)((void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_ikAvVOLbEvvGKHAxlQbgqpacBlYu))))) = value;
 			}
 		}
 
@@ -72,7 +72,7 @@ namespace Rewired
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_oLeSQNwGvmvuwbEhiFVXCmqFMgktA)))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)((IntPtr)((void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_oLeSQNwGvmvuwbEhiFVXCmqFMgktA)))));
 				ControllerTemplateSettings result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -91,7 +91,7 @@ namespace Rewired
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Unlike `this`, the value may be null here. In that case a zero pointer is
 				// written, which clears the field, and the getter then returns null.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)(intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_oLeSQNwGvmvuwbEhiFVXCmqFMgktA)))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((nint)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_oLeSQNwGvmvuwbEhiFVXCmqFMgktA)))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -99,11 +99,11 @@ namespace Rewired
 		{
 			get
 			{
-				return *(int*)((IntPtr)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_vaGPuwimyUWrAbQFTyFxlPPTolyW)))).ToPointer());
+				return *(int*)((IntPtr)((void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_vaGPuwimyUWrAbQFTyFxlPPTolyW)))));
 			}
 			set
 			{
-				*(int*)((IntPtr)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_vaGPuwimyUWrAbQFTyFxlPPTolyW)))).ToPointer()) = value;
+				*(int*)((IntPtr)((void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_vaGPuwimyUWrAbQFTyFxlPPTolyW))))) = value;
 			}
 		}
 
@@ -113,7 +113,7 @@ namespace Rewired
 			{
 				// This has the same layout rule as the other reference fields: the object pointer
 				// plus the field offset, with zero meaning no helper.
-				IntPtr intPtr = *(IntPtr*)((IntPtr)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_controllers)))).ToPointer());
+				IntPtr intPtr = *(IntPtr*)((IntPtr)((void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_controllers)))));
 				Player.ControllerHelper result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -130,7 +130,7 @@ namespace Rewired
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store goes through the write barrier because the field holds a managed
 				// reference. Passing null clears it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)(intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_controllers)))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((nint)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_controllers)))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

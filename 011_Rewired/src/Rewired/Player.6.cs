@@ -1,3 +1,4 @@
+using IntPtr = System.IntPtr;
 using Il2CppInterop.Runtime;
 using Il2CppSystem;
 
@@ -7,6 +8,52 @@ public sealed partial class Player : Object
 {
     public sealed partial class ControllerHelper : Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_BExXAtHHYdhOCjOAfuWXwAwfFwoX;
+        private static readonly IntPtr NativeFieldInfoPtr_BJfTKKuGQZMMjUtESIsYqMLLbxuE;
+        private static readonly IntPtr NativeFieldInfoPtr_OAIdPGPVHGsNoejZuRazdapUaqLj;
+        private static readonly IntPtr NativeFieldInfoPtr_SZjpHisszTCGUhtNOlKefAzZFFwg;
+        private static readonly IntPtr NativeFieldInfoPtr_SmUoyukNEdNCucUWvEkCWtHaRvc;
+        private static readonly IntPtr NativeFieldInfoPtr_WhsIpAXozfdiUDLFlWotPrUKdUckA;
+        private static readonly IntPtr NativeFieldInfoPtr_bfuBQjKiIyfWfgiuwhypfscKFCHqc;
+        private static readonly IntPtr NativeFieldInfoPtr_fudmejbiOSZQWmflqwsZqLnpLyuJ;
+        private static readonly IntPtr NativeFieldInfoPtr_nHEMEEAwephMzDEvqEKCyveEBeZgA;
+        private static readonly IntPtr NativeFieldInfoPtr_ojbDtpjDFJWTzvaxbSLyjmkqvOdE;
+        private static readonly IntPtr NativeFieldInfoPtr_rkqjLIajDNcxjVJonrGfWIsBsPFM;
+        private static readonly IntPtr NativeFieldInfoPtr_vvGxuhITLvCmjopMuhGDpckQtOcy;
+        private static readonly IntPtr NativeMethodInfoPtr_BoXeqleNQUIAnGKiWjhQhSgDKNNRA_Internal_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CNYzoMFbbhXucjwqIBJjuoDgbsqK_Internal_CustomController_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CUOdRqxhypmvhSrIhFmvuCLAFYGA_Private_get_HeVmBQwfMkyNoeZbrkXUkNsMGXQ_CustomController_CustomControllerMap_0;
+        private static readonly IntPtr NativeMethodInfoPtr_EVMaWEXuYVoGZbTMphnLhQzkReJe_Private_get_HeVmBQwfMkyNoeZbrkXUkNsMGXQ_Joystick_JoystickMap_0;
+        private static readonly IntPtr NativeMethodInfoPtr_EZWWtixgoAfaqcikjgWKmZKkblMoA_Internal_Void_CustomController_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FGRZUhkOlgPampsShhWwwoqzfrkc_Private_Boolean_HatButtons_Int32_npflPHstQicHkQzYlCDBCCDzdqkEA___0;
+        private static readonly IntPtr NativeMethodInfoPtr_LIaAMbbBJoWigpFkzoMZFdLTtudG_Private_Controller_ControllerType_Func_3_Controller___Boolean___0;
+        private static readonly IntPtr NativeMethodInfoPtr_OrLMonbJweAzdhlSnLDKWMyLIQRiA_Internal_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PSjOJAjxGEaRZQkjfKtONTbsHkOH_Private_Boolean_ControllerWithAxes_Int32_Int32_ActionElementMap_npflPHstQicHkQzYlCDBCCDzdqkEA___Int32_byref_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SGilZsfyjjnJcpcXmAEakHWRYOKW_Internal_Void_CustomController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_STqeEuJLMfyizWDCWPOXcDqAaZgU_Internal_Double_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TROBcaVlukiflfuWuZZERLeYrxVF_Internal_Void_Action_3_Boolean_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_XRyqGkkOUkEItKQStBmiKDsiYxKfA_Internal_Void_Joystick_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_YyguHXCTINBWUjILYWoANjBEttbe_Internal_Void_Int32_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ZnWfAupVxSQgozNygHRymnwlhecU_Private_Void_ControllerType_byref_Controller_byref_Double_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerSourceProvider_ControllerMapLayoutManagerHandle_ControllerMapEnablerHandle_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_qJSjAPxAtNRFHlpGzkNjAxltuhCh_myrANkBoEKanPJxHUBvtlNyNSpss_eaZtgsyUsuptWNIYttiAVlceZOig_0;
+        private static readonly IntPtr NativeMethodInfoPtr_bhKqoGhShnmlYecplHJUBFZoRfCI_Private_Boolean_HatButtons_Int32_npflPHstQicHkQzYlCDBCCDzdqkEA___0;
+        private static readonly IntPtr NativeMethodInfoPtr_ebcTOIKTVWhYvUJswRblvMMzTXlg_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_gXPEXvWxKsnLsXCQKAsldxGFmweJ_Private_get_npflPHstQicHkQzYlCDBCCDzdqkEA_KeyboardMap_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_CustomControllerMaps_Private_get_ControllerCollection_CustomController_CustomControllerMap_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_JoystickMaps_Private_get_ControllerCollection_Joystick_JoystickMap_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_KeyboardMaps_Private_get_SlotMap_KeyboardMap_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_MouseMaps_Private_get_SlotMap_MouseMap_0;
+        private static readonly IntPtr NativeMethodInfoPtr_hrhUNFaTEamHlpOWDRFGtpFPBFHBA_Private_Static_Void_Keyboard_ControllerMap_ActionElementMap_brHfEIEZJfjoUIDbwaiFcPXdWrdr_ButtonStateFlags_0;
+        private static readonly IntPtr NativeMethodInfoPtr_kHmoqcyYPhjgmYFzxNnlbioSZUym_Internal_Void_Keyboard_GvahjYGLsORmdcoRjdfxDlHcgVxM_Action_3_Boolean_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_pJvAbXopKiRYiaQutMLRUydnAOPA_Internal_Void_Int32_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_uXgEdignXKsXcSPcpYqvbPxGpFbu_Internal_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_uuuHFSmAzDxRsDXbsUpMECBkvZxT_Internal_Void_Action_3_Boolean_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_vTEQIGLaSTOUVUdMaakyqbwJtVlr_Private_get_npflPHstQicHkQzYlCDBCCDzdqkEA_MouseMap_0;
+        private static readonly IntPtr NativeMethodInfoPtr_wxDvIfHhLjDBlkmvZVQILhmpvpxS_Internal_Void_Joystick_0;
+        private static readonly IntPtr NativeMethodInfoPtr_xBZMKbvuZEyvgQIEHgYlomFiRoxu_Internal_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_zVACRITiZfIeSMBVRHrupRbWIROw_Internal_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_zVJdDjQnUymdFxloUhFUxzmpIono_Private_Void_ControllerType_Action_3_Boolean_Int32_Int32_0;
         /// <summary>
         /// Runs once, before the first use of ControllerHelper. It resolves the native class and
         /// every field and method handle that the wrapper members read later. If any lookup fails,
@@ -151,6 +198,11 @@ public sealed partial class Player : Object
             // swapped.
             NativeMethodInfoPtr_bhKqoGhShnmlYecplHJUBFZoRfCI_Private_Boolean_HatButtons_Int32_npflPHstQicHkQzYlCDBCCDzdqkEA___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100667491);
             NativeMethodInfoPtr_FGRZUhkOlgPampsShhWwwoqzfrkc_Private_Boolean_HatButtons_Int32_npflPHstQicHkQzYlCDBCCDzdqkEA___0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100667492);
+            NativeMethodInfoPtr_get_JoystickMaps_Private_get_ControllerCollection_Joystick_JoystickMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "get_JoystickMaps", "get", "ControllerCollection", "Joystick", "JoystickMap");
+            NativeMethodInfoPtr_get_KeyboardMaps_Private_get_SlotMap_KeyboardMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "get_KeyboardMaps", "get", "SlotMap", "KeyboardMap");
+            NativeMethodInfoPtr_get_MouseMaps_Private_get_SlotMap_MouseMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "get_MouseMaps", "get", "SlotMap", "MouseMap");
+            NativeMethodInfoPtr_get_CustomControllerMaps_Private_get_ControllerCollection_CustomController_CustomControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "get_CustomControllerMaps", "get", "ControllerCollection", "CustomController", "CustomControllerMap");
+            NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerSourceProvider_ControllerMapLayoutManagerHandle_ControllerMapEnablerHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "_ctor", "Void", "Player", "ControllerSourceProvider", "ControllerMapLayoutManagerHandle", "ControllerMapEnablerHandle");
         }
     }
 }

@@ -1,8 +1,65 @@
+using Il2CppInterop.Runtime;
+using System;
 namespace Rewired;
 
 public sealed partial class Player : Il2CppSystem.Object {
     public sealed partial class ControllerHelper : Il2CppSystem.Object {
         public sealed partial class ConflictCheckingHelper : Rewired.Utils.Classes.CodeHelper {
+            private static readonly IntPtr NativeFieldInfoPtr_OwnerPlayer;
+            private static readonly IntPtr NativeFieldInfoPtr_ResultCount;
+            private static readonly IntPtr NativeMethodInfoPtr_CollectControllerCheckConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_ConflictFilter___List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CollectControllerConflicts_Private_Int32_ControllerType_Int32___Boolean_Boolean_ConflictFilter___List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CollectControllerElementConflicts_Private_Int32_ControllerType_Int32___ActionElementMap_Boolean_Boolean_ConflictFilter___List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CollectCustomControllerCheckConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CollectCustomControllerElementConflicts_Private_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CollectCustomControllerMapConflicts_Private_Int32_Int32_CustomControllerMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CollectJoystickCheckConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CollectJoystickElementConflicts_Private_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CollectJoystickMapConflicts_Private_Int32_Int32_JoystickMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CollectKeyboardCheckConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CollectKeyboardElementConflicts_Private_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CollectKeyboardMapConflicts_Private_Int32_KeyboardMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CollectMouseCheckConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CollectMouseElementConflicts_Private_Int32_MouseMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CollectMouseMapConflicts_Private_Int32_MouseMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ControllerCheckConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_ConflictFilter___0;
+            private static readonly IntPtr NativeMethodInfoPtr_ControllerConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32___Boolean_Boolean_ConflictFilter___0;
+            private static readonly IntPtr NativeMethodInfoPtr_ControllerElementConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32___ActionElementMap_Boolean_Boolean_ConflictFilter___0;
+            private static readonly IntPtr NativeMethodInfoPtr_CountControllerCheckConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_ConflictFilter___0;
+            private static readonly IntPtr NativeMethodInfoPtr_CountControllerConflicts_Private_Int32_ControllerType_Int32___Boolean_Boolean_ConflictFilter___0;
+            private static readonly IntPtr NativeMethodInfoPtr_CountControllerElementConflicts_Private_Int32_ControllerType_Int32___ActionElementMap_Boolean_Boolean_ConflictFilter___0;
+            private static readonly IntPtr NativeMethodInfoPtr_CountCustomControllerCheckConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CountCustomControllerElementConflicts_Private_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CountCustomControllerMapConflicts_Private_Int32_Int32_CustomControllerMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CountJoystickCheckConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CountJoystickElementConflicts_Private_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CountJoystickMapConflicts_Private_Int32_Int32_JoystickMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CountKeyboardCheckConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CountKeyboardElementConflicts_Private_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CountKeyboardMapConflicts_Private_Int32_KeyboardMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CountMouseCheckConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CountMouseElementConflicts_Private_Int32_MouseMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CountMouseMapConflicts_Private_Int32_MouseMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CustomControllerCheckConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CustomControllerMapConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_CustomControllerMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_DoesControllerCheckConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_ConflictFilter___0;
+            private static readonly IntPtr NativeMethodInfoPtr_DoesControllerConflict_Private_Boolean_ControllerType_Int32___Boolean_Boolean_ConflictFilter___0;
+            private static readonly IntPtr NativeMethodInfoPtr_DoesControllerElementConflict_Private_Boolean_ControllerType_Int32___ActionElementMap_Boolean_Boolean_ConflictFilter___0;
+            private static readonly IntPtr NativeMethodInfoPtr_DoesCustomControllerCheckConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_DoesCustomControllerMapConflict_Private_Boolean_Int32_CustomControllerMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_DoesJoystickCheckConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_DoesJoystickMapConflict_Private_Boolean_Int32_JoystickMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_DoesKeyboardCheckConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_DoesKeyboardMapConflict_Private_Boolean_KeyboardMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_DoesMouseCheckConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_DoesMouseMapConflict_Private_Boolean_MouseMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_JoystickCheckConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_JoystickMapConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_JoystickMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_KeyboardCheckConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_KeyboardMapConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_KeyboardMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_MouseCheckConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_MouseMapConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_MouseMap_Boolean_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_xHMOjmDAWOcyZDWTelYyxOZwaKKl_Private_Boolean_InputMapCategory_ControllerMap_0;
             /// <summary>
             /// Static constructor that resolves every native handle this wrapper uses. The CLR runs
             /// it once, before the first static member access or instance creation, so each field
@@ -192,6 +249,7 @@ public sealed partial class Player : Il2CppSystem.Object {
                 // and returns a Boolean. It ends the consecutive range that began at 100667493,
                 // which holds 98 methods.
                 NativeMethodInfoPtr_IsMapInCategory_Private_Boolean_InputMapCategory_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, 100667590);
+                NativeMethodInfoPtr_xHMOjmDAWOcyZDWTelYyxOZwaKKl_Private_Boolean_InputMapCategory_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, false, "xHMOjmDAWOcyZDWTelYyxOZwaKKl", "Boolean", "InputMapCategory", "ControllerMap");
             }
         }
     }

@@ -25,6 +25,23 @@ namespace Rewired
             {
                 public sealed unsafe partial class ConflictEnumerator : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_AyUgrSwHseNmalZduETsayKPNIYC;
+                    private static readonly IntPtr NativeFieldInfoPtr_EhUdZhobLuDvbCZKFHWBAZKOSxHIA;
+                    private static readonly IntPtr NativeFieldInfoPtr_HBcYPTVHhNOLilATnDiQnLVBnNpW;
+                    private static readonly IntPtr NativeFieldInfoPtr_NEKyBxNaLhVYiXcVKRBKyUmdGbCm;
+                    private static readonly IntPtr NativeFieldInfoPtr_RvLoGUGINarZIATaUStsWtDAhFSd;
+                    private static readonly IntPtr NativeFieldInfoPtr_SwkSvEiEjYBQieuIsHJxMIslWKgd;
+                    private static readonly IntPtr NativeFieldInfoPtr_TZtVdQsdaHGcaasOnpocanSzJmYJA;
+                    private static readonly IntPtr NativeFieldInfoPtr_TpbyNbkrLccnJAXNIblLhUNFBSDQB;
+                    private static readonly IntPtr NativeFieldInfoPtr_YyPGYraiEPjreCaIJGOJahMdcpIbb;
+                    private static readonly IntPtr NativeFieldInfoPtr_dbEkcaYPXYgtmzxzaZwXmykQxUJC;
+                    private static readonly IntPtr NativeFieldInfoPtr_pbqIcPfKPmIMmreNsZBSOItGGLECb;
+                    private static readonly IntPtr NativeFieldInfoPtr_qbPBeTJTrPPSZGltRCGwDiFkAFmzB;
+                    private static readonly IntPtr NativeFieldInfoPtr_rnBfIrcSrbQoergyITgWxtZgLRFF;
+                    private static readonly IntPtr NativeFieldInfoPtr_xDvULkgnuRbilOZomMeNDkOGIKUBA;
+                    private static readonly IntPtr NativeFieldInfoPtr_xpgcwJanrMkmMbTZiwiOwXqifcZe;
+                    private static readonly IntPtr NativeFieldInfoPtr_xpweYsMBhbteMHJHNiajXFwdPJYS;
+                    private static readonly IntPtr NativeMethodInfoPtr_hSMRHunTOHqAIinIueSzRJDEhQiA_Private_Void_0;
                     static ConflictEnumerator()
                     {
                         // Binds this wrapper to the native nested class by its runtime name, so

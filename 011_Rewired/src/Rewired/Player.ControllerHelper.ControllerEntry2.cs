@@ -9,6 +9,9 @@ namespace Rewired;
 public sealed partial class Player {
 	public sealed partial class ControllerHelper {
 		public unsafe partial class ControllerEntry2 : Il2CppObjectBase {
+			private static readonly IntPtr NativeMethodInfoPtr_lauWghqdroMEdGCofhkTHpQAJXjj_Public_Abstract_Virtual_New_get_Controller_0;
+			private static readonly IntPtr NativeMethodInfoPtr_mxugzODMTOLCxWmzhoUgEcuNHIkK_Public_Abstract_Virtual_New_get_Double_0;
+			private static readonly IntPtr NativeMethodInfoPtr_sBxmhuCOxDwOPgvJtwDNRowtSyTS_Public_Abstract_Virtual_New_get_LSyYHQxxAXwqwPgWTQdJlOCEXqNW_0;
 			/// <summary>
 			/// Sets the nested native class pointer under ControllerHelper's class first, because
 			/// each getter handle below is looked up by metadata token against that pointer.

@@ -14,6 +14,22 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ActionElementMapEnumerator2 : Il2CppSystem.Object
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_AHgywSxstfLmedCCBMUUdqrAUPto;
+				private static readonly IntPtr NativeFieldInfoPtr_EmgedzXcQPmrmmTpjSKGbkPbhMLG;
+				private static readonly IntPtr NativeFieldInfoPtr_HLcevmvAATPVJAOyHeyVSyGRuUpD;
+				private static readonly IntPtr NativeFieldInfoPtr_MLkVuWbCehciDEZWPKZEAABnKwpaA;
+				private static readonly IntPtr NativeFieldInfoPtr_MMockPSdmDVvNIWopOUspjVbbEUr;
+				private static readonly IntPtr NativeFieldInfoPtr_MyhcGBGtcaxMufJbbzuOsNvbDWMo;
+				private static readonly IntPtr NativeFieldInfoPtr_PMpIWMiNgmfnboiUhZwhcRdBLOSn;
+				private static readonly IntPtr NativeFieldInfoPtr_THUMdLEJoluxnqaSfEXCoaulFUpn;
+				private static readonly IntPtr NativeFieldInfoPtr_XLlgwclQDdDBPpXmQXtvlFmVyFCR;
+				private static readonly IntPtr NativeFieldInfoPtr_YegFyvUWKHABAorXmLyJJicTwXWh;
+				private static readonly IntPtr NativeFieldInfoPtr_YuNgIUixzlidWHekrluUYlZPnLQNA;
+				private static readonly IntPtr NativeFieldInfoPtr_axwsdzaZkuaseXuyWLmzHeBNpTaA;
+				private static readonly IntPtr NativeFieldInfoPtr_hCjHVbBFVlCopKGrIhRlfzgdMGvKb;
+				private static readonly IntPtr NativeFieldInfoPtr_lLchmzCochRdlAoOpFsBpqCluwHX;
+				private static readonly IntPtr NativeFieldInfoPtr_wRzEfNWtXtFhqYVmvbQFfAWYwEry;
+				private static readonly IntPtr NativeMethodInfoPtr_pxzeZMhuGeFbXMcwQkUcGsMwxNndA_Private_Void_0;
 				static ActionElementMapEnumerator2()
 				{
 					// The class pointer must be resolved from the enclosing MapHelper type before

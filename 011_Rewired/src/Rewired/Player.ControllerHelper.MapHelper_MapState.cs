@@ -10,6 +10,30 @@ namespace Rewired
 			{
 				public sealed partial class MapState : Il2CppSystem.Object
 				{
+					private static readonly IntPtr NativeFieldInfoPtr_ControllerKind;
+					private static readonly IntPtr NativeFieldInfoPtr_CurrentElement;
+					private static readonly IntPtr NativeFieldInfoPtr_ElementMapCursor;
+					private static readonly IntPtr NativeFieldInfoPtr_Flags;
+					private static readonly IntPtr NativeFieldInfoPtr_Index;
+					private static readonly IntPtr NativeFieldInfoPtr_InitialThreadId;
+					private static readonly IntPtr NativeFieldInfoPtr_IsDirty;
+					private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+					private static readonly IntPtr NativeFieldInfoPtr_Maps;
+					private static readonly IntPtr NativeFieldInfoPtr_ParameterValue;
+					private static readonly IntPtr NativeFieldInfoPtr_Revision;
+					private static readonly IntPtr NativeFieldInfoPtr_SourceHelper;
+					private static readonly IntPtr NativeFieldInfoPtr_State;
+					private static readonly IntPtr NativeFieldInfoPtr_TargetControllerType;
+					private static readonly IntPtr NativeFieldInfoPtr_Version;
+					private static readonly IntPtr NativeMethodInfoPtr_Invalidate_Private_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 					static MapState()
 					{
 						// The nested native class is looked up by its runtime name under the
@@ -64,7 +88,7 @@ namespace Rewired
 						// The call takes no arguments, so a null argument array is passed; any
 						// native exception comes back through the out pointer instead of unwinding
 						// into managed code.
-						IntPtr @__il2cppRetVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)@__il2cppArgs, ref @__il2cppExc);
+						IntPtr @__il2cppRetVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)@__il2cppArgs, out @__il2cppExc);
 						// Rethrows a native exception as a managed one; without this, a failed
 						// dispose would pass silently.
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@__il2cppExc);
@@ -79,7 +103,7 @@ namespace Rewired
 						IntPtr* @__il2cppArgs = null;
 						// The native boolean result comes back boxed, so it is unboxed and read as
 						// a single bool below.
-						IntPtr @__il2cppRetVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)@__il2cppArgs, ref @__il2cppExc);
+						IntPtr @__il2cppRetVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)@__il2cppArgs, out @__il2cppExc);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@__il2cppExc);
 						// True means the native iterator advanced and the current element now
 						// holds the next mapping; false means the walk is finished.
@@ -95,7 +119,7 @@ namespace Rewired
 						IntPtr* @__il2cppArgs = null;
 						// Runs the native Invalidate on this iterator; it takes no arguments and
 						// returns nothing, and any native exception is rethrown just below.
-						IntPtr @__il2cppRetVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invalidate_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)@__il2cppArgs, ref @__il2cppExc);
+						IntPtr @__il2cppRetVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invalidate_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)@__il2cppArgs, out @__il2cppExc);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@__il2cppExc);
 					}
 
@@ -112,7 +136,7 @@ namespace Rewired
 							Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr @__il2cppExc = default(IntPtr);
 							IntPtr* @__il2cppArgs = null;
-							IntPtr @__il2cppRetVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)@__il2cppArgs, ref @__il2cppExc);
+							IntPtr @__il2cppRetVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)@__il2cppArgs, out @__il2cppExc);
 							Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@__il2cppExc);
 							// A zero native pointer maps to null; any other pointer is wrapped
 							// through the object pool rather than by creating a new wrapper
@@ -128,7 +152,7 @@ namespace Rewired
 						Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr @__il2cppExc = default(IntPtr);
 						IntPtr* @__il2cppArgs = null;
-						IntPtr @__il2cppRetVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)@__il2cppArgs, ref @__il2cppExc);
+						IntPtr @__il2cppRetVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)@__il2cppArgs, out @__il2cppExc);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@__il2cppExc);
 					}
 
@@ -145,7 +169,7 @@ namespace Rewired
 							Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr @__il2cppExc = default(IntPtr);
 							IntPtr* @__il2cppArgs = null;
-							IntPtr @__il2cppRetVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)@__il2cppArgs, ref @__il2cppExc);
+							IntPtr @__il2cppRetVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)@__il2cppArgs, out @__il2cppExc);
 							Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@__il2cppExc);
 							// A zero native pointer maps to null, so callers must handle null here
 							// even after MoveNext has been called.
@@ -162,7 +186,7 @@ namespace Rewired
 						IntPtr* @__il2cppArgs = null;
 						// Returns the native object as a generic enumerator; if the native method
 						// gives back null, this returns null too.
-						IntPtr @__il2cppRetVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)@__il2cppArgs, ref @__il2cppExc);
+						IntPtr @__il2cppRetVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)@__il2cppArgs, out @__il2cppExc);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@__il2cppExc);
 						return @__il2cppRetVal != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>>(@__il2cppRetVal) : null;
 					}
@@ -176,7 +200,7 @@ namespace Rewired
 						IntPtr* @__il2cppArgs = null;
 						// Non-generic counterpart of the enumerator getter above, with the same
 						// null mapping.
-						IntPtr @__il2cppRetVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)@__il2cppArgs, ref @__il2cppExc);
+						IntPtr @__il2cppRetVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)@__il2cppArgs, out @__il2cppExc);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@__il2cppExc);
 						return @__il2cppRetVal != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(@__il2cppRetVal) : null;
 					}

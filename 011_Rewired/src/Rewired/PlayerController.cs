@@ -8,6 +8,10 @@ namespace Rewired;
 
 public partial class PlayerController : Il2CppSystem.Object
 {
+	public PlayerController(IntPtr pointer) : base(pointer)
+	{
+	}
+
     // Fields
     private static readonly IntPtr NativeFieldInfoPtr_Index;
     private static readonly IntPtr NativeFieldInfoPtr_IsActive;

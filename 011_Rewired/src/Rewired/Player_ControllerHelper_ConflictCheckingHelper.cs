@@ -62,7 +62,7 @@ namespace Rewired
                         // The field is read at the offset the runtime reports for this handle, not
                         // at a fixed managed offset, so the layout stays correct even if native
                         // field order differs.
-                        nint ptr = ((nint) (((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LhkENEyBOSRfTQitMBCLbITaodqR)));
+                        nint ptr = ((nint) (((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerPlayer)));
                         var objectPointer = *(System.IntPtr*)ptr;
 
                         // A zero pointer maps to null; any other pointer goes through the object
@@ -75,7 +75,7 @@ namespace Rewired
                         // The store goes through the collector's write barrier because the field
                         // holds a managed reference; a plain pointer write could let the collector
                         // miss the new reference and free it. Passing null stores a zero pointer.
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr) ((byte*) objectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LhkENEyBOSRfTQitMBCLbITaodqR)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr) ((byte*) objectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerPlayer)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -98,19 +98,22 @@ namespace Rewired
 
                 public unsafe int ResultCount{
                     get{
-                        nint ptr = ((nint) (((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XDESQVOmmMWSYvCMkesStZgQWaXk)));
+                        nint ptr = ((nint) (((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ResultCount)));
                         // An int field holds no reference, so it is read and written directly with
                         // no barrier or boxing.
                         return *(int*) ptr;
                     }
                     // A raw store with no barrier is enough here because the value is a plain int.
                     set{
-                        *(int*) (((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XDESQVOmmMWSYvCMkesStZgQWaXk)) = value;
+                        *(int*) (((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ResultCount)) = value;
                     }
                 }
 
                 public sealed partial class ConflictInfoEnumerator3 : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictIndex;
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictSequence;
+                    private static readonly IntPtr NativeFieldInfoPtr_ControllerId;
                     static ConflictInfoEnumerator3() {
                         // Resolves the nested native class by its runtime name under the outer
                         // helper's class pointer, so the outer class pointer must already be set
@@ -148,6 +151,9 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, 100667597);
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, 100667598);
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, 100667599);
+                        NativeFieldInfoPtr_ConflictIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "ConflictIndex");
+                        NativeFieldInfoPtr_ControllerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "ControllerId");
+                        NativeFieldInfoPtr_ConflictSequence = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator3>.NativeClassPtr, "ConflictSequence");
                     }
 
                     private static readonly System.IntPtr NativeFieldInfoPtr_xspdWHOVeFyySmBRIfKPrYebCFbL;

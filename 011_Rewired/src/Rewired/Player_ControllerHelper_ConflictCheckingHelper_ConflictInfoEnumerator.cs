@@ -15,6 +15,19 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ConflictInfoEnumerator : Il2CppSystem.Object
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_MwFcDZzDkjNzEuSGwIKqhyBpePSI;
+				private static readonly IntPtr NativeFieldInfoPtr_OrJUrEMHasMybBTeeNzYRzuaPzun;
+				private static readonly IntPtr NativeFieldInfoPtr_UrvFQNCednkaPOmBbcSxCEsisLhe;
+				private static readonly IntPtr NativeFieldInfoPtr_WKrfdiWWyUMwPqnlzBhcrULAQdpE;
+				private static readonly IntPtr NativeFieldInfoPtr_buFDZDIWthTIDgnwTDGtHvXViHhC;
+				private static readonly IntPtr NativeFieldInfoPtr_dLDVNXroNQSAqhCziMllXpjtNUif;
+				private static readonly IntPtr NativeFieldInfoPtr_dVLwRneqkmJbFRdoVhNrfshgfeiVA;
+				private static readonly IntPtr NativeFieldInfoPtr_fFFdoWKdJJipJqUlKunphHUigLXGA;
+				private static readonly IntPtr NativeFieldInfoPtr_jWZIvnKuIuFjPQYccADRMFmaOFMR;
+				private static readonly IntPtr NativeFieldInfoPtr_nbhpXTrmIpODNkLDuhKtGhFJIFcyA;
+				private static readonly IntPtr NativeFieldInfoPtr_ruCyFwtmVmAPFqYFUaHVsbcAXTQo;
+				private static readonly IntPtr NativeFieldInfoPtr_suhaMlBPfMLdStnZiSPpvJjKNcQG;
+				private static readonly IntPtr NativeMethodInfoPtr_lxMhVoicUuXFUShfMbrJIXXIwmgA_Private_Void_0;
 				static ConflictInfoEnumerator()
 				{
 					// The nested native class is looked up by name under the parent's class

@@ -38,7 +38,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						// The field's address, not its content, is passed, and
 						// PointerToValueGeneric reads the stored controller from there.
-						nint pointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fIrAjLWQaMaFdVoLxwyEgatzCIeK));
+						nint pointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BoundController));
 						return IL2CPP.PointerToValueGeneric<TController>(pointer, true, false);
 					}
 				}
@@ -47,7 +47,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qoECNyCQSvSvuiuGAKWDOjDfErtp));
+						nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Map));
 						nint intPtr = *ptr;
 						ControllerMapHandle<TControllerMap> result;
 						if (intPtr != 0)
@@ -66,7 +66,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// As with the other reference fields, the write goes through the GC
 						// barrier. Assigning null clears the map.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((nint)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qoECNyCQSvSvuiuGAKWDOjDfErtp)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((nint)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Map)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -76,12 +76,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						// A double is not a reference, so both accessors read and write it in
 						// place without a write barrier.
-						nint pointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_riLvhszxGlnrKCogmwSSWesQPFsK));
+						nint pointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HoldTime));
 						return *(double*)pointer;
 					}
 					set
 					{
-						*(double*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_riLvhszxGlnrKCogmwSSWesQPFsK)) = value;
+						*(double*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HoldTime)) = value;
 					}
 				}
 

@@ -15,6 +15,19 @@ namespace Rewired
             {
                 public sealed partial class ActionElementMapEnumerator8 : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_Capacity;
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementIndex;
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementMap;
+                    private static readonly IntPtr NativeFieldInfoPtr_Filter;
+                    private static readonly IntPtr NativeFieldInfoPtr_Flags;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsLocked;
+                    private static readonly IntPtr NativeFieldInfoPtr_Layout;
+                    private static readonly IntPtr NativeFieldInfoPtr_MaxCount;
+                    private static readonly IntPtr NativeFieldInfoPtr_Offset;
+                    private static readonly IntPtr NativeFieldInfoPtr_OwnerHelper;
+                    private static readonly IntPtr NativeFieldInfoPtr_Size;
+                    private static readonly IntPtr NativeFieldInfoPtr_Version;
                     private static readonly IntPtr NativeFieldInfoPtr_State;
                     private static readonly IntPtr NativeFieldInfoPtr_CurrentElement;
                     private static readonly IntPtr NativeFieldInfoPtr_Count;
@@ -87,6 +100,19 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, 100668090);
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, 100668091);
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, 100668092);
+                        NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "Flags");
+                        NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "IsEnabled");
+                        NativeFieldInfoPtr_IsLocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "IsLocked");
+                        NativeFieldInfoPtr_MaxCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "MaxCount");
+                        NativeFieldInfoPtr_Offset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "Offset");
+                        NativeFieldInfoPtr_Layout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "Layout");
+                        NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "Version");
+                        NativeFieldInfoPtr_Filter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "Filter");
+                        NativeFieldInfoPtr_Capacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "Capacity");
+                        NativeFieldInfoPtr_Size = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "Size");
+                        NativeFieldInfoPtr_ElementIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "ElementIndex");
+                        NativeFieldInfoPtr_ElementMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "ElementMap");
+                        NativeFieldInfoPtr_OwnerHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "OwnerHelper");
                     }
                     
                     [Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -23,7 +23,7 @@ namespace Rewired
 							// The field offset is asked of the runtime on every access rather than
 							// cached, so the read follows the native layout the class was loaded
 							// with.
-							IntPtr fieldValue = *(IntPtr*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_AsxnpiKWkybmQuwBDsboHtpFoTeI));
+							IntPtr fieldValue = *(IntPtr*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_Next));
 							// A null native reference yields null; otherwise the pool returns the
 							// managed wrapper for that pointer.
 							return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Player.ControllerHelper.ControllerEntry>(fieldValue);
@@ -33,7 +33,7 @@ namespace Rewired
 							// The pointer is read once so the barrier call gets the same object
 							// base the field address was computed from.
 							IntPtr pointer = this.Pointer;
-							IntPtr fieldAddress = pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_AsxnpiKWkybmQuwBDsboHtpFoTeI);
+							IntPtr fieldAddress = pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_Next);
 							// Reference fields go through the GC write barrier instead of a raw
 							// store, so the collector sees the new reference; a null value stores
 							// a null reference.
@@ -47,11 +47,11 @@ namespace Rewired
 						{
 							// Value-type fields are read and written in place with no barrier,
 							// since they hold no object references.
-							return *(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_ZEqedhkCtmdDwfFlAmnTHSpQZBte));
+							return *(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_Seed));
 						}
 						set
 						{
-							*(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_ZEqedhkCtmdDwfFlAmnTHSpQZBte)) = value;
+							*(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_Seed)) = value;
 						}
 					}
 
@@ -59,11 +59,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_UPRXORFlhAAJXvjeacHCTAOGqcco));
+							return *(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_Revision));
 						}
 						set
 						{
-							*(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_UPRXORFlhAAJXvjeacHCTAOGqcco)) = value;
+							*(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_Revision)) = value;
 						}
 					}
 
@@ -71,7 +71,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldValue = *(IntPtr*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_pcmqLtbEhzeqWdRYTbvWEkwhHAWYB));
+							IntPtr fieldValue = *(IntPtr*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_Owner));
 							// Same null handling as Next: a zero pointer maps to null, never to an
 							// empty wrapper.
 							return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MapListReference>(fieldValue);
@@ -79,7 +79,7 @@ namespace Rewired
 						set
 						{
 							IntPtr pointer = this.Pointer;
-							IntPtr fieldAddress = pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_pcmqLtbEhzeqWdRYTbvWEkwhHAWYB);
+							IntPtr fieldAddress = pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_Owner);
 							// Assigning null clears the owner reference through the same barrier
 							// path.
 							IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -90,11 +90,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_tnZHoOBRrVODyTBMYHOKNWJmStTO));
+							return *(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_Length));
 						}
 						set
 						{
-							*(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_tnZHoOBRrVODyTBMYHOKNWJmStTO)) = value;
+							*(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_Length)) = value;
 						}
 					}
 
@@ -102,11 +102,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_QfPfhFcraDiazJLfZCZbStVQnlPZ));
+							return *(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_Weight));
 						}
 						set
 						{
-							*(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_QfPfhFcraDiazJLfZCZbStVQnlPZ)) = value;
+							*(int*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(MapRecord.NativeFieldInfoPtr_Weight)) = value;
 						}
 					}
 				}

@@ -13,6 +13,8 @@ public sealed partial class Player : Il2CppSystem.Object
 	{
 		public partial class PlayerJoystickMaps : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeMethodInfoPtr_udUTdThNaYWBUsLGWHxRFAkRUulDA_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_yIwusGzwdnrEwYucsWGOtopTEKuCA_Public_Void_0;
 			private static readonly global::System.IntPtr nativeEntriesFieldPtr;
 			private static readonly global::System.IntPtr nativeOwnerFieldPtr;
 			private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Player_0;
@@ -42,6 +44,8 @@ public sealed partial class Player : Il2CppSystem.Object
 				nativeHasEntryMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerJoystickMaps>.NativeClassPtr, 100667734);
 				nativeIndexOfEntryMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerJoystickMaps>.NativeClassPtr, 100667735);
 				nativeRefreshMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerJoystickMaps>.NativeClassPtr, 100667736);
+				NativeMethodInfoPtr_yIwusGzwdnrEwYucsWGOtopTEKuCA_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerJoystickMaps>.NativeClassPtr, false, "yIwusGzwdnrEwYucsWGOtopTEKuCA", "Void");
+				NativeMethodInfoPtr_udUTdThNaYWBUsLGWHxRFAkRUulDA_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerJoystickMaps>.NativeClassPtr, false, "udUTdThNaYWBUsLGWHxRFAkRUulDA", "Void");
 			}
 
 			/// <summary>

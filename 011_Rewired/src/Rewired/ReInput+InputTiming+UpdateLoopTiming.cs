@@ -7,6 +7,24 @@ namespace Rewired
         {
             public partial class UpdateLoopTiming : Il2CppSystem.Object
             {
+                private static readonly IntPtr CapacityFieldInfoPtr;
+                private static readonly IntPtr NativeFieldInfoPtr_Counter;
+                private static readonly IntPtr NativeFieldInfoPtr_Field8;
+                private static readonly IntPtr NativeFieldInfoPtr_Field9;
+                private static readonly IntPtr NativeFieldInfoPtr_Time1;
+                private static readonly IntPtr NativeFieldInfoPtr_Time2;
+                private static readonly IntPtr NativeFieldInfoPtr_Time3;
+                private static readonly IntPtr NativeFieldInfoPtr_Time4;
+                private static readonly IntPtr NativeFieldInfoPtr_UpdateLoop;
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_get_DeadZone;
+                private static readonly IntPtr NativeMethodInfoPtr_get_FrameCount;
+                private static readonly IntPtr NativeMethodInfoPtr_get_HoldThreshold;
+                private static readonly IntPtr NativeMethodInfoPtr_get_InitialDelay;
+                private static readonly IntPtr NativeMethodInfoPtr_get_PollCount;
+                private static readonly IntPtr NativeMethodInfoPtr_get_RepeatDelay;
+                private static readonly IntPtr NativeMethodInfoPtr_get_Sensitivity;
+                private static readonly IntPtr RefreshMethodInfoPtr;
                 /// <summary>
                 /// Each getter below calls into the native runtime instead of reading a field, so
                 /// any logic in the native getter runs on every access.

@@ -18,6 +18,12 @@ namespace Rewired
 			{
 				public sealed partial class ControllerPollingStateIterator : Il2CppSystem.Object
 				{
+					private static readonly IntPtr NativeMethodInfoPtr_AdvanceInternalCursor_Private_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Flush_Private_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_ResetInternalState_Private_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_RunPendingAction_Private_Void_0;
+					private static readonly IntPtr nativeFieldInfoInitialThreadId;
+					private static readonly IntPtr nativeFieldInfoOwner;
 					/// <summary>
 					/// Binds this wrapper to the native nested class under PollingHelper's class.
 					/// Every field and method lookup below depends on this pointer, so it must be

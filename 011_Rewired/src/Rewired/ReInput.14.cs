@@ -16,12 +16,12 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						var fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_grPErifDvapHKjKNEaSsnJXoojTlc));
+						var fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingIndex));
 						return *(int*)fieldAddress;
 					}
 					set
 					{
-						*(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_grPErifDvapHKjKNEaSsnJXoojTlc)) = value;
+						*(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingIndex)) = value;
 					}
 				}
 
@@ -33,7 +33,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						var fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XPopSJNDbbEjpEJKIpaqutOJOlSL));
+						var fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentItem));
 						return new Rewired.ControllerPollingInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerPollingInfo>.NativeClassPtr, fieldAddress));
 					}
 				}
@@ -45,12 +45,12 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						var fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VmtGgwAoSCPBLZGIqLUNNCzamULgA));
+						var fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerCount));
 						return *(int*)fieldAddress;
 					}
 					set
 					{
-						*(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VmtGgwAoSCPBLZGIqLUNNCzamULgA)) = value;
+						*(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerCount)) = value;
 					}
 				}
 
@@ -60,7 +60,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
 					{
 						// Reads the raw reference stored in the field; a zero pointer yields null
 						// rather than an empty list.
-						var fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QfUfLLRhRclfbjDSyNgbNjRDdOTh));
+						var fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controllers));
 						var objectPointer = *(System.IntPtr*)fieldAddress;
 						return objectPointer != System.IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Rewired.CustomController>>(objectPointer) : null;
 					}
@@ -71,7 +71,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
 						var objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// A null value clears the field, since the non-throwing conversion is used
 						// for the value.
-						Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (System.IntPtr)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QfUfLLRhRclfbjDSyNgbNjRDdOTh)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+						Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (System.IntPtr)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controllers)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -82,12 +82,12 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						var fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vzqMxGQvSymRLvUsbysyabsiFiKd));
+						var fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateCount));
 						return *(int*)fieldAddress;
 					}
 					set
 					{
-						*(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vzqMxGQvSymRLvUsbysyabsiFiKd)) = value;
+						*(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateCount)) = value;
 					}
 				}
 
@@ -99,7 +99,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						var fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nljbLTYyDsEWFvieCOPTarlLNjAd));
+						var fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfos));
 						var objectPointer = *(System.IntPtr*)fieldAddress;
 						return objectPointer != System.IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>>(objectPointer) : null;
 					}
@@ -108,7 +108,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
 						var objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// Stored through the write barrier like Controllers; null clears the
 						// field.
-						Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (System.IntPtr)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nljbLTYyDsEWFvieCOPTarlLNjAd)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+						Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (System.IntPtr)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfos)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

@@ -80,7 +80,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_RQdPBNeRRtlBPICbpOiLlaGgFxxx);
+                        nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator.nativeFieldInfoPtrControllers);
                         // The field slot holds an object pointer, which is read out before any
                         // wrapping.
                         nint returnPtr = *(nint*) (void*) intPtr;
@@ -99,7 +99,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     set
                     {
                         nint intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        nint intPtr2 = intPtr1 + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_RQdPBNeRRtlBPICbpOiLlaGgFxxx);
+                        nint intPtr2 = intPtr1 + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator.nativeFieldInfoPtrControllers);
                         // The non-NotNull conversion is used so that assigning null stores zero
                         // and clears the field.
                         nint intPtr3 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value);
@@ -116,12 +116,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     {
                         // Same inline-int pattern as Index and Position, but the field handle is
                         // the one named here.
-                        nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_HKSormvMyAZciftuHKPMbGgLfgos);
+                        nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator.nativeFieldInfoPtrVersion);
                         return *(int*) (void*) intPtr;
                     }
                     set
                     {
-                        *(int*) ((nint) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_HKSormvMyAZciftuHKPMbGgLfgos)) = value;
+                        *(int*) ((nint) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator.nativeFieldInfoPtrVersion)) = value;
                     }
                 }
                 

@@ -222,7 +222,7 @@ namespace Rewired
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                             // The field address is the object's base pointer plus the field's
                             // native offset, so every access follows the live object's layout.
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_dCruNRAZopDCAzFmMQUTILTgFgpl))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrPollInterval))));
                             // The value is read straight from native memory with no bounds or type
                             // check, so the field handle must refer to an Int32 field of this
                             // class.
@@ -231,7 +231,7 @@ namespace Rewired
                         set
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_dCruNRAZopDCAzFmMQUTILTgFgpl))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrPollInterval))));
                             (*(System.Int32*)(void*)(System.IntPtr)__0_fieldPtr) = value;
                         }
                     }
@@ -244,7 +244,7 @@ namespace Rewired
                     public unsafe Rewired.ControllerPollingInfo Info { get
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_sLLMUTiFqJBIBpgeUXnYsXCYlXFv))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrInfo))));
                             return new Rewired.ControllerPollingInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerPollingInfo>.NativeClassPtr, (System.IntPtr)(void*)(System.IntPtr)__0_fieldPtr));
                         }
                     }
@@ -252,13 +252,13 @@ namespace Rewired
                     public unsafe System.Int32 Timestamp { get
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_uGrXPTGGFRClmaGoQJJesQSnyOZb))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrTimestamp))));
                             return (*(System.Int32*)(void*)(System.IntPtr)__0_fieldPtr);
                         }
                         set
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_uGrXPTGGFRClmaGoQJJesQSnyOZb))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrTimestamp))));
                             (*(System.Int32*)(void*)(System.IntPtr)__0_fieldPtr) = value;
                         }
                     }
@@ -266,7 +266,7 @@ namespace Rewired
                     public unsafe Il2CppSystem.Collections.Generic.IList<Rewired.Joystick> Joysticks { get
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_IiiEnUICTUgKhwHmpleiEVLqBnmzA))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrJoysticks))));
                             // Reference fields hold a raw native object pointer, which is read
                             // first so a zero pointer can become null instead of a dead wrapper.
                             System.IntPtr __2__ = (*(System.IntPtr*)(void*)(System.IntPtr)__0_fieldPtr);
@@ -275,7 +275,7 @@ namespace Rewired
                         set
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_IiiEnUICTUgKhwHmpleiEVLqBnmzA))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrJoysticks))));
                             // Reference fields are written through the GC write barrier, not a
                             // plain pointer store, so the native collector sees the new reference;
                             // a raw store could let the referenced object be collected while still
@@ -287,13 +287,13 @@ namespace Rewired
                     public unsafe System.Int32 Flags { get
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_fPmKUZTISOoWWoauOZXkUdjogCAGA))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrFlags))));
                             return (*(System.Int32*)(void*)(System.IntPtr)__0_fieldPtr);
                         }
                         set
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_fPmKUZTISOoWWoauOZXkUdjogCAGA))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrFlags))));
                             (*(System.Int32*)(void*)(System.IntPtr)__0_fieldPtr) = value;
                         }
                     }
@@ -305,14 +305,14 @@ namespace Rewired
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo> Polls { get
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_qdkRZDsLspGmDuWtwOwLNvRovLD))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrPolls))));
                             System.IntPtr __2__ = (*(System.IntPtr*)(void*)(System.IntPtr)__0_fieldPtr);
                             return (__2__ == System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>>(__2__);
                         }
                         set
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_qdkRZDsLspGmDuWtwOwLNvRovLD))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrPolls))));
                             // The same write-barrier rule applies here, because this field also
                             // holds a reference to a native object.
                             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field((__1_instancePointer), ((System.IntPtr)(void*)(System.IntPtr)__0_fieldPtr), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((value))));

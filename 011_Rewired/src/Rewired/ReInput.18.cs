@@ -11,6 +11,7 @@ namespace Rewired
         {
             public sealed partial class ConflictCheckingHelper : Rewired.Utils.Classes.CodeHelper
             {
+                private static readonly IntPtr NativeMethodInfoPtr_dEORerRyvTAgDPJqJIQYZmYvCHlDA_Internal_Static_get_ConflictCheckingHelper_0;
                 /// <summary>
                 /// Holds the native field handle for the shared instance. It is zero until the
                 /// static constructor finds the field by its native name.
@@ -323,6 +324,7 @@ namespace Rewired
                     // its own token lookup here. If any line in this block is dropped, its handle
                     // stays zero and calls through it fail at run time, not at build time.
                     ConflictCheckingHelper.NativeMethodInfoPtr_DisableCustomControllerElementAssignmentConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100669113);
+                    NativeMethodInfoPtr_dEORerRyvTAgDPJqJIQYZmYvCHlDA_Internal_Static_get_ConflictCheckingHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "dEORerRyvTAgDPJqJIQYZmYvCHlDA", "get", "ConflictCheckingHelper");
                 }
             }
         }

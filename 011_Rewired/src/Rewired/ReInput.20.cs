@@ -134,12 +134,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// Fields are found by adding the runtime-reported offset to the object's
 						// base address. Reads and writes go straight to native memory, so native
 						// code sees a new value at once and nothing checks its range.
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_AmmKbKkpChoXheUrUfkxBdxsqHZM));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.indexFieldPtr));
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_AmmKbKkpChoXheUrUfkxBdxsqHZM)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.indexFieldPtr)) = value;
 					}
 				}
 
@@ -149,12 +149,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					{
 						// The struct is copied out by value, so changing the returned copy does
 						// not touch the native field. Assign the property to write it back.
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_YbUbWMegVXnciGUGStiobFSixBhJB));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.conflictInfoFieldPtr));
 						return *(ElementAssignmentConflictInfo*)value;
 					}
 					set
 					{
-						*(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_YbUbWMegVXnciGUGStiobFSixBhJB)) = value;
+						*(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.conflictInfoFieldPtr)) = value;
 					}
 				}
 
@@ -162,12 +162,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_vlkSqaidgUwkPOmkVKAobRnuKhDJ));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.positionFieldPtr));
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_vlkSqaidgUwkPOmkVKAobRnuKhDJ)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.positionFieldPtr)) = value;
 					}
 				}
 
@@ -175,14 +175,14 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_TfaSLqcGMpwrpsWORJCObFPdAGYgA));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.firstCheckFieldPtr));
 						// Same by-value rule as ConflictInfo: only assigning the property writes
 						// back.
 						return *(ElementAssignmentConflictCheck*)value;
 					}
 					set
 					{
-						*(ElementAssignmentConflictCheck*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_TfaSLqcGMpwrpsWORJCObFPdAGYgA)) = value;
+						*(ElementAssignmentConflictCheck*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.firstCheckFieldPtr)) = value;
 					}
 				}
 
@@ -190,12 +190,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_xDDmLkWyKUKPtYiQdcDDUizJCwrdA));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.secondCheckFieldPtr));
 						return *(ElementAssignmentConflictCheck*)value;
 					}
 					set
 					{
-						*(ElementAssignmentConflictCheck*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_xDDmLkWyKUKPtYiQdcDDUizJCwrdA)) = value;
+						*(ElementAssignmentConflictCheck*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.secondCheckFieldPtr)) = value;
 					}
 				}
 
@@ -232,12 +232,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_OkazUNwfafTQYGjfScKyeOINGkWIb));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.isRemovingFieldPtr));
 						return *(bool*)value;
 					}
 					set
 					{
-						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_OkazUNwfafTQYGjfScKyeOINGkWIb)) = value;
+						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.isRemovingFieldPtr)) = value;
 					}
 				}
 
@@ -245,12 +245,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_CMtiCjNpMuEamegQKOueNOwzmMWz));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.isSwappingFieldPtr));
 						return *(bool*)value;
 					}
 					set
 					{
-						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_CMtiCjNpMuEamegQKOueNOwzmMWz)) = value;
+						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.isSwappingFieldPtr)) = value;
 					}
 				}
 
@@ -258,12 +258,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_AjBKNHKyNHALleCpfAZMcGSCeynW));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.isRecursiveFieldPtr));
 						return *(bool*)value;
 					}
 					set
 					{
-						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_AjBKNHKyNHALleCpfAZMcGSCeynW)) = value;
+						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.isRecursiveFieldPtr)) = value;
 					}
 				}
 
@@ -313,12 +313,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_wAtQxnIYtVKVFpOnQbZdzAftcERW));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.totalFieldPtr));
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_wAtQxnIYtVKVFpOnQbZdzAftcERW)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.totalFieldPtr)) = value;
 					}
 				}
 
@@ -329,7 +329,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// The getter reads the pointer the native object currently holds. Two
 						// reads can return different wrappers if native code swapped the
 						// enumerator in between.
-						IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_nWsAHXMAZSYeyVfEnoSmPKrxBKyY)));
+						IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.innerEnumeratorFieldPtr)));
 						return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(intPtr);
 					}
 					set
@@ -337,7 +337,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// Same barriered store as the player list setter; assigning null clears
 						// the inner enumerator.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeFieldInfoPtr_nWsAHXMAZSYeyVfEnoSmPKrxBKyY)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.innerEnumeratorFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 using System;
 
 namespace Rewired {
@@ -5,6 +6,33 @@ namespace Rewired {
         public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper {
             public sealed partial class ConflictCheckingHelper : Rewired.Utils.Classes.CodeHelper {
                 public sealed partial class ElementAssignmentConflictEnumerator2 : Il2CppSystem.Object {
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictIndex;
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictInfo;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReservedField01;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReservedField02;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReservedField03;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReservedField04;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReservedField05;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReservedField06;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReservedField07;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReservedField08;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReservedField09;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReservedField10;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReservedField11;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReservedField12;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReservedField13;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReservedField14;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReservedField15;
+                    private static readonly IntPtr NativeFieldInfoPtr_ReservedField16;
+                    private static readonly IntPtr NativeMethodInfoPtr_ClearState_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                     static ElementAssignmentConflictEnumerator2()
                     {
                         // The class pointer is looked up as a nested type of
@@ -55,6 +83,33 @@ namespace Rewired {
                         global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, 100669156);
                         global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, 100669157);
                         global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, 100669158);
+                        NativeMethodInfoPtr_ClearState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, false, "ClearState", "Void");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current", "get", "ElementAssignmentConflictInfo");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "get", "Object");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator", "IEnumerator", "1", "ElementAssignmentConflictInfo");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+                        NativeFieldInfoPtr_ConflictIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ConflictIndex");
+                        NativeFieldInfoPtr_ConflictInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ConflictInfo");
+                        NativeFieldInfoPtr_ReservedField01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ReservedField01");
+                        NativeFieldInfoPtr_ReservedField02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ReservedField02");
+                        NativeFieldInfoPtr_ReservedField03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ReservedField03");
+                        NativeFieldInfoPtr_ReservedField04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ReservedField04");
+                        NativeFieldInfoPtr_ReservedField05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ReservedField05");
+                        NativeFieldInfoPtr_ReservedField06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ReservedField06");
+                        NativeFieldInfoPtr_ReservedField07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ReservedField07");
+                        NativeFieldInfoPtr_ReservedField08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ReservedField08");
+                        NativeFieldInfoPtr_ReservedField09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ReservedField09");
+                        NativeFieldInfoPtr_ReservedField10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ReservedField10");
+                        NativeFieldInfoPtr_ReservedField11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ReservedField11");
+                        NativeFieldInfoPtr_ReservedField12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ReservedField12");
+                        NativeFieldInfoPtr_ReservedField13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ReservedField13");
+                        NativeFieldInfoPtr_ReservedField14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ReservedField14");
+                        NativeFieldInfoPtr_ReservedField15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ReservedField15");
+                        NativeFieldInfoPtr_ReservedField16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ReservedField16");
+                        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, false, "_ctor", "Void", "Int32");
+                        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, false, "MoveNext", "Boolean");
                     }
                     
                     /// <summary>

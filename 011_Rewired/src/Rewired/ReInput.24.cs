@@ -24,7 +24,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_NMcfimGNVOvbubrzUGZBuoneaMCN);
+                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_ReservedField05);
                             // The field is an unmanaged value type, so this returns a copy.
                             // Changing members of the returned value leaves the native field as it
                             // was; assign the whole value back through the setter to store it.
@@ -33,7 +33,7 @@ namespace Rewired
                         set
                         {
                             // The setter overwrites the whole value in place in the native object.
-                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_NMcfimGNVOvbubrzUGZBuoneaMCN);
+                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_ReservedField05);
                             *(ElementAssignmentConflictCheck*)((IntPtr*)intPtr) = value;
                         }
                     }
@@ -46,12 +46,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_AttESgcotJaASGfKcplnRFAqAVjNA);
+                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_ReservedField06);
                             return *(byte*)intPtr != 0;
                         }
                         set
                         {
-                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_AttESgcotJaASGfKcplnRFAqAVjNA);
+                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_ReservedField06);
                             *(byte*)intPtr = (value ? (byte)1 : (byte)0);
                         }
                     }
@@ -60,12 +60,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_DMvbUAvsMyJPUdkFuBsTfaQZnlEmA);
+                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_ReservedField07);
                             return *(byte*)intPtr != 0;
                         }
                         set
                         {
-                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_DMvbUAvsMyJPUdkFuBsTfaQZnlEmA);
+                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_ReservedField07);
                             *(byte*)intPtr = (value ? (byte)1 : (byte)0);
                         }
                     }
@@ -74,12 +74,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_VXtyEFwmNEuHLgoILutkUsnIIsJL);
+                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_ReservedField08);
                             return *(byte*)intPtr != 0;
                         }
                         set
                         {
-                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_VXtyEFwmNEuHLgoILutkUsnIIsJL);
+                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_ReservedField08);
                             *(byte*)intPtr = (value ? (byte)1 : (byte)0);
                         }
                     }
@@ -88,12 +88,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_PCFgYuHALtogheQlGTKtHtLXdqTNb);
+                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_ReservedField09);
                             return *(byte*)intPtr != 0;
                         }
                         set
                         {
-                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_PCFgYuHALtogheQlGTKtHtLXdqTNb);
+                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_ReservedField09);
                             *(byte*)intPtr = (value ? (byte)1 : (byte)0);
                         }
                     }
@@ -102,12 +102,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_QGYDEaIDuhnamfPuTmsQDgBcmHYNA);
+                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_ReservedField10);
                             return *(byte*)intPtr != 0;
                         }
                         set
                         {
-                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_QGYDEaIDuhnamfPuTmsQDgBcmHYNA);
+                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_ReservedField10);
                             *(byte*)intPtr = (value ? (byte)1 : (byte)0);
                         }
                     }
@@ -116,12 +116,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_rJEvRtnVKhEYrFctFjreLclnUiMI);
+                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_ReservedField11);
                             return *(byte*)intPtr != 0;
                         }
                         set
                         {
-                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_rJEvRtnVKhEYrFctFjreLclnUiMI);
+                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_ReservedField11);
                             *(byte*)intPtr = (value ? (byte)1 : (byte)0);
                         }
                     }
@@ -135,7 +135,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_lmWAmzuNSbCPkjrYjRzJSLSEyDfA);
+                            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_ReservedField12);
                             Il2CppSystem.Collections.Generic.IList<Player> result;
                             // A zero pointer means the native field is null, and null is returned
                             // instead of a wrapper. The check reads the slot as eight bytes, the
@@ -159,7 +159,7 @@ namespace Rewired
                             // The store goes through the IL2CPP garbage collector's write barrier
                             // so the collector learns of the new reference. Writing the pointer
                             // directly could let the collector miss it.
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_lmWAmzuNSbCPkjrYjRzJSLSEyDfA), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator.NativeFieldInfoPtr_ReservedField12), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 

@@ -14,6 +14,25 @@ namespace Rewired
 			{
 				public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
 				{
+					private static readonly IntPtr NativeFieldInfoPtr_CKvtaZzqmpqnQHAjEZnZfeEbjulO;
+					private static readonly IntPtr NativeFieldInfoPtr_DNShsWQpqIqRqLpeLfjLEavidSDgA;
+					private static readonly IntPtr NativeFieldInfoPtr_DQTaqHmeUgNbaKFFoxVhonsRDFgcA;
+					private static readonly IntPtr NativeFieldInfoPtr_GdBvXazJPKtSFrvNAqKIgcxiRlMd;
+					private static readonly IntPtr NativeFieldInfoPtr_JgaKHINnAiGhdENHuoGzVczSFdDGA;
+					private static readonly IntPtr NativeFieldInfoPtr_NPUyritWSHnodVvVgiZvMBEpEAMFA;
+					private static readonly IntPtr NativeFieldInfoPtr_PCKxshHaBsiwbFFvOfGKgbIZMHoAb;
+					private static readonly IntPtr NativeFieldInfoPtr_XbJcYBsFpLAMAZOqBpqUcJYcqgNf;
+					private static readonly IntPtr NativeFieldInfoPtr_YswcbGacLFSHeIneiUmHFuRgofeIb;
+					private static readonly IntPtr NativeFieldInfoPtr_ZFigSAIGjEjXwnFlRoVNDJZvNuAl;
+					private static readonly IntPtr NativeFieldInfoPtr_gHmBWGzTewQhQxNWcGKNIkUbPRNsA;
+					private static readonly IntPtr NativeFieldInfoPtr_iAkhuUiKMNDIDpSiLxvIKPGERsElA;
+					private static readonly IntPtr NativeFieldInfoPtr_jCXFcMYaxFcrKSsKQbTGjZAsdZbQ;
+					private static readonly IntPtr NativeFieldInfoPtr_kteLEOTYYVRTFXHYsZUEEyIEGus;
+					private static readonly IntPtr NativeFieldInfoPtr_mkYVqJYvFMNNEGgJaXjHrfXtDfAQ;
+					private static readonly IntPtr NativeFieldInfoPtr_ncTdcYwyRdIIdvlcieNuKprDFInl;
+					private static readonly IntPtr NativeFieldInfoPtr_oBBQOHinHCjattLrjrReQvaLiGYu;
+					private static readonly IntPtr NativeFieldInfoPtr_zxQsOFEpkesPglrXSnVdtJkLGiXO;
+					private static readonly IntPtr NativeMethodInfoPtr_iiQgPhvveFBFgkUnKFqOMOCnCHiM_Private_Void_0;
 					[CallerCount(0)]
 					[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 68306, XrefRangeEnd = 68309, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 					public unsafe void System_IDisposable_Dispose()

@@ -316,7 +316,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				nint* param_ = null;
 				// The target is a static native method, so the instance pointer is zero and there
 				// is no argument array.
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSharedInstance_Internal_Static_get_PlayerHelper_0, 0, (void**)param_, out exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSharedInstance_Internal_Static_get_PlayerHelper_0, default, (void**)param_, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				PlayerHelper result;

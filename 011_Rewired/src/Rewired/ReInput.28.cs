@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 using System;
 
 namespace Rewired {
@@ -288,6 +289,17 @@ namespace Rewired {
 			}
 		}
 		public partial class InputTiming : Il2CppSystem.Object {
+			private static readonly IntPtr NativeMethodInfoPtr_CQaEJypmCSsDWFuxjyUvFiajSclG_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_HjkmegKiXSnuKAgSMooCIrwsaVtO_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_KjlIvJalnymmCWuFWhAsJEsRBonp_Public_get_UInt32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_MLpACOjBtdRNIDLnMqqgqzJswuNgA_Public_get_Double_0;
+			private static readonly IntPtr NativeMethodInfoPtr_MviZOjhSPAAKnzePmJUwtryedUOb_Public_get_Double_0;
+			private static readonly IntPtr NativeMethodInfoPtr_NiHRnErTVsMkJdCuPaTVbgvnJZqt_Public_get_UInt32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_SiDHZIAVmfszUpOfJGLCGwqHVsMh_Public_get_Single_0;
+			private static readonly IntPtr NativeMethodInfoPtr_VjSPwcGqLFQgdSMzVhhpdUuBpYKM_Public_get_UInt32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_rUzoQBksgxAinonNXyLXvfIfLkNh_Public_get_Double_0;
+			private static readonly IntPtr NativeMethodInfoPtr_razZOGEopFBcYKpECKYyVxfZqHKT_Internal_get_Double_0;
+			private static readonly IntPtr NativeMethodInfoPtr_zTsZMtsbzmUlDoecSfdhbCgttCEKA_Public_get_Single_0;
 			/// <summary>
 			/// Native handles for the input-timing object's fields and methods, resolved once when
 			/// the type is first used.
@@ -343,6 +355,17 @@ namespace Rewired {
 				NativeMethodInfoPtr_VoidMethod1_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, 100669322);
 				NativeMethodInfoPtr_VoidMethod2_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, 100669323);
 				NativeMethodInfoPtr_UpdateLoopTypeMethod_Public_Void_UpdateLoopType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, 100669324);
+				NativeMethodInfoPtr_razZOGEopFBcYKpECKYyVxfZqHKT_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "razZOGEopFBcYKpECKYyVxfZqHKT", "get", "Double");
+				NativeMethodInfoPtr_VjSPwcGqLFQgdSMzVhhpdUuBpYKM_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "VjSPwcGqLFQgdSMzVhhpdUuBpYKM", "get", "UInt32");
+				NativeMethodInfoPtr_KjlIvJalnymmCWuFWhAsJEsRBonp_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "KjlIvJalnymmCWuFWhAsJEsRBonp", "get", "UInt32");
+				NativeMethodInfoPtr_NiHRnErTVsMkJdCuPaTVbgvnJZqt_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "NiHRnErTVsMkJdCuPaTVbgvnJZqt", "get", "UInt32");
+				NativeMethodInfoPtr_MviZOjhSPAAKnzePmJUwtryedUOb_Public_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "MviZOjhSPAAKnzePmJUwtryedUOb", "get", "Double");
+				NativeMethodInfoPtr_CQaEJypmCSsDWFuxjyUvFiajSclG_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "CQaEJypmCSsDWFuxjyUvFiajSclG", "Void");
+				NativeMethodInfoPtr_HjkmegKiXSnuKAgSMooCIrwsaVtO_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "HjkmegKiXSnuKAgSMooCIrwsaVtO", "Void");
+				NativeMethodInfoPtr_rUzoQBksgxAinonNXyLXvfIfLkNh_Public_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "rUzoQBksgxAinonNXyLXvfIfLkNh", "get", "Double");
+				NativeMethodInfoPtr_MLpACOjBtdRNIDLnMqqgqzJswuNgA_Public_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "MLpACOjBtdRNIDLnMqqgqzJswuNgA", "get", "Double");
+				NativeMethodInfoPtr_SiDHZIAVmfszUpOfJGLCGwqHVsMh_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "SiDHZIAVmfszUpOfJGLCGwqHVsMh", "get", "Single");
+				NativeMethodInfoPtr_zTsZMtsbzmUlDoecSfdhbCgttCEKA_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "zTsZMtsbzmUlDoecSfdhbCgttCEKA", "get", "Single");
 			}
 		}
 	}

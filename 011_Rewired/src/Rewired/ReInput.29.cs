@@ -202,7 +202,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 // A zero pointer in the field becomes null; otherwise the object pool supplies the
                 // wrapper for that native object.
-                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Utility.StopwatchBase>(intPtr2);
+                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Utils.Classes.Utility.StopwatchBase>(intPtr2);
             }
             set
             {
@@ -217,7 +217,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RWNbgoMTvaCnkdMaxMwmHIMdzajT));
+                IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElapsedTime));
                 // This reads the raw field directly, with no native getter in between and no
                 // exception check.
                 return *(double*)(void*)intPtr;
@@ -226,7 +226,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             // double holds no object reference, and no native logic sees or checks the new value.
             set
             {
-                *(double*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RWNbgoMTvaCnkdMaxMwmHIMdzajT)) = value;
+                *(double*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElapsedTime)) = value;
             }
         }
 
@@ -236,7 +236,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             {
                 // The field holds a reference, so it is read as a pointer and resolved through the
                 // pool.
-                IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dpmNQSRDxeISNQvlYbTMCddssdaE));
+                IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopConfig));
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<InputTiming.PointData>(intPtr2);
             }
@@ -244,7 +244,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A write barrier is needed for the same reason as with Stopwatch.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dpmNQSRDxeISNQvlYbTMCddssdaE)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopConfig)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -270,7 +270,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iKsMiNJkNUCPrJvLTIJBdIDJueenA));
+                IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
                 // This is a plain 32-bit read of the raw field. Any meaning of individual bits is
                 // set by native code.
                 return *(uint*)(void*)intPtr;
@@ -278,7 +278,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             // The assignment skips any native setter, so dependent native state is not recomputed.
             set
             {
-                *(uint*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iKsMiNJkNUCPrJvLTIJBdIDJueenA)) = value;
+                *(uint*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)) = value;
             }
         }
 

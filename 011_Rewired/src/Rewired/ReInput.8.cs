@@ -9,6 +9,8 @@ namespace Rewired
     {
         public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper
         {
+            private static readonly IntPtr NativeFieldInfoPtr_Instance;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Instance2_Internal_Static_get_ControllerHelper_0;
             /// <summary>
             /// Fills the class pointer and every native field and method handle that the members of
             /// this class use. Every member depends on these lookups, so the order here matters.

@@ -48,12 +48,12 @@ namespace Rewired {
                     IntPtr value;
                     // A static field has no instance offset, so the runtime copies its value into
                     // a local. Zero means no instance has been stored and yields null.
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LMCOeHrLQbyvexQbEXyRlGYXBvQq, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &value);
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReInput.ControllerHelper>(value);
                 }
                 set {
                     // Storing null clears the static field for every later reader of Instance.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LMCOeHrLQbyvexQbEXyRlGYXBvQq, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

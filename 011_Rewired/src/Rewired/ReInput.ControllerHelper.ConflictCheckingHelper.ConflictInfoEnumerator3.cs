@@ -24,6 +24,21 @@ namespace Rewired
             {
                 public sealed partial class ConflictInfoEnumerator3 : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_IgmoIniXdHUimXafNtvzUHSRbaNkA;
+                    private static readonly IntPtr NativeFieldInfoPtr_KfQzgOPmUldDGTSnmRTZSWdlHhjr;
+                    private static readonly IntPtr NativeFieldInfoPtr_NKnKUbkWPcPMSDJEFiqwdpVLwlwR;
+                    private static readonly IntPtr NativeFieldInfoPtr_OHZqXFbyOedpeMGOyrVKbafarCRG;
+                    private static readonly IntPtr NativeFieldInfoPtr_SfFSoZYRQxppJudcVkWlHPJrMrMc;
+                    private static readonly IntPtr NativeFieldInfoPtr_VuwHLkhKjJmqPjNLFxpznxnSJvxO;
+                    private static readonly IntPtr NativeFieldInfoPtr_cDpBUcFjoBJVwnJJarmaldmYadnf;
+                    private static readonly IntPtr NativeFieldInfoPtr_fivafZoWFvXjMpaWVfXTWJgRIKYN;
+                    private static readonly IntPtr NativeFieldInfoPtr_gCpJPqOwCxDCypbfdzGhrIvOUqYn;
+                    private static readonly IntPtr NativeFieldInfoPtr_lsweQkEiLEOHiPzePbyDhOmWXWCY;
+                    private static readonly IntPtr NativeFieldInfoPtr_mRWOzWemyrErroxeRqebANVogASu;
+                    private static readonly IntPtr NativeFieldInfoPtr_sCAtyavZECRudAXucVOyGutnnuFj;
+                    private static readonly IntPtr NativeFieldInfoPtr_uJYMEdQnXOqWRDYUBZmFSPcTxcJf;
+                    private static readonly IntPtr NativeFieldInfoPtr_wwGUghCelACcyfFXWNRjRBtOpRzXA;
+                    private static readonly IntPtr NativeMethodInfoPtr_jZRpXtLXTSSPGqhpitmaQNZYXRAC_Private_Void_0;
                     public ConflictInfoEnumerator3(System.IntPtr pointer) : base(pointer)
                     {
                     }

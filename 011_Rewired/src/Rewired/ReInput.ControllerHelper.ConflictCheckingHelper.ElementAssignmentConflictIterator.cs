@@ -1,3 +1,4 @@
+using System;
 using global::System;
 using global::System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
@@ -14,6 +15,29 @@ namespace Rewired
             {
                 public sealed unsafe partial class ElementAssignmentConflictIterator : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_CoBllxBAKnCfurtiaHBhNTFvauTk;
+                    private static readonly IntPtr NativeFieldInfoPtr_EbsUkVBjXzqkYGOFJeiDzJEnRPxS;
+                    private static readonly IntPtr NativeFieldInfoPtr_MzgaAVaJvPCkhaUqBZtwaTmdczbH;
+                    private static readonly IntPtr NativeFieldInfoPtr_QbxbJLoXjPbourUdGCxIkKLlmuyW;
+                    private static readonly IntPtr NativeFieldInfoPtr_QxpYLgyTWoixVUaLBmODvHwPiFMm;
+                    private static readonly IntPtr NativeFieldInfoPtr_ZLFIRJaJnSWQynndEYGcviiTINrD;
+                    private static readonly IntPtr NativeFieldInfoPtr_cXhqvWFbWUwOGdaDFGYZwEEmGEcr;
+                    private static readonly IntPtr NativeFieldInfoPtr_efVBisfOoEBLspQkLDRWHlMqHqkMA;
+                    private static readonly IntPtr NativeFieldInfoPtr_hQIaKqsqIIdzWqkAhUqgYHqZXnCc;
+                    private static readonly IntPtr NativeFieldInfoPtr_kdYyLXanCnwRUTzArsWjxziWOIPA;
+                    private static readonly IntPtr NativeFieldInfoPtr_pUzTkHVkDzzmkOUVCoguIHptTWLq;
+                    private static readonly IntPtr NativeFieldInfoPtr_sZiKZfLJklsMyLUiYufLtxaCfJDv;
+                    private static readonly IntPtr NativeFieldInfoPtr_uAqAAUkoRastYwcsBGDBPyLRqFFx;
+                    private static readonly IntPtr NativeFieldInfoPtr_uXzbvgtjwEYXTpCwgDfQyIVjCnGy;
+                    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_rXpLxxJqluuSQRROoWydgPQDcweo_Private_Void_0;
                     static ElementAssignmentConflictIterator()
                     {
                         // The class handle is looked up as a nested type of ConflictCheckingHelper

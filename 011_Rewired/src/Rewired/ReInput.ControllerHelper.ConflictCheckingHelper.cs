@@ -264,7 +264,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     // Static call, so the instance argument is IntPtr.Zero.
                     var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_dEORerRyvTAgDPJqJIQYZmYvCHlDA_Internal_Static_get_ConflictCheckingHelper_0,
-                        IntPtr.Zero, (void**)intPtr2, ref intPtr);
+                        IntPtr.Zero, (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     var intPtr4 = intPtr3;
                     // A null native result maps to null; otherwise the object pool reuses the
@@ -284,7 +284,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     // The static value is a raw object pointer written into this local, so it must
                     // be pointer sized and start at zero.
                     var intPtr = default(IntPtr);
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_sdGYLoVgYCGrycFtEMVHOYnQzmqRA,
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Shared,
                         &intPtr);
                     var intPtr2 = intPtr;
                     return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ConflictCheckingHelper>(intPtr2) : null;
@@ -292,7 +292,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 set
                 {
                     // Assigning null stores a zero pointer, which clears the native field.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_sdGYLoVgYCGrycFtEMVHOYnQzmqRA,
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Shared,
                         (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }

@@ -24,13 +24,13 @@ namespace Rewired{
                             // The field offset is looked up from the runtime on each access rather
                             // than cached, so the address is always this object's base plus the
                             // offset the native class reports.
-                            System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FPobuSEqRAecKWZCJyLWWVDBobNsA);
+                            System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PollIndexFieldInfo);
                             return *(int*) obj0;
                         }
                         set{
                             // Writes the raw int in place with no bounds check; any value,
                             // negative included, reaches the native field unchanged.
-                            System.IntPtr dest = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FPobuSEqRAecKWZCJyLWWVDBobNsA);
+                            System.IntPtr dest = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PollIndexFieldInfo);
                             *(int*) dest = value;
                         }
                     }
@@ -39,7 +39,7 @@ namespace Rewired{
                         get{
                             // The struct lives inline in the object, so the address of the field
                             // itself is what gets boxed.
-                            System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QEUOJAfXnLdjmYPoTfaBEJctprVFA);
+                            System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CurrentInfoFieldInfo);
                             // Boxing copies the struct into a new native object, so the returned
                             // wrapper is a snapshot and changes to it do not reach this field.
                             return new Rewired.ControllerPollingInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Rewired.ControllerPollingInfo>.NativeClassPtr, obj0));
@@ -61,7 +61,7 @@ namespace Rewired{
 
                     public Rewired.ReInput.ControllerHelper.PollingHelper Helper{
                         get{
-                            System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KwQjEoNdOQvfuaHoWQZndrzNGXsP);
+                            System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(HelperFieldInfo);
                             // The field holds a reference, so it is read as a pointer; zero maps
                             // to null instead of a wrapper.
                             System.IntPtr obj1 = *(System.IntPtr*) obj0;
@@ -74,13 +74,13 @@ namespace Rewired{
                             // Reference stores go through the write barrier so the native garbage
                             // collector sees the new reference; a plain pointer write would skip
                             // that.
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(obj0, (obj0 + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KwQjEoNdOQvfuaHoWQZndrzNGXsP)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(obj0, (obj0 + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(HelperFieldInfo)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
                     public Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo> Enumerator{
                         get{
-                            System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bWwnpjzPHBrjxpAFkXWrsrthTtAA);
+                            System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnumeratorFieldInfo);
                             // A zero pointer in the field is returned as null.
                             System.IntPtr obj1 = *(System.IntPtr*) obj0;
                             return (obj1 == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>>(obj1);
@@ -89,7 +89,7 @@ namespace Rewired{
                             System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Passing null stores a zero pointer, because Il2CppObjectBaseToPtr is
                             // used here rather than the NotNull form.
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(obj0, (obj0 + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bWwnpjzPHBrjxpAFkXWrsrthTtAA)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(obj0, (obj0 + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnumeratorFieldInfo)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 

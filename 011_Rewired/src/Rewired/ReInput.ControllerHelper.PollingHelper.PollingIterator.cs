@@ -11,6 +11,10 @@ namespace Rewired{
         public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper{
             public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper{
                 public sealed partial class PollingIterator : Il2CppSystem.Object{
+                    private static readonly IntPtr NativeMethodInfoPtr_GPcIAzJrcHCNVHytzlkbTceFceLbA_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_pJAgrnvzFzbvcQfSyAiKFbWKGmMH_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_rCCimQhzXlbpqCiosuldyKFrZOjm_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_vhzcnGxfQKNjCRAhaqGeGjzFUxZL_Private_Void_0;
                     /// <summary>
                     /// Each handle below is set once by the static constructor and is zero until
                     /// that constructor has run.
@@ -64,6 +68,10 @@ namespace Rewired{
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, 100668927);
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, 100668928);
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, 100668929);
+                        NativeMethodInfoPtr_GPcIAzJrcHCNVHytzlkbTceFceLbA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, false, "GPcIAzJrcHCNVHytzlkbTceFceLbA", "Void");
+                        NativeMethodInfoPtr_rCCimQhzXlbpqCiosuldyKFrZOjm_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, false, "rCCimQhzXlbpqCiosuldyKFrZOjm", "Void");
+                        NativeMethodInfoPtr_vhzcnGxfQKNjCRAhaqGeGjzFUxZL_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, false, "vhzcnGxfQKNjCRAhaqGeGjzFUxZL", "Void");
+                        NativeMethodInfoPtr_pJAgrnvzFzbvcQfSyAiKFbWKGmMH_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, false, "pJAgrnvzFzbvcQfSyAiKFbWKGmMH", "Void");
                     }
                 }
             }

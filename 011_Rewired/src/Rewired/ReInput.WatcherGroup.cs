@@ -11,6 +11,17 @@ namespace Rewired;
 
 public abstract partial class ReInput : Il2CppSystem.Object {
 	public partial class WatcherGroup : Il2CppSystem.Object {
+		private static readonly IntPtr NativeFieldInfoPtr_PWoHsStPoOXpmCKQccAdkfTdjTMwA;
+		private static readonly IntPtr NativeFieldInfoPtr_PXJAKobKXpAxQbKVZELjufOXBAJfA;
+		private static readonly IntPtr NativeFieldInfoPtr_XUucLehmMcuIQUNuXZTTjgXUzPFo;
+		private static readonly IntPtr NativeFieldInfoPtr_fmlFCKOAlEHmoaEIVOIroegHnvShA;
+		private static readonly IntPtr NativeFieldInfoPtr_jOjjwEmjPQTrWkUUCzeEKCbBKSuF;
+		private static readonly IntPtr NativeFieldInfoPtr_qUEoPcECtQvEaVSRpcMXhAABoLCxA;
+		private static readonly IntPtr NativeFieldInfoPtr_xRspaBdGywhJNzbeXDVXaLvmlKqW;
+		private static readonly IntPtr NativeMethodInfoPtr_NdnnAMCMhwfkvFSGZXEHmlNcluch_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_hluMEAcTvHRKUQUNFJapjuIFBYim_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_mAitmmpJJAakBQqtlfdlmJpXCroI_Public_Void_0;
 		public unsafe int WatcherCount {
 			[CallerCount(3)]
 			[CachedScanResults(RefRangeStart = 40079, RefRangeEnd = 40082, XrefRangeStart = 40079, XrefRangeEnd = 40082, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

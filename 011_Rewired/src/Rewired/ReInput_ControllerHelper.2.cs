@@ -29,13 +29,13 @@ namespace Rewired
 						{
 							// The field offset is looked up on every access and added to this
 							// object's native address; the int is then read in place.
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.NativeFieldInfoPtr_DjhEInlUSjHUEbGuDCdHYGdZkGUe);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.IndexFieldInfo);
 							return *(int*)intPtr;
 						}
 						set
 						{
 							// Writes the native int directly with no range check against Count.
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.NativeFieldInfoPtr_DjhEInlUSjHUEbGuDCdHYGdZkGUe);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.IndexFieldInfo);
 							*(int*)intPtr = value;
 						}
 					}
@@ -59,14 +59,14 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.NativeFieldInfoPtr_UDBIdEFoYFAXIFVTJUhgqnOVJEkY);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.CountFieldInfo);
 							return *(int*)intPtr;
 						}
 						set
 						{
 							// Writes the native int directly, with no check against Index or the
 							// real number of items.
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.NativeFieldInfoPtr_UDBIdEFoYFAXIFVTJUhgqnOVJEkY);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.CountFieldInfo);
 							*(int*)intPtr = value;
 						}
 					}
@@ -75,7 +75,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.NativeFieldInfoPtr_qafIVzOEIMHZItERpToojDQcsESV);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.HelperFieldInfo);
 							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							PollingHelper result;
 							// A zero native reference maps to null; otherwise the object pool
@@ -94,7 +94,7 @@ namespace Rewired
 							// collector sees the new reference; a raw pointer write would bypass
 							// it. Only this object is checked for null; value is converted without
 							// that check.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.NativeFieldInfoPtr_qafIVzOEIMHZItERpToojDQcsESV), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.HelperFieldInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -102,7 +102,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.NativeFieldInfoPtr_kMYoqlycSwyHnXRrDahjAdHBZzuP);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.EnumeratorFieldInfo);
 							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
 							// A zero pointer in the enumerator field yields null rather than a
@@ -119,7 +119,7 @@ namespace Rewired
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							// Same barrier rule as the Helper setter: reference fields are never
 							// written with a plain pointer store.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.NativeFieldInfoPtr_kMYoqlycSwyHnXRrDahjAdHBZzuP), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.EnumeratorFieldInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 

@@ -11,8 +11,33 @@ public partial class Controller
 	{
 		public partial class AxisCalibration : Controller.Element.ElementBinding
 		{
+			public AxisCalibration(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			public partial class CalibrationPoint : Controller.Element.ElementBinding.ElementBindingBase
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_GBJCdPwDDRBUJqnifTaSpkJNOgIg;
+				private static readonly IntPtr NativeFieldInfoPtr_HKVcrCWiyBpmgrGsdZNEUfKaMmlU;
+				private static readonly IntPtr NativeFieldInfoPtr_JQVXUHilgtUrIExOoaXNmocLNgIv;
+				private static readonly IntPtr NativeFieldInfoPtr_LBlRlpYavodHsgUtrdlTscHDNyXyA;
+				private static readonly IntPtr NativeFieldInfoPtr_MgbjwNKBRWkEjwcMFiJKEnMQICXhb;
+				private static readonly IntPtr NativeFieldInfoPtr_PRWSSsHiEjfpnhCqbSqeJqSccmgd;
+				private static readonly IntPtr NativeFieldInfoPtr_XgvtmjJbpQcqvKMeKGvKaececCKzA;
+				private static readonly IntPtr NativeFieldInfoPtr_byoDOVbZUyvTTAYEdsrDqPGuZNl;
+				private static readonly IntPtr NativeFieldInfoPtr_enfChEPVyqgSBbPYtjvfCEOREBzT;
+				private static readonly IntPtr NativeFieldInfoPtr_oeETDIKOWhfzTdZuHNcGSkWHxiML;
+				private static readonly IntPtr NativeFieldInfoPtr_ryybtnmulGWodVCHXJoKeJPWrJVU;
+				private static readonly IntPtr NativeFieldInfoPtr_sUiSvumeHGnwoazHNiNhZGNyulBm;
+				private static readonly IntPtr NativeFieldInfoPtr_vofFokevLTsxmOCbuQwRLcJWUBuO;
+				private static readonly IntPtr NativeMethodInfoPtr_IvlSQubjoENGZXHDgjjvfSrHmMon_Public_Void_Single_0;
+				private static readonly IntPtr NativeMethodInfoPtr_NchjqAhAngzqNUgYYBzwrDqbqJxuA_Public_get_Double_0;
+				private static readonly IntPtr NativeMethodInfoPtr_RyEXWSyTgekgAaWiLuvtTFfnnEDQ_Public_get_Double_0;
+				private static readonly IntPtr NativeMethodInfoPtr_TPxYprZfgTQMPdXjAHVBHMZawygl_Public_Virtual_Void_0;
+				private static readonly IntPtr NativeMethodInfoPtr_VbgpFLYOXoCgxRFVtguSkKofUtQD_Public_get_Double_0;
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+				private static readonly IntPtr NativeMethodInfoPtr_imzUgrsRotZOurwZXUNPvbnzmJlf_Public_Void_Boolean_0;
+				private static readonly IntPtr NativeMethodInfoPtr_zqgcAVjZyIgvUjYrIdnwZmoWLFlhA_Public_get_Double_0;
 				/// <summary>
 				/// Reads a static native field, so the value is shared by every calibration point
 				/// and needs no instance.

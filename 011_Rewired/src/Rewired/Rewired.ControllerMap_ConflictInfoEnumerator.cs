@@ -10,6 +10,23 @@ public partial class ControllerMap : Il2CppSystem.Object
 {
 	public sealed partial class ConflictInfoEnumerator : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_EjZbnebrQgJPFBKAQYkReLQWMWhw;
+		private static readonly IntPtr NativeFieldInfoPtr_FTVRtoHrrIiMjYDCJzNXqZMviDNJ;
+		private static readonly IntPtr NativeFieldInfoPtr_FkCoLPVHzTvMWBNsOvsyTglVCmdf;
+		private static readonly IntPtr NativeFieldInfoPtr_HuotZEkmsDNJHFCwRxKyjPtigFGG;
+		private static readonly IntPtr NativeFieldInfoPtr_KNHoNpQdDISMUjpJJBGPvpoyCIzn;
+		private static readonly IntPtr NativeFieldInfoPtr_YwZwvdGTPNwhXYpyRbQvtcZvMXfG;
+		private static readonly IntPtr NativeFieldInfoPtr_nfyvxOkUihFqhFbQnlXJBRrsABaw;
+		private static readonly IntPtr NativeFieldInfoPtr_pRtuHNKToqqzPSJQHNjHwUOnJfJw;
+		private static readonly IntPtr NativeFieldInfoPtr_xnkGiHowmOZfmtLSSfKOARIViAWOA;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 		[CallerCount(13282)]
 		[CachedScanResults(RefRangeStart = 1386, RefRangeEnd = 14668, XrefRangeStart = 1386, XrefRangeEnd = 14668, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_IDisposable_Dispose()

@@ -66,12 +66,12 @@ public sealed partial class Player
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nGKOsQyFAzkWeVwzeWwgQGjMGAvD));
+                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer03));
                         return *(int*)ptr;
                     }
                     set
                     {
-                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nGKOsQyFAzkWeVwzeWwgQGjMGAvD)) = value;
+                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer03)) = value;
                     }
                 }
 
@@ -79,7 +79,7 @@ public sealed partial class Player
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZkMnJwFoOsqnzgUiZjcmkVLYmShU));
+                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer04));
                         var val = *(nint*)ptr;
                         // A zero pointer means the native field is unset and becomes null. Any
                         // other pointer is mapped to a managed wrapper through the object pool
@@ -93,7 +93,7 @@ public sealed partial class Player
                         // new reference from this object. A raw pointer write here could let the
                         // referenced map be collected or moved unnoticed. A null value is stored
                         // as a zero pointer, which the getter reads back as null.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZkMnJwFoOsqnzgUiZjcmkVLYmShU)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer04)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -101,7 +101,7 @@ public sealed partial class Player
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KgbNCKcmuYMjFsggRSATmjBryhFw));
+                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer05));
                         var val = *(nint*)ptr;
                         return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ControllerMapHandle<_>>(val);
                     }
@@ -109,7 +109,7 @@ public sealed partial class Player
                     {
                         var thisPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Written through the write barrier for the same reason as ControllerMaps.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KgbNCKcmuYMjFsggRSATmjBryhFw)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer05)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -117,7 +117,7 @@ public sealed partial class Player
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_huhsJnExueejvMCzmBIaizpRiiKCA));
+                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer06));
                         var val = *(nint*)ptr;
                         return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ActionElementMap>(val);
                     }
@@ -126,7 +126,7 @@ public sealed partial class Player
                         var thisPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Written through the write barrier so the GC tracks the new element map
                         // reference.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_huhsJnExueejvMCzmBIaizpRiiKCA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer06)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -134,7 +134,7 @@ public sealed partial class Player
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JAFRHbwcepTkHdHBBfFcoaahuHol));
+                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer07));
                         var val = *(nint*)ptr;
                         return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ActionElementMap>(val);
                     }
@@ -143,7 +143,7 @@ public sealed partial class Player
                         var thisPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Written through the write barrier, like the other reference fields in
                         // this type.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JAFRHbwcepTkHdHBBfFcoaahuHol)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer07)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -164,7 +164,7 @@ public sealed partial class Player
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RGXqDhRErUgUSJjdnJbHrToSwjAC));
+                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer09));
                         // Read the same way as SourceMap, as a field slot of the generic map type.
                         return IL2CPP.PointerToValueGeneric<_>(ptr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
                     }
@@ -174,14 +174,14 @@ public sealed partial class Player
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QuCJRoxtgWarJKFrtlwZjYvxqJFU));
+                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer10));
                         // The native bool is read as a single byte at the field offset. Any
                         // nonzero byte reads as true.
                         return *(bool*)ptr;
                     }
                     set
                     {
-                        *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QuCJRoxtgWarJKFrtlwZjYvxqJFU)) = value;
+                        *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer10)) = value;
                     }
                 }
 
@@ -189,12 +189,12 @@ public sealed partial class Player
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jqnuxrMoKEBFPoQyuViicztHZPaI));
+                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer11));
                         return *(bool*)ptr;
                     }
                     set
                     {
-                        *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jqnuxrMoKEBFPoQyuViicztHZPaI)) = value;
+                        *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer11)) = value;
                     }
                 }
 
@@ -202,12 +202,12 @@ public sealed partial class Player
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UMFFToFudykhTFqibUwzNoXLCwIM));
+                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer12));
                         return *(bool*)ptr;
                     }
                     set
                     {
-                        *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UMFFToFudykhTFqibUwzNoXLCwIM)) = value;
+                        *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer12)) = value;
                     }
                 }
 
@@ -215,12 +215,12 @@ public sealed partial class Player
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KEquDKHihoAqUfiMObdqpklgCQkdA));
+                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer13));
                         return *(bool*)ptr;
                     }
                     set
                     {
-                        *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KEquDKHihoAqUfiMObdqpklgCQkdA)) = value;
+                        *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer13)) = value;
                     }
                 }
 
@@ -228,7 +228,7 @@ public sealed partial class Player
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gHALQUvcbkwsYXCJOFqTKktAXkxnA));
+                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer14));
                         var val = *(nint*)ptr;
                         return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ControllerHelper.ConflictCheckingHelper>(val);
                     }
@@ -237,7 +237,7 @@ public sealed partial class Player
                         var thisPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Written through the write barrier so the GC sees this object's reference
                         // to the parent helper.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gHALQUvcbkwsYXCJOFqTKktAXkxnA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer14)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -245,7 +245,7 @@ public sealed partial class Player
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QjzelxiRkomhZktUKpiDsbKaIxgLA));
+                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer15));
                         // The enum is read directly from native memory with no range check. Any
                         // stored integer comes back as a ControllerType, even if no member has
                         // that value.
@@ -253,7 +253,7 @@ public sealed partial class Player
                     }
                     set
                     {
-                        *(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QjzelxiRkomhZktUKpiDsbKaIxgLA)) = value;
+                        *(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer15)) = value;
                     }
                 }
 
@@ -261,13 +261,13 @@ public sealed partial class Player
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qNTEurMPDIUfxtFCwIKIkDWsaqPx));
+                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer16));
                         // Read without a range check, like SourceControllerType.
                         return *(ControllerType*)ptr;
                     }
                     set
                     {
-                        *(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qNTEurMPDIUfxtFCwIKIkDWsaqPx)) = value;
+                        *(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer16)) = value;
                     }
                 }
 
@@ -275,13 +275,13 @@ public sealed partial class Player
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pBMhfnsEOGexjKLCRcISDFTEkXgab));
+                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer17));
                         // Read as a raw int at the field offset, with no validation of the id.
                         return *(int*)ptr;
                     }
                     set
                     {
-                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pBMhfnsEOGexjKLCRcISDFTEkXgab)) = value;
+                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer17)) = value;
                     }
                 }
 
@@ -289,12 +289,12 @@ public sealed partial class Player
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chyZuMhKWhxfEvfIMfcAEVNCnSWCb));
+                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer18));
                         return *(int*)ptr;
                     }
                     set
                     {
-                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chyZuMhKWhxfEvfIMfcAEVNCnSWCb)) = value;
+                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer18)) = value;
                     }
                 }
 
@@ -302,7 +302,7 @@ public sealed partial class Player
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_POJPNQrEonFvpGSCnjHIXcZeNkZx));
+                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer19));
                         var val = *(nint*)ptr;
                         // A zero pointer becomes null; otherwise the category wrapper comes from
                         // the object pool.
@@ -312,7 +312,7 @@ public sealed partial class Player
                     {
                         var thisPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Written through the write barrier; assigning null clears the category.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_POJPNQrEonFvpGSCnjHIXcZeNkZx)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer19)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -320,13 +320,13 @@ public sealed partial class Player
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QdsnbkIqmrNFiDsKlRFEWgSzIQjF));
+                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer20));
                         // Raw int at the field offset; any value written is stored unchecked.
                         return *(int*)ptr;
                     }
                     set
                     {
-                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QdsnbkIqmrNFiDsKlRFEWgSzIQjF)) = value;
+                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer20)) = value;
                     }
                 }
 
@@ -334,7 +334,7 @@ public sealed partial class Player
                 {
                     get
                     {
-                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WGgcogFnmjVTbNAmtUOjdWbAYvKMA));
+                        var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer21));
                         var val = *(nint*)ptr;
                         // The stored enumerator is returned as the live native object, not a
                         // snapshot. Advancing it changes the state this object sees.
@@ -345,7 +345,7 @@ public sealed partial class Player
                         var thisPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Written through the write barrier so the stored enumerator stays
                         // reachable while this object holds it.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WGgcogFnmjVTbNAmtUOjdWbAYvKMA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(FieldInfoPointer21)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }

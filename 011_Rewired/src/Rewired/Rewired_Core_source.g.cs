@@ -13,7 +13,7 @@ namespace Rewired
             get
             {
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerAssigner_Internal_Static_get_IControllerAssigner_0, 0, null, out exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerAssigner_Internal_Static_get_IControllerAssigner_0, default, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : Il2CppObjectPool.Get<IControllerAssigner>(result);
             }
@@ -22,7 +22,7 @@ namespace Rewired
                 nint exception = default;
                 nint* args = stackalloc nint[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_controllerAssigner_Internal_Static_set_Void_IControllerAssigner_0, 0, (void**)args, out exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_controllerAssigner_Internal_Static_set_Void_IControllerAssigner_0, default, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -32,7 +32,7 @@ namespace Rewired
             get
             {
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredVersion_Internal_Static_get_RewiredVersion_0, 0, null, out exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredVersion_Internal_Static_get_RewiredVersion_0, default, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return new RewiredVersion(result);
             }
@@ -43,7 +43,7 @@ namespace Rewired
             get
             {
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeScalePauseChangedCount_Internal_Static_get_Int32_0, 0, null, out exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeScalePauseChangedCount_Internal_Static_get_Int32_0, default, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -212,7 +212,7 @@ namespace Rewired
         private static unsafe nint InvokeStatic(nint method, nint* args)
         {
             nint exception = default;
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, 0, (void**)args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, default, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }

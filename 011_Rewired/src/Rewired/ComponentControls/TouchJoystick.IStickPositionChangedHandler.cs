@@ -5,6 +5,10 @@ namespace Rewired.ComponentControls
 {
 	public sealed partial class TouchJoystick : TouchInteractable
 	{
+		public TouchJoystick(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public class IStickPositionChangedHandler : Il2CppSystem.Object
 		{
 			static IStickPositionChangedHandler()

@@ -10,6 +10,12 @@ public sealed partial class TouchJoystick : TouchInteractable
 {
 	public sealed partial class JoystickEventCache : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__277_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__280_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HzfWBnteoFgAHftymmmAZSyYyJfR_Internal_Void_IStickPositionChangedHandler_Vector2_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_jWiuJSEoVRKcTmgtFYfEIoQnSUmO_Internal_Void_IValueChangedHandler_Vector2_0;
 		static JoystickEventCache()
 		{
 			// The nested type's class pointer must be stored before anything else here, because

@@ -1,9 +1,14 @@
+using System;
 using UnityEngine;
 using Rewired.Utils;
 using Rewired.Utils.Interfaces;
 
 namespace Rewired.ComponentControls {
     public sealed partial class TouchPad : TouchInteractable {
+        public TouchPad(IntPtr pointer) : base(pointer)
+        {
+        }
+
 
         /// <summary>
         /// Chooses how touch movement is read: change since last frame, screen position, or vector

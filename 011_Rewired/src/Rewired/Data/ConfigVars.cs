@@ -14,6 +14,48 @@ public sealed partial class ConfigVars : Il2CppSystem.Object
 {
 	public abstract partial class NativeStringFields : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField01;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField02;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField03;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField04;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField05;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField06;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField07;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField08;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField09;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField10;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField11;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField12;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField13;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField14;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField15;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField16;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField17;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField18;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField19;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField20;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField21;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField22;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField23;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField24;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField25;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField26;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField27;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField28;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField29;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField30;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField31;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField32;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField33;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField34;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField35;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField36;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField37;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField38;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField39;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField40;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField41;
+		private static readonly IntPtr NativeFieldInfoPtr_NativeStringField42;
 		/// <summary>
 		/// Runs once, before the first use of any member of this type. It fills the
 		/// NativeFieldInfoPtr_ slots the property accessors rely on; an accessor whose slot was

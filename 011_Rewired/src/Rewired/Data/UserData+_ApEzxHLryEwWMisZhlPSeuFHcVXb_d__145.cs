@@ -54,13 +54,13 @@ namespace Rewired.Data
             {
                 // Booleans are read straight from object memory, so the wrapper must still be
                 // alive; a disposed or collected wrapper throws before any memory is touched.
-                get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QGhqzoyvkdspRyfUCdISTCPpeyyg));
-                set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QGhqzoyvkdspRyfUCdISTCPpeyyg)) = value;
+                get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoIsActive));
+                set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoIsActive)) = value;
             }
             public unsafe bool IsComplete
             {
-                get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eWmJdFVCcUBEIahUlrVDFvPHlMhlA));
-                set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eWmJdFVCcUBEIahUlrVDFvPHlMhlA)) = value;
+                get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoIsComplete));
+                set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoIsComplete)) = value;
             }
             public unsafe int Level
             {
@@ -69,8 +69,8 @@ namespace Rewired.Data
             }
             public unsafe int Length
             {
-                get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SKJgshlYOJphdMoFTbzpcONqdbeS));
-                set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SKJgshlYOJphdMoFTbzpcONqdbeS)) = value;
+                get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoLength));
+                set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoLength)) = value;
             }
             /// <summary>
             /// The inner native enumerator of ints is exposed as-is, and advancing it from managed
@@ -93,8 +93,8 @@ namespace Rewired.Data
             }
             public unsafe int Index
             {
-                get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TeKWQAySqyPJSVJqBrFANhBoppEL));
-                set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TeKWQAySqyPJSVJqBrFANhBoppEL)) = value;
+                get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoIndex));
+                set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoIndex)) = value;
             }
         }
     }

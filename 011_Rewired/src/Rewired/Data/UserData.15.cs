@@ -8,6 +8,10 @@ namespace Rewired.Data
     {
         public sealed partial class InputMapCategoryEnumerator2 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_WivQDIvhWfGJvJsfHBEkLgifEHue;
+            private static readonly IntPtr NativeFieldInfoPtr_XelZofEIgLmiNhTmMCjJUZaexAQV;
+            private static readonly IntPtr NativeFieldInfoPtr_mHTPOOjvFqhgndVxfDquKPVoEkaD;
+            private static readonly IntPtr NativeFieldInfoPtr_vbfhniLugJXqdzaIvwzgiiOmaQay;
             /// <summary>
             /// Runs once before first use and resolves the nested native class and every field and
             /// method handle; all members below depend on these pointers being set.

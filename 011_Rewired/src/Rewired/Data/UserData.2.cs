@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -13,6 +14,10 @@ namespace Rewired.Data
         {
             public sealed partial class ControllerMapData : Il2CppSystem.Object
             {
+                public ControllerMapData(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 private static readonly nint NativeFieldInfoPtr_pEeEZjHpHqhsKUNFjMeutgLQnkLR;
                 private static readonly nint NativeFieldInfoPtr_TBxXSOIAEbyoMONNBGFYWWjFFEsq;
                 private static readonly nint NativeFieldInfoPtr_nEpcKfAFQFXoOKlpVEwSgIkdhQii;

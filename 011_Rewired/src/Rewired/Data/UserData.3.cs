@@ -12,6 +12,10 @@ namespace Rewired.Data {
 	public sealed partial class UserData : global::Il2CppSystem.Object {
 		public abstract partial class ControllerMapEditing : global::Il2CppSystem.Object {
 			public sealed unsafe partial class MapEntry2 : global::Il2CppSystem.Object {
+				private static readonly IntPtr NativeFieldInfoPtr_MnTnILJkOfZISiRefNXOrqzWraNO;
+				private static readonly IntPtr NativeIdFieldInfoPtr;
+				private static readonly IntPtr NativeMethodInfoPtr_HpVTjKyIKOefYhnoaRBiAyaEQQESA_Internal_Boolean_MKZgRxlrwninNfcKyokwbuPEJCSh_0;
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 				static MapEntry2() {
 					// The nested class must be resolved first, because every field and method
 					// lookup below is made against this class pointer.

@@ -28,7 +28,7 @@ namespace Rewired.Data
                     {
                         // The field offset is looked up from the field info on every access, not
                         // cached, so each read pays for one native call.
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iCSGsQacerSafOMOkWHubastzcFiA);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeEntriesFieldInfoPtr);
                         nint value = *(nint*)fieldPtr;
                         return value == 0 ? null : Il2CppObjectPool.Get<List<MapEntry>>(value);
                     }
@@ -37,7 +37,7 @@ namespace Rewired.Data
                         // Stores go through the GC write barrier rather than a raw pointer write,
                         // so the native collector sees the new reference; assigning null writes a
                         // zero pointer.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iCSGsQacerSafOMOkWHubastzcFiA), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeEntriesFieldInfoPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -49,13 +49,13 @@ namespace Rewired.Data
                 {
                     get
                     {
-                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nTmrdnDpTNBhJRhokSgJsQqVqfeI);
+                        nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeActiveMapFieldInfoPtr);
                         nint value = *(nint*)fieldPtr;
                         return value == 0 ? null : Il2CppObjectPool.Get<ControllerMapData>(value);
                     }
                     set
                     {
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nTmrdnDpTNBhJRhokSgJsQqVqfeI), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeActiveMapFieldInfoPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 

@@ -19,7 +19,7 @@ namespace Rewired.Data
                         // Reads the managed reference stored at the field's offset inside the
                         // native object. The offset is looked up on every access, so the field's
                         // position is never fixed in this code.
-                        IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapEditing.MapEditorSlot.NativeFieldInfoPtr_EzfBBjfemcdLIYokGKWSPdejWLpGA));
+                        IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapEditing.MapEditorSlot.NativeFieldInfoPtr_EditorHistory));
                         // A zero pointer means the native field holds no object, and the property
                         // returns null rather than wrapping an empty handle.
                         return (!(intPtr == (IntPtr)0)) ? Il2CppObjectPool.Get<UserData.ControllerMapEditing.EditorCollection<Rewired.Data.Mapping.ControllerMap_Editor>>(intPtr) : null;
@@ -32,7 +32,7 @@ namespace Rewired.Data
                         // The store goes through the IL2CPP write barrier so the native garbage
                         // collector sees the new reference. Writing the pointer straight into
                         // memory would skip that notice.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapEditing.MapEditorSlot.NativeFieldInfoPtr_EzfBBjfemcdLIYokGKWSPdejWLpGA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapEditing.MapEditorSlot.NativeFieldInfoPtr_EditorHistory)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                     }
                 }
 
@@ -42,14 +42,14 @@ namespace Rewired.Data
                     {
                         // Same offset read as EditorHistory, but on the field that holds the
                         // slot's current map.
-                        IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapEditing.MapEditorSlot.NativeFieldInfoPtr_XcXSVFETLnDdssEgTgygIjniZnhc));
+                        IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapEditing.MapEditorSlot.NativeFieldInfoPtr_ActiveEditorMap));
                         return (!(intPtr == (IntPtr)0)) ? Il2CppObjectPool.Get<Rewired.Data.Mapping.ControllerMap_Editor>(intPtr) : null;
                     }
                     set
                     {
                         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                         // Passing null stores a zero pointer, which later reads return as null.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapEditing.MapEditorSlot.NativeFieldInfoPtr_XcXSVFETLnDdssEgTgygIjniZnhc)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapEditing.MapEditorSlot.NativeFieldInfoPtr_ActiveEditorMap)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                     }
                 }
             }

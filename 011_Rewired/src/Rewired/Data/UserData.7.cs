@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -11,6 +12,11 @@ public sealed partial class UserData : Il2CppSystem.Object
 	{
 		public sealed partial class ControllerMapSlot : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_DvtXyxmAUyLXZEbuSEsIOBlHvsBW;
+			private static readonly IntPtr NativeFieldInfoPtr_gckjVhhtIwcSGcKujELZuxhaBzzfA;
+			private static readonly IntPtr NativeMethodInfoPtr_XLmTEShBCXbvkVzSEwONbekFglZD_Internal_Boolean_MKZgRxlrwninNfcKyokwbuPEJCSh_0;
+			private static readonly IntPtr NativeMethodInfoPtr_ZlZfMtxCtzrZgtJWhhVXrNGuCpGl_Internal_Boolean_MKZgRxlrwninNfcKyokwbuPEJCSh_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 			static ControllerMapSlot()
 			{
 				// The class pointer must be stored first: every lookup below resolves fields and
@@ -213,6 +219,8 @@ public sealed partial class UserData : Il2CppSystem.Object
 
 		public sealed partial class ControllerMapCollection2 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeMethodInfoPtr_DAMmpAZblcVUOzMwWtuurGksRivh_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0;
+			private static readonly IntPtr NativeMethodInfoPtr_desYKiYAdlXbVpGyfiQnHNZLGPSu_Internal_ControllerMap_Editor_CHUdMmXfmQOgaxhstvUBLLdAAwwI_ControllerMap_Editor_0;
 			private static readonly nint EntriesFieldPtr;
 
 			private static readonly nint SettingsFieldPtr;
@@ -236,6 +244,8 @@ public sealed partial class UserData : Il2CppSystem.Object
 				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapCollection2>.NativeClassPtr, 100670846);
 				FindIndexMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapCollection2>.NativeClassPtr, 100670847);
 				GetMapMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapCollection2>.NativeClassPtr, 100670848);
+				NativeMethodInfoPtr_DAMmpAZblcVUOzMwWtuurGksRivh_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapCollection2>.NativeClassPtr, false, "DAMmpAZblcVUOzMwWtuurGksRivh", "Int32", "ControllerMap", "Editor", "IList", "1", "ControllerMap", "Editor");
+				NativeMethodInfoPtr_desYKiYAdlXbVpGyfiQnHNZLGPSu_Internal_ControllerMap_Editor_CHUdMmXfmQOgaxhstvUBLLdAAwwI_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapCollection2>.NativeClassPtr, false, "desYKiYAdlXbVpGyfiQnHNZLGPSu", "ControllerMap", "Editor", "CHUdMmXfmQOgaxhstvUBLLdAAwwI", "ControllerMap", "Editor");
 			}
 
 			[CallerCount(2343)]

@@ -18,12 +18,12 @@ public sealed partial class UserData : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection2.NativeFieldInfoPtr_gzPdeveAEbykqbrvOKqERcZGUZOcA));
+					IntPtr intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection2.EntriesFieldPtr));
 					// The field holds a reference, so the slot at base plus offset is read as one
 					// pointer; zero means the native field is null.
 					IntPtr intPtr2 = *(nint*)((void*)intPtr);
 					Il2CppSystem.Collections.Generic.List<UserData.ControllerMapEditing.MapEntry> result;
-					if (intPtr2 == 0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -41,7 +41,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 					// Reference stores go through the GC write barrier so the native collector
 					// sees the new reference; a plain pointer write could let it free a live
 					// object. Assigning null stores zero.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection2.NativeFieldInfoPtr_gzPdeveAEbykqbrvOKqERcZGUZOcA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection2.EntriesFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -84,7 +84,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				Mapping.ControllerMap_Editor result;
-				if (intPtr2 == 0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -107,7 +107,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 					IntPtr intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection2.SettingsFieldPtr));
 					IntPtr intPtr2 = *(nint*)((void*)intPtr);
 					UserData.ControllerMapEditing.ControllerMapData result;
-					if (intPtr2 == 0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}

@@ -9,6 +9,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 	{
 		public sealed partial class GenericRecord<T> : Il2CppSystem.Object where T : class
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_eapvVDIllBZvlsGdSVATZeuLDLLu;
 			static GenericRecord()
 			{
 				// The native generic class is closed over T's own native class, so T's class
@@ -147,7 +148,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 					nint address = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)nativeValueFieldPtr));
 					// The value is read through the generic helper because T is only known to be a
 					// class; it resolves the wrapper from the field slot.
-					return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(address, isFieldPointer: true, valueTypeWrapperType: false);
+					return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(address, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 				}
 			}
 

@@ -15,6 +15,10 @@ namespace Rewired.Data
         {
             public sealed partial class ActionBinding : Il2CppSystem.Object
             {
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr_tlmHfUhppdGqrqsSEEvMefZQSHRQA_Internal_Boolean_MKZgRxlrwninNfcKyokwbuPEJCSh_0;
+                private static readonly IntPtr nativeOwnerFieldPtr;
+                private static readonly IntPtr nativePriorityFieldPtr;
                 /// <summary>
                 /// Resolves the native nested class and its field and method handles once per
                 /// process. Every member below reads these static handles, so this must finish

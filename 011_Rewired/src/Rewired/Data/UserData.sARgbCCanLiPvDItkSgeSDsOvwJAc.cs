@@ -10,6 +10,26 @@ public sealed partial class UserData : Il2CppSystem.Object
 {
 	public sealed partial class sARgbCCanLiPvDItkSgeSDsOvwJAc : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_FchaFXyNlmMMpKGcwBQEcitMqskZA;
+		private static readonly IntPtr NativeFieldInfoPtr_LRoLGCWBpbjAKfUzfEkksbvRYxyH;
+		private static readonly IntPtr NativeFieldInfoPtr_QGwUZQycLrwZrksEoLAoeDfpZlKX;
+		private static readonly IntPtr NativeFieldInfoPtr_SZZatrqoCyXZdfHHbunhEbsMnXNt;
+		private static readonly IntPtr NativeFieldInfoPtr_VhWepeDYHQDkDLuZGfWvTqfFThPQA;
+		private static readonly IntPtr NativeFieldInfoPtr_XgziFWoXkjVObVTKPeJifofXlNkt;
+		private static readonly IntPtr NativeFieldInfoPtr_acyQCmOBQtgTNwDRwOVXiyZRRxyt;
+		private static readonly IntPtr NativeFieldInfoPtr_dswgTJchSIvPfWCrLveuMTzNqifD;
+		private static readonly IntPtr NativeFieldInfoPtr_fQdkitsdgqrFkGlmgboDDJidwZCTA;
+		private static readonly IntPtr NativeFieldInfoPtr_mnyoxiaaiIpfSqxISrmBKbnNQsns;
+		private static readonly IntPtr NativeFieldInfoPtr_yebFspHgYaduKgSkGYQjvVaZtTVe;
+		private static readonly IntPtr NativeMethodInfoPtr_CagorynPqsXXVzFHnifYzozetayW_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputAction_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputAction__get_Current_Private_Virtual_Final_New_get_InputAction_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 		public unsafe int Index
 		{
 			get

@@ -14,6 +14,9 @@ public sealed partial class UserData : Il2CppSystem.Object
 	{
 		public sealed partial class ControllerMapCollection : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_xaIScQAhIqDhwYSbMPLeQUgLfTJe;
+			private static readonly IntPtr NativeMethodInfoPtr_CEHRZWJBPWBrgDADdezNCmRPhaZsA_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0;
+			private static readonly IntPtr NativeMethodInfoPtr_ZldKkpWIlgbrWpbsrthehFcZrmBn_Internal_ControllerMap_Editor_CHUdMmXfmQOgaxhstvUBLLdAAwwI_ControllerMap_Editor_0;
 			/// <summary>
 			/// Field offsets are looked up on every access rather than cached, so each read or
 			/// write costs a runtime query.

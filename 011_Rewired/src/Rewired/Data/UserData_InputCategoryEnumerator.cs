@@ -10,6 +10,21 @@ public sealed partial class UserData : Il2CppSystem.Object
 {
 	public sealed partial class InputCategoryEnumerator : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_JpzTXKcjiDFQynwVLstaFhCXnSPi;
+		private static readonly IntPtr NativeFieldInfoPtr_dcELmoQZoxHrGNMezAMyVrwtLjlC;
+		private static readonly IntPtr NativeFieldInfoPtr_hnVOefNJqcHXxParxfkJGwBFDkSl;
+		private static readonly IntPtr NativeFieldInfoPtr_loKcVPzSYTnURWzdwFxnnQNStoAG;
+		private static readonly IntPtr NativeFieldInfoPtr_sPZTvjwCIzbkkAPNLUFGGcdJmWV;
+		private static readonly IntPtr NativeFieldInfoPtr_uYwvkOsuRFoZyCrDfigcYGCYPIgn;
+		private static readonly IntPtr NativeFieldInfoPtr_yhIBtimpKDdNRKtxNbDFtNDVLhOEA;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputCategory__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputCategory_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputCategory__get_Current_Private_Virtual_Final_New_get_InputCategory_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 		/// <summary>
 		/// Static setup for the nested native enumerator type. It runs once, before first use of
 		/// the wrapper, and fills every pointer the members below rely on.

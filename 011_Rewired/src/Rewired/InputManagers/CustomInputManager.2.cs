@@ -7,8 +7,71 @@ namespace Rewired.InputManagers
 {
     public partial class CustomInputManager : PlatformInputManager
     {
+        public CustomInputManager(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public partial class ControllerEntry : global::Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_AilYNeqZDumcSAYguloGSlVsHzwc;
+            private static readonly IntPtr NativeFieldInfoPtr_ByIEISybufxaOEIRytlfBLZRFnJT;
+            private static readonly IntPtr NativeFieldInfoPtr_FWqalMzSLUXdyqwpTQtUxffyWXkq;
+            private static readonly IntPtr NativeFieldInfoPtr_HEviBlhEEbutbilZfHWASBsWDhgM;
+            private static readonly IntPtr NativeFieldInfoPtr_HVQYwBWYgnhwFTGnRjyXUnLxNjDc;
+            private static readonly IntPtr NativeFieldInfoPtr_JkXLTjZMaXpmtJFKTgZuUnWfzrkC;
+            private static readonly IntPtr NativeFieldInfoPtr_KvtSRKuqqVQDJsIhcAAEOKbBjIlp;
+            private static readonly IntPtr NativeFieldInfoPtr_NdSFrbMUWSrESOXDccmkxMmrjgRd;
+            private static readonly IntPtr NativeFieldInfoPtr_PktwyokRvpLImKrESfjyucSslFWK;
+            private static readonly IntPtr NativeFieldInfoPtr_QAPxNnSHqXCRuogwpcMiqnawjXzx;
+            private static readonly IntPtr NativeFieldInfoPtr_ZGIOUiVZAFnXwlygiRtcrtDiEFYj;
+            private static readonly IntPtr NativeFieldInfoPtr_ZvRmkkNfcVebwEOQQnRbdEYhgoNgB;
+            private static readonly IntPtr NativeFieldInfoPtr_epZpoaXFPiyGhPJrcQqfmbRXjZxp;
+            private static readonly IntPtr NativeFieldInfoPtr_izrJyTKielfJOJEvHxPduMFvaqoHA;
+            private static readonly IntPtr NativeFieldInfoPtr_mHBWoKijfBBgHqkkSyeajXZHzcAE;
+            private static readonly IntPtr NativeFieldInfoPtr_mYZkzLcaUukUodkjOpogCtVCSpCw;
+            private static readonly IntPtr NativeFieldInfoPtr_mYvUgLGzALTFRyUfOIpGLTcGhqM;
+            private static readonly IntPtr NativeFieldInfoPtr_rNTIFaidYXOVJxMsoaTJeyzkVNDs;
+            private static readonly IntPtr NativeFieldInfoPtr_ttjKcOIgVXTdivtQWokuLVmNgoxF;
+            private static readonly IntPtr NativeFieldInfoPtr_xftDiHYdzcTphbLDNWumvqkIHedR;
+            private static readonly IntPtr NativeFieldInfoPtr_zDdoIWQIGwiZLbCQVNlijMETaqbGb;
+            private static readonly IntPtr NativeFieldInfoPtr_zTJODaocSyNBEZILOILgVjOsixlj;
+            private static readonly IntPtr NativeMethodInfoPtr_DYCUdHaCXzyNPxiyNjmXnpCoktll_Public_Static_Int32_YkNeEMfrDhbROpSewRfbwMGeFlol_YkNeEMfrDhbROpSewRfbwMGeFlol_0;
+            private static readonly IntPtr NativeMethodInfoPtr_DnIClzFOouLCouUYfAfusGKammDqA_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
+            private static readonly IntPtr NativeMethodInfoPtr_HdIpJhPMycEAjknLLmdgDpxbVUNj_Private_Single_Axis_0;
+            private static readonly IntPtr NativeMethodInfoPtr_MtSCHgiOeHMxfegkDgocvTAdZEgOA_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_NHedEMBEEaqOPntuFlWKBnJrmuUA_Private_Boolean_Int32_byref_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ObiqIJXiSxxCgFpDDRDOZIUvxnNO_Public_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_QvuBYhiXPrFiYLNaqWTnYiorFCjM_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Rewired_Internal_Localization_ITryGetLocalizedName_TryGetLocalizedName_Private_Virtual_Final_New_Boolean_byref_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_SiuWyhVXkAPrToWBgOAzEfFmosu_Private_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_XlUsoclbaGTLnFxSgQFladoZaZSDA_Public_Int32_YkNeEMfrDhbROpSewRfbwMGeFlol_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ZzKpQbYYMNmFFaRbFusqJAZmtGsE_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_CustomInputSource_Nullable_1_Int64_Int32_Joystick_InputSource_Extension_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0;
+            private static readonly IntPtr NativeMethodInfoPtr_aJfhGJlhXCqGpehzuacyoUsQBpvm_Public_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_bwEUAWMOlrNugToEslXVPIUOcPIK_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ceKQnYZAtTxcPcOlcNCrKRmoJjpL_Private_Boolean_Single_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_deWUxCUunLkRNeVBwotiBBXuKNVq_Public_BridgedControllerHWInfo_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_hacoQhgEXpcQJfWDfBbrMwKcalKh_Public_Static_Int32_YkNeEMfrDhbROpSewRfbwMGeFlol_YkNeEMfrDhbROpSewRfbwMGeFlol_0;
+            private static readonly IntPtr NativeMethodInfoPtr_qEJxnEfDzLKcyucvdOWdBBFlhtXi_Private_Boolean_Button_byref_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_sWTRHbonFkSlRzMiJzBcOYjWwbIl_Private_Void_BridgedControllerHWInfo_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_tHUcQlgbmivRFObVzYtKrgJQyqVD_Private_Void_BridgedController_0;
+            private static readonly IntPtr NativeMethodInfoPtr_vWTewODuGvtoHHpzetbwWuWjNmRU_Private_Single_Int32_0;
             /// <summary>
             /// Reads an int from the native getter; the call goes through the IL2CPP runtime on
             /// every read, with nothing cached on the managed side. A native exception is rethrown

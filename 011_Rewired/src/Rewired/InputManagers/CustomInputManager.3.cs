@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -7,6 +8,10 @@ namespace Rewired.InputManagers
     {
         public partial class ControllerSettings : Il2CppSystem.Object
         {
+            public ControllerSettings(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public partial class Record : Il2CppSystem.Object
             {
                 public unsafe string Label

@@ -178,7 +178,7 @@ namespace Rewired.Utils
                     UnityVersion result;
                     // The static value is copied by the runtime straight into a local, so
                     // UnityVersion must match the native field's layout and size.
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PTqVUgoKvsgTIqNPUbOeTxKhqmah, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EngineVersion, (void*)(&result));
                     return result;
                 }
             }
@@ -191,7 +191,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     IntPtr value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_meFqrXWGRajwoeMbJoJfXHHppPNS, (void*)(&value));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VersionDescriptor, (void*)(&value));
                     IntPtr intPtr = value;
                     UnityVersionClass result;
                     // A zero static field maps to null rather than to a wrapper around a zero
@@ -217,7 +217,7 @@ namespace Rewired.Utils
                 {
                     // Writes the native pointer of the value; passing null stores a zero pointer,
                     // which the getter then turns back into null.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_meFqrXWGRajwoeMbJoJfXHHppPNS, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_VersionDescriptor, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                 }
             }
         }
@@ -229,7 +229,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     UnityVersion result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RfQDBTKndZMFTXvDvrbYKaRWPIvb, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AlternateVersion, (void*)(&result));
                     return result;
                 }
             }
@@ -242,7 +242,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     IntPtr value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HEISsSZutEWDUvTdwzStmzgJLmW, (void*)(&value));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultPlatformName, (void*)(&value));
                     // The native string is converted to a new managed string on each read, so
                     // repeated reads give equal but separate strings.
                     return IL2CPP.Il2CppStringToManaged(value);
@@ -255,7 +255,7 @@ namespace Rewired.Utils
                 {
                     // The managed string is converted into a new native string each time it is
                     // set, and that native string is what the static field then holds.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HEISsSZutEWDUvTdwzStmzgJLmW, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_DefaultPlatformName, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
         }
@@ -267,7 +267,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     Platform result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_nNuBipxTVptLlEgLiHUidPfHbNWFb, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CurrentPlatform, (void*)(&result));
                     return result;
                 }
             }
@@ -280,7 +280,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     EditorPlatform result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_dZpetZxyzqAFvKYMoqgRxPNgYYeb, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CurrentEditorPlatform, (void*)(&result));
                     return result;
                 }
             }
@@ -293,7 +293,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     bool result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BtYagCPWCbAeogsnYIbEjnCVkrGy, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsEditorBuild, (void*)(&result));
                     return result;
                 }
             }
@@ -306,7 +306,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     bool result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_cxreBlpoLmfWgDjyTdDhBTDILQhfA, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsDevelopmentBuild, (void*)(&result));
                     return result;
                 }
             }
@@ -319,7 +319,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     bool result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EPGywnrftSNEbNKuzIQTIKoCfIAN, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsStandalone, (void*)(&result));
                     return result;
                 }
             }
@@ -332,7 +332,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     WebplayerPlatform result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MKYRHtKejxPuvYejsUrPajFFctNn, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CurrentWebplayerPlatform, (void*)(&result));
                     return result;
                 }
             }
@@ -345,7 +345,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     bool result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_hNzGUUzBhcCpqABdZlwnBFYUgTTLA, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsMobilePlatform, (void*)(&result));
                     return result;
                 }
             }
@@ -358,7 +358,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     bool result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_qSHCQoIhVMJGZGsMPpQmnNnQmyuQA, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsConsolePlatform, (void*)(&result));
                     return result;
                 }
             }
@@ -371,7 +371,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     bool result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AbteHIFVggSzEysQderTvUAMtjFo, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsSupportedVersion, (void*)(&result));
                     return result;
                 }
             }
@@ -384,7 +384,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     bool result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_xLBvzcLGypAgERmngSzPDnEWpLGR, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsScriptingEnabled, (void*)(&result));
                     return result;
                 }
             }
@@ -397,7 +397,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     bool result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UUSUJSCNhdRtplHjSheYfzyzCiOG, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsSimulator, (void*)(&result));
                     return result;
                 }
             }
@@ -410,7 +410,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     bool result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DgHJfxVtzcUnXspzfNCYHnQiAoKFA, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsTestMode, (void*)(&result));
                     return result;
                 }
             }
@@ -423,7 +423,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     IntPtr value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_WTXIwVeCkuezERdFusMlgCELoYPv, (void*)(&value));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ProductName, (void*)(&value));
                     return IL2CPP.Il2CppStringToManaged(value);
                 }
             }
@@ -434,7 +434,7 @@ namespace Rewired.Utils
                 {
                     // Same conversion as DefaultPlatformName: each set stores a freshly created
                     // native string.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_WTXIwVeCkuezERdFusMlgCELoYPv, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ProductName, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
         }
@@ -446,7 +446,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     ScriptingBackend result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_cMxmrtlezKllveYAVOREfHxLgRYu, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CurrentScriptingBackend, (void*)(&result));
                     return result;
                 }
             }
@@ -459,7 +459,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     ScriptingAPILevel result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_dWwXIuWAHccZLHCzTJVgUmqrLXJA, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CurrentApiLevel, (void*)(&result));
                     return result;
                 }
             }
@@ -472,7 +472,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     bool result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VmIEKmVnejCdKXKzlCXACUBQfeaDA, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsFileSystemAvailable, (void*)(&result));
                     return result;
                 }
             }
@@ -485,7 +485,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     IntPtr value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UAImGBlMrUytzGqqyebZhgfhLUcH, (void*)(&value));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ExternalTools, (void*)(&value));
                     IntPtr intPtr = value;
                     global::Rewired.Utils.Interfaces.IExternalTools result;
                     // A zero pointer is returned as null, so callers must handle a missing tools
@@ -508,7 +508,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     // Assigning null clears the native static field.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UAImGBlMrUytzGqqyebZhgfhLUcH, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ExternalTools, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                 }
             }
         }
@@ -520,7 +520,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     IntPtr value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_jRZOtwznvbVoOkPmyKyVxaMPcUKF, (void*)(&value));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AndroidFallbackHelper, (void*)(&value));
                     IntPtr intPtr = value;
                     global::Rewired.Interfaces.IAndroidFallbackPlatformHelper result;
                     // Null is returned when no helper has been stored in the native field.
@@ -541,7 +541,7 @@ namespace Rewired.Utils
             {
                 unsafe
                 {
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_jRZOtwznvbVoOkPmyKyVxaMPcUKF, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_AndroidFallbackHelper, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                 }
             }
         }
@@ -553,7 +553,7 @@ namespace Rewired.Utils
                 unsafe
                 {
                     bool result;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ibeaJFfsLiSagwWZYExupOVTxISpA, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CachedState, (void*)(&result));
                     return result;
                 }
             }

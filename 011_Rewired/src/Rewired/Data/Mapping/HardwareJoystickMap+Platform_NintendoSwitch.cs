@@ -9,6 +9,10 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 	[Serializable]
 	public sealed partial class Platform_NintendoSwitch : Platform_NintendoSwitch_Base
 	{
+		public Platform_NintendoSwitch(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Runtime field handle for the variants field, found by name in the static constructor.
 		/// </summary>

@@ -11,8 +11,25 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 {
 	public partial class Platform_NintendoSwitch_Base : Platform_Custom
 	{
+		public Platform_NintendoSwitch_Base(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public sealed partial class ButtonEnumerator : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+			private static readonly IntPtr indexFieldInfoPtr;
+			private static readonly IntPtr lastButtonFieldInfoPtr;
+			private static readonly IntPtr modeFieldInfoPtr;
+			private static readonly IntPtr ownerFieldInfoPtr;
+			private static readonly IntPtr stateFieldInfoPtr;
 			/// <summary>
 			/// Static constructor that binds this wrapper to the runtime class. Every property and
 			/// method below reads a pointer set here, so none of them work until it has run.

@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -8,6 +9,10 @@ namespace Rewired.Data.Mapping
     {
         public partial class Platform_WindowsWGI_Base : Platform_Custom
         {
+            public Platform_WindowsWGI_Base(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public sealed partial class WgiIntegerHolder : Il2CppSystem.Object
             {
                 /// <summary>

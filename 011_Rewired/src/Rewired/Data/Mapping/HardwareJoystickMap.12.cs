@@ -52,11 +52,11 @@ namespace Rewired.Data.Mapping
 					// Reads the int field in place at the object's base plus the runtime-reported
 					// field offset; the write goes straight into native memory with no barrier,
 					// which is enough only for value fields.
-					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TwACxHmrOQEnTMForMVhubsjlMfE));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex));
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TwACxHmrOQEnTMForMVhubsjlMfE)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex)) = value;
 				}
 			}
 
@@ -67,7 +67,7 @@ namespace Rewired.Data.Mapping
 					// The stored reference is read as a raw pointer; zero maps to null, and
 					// otherwise the object pool hands back a managed wrapper for the same native
 					// object.
-					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oQRMibhvnsUmRBBprqdVboHwNTZc));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Identifier));
 					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IControllerElementIdentifierCommon_Internal>(intPtr);
 				}
 				set
@@ -78,7 +78,7 @@ namespace Rewired.Data.Mapping
 					// Reference fields are written through the runtime's write barrier so the
 					// native garbage collector sees the new reference; a raw pointer store could
 					// let it free or miss the object.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oQRMibhvnsUmRBBprqdVboHwNTZc)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Identifier)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -86,11 +86,11 @@ namespace Rewired.Data.Mapping
 			{
 				get
 				{
-					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WYNvSUhhNdDrWfRwBDbdEYigtrICA));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType));
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WYNvSUhhNdDrWfRwBDbdEYigtrICA)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType)) = value;
 				}
 			}
 
@@ -98,7 +98,7 @@ namespace Rewired.Data.Mapping
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XZRmdFVdwAdrasbmuHULuhDQXCxe));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentMap));
 					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<HardwareJoystickMap>(intPtr);
 				}
 				set
@@ -106,7 +106,7 @@ namespace Rewired.Data.Mapping
 					// Same write-barrier rule as Identifier: the map reference is stored through
 					// the collector, not by a plain pointer write.
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XZRmdFVdwAdrasbmuHULuhDQXCxe)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -114,11 +114,11 @@ namespace Rewired.Data.Mapping
 			{
 				get
 				{
-					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OAdLHrfHDvoNclaKdQnZrxpjEqnd));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCount));
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OAdLHrfHDvoNclaKdQnZrxpjEqnd)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCount)) = value;
 				}
 			}
 		}

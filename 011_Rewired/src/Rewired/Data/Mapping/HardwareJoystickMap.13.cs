@@ -43,13 +43,13 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				// This throws when the wrapper has no native object. That stops a read at an
 				// offset from a zero base pointer.
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				return *(int*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
+				return *(int*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
 			}
 			set
 			{
 				IntPtr intPtr = valueFieldPtr;
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				*(int*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
+				*(int*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
 			}
 		}
 	}
@@ -98,13 +98,13 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			{
 				IntPtr intPtr = stateFieldPtr;
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				return *(int*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
+				return *(int*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
 			}
 			set
 			{
 				IntPtr intPtr = stateFieldPtr;
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				*(int*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
+				*(int*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
 			}
 		}
 
@@ -118,13 +118,13 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			{
 				IntPtr intPtr = currentValueFieldPtr;
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				return *(Il2CppSystem.Guid*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
+				return *(Il2CppSystem.Guid*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
 			}
 			set
 			{
 				IntPtr intPtr = currentValueFieldPtr;
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				*(Il2CppSystem.Guid*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
+				*(Il2CppSystem.Guid*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
 			}
 		}
 
@@ -137,13 +137,13 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			{
 				IntPtr intPtr = initialThreadIdFieldPtr;
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				return *(int*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
+				return *(int*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
 			}
 			set
 			{
 				IntPtr intPtr = initialThreadIdFieldPtr;
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				*(int*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
+				*(int*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
 			}
 		}
 
@@ -156,7 +156,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				// A stored pointer of zero becomes null. Any other value is wrapped through the
 				// object pool, so repeated reads of the same native object go through one lookup
 				// path.
-				return (*(long*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) != 0) ? Il2CppObjectPool.Get<HardwareJoystickMap>(*(IntPtr*)(long)(IntPtr)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr))) : null;
+				return (*(long*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) != 0) ? Il2CppObjectPool.Get<HardwareJoystickMap>(*(IntPtr*)(long)(IntPtr)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr))) : null;
 			}
 			set
 			{
@@ -165,7 +165,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				// Reference fields are written through the runtime write barrier instead of a raw
 				// store. This lets the native garbage collector see the new reference, which a
 				// plain pointer write would hide from it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, ((IntPtr)(void*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, ((IntPtr)(void*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 			}
 		}
 
@@ -177,7 +177,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
 				// Zero reads back as null. A non-zero pointer is wrapped as a struct array of Guid
 				// values.
-				return (*(long*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) != 0) ? Il2CppObjectPool.Get<Il2CppStructArray<Il2CppSystem.Guid>>(*(IntPtr*)(long)(IntPtr)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr))) : null;
+				return (*(long*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) != 0) ? Il2CppObjectPool.Get<Il2CppStructArray<Il2CppSystem.Guid>>(*(IntPtr*)(long)(IntPtr)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr))) : null;
 			}
 			set
 			{
@@ -185,7 +185,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
 				// A null array is stored as a zero pointer. Otherwise the wrapper's native pointer
 				// is written through the write barrier, the same as for the map field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, ((IntPtr)(void*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr))), ((value != null) ? ((IntPtr)(void*)(((value.Pointer)))) : (IntPtr.Zero)));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, ((IntPtr)(void*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr))), ((value != null) ? ((IntPtr)(void*)(((value.Pointer)))) : (IntPtr.Zero)));
 			}
 		}
 
@@ -199,13 +199,13 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			{
 				IntPtr intPtr = indexFieldPtr;
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				return *(int*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
+				return *(int*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
 			}
 			set
 			{
 				IntPtr intPtr = indexFieldPtr;
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				*(int*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
+				*(int*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
 			}
 		}
 

@@ -8,7 +8,15 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Rewired.Data.Mapping {
     public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject {
         public partial class Platform_OSX_Base : HardwareJoystickMap.Platform {
+            public Platform_OSX_Base(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public sealed partial class Axis : Element {
+                public Axis(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 /// <summary>
                 /// Every field accessor below goes through this: the object's native base address
                 /// plus the field's byte offset from the runtime metadata.

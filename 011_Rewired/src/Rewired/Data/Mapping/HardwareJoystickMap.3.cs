@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -9,8 +10,16 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 {
     public partial class Platform_Linux_Base : HardwareJoystickMap.Platform
     {
+        public Platform_Linux_Base(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public partial class Axis : HardwareJoystickMap.Platform_Linux_Base.Element
         {
+            public Axis(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Value-type fields such as this float are written with a plain store because they
             /// hold no object reference and need no write barrier.

@@ -12,8 +12,16 @@ namespace Rewired.Data.Mapping
 	{
 		public partial class Platform_WindowsUWP_Base : HardwareJoystickMap.Platform
 		{
+			public Platform_WindowsUWP_Base(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			public partial class Axis : HardwareJoystickMap.Platform_WindowsUWP_Base.Element
 			{
+				public Axis(IntPtr pointer) : base(pointer)
+				{
+				}
+
 				public unsafe int sourceButton
 				{
 					get

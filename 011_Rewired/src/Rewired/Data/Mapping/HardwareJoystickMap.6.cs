@@ -20,14 +20,14 @@ namespace Rewired.Data.Mapping
 						// The field's byte offset is added to the native object's base address,
 						// and the four bytes there are read as an int. The NotNull conversion
 						// fails rather than handing back a zero base pointer.
-						byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LRNcANfSkwZQOFCYRgoxZJiKYcSb);
+						byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count);
 						return *(int*)address;
 					}
 					set
 					{
 						// Writes straight into native memory with no range check. Any int value is
 						// stored as given.
-						byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LRNcANfSkwZQOFCYRgoxZJiKYcSb);
+						byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count);
 						*(int*)address = value;
 					}
 				}
@@ -36,7 +36,7 @@ namespace Rewired.Data.Mapping
 				{
 					get
 					{
-						byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TbLQdeolGOCPXzeWfDLqBVbMOXEz);
+						byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Next);
 						IntPtr pointer = *(IntPtr*)address;
 						// A zero pointer means the native field is empty and maps to null.
 						// Otherwise the pool hands back a managed wrapper for that native object.
@@ -45,7 +45,7 @@ namespace Rewired.Data.Mapping
 					set
 					{
 						IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						byte* address = (byte*)instance.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TbLQdeolGOCPXzeWfDLqBVbMOXEz);
+						byte* address = (byte*)instance.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Next);
 						// A reference field has to be written through the GC write barrier so the
 						// native collector sees the new reference. A raw pointer store would skip
 						// that. A null value stores a zero pointer.

@@ -13,6 +13,10 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 {
     public partial class Platform_PS4_Base : Platform_Custom
     {
+        public Platform_PS4_Base(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public sealed partial class PlatformReference : Il2CppSystem.Object
         {
             /// <summary>

@@ -10,6 +10,10 @@ namespace Rewired.Data.Mapping
     {
         public partial class Platform_GameCore_Base : HardwareJoystickMap.Platform_Custom
         {
+            public Platform_GameCore_Base(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public sealed partial class AxisBinding : Il2CppSystem.Object
             {
                 [CallerCount(0)]

@@ -13,6 +13,10 @@ namespace Rewired.Data.Mapping
 	{
 		public partial class Platform_SDL2_Base : HardwareJoystickMap.Platform
 		{
+			public Platform_SDL2_Base(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			public sealed partial class AxisEnumerator : Il2CppSystem.Object
 			{
 				private static readonly IntPtr NativeFieldInfoPtr_State;
@@ -88,6 +92,10 @@ namespace Rewired.Data.Mapping
 
 			public partial class Axis : HardwareJoystickMap.Platform_SDL2_Base.Element
 			{
+				public Axis(IntPtr pointer) : base(pointer)
+				{
+				}
+
 				public unsafe HardwareElementSourceTypeWithHat sourceType
 				{
 					get

@@ -9,6 +9,10 @@ namespace Rewired.Utils.Classes.Data
     {
         public sealed partial class Enumerator : Il2CppSystem.ValueType
         {
+            public Enumerator(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Resolves the nested native class under SerializedObject by name, runs its class
             /// initializer, then looks up field and method handles. The handles depend on the class
@@ -207,7 +211,7 @@ namespace Rewired.Utils.Classes.Data
                     Il2CppClassPointerStore<XmlAttribute>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<XmlInfo>.NativeClassPtr, "OIhLCOJdGSGgWdvowlIIdneUPfoBb");
                     IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<XmlAttribute>.NativeClassPtr);
                     XmlAttribute.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XmlAttribute>.NativeClassPtr, 100676642);
-                	NativeMethodInfoPtr_ToString2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializedObject.XmlInfo.XmlAttribute>.NativeClassPtr, false, "ToString2", "System.String");
+                    NativeMethodInfoPtr_ToString2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SerializedObject.XmlInfo.XmlAttribute>.NativeClassPtr, false, "ToString2", "System.String");
                 }
 
                 [CallerCount(2343)]
