@@ -12,6 +12,10 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
     {
         public partial class PositionData : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_vswLfbJeBSVrVRKBHkFRSzPjULYd;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_bGhvcnkOMWAxeXBMFhPQcBmQkoPzA_Internal_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_eHqciSCBllbYTLyucfubBKvJfvIHA_Internal_Void_0;
             /// <summary>
             /// Resolves the native class and caches its field and method handles once per process.
             /// The class pointer must be stored first, because every lookup below reads it.
@@ -40,7 +44,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
                 IntPtr arg = default;
                 // A null argument array, since the native method takes no parameters.
                 IntPtr* intPtr = (IntPtr*) 0;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.PositionData.NativeMethodInfoPtr_eHqciSCBllbYTLyucfubBKvJfvIHA_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref arg);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.PositionData.NativeMethodInfoPtr_eHqciSCBllbYTLyucfubBKvJfvIHA_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out arg);
                 // arg receives any native exception, which is rethrown here as a managed
                 // exception.
                 Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -52,7 +56,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr arg = default;
                 IntPtr* intPtr = (IntPtr*) 0;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.PositionData.NativeMethodInfoPtr_bGhvcnkOMWAxeXBMFhPQcBmQkoPzA_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref arg);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.PositionData.NativeMethodInfoPtr_bGhvcnkOMWAxeXBMFhPQcBmQkoPzA_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
             }
             
@@ -62,7 +66,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             {
                 IntPtr arg = default;
                 IntPtr* intPtr = (IntPtr*) 0;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.PositionData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref arg);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.PositionData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
             }
             

@@ -11,6 +11,10 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 {
 public partial class ControllerTemplateVectorStick : Rewired.ControllerTemplate.ControllerTemplateElement
 {
+	private static readonly IntPtr NativeFieldInfoPtr_GDhsmUtPqaDYoJXErgnOsVEzhnrX;
+	private static readonly IntPtr NativeFieldInfoPtr_aUipkNlfghKuDkMwifcBcgWiJnwd;
+	private static readonly IntPtr NativeFieldInfoPtr_mPBAxiGyfaUzKoooRFIWTTzfdlGoA;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Internal_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_fYYmHIBZlbiKdVBORpusGNoEDMJHA_rEprLCRNFOnGqOjbYHizijDOHMOyA_0;
 /// <summary>
 /// Binds this wrapper to its native nested class, runs the native class initializer, then resolves
 /// each field and method handle once. Every accessor below depends on these handles, so the class
@@ -37,7 +41,7 @@ get
             // Passes null for the argument list because the getter takes no parameters. Any
             // managed exception thrown on the native side comes back through ptr rather than being
             // raised directly.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             // Must run before result is used. When the native call threw, result is not a valid
             // boxed vector.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -58,7 +62,7 @@ get
 {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
 }
@@ -74,7 +78,7 @@ get
 {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             IntPtr value = result;
             Rewired.IControllerTemplateAxis o;
@@ -104,7 +108,7 @@ get
 {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             IntPtr value = result;
             Rewired.IControllerTemplateAxis o;
@@ -130,7 +134,7 @@ get
 {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_depth_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_depth_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             IntPtr value = result;
             Rewired.IControllerTemplateAxis o;
@@ -203,6 +207,10 @@ return value;
 }
 public partial class ControllerTemplatePoseTracker : Rewired.ControllerTemplate.ControllerTemplateElement
 {
+	public ControllerTemplatePoseTracker(IntPtr pointer) : base(pointer)
+	{
+	}
+
 /// <summary>
 /// Field handles resolved once in the static constructor. They stay zero until that constructor has
 /// run.
@@ -248,7 +256,7 @@ get
             IntPtr ptr = default;
             // Same invoke, exception check and unbox steps as the stick's value getter. Changing
             // their order would let a failed call's result be dereferenced.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplatePoseTracker.NativeMethodInfoPtr_get_position_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplatePoseTracker.NativeMethodInfoPtr_get_position_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
 }
@@ -265,7 +273,7 @@ get
 {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplatePoseTracker.NativeMethodInfoPtr_get_positionPrev_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplatePoseTracker.NativeMethodInfoPtr_get_positionPrev_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             // Checked before unboxing, because a failed call leaves no valid box to read.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);

@@ -79,7 +79,7 @@ namespace Rewired
                         System.IntPtr* ___1_args = (System.IntPtr*)(global::System.IntPtr.Zero);
                         // The boxed return is unused because the native method returns void; only
                         // the exception slot matters.
-                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), ref ___0_requestStackTrace);
+                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), out ___0_requestStackTrace);
                         // This turns a native exception into a managed one; without it a failure
                         // in native Dispose would pass silently.
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((___0_requestStackTrace));
@@ -95,7 +95,7 @@ namespace Rewired
                         // MoveNext advances the native iterator; it must return true before
                         // Current holds a valid item, and after it returns false, Current should
                         // not be read.
-                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), ref ___0_requestStackTrace);
+                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), out ___0_requestStackTrace);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((___0_requestStackTrace));
                         // The native invoke returns a boolean boxed as a native object, so the
                         // value is read from the unboxed payload; this expects a non-null box
@@ -112,7 +112,7 @@ namespace Rewired
                         System.IntPtr* ___1_args = (System.IntPtr*)(global::System.IntPtr.Zero);
                         // RunFinally is invoked directly on the native side, and a native
                         // exception raised there comes back as a managed one from the next line.
-                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_RunFinally_Private_Void_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), ref ___0_requestStackTrace);
+                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_RunFinally_Private_Void_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), out ___0_requestStackTrace);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((___0_requestStackTrace));
                     }
 
@@ -128,7 +128,7 @@ namespace Rewired
                             var __this = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                             System.IntPtr ___0_requestStackTrace = (new System.IntPtr(0));
                             System.IntPtr* ___1_args = (System.IntPtr*)(global::System.IntPtr.Zero);
-                            global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), ref ___0_requestStackTrace);
+                            global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), out ___0_requestStackTrace);
                             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((___0_requestStackTrace));
                             // Unlike the reference-returning members below, this wraps the
                             // returned pointer directly and never returns null.
@@ -143,7 +143,7 @@ namespace Rewired
                         var __this = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                         System.IntPtr ___0_requestStackTrace = (new System.IntPtr(0));
                         System.IntPtr* ___1_args = (System.IntPtr*)(global::System.IntPtr.Zero);
-                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), ref ___0_requestStackTrace);
+                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), out ___0_requestStackTrace);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((___0_requestStackTrace));
                     }
 
@@ -161,7 +161,7 @@ namespace Rewired
                             var __this = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                             System.IntPtr ___0_requestStackTrace = (new System.IntPtr(0));
                             System.IntPtr* ___1_args = (System.IntPtr*)(global::System.IntPtr.Zero);
-                            global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), ref ___0_requestStackTrace);
+                            global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), out ___0_requestStackTrace);
                             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((___0_requestStackTrace));
                             // A zero native result maps to null; otherwise the object pool returns
                             // a managed wrapper for that native pointer.
@@ -176,7 +176,7 @@ namespace Rewired
                         var __this = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                         System.IntPtr ___0_requestStackTrace = (new System.IntPtr(0));
                         System.IntPtr* ___1_args = (System.IntPtr*)(global::System.IntPtr.Zero);
-                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), ref ___0_requestStackTrace);
+                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), out ___0_requestStackTrace);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((___0_requestStackTrace));
                         // The native GetEnumerator may hand back this same object or a fresh one;
                         // either way the result is wrapped through the object pool, and a zero
@@ -191,7 +191,7 @@ namespace Rewired
                         var __this = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                         System.IntPtr ___0_requestStackTrace = (new System.IntPtr(0));
                         System.IntPtr* ___1_args = (System.IntPtr*)(global::System.IntPtr.Zero);
-                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), ref ___0_requestStackTrace);
+                        global::System.IntPtr __0__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((Rewired.ReInput.ControllerHelper.PollingHelper.PollingEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this))), ((void**)___1_args), out ___0_requestStackTrace);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((___0_requestStackTrace));
                         // This is the non-generic counterpart of the generic GetEnumerator above,
                         // with the same rule that a zero pointer yields null.
@@ -222,7 +222,7 @@ namespace Rewired
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                             // The field address is the object's base pointer plus the field's
                             // native offset, so every access follows the live object's layout.
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_dCruNRAZopDCAzFmMQUTILTgFgpl))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrPollInterval))));
                             // The value is read straight from native memory with no bounds or type
                             // check, so the field handle must refer to an Int32 field of this
                             // class.
@@ -231,7 +231,7 @@ namespace Rewired
                         set
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_dCruNRAZopDCAzFmMQUTILTgFgpl))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrPollInterval))));
                             (*(System.Int32*)(void*)(System.IntPtr)__0_fieldPtr) = value;
                         }
                     }
@@ -244,7 +244,7 @@ namespace Rewired
                     public unsafe Rewired.ControllerPollingInfo Info { get
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_sLLMUTiFqJBIBpgeUXnYsXCYlXFv))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrInfo))));
                             return new Rewired.ControllerPollingInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerPollingInfo>.NativeClassPtr, (System.IntPtr)(void*)(System.IntPtr)__0_fieldPtr));
                         }
                     }
@@ -252,13 +252,13 @@ namespace Rewired
                     public unsafe System.Int32 Timestamp { get
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_uGrXPTGGFRClmaGoQJJesQSnyOZb))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrTimestamp))));
                             return (*(System.Int32*)(void*)(System.IntPtr)__0_fieldPtr);
                         }
                         set
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_uGrXPTGGFRClmaGoQJJesQSnyOZb))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrTimestamp))));
                             (*(System.Int32*)(void*)(System.IntPtr)__0_fieldPtr) = value;
                         }
                     }
@@ -266,7 +266,7 @@ namespace Rewired
                     public unsafe Il2CppSystem.Collections.Generic.IList<Rewired.Joystick> Joysticks { get
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_IiiEnUICTUgKhwHmpleiEVLqBnmzA))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrJoysticks))));
                             // Reference fields hold a raw native object pointer, which is read
                             // first so a zero pointer can become null instead of a dead wrapper.
                             System.IntPtr __2__ = (*(System.IntPtr*)(void*)(System.IntPtr)__0_fieldPtr);
@@ -275,7 +275,7 @@ namespace Rewired
                         set
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_IiiEnUICTUgKhwHmpleiEVLqBnmzA))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrJoysticks))));
                             // Reference fields are written through the GC write barrier, not a
                             // plain pointer store, so the native collector sees the new reference;
                             // a raw store could let the referenced object be collected while still
@@ -287,13 +287,13 @@ namespace Rewired
                     public unsafe System.Int32 Flags { get
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_fPmKUZTISOoWWoauOZXkUdjogCAGA))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrFlags))));
                             return (*(System.Int32*)(void*)(System.IntPtr)__0_fieldPtr);
                         }
                         set
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_fPmKUZTISOoWWoauOZXkUdjogCAGA))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrFlags))));
                             (*(System.Int32*)(void*)(System.IntPtr)__0_fieldPtr) = value;
                         }
                     }
@@ -305,14 +305,14 @@ namespace Rewired
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo> Polls { get
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_qdkRZDsLspGmDuWtwOwLNvRovLD))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrPolls))));
                             System.IntPtr __2__ = (*(System.IntPtr*)(void*)(System.IntPtr)__0_fieldPtr);
                             return (__2__ == System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>>(__2__);
                         }
                         set
                         {
                             System.IntPtr __1_instancePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
-                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.NativeFieldInfoPtr_qdkRZDsLspGmDuWtwOwLNvRovLD))));
+                            System.IntPtr __0_fieldPtr = ((System.IntPtr)(void*)(System.IntPtr)((byte*)(void*)__1_instancePointer + (int)IL2CPP.il2cpp_field_get_offset((Rewired.ReInput.ControllerHelper.PollingHelper.PollingState.nativeFieldInfoPtrPolls))));
                             // The same write-barrier rule applies here, because this field also
                             // holds a reference to a native object.
                             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field((__1_instancePointer), ((System.IntPtr)(void*)(System.IntPtr)__0_fieldPtr), (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((value))));
