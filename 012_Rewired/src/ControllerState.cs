@@ -4,7 +4,7 @@ using System;
 /// Wrapper over a native controller state object. Field accessors read and write native memory
 /// directly, and the two methods call into the runtime.
 /// </summary>
-public  class ControllerState : InteropDeviceBase
+public  class KOtSVamQPiECJZZcSARVspVhhqth : InteropDeviceBase
 {
     private static readonly nint NativeFieldInfoPtr_FirstIntValue;
 	
@@ -39,26 +39,26 @@ public  class ControllerState : InteropDeviceBase
     /// match the loaded assembly yields an unusable handle, and the accessors then read at a wrong
     /// offset.
     /// </summary>
-    static ControllerState()
+    static KOtSVamQPiECJZZcSARVspVhhqth()
 	{
-		Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "KOtSVamQPiECJZZcSARVspVhhqth");
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr);
-		NativeFieldInfoPtr_FirstIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, "EOBQtwTZYolHAcFAJcKcZTfEUBDJ");
-		NativeFieldInfoPtr_SecondIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, "xKANyaUwINuqHhkiDgKDJiCrGENh");
-		NativeFieldInfoPtr_ThirdIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, "HpjBvnHtMYChNimyeFXXimwAjenQ");
-		NativeFieldInfoPtr_FourthIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, "mfUfgYSkaHmPoQHIOMxsEBEWrQoW");
-		NativeFieldInfoPtr_FifthIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, "MkGaFkUiMDyplLphtkFwPFYiBwOdA");
-		NativeFieldInfoPtr_SixthIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, "kQHvVoVGJNkncElaPrQWrTnKHTLM");
-		NativeFieldInfoPtr_FirstUIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, "qVsJFDwkRcPdHvzbPlVawRSdKMRn");
-		NativeFieldInfoPtr_SecondUIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, "RKoQmdBMhGtjQZBkWFZWLqRyFGNeA");
-		NativeFieldInfoPtr_SeventhIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, "jEyitIgqQLiYVLcUhdpGIWnrNmul");
-		NativeFieldInfoPtr_EighthIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, "lOPMlQulTUPKVhvykFPwrtCmfDl");
-		NativeFieldInfoPtr_ThirdUIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, "ihnKZhLqaRAcWaNFhsdFrxvcJdtS");
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<KOtSVamQPiECJZZcSARVspVhhqth>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "KOtSVamQPiECJZZcSARVspVhhqth");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<KOtSVamQPiECJZZcSARVspVhhqth>.NativeClassPtr);
+		NativeFieldInfoPtr_FirstIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<KOtSVamQPiECJZZcSARVspVhhqth>.NativeClassPtr, "EOBQtwTZYolHAcFAJcKcZTfEUBDJ");
+		NativeFieldInfoPtr_SecondIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<KOtSVamQPiECJZZcSARVspVhhqth>.NativeClassPtr, "xKANyaUwINuqHhkiDgKDJiCrGENh");
+		NativeFieldInfoPtr_ThirdIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<KOtSVamQPiECJZZcSARVspVhhqth>.NativeClassPtr, "HpjBvnHtMYChNimyeFXXimwAjenQ");
+		NativeFieldInfoPtr_FourthIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<KOtSVamQPiECJZZcSARVspVhhqth>.NativeClassPtr, "mfUfgYSkaHmPoQHIOMxsEBEWrQoW");
+		NativeFieldInfoPtr_FifthIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<KOtSVamQPiECJZZcSARVspVhhqth>.NativeClassPtr, "MkGaFkUiMDyplLphtkFwPFYiBwOdA");
+		NativeFieldInfoPtr_SixthIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<KOtSVamQPiECJZZcSARVspVhhqth>.NativeClassPtr, "kQHvVoVGJNkncElaPrQWrTnKHTLM");
+		NativeFieldInfoPtr_FirstUIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<KOtSVamQPiECJZZcSARVspVhhqth>.NativeClassPtr, "qVsJFDwkRcPdHvzbPlVawRSdKMRn");
+		NativeFieldInfoPtr_SecondUIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<KOtSVamQPiECJZZcSARVspVhhqth>.NativeClassPtr, "RKoQmdBMhGtjQZBkWFZWLqRyFGNeA");
+		NativeFieldInfoPtr_SeventhIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<KOtSVamQPiECJZZcSARVspVhhqth>.NativeClassPtr, "jEyitIgqQLiYVLcUhdpGIWnrNmul");
+		NativeFieldInfoPtr_EighthIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<KOtSVamQPiECJZZcSARVspVhhqth>.NativeClassPtr, "lOPMlQulTUPKVhvykFPwrtCmfDl");
+		NativeFieldInfoPtr_ThirdUIntValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<KOtSVamQPiECJZZcSARVspVhhqth>.NativeClassPtr, "ihnKZhLqaRAcWaNFhsdFrxvcJdtS");
 		// Resolved for the native constructor but never invoked here, so no managed constructor
 		// takes the twelve values.
-		NativeMethodInfoPtr_get_Sequence = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, 100664133);
-		NativeMethodInfoPtr_ctor_Byte_UInt16_UInt16_Int32_Int32_Int32_Int32_Int32_Int32_UInt32_UInt32_Int32 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, 100664134);
-		NativeMethodInfoPtr_Poll = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, 100664135);
+		NativeMethodInfoPtr_get_Sequence = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<KOtSVamQPiECJZZcSARVspVhhqth>.NativeClassPtr, 100664133);
+		NativeMethodInfoPtr_ctor_Byte_UInt16_UInt16_Int32_Int32_Int32_Int32_Int32_Int32_UInt32_UInt32_Int32 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<KOtSVamQPiECJZZcSARVspVhhqth>.NativeClassPtr, 100664134);
+		NativeMethodInfoPtr_Poll = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<KOtSVamQPiECJZZcSARVspVhhqth>.NativeClassPtr, 100664135);
 	}
 
 	/// <summary>
@@ -99,7 +99,7 @@ public  class ControllerState : InteropDeviceBase
 	/// <summary>
 	/// Wraps an existing native object; no native constructor runs.
 	/// </summary>
-	public ControllerState(IntPtr pointer) : base(pointer)
+	public KOtSVamQPiECJZZcSARVspVhhqth(IntPtr pointer) : base(pointer)
 	{
 		
 	}

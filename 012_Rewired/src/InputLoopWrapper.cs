@@ -469,7 +469,7 @@ public class InputLoopWrapper : NativeLoopBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 366421, XrefRangeEnd = 366425, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe ControllerState QueryElement(HidDeviceInfo ao)
+	public unsafe KOtSVamQPiECJZZcSARVspVhhqth QueryElement(HidDeviceInfo ao)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ap = default(IntPtr);
@@ -478,14 +478,14 @@ public class InputLoopWrapper : NativeLoopBase
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QueryElement_Private_ControllerState_HidDeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ap);
 		Il2CppException.RaiseExceptionIfNecessary(ap);
 		IntPtr intPtr2 = intPtr;
-		ControllerState result;
+		KOtSVamQPiECJZZcSARVspVhhqth result;
 		if (intPtr == (IntPtr)(0))
 		{
 			result = null;
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<ControllerState>(intPtr2);
+			result = Il2CppObjectPool.Get<KOtSVamQPiECJZZcSARVspVhhqth>(intPtr2);
 		}
 		return result;
 	}
@@ -691,20 +691,20 @@ public class InputLoopWrapper : NativeLoopBase
 		}
 	}
 
-	public unsafe Il2CppReferenceArray<ControllerState> KeyElements
+	public unsafe Il2CppReferenceArray<KOtSVamQPiECJZZcSARVspVhhqth> KeyElements
 	{
 		get
 		{
 			var intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)(void*)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyElements));
 			var intPtr2 = *(IntPtr*)(void*)intPtr;
-			Il2CppReferenceArray<ControllerState> result;
+			Il2CppReferenceArray<KOtSVamQPiECJZZcSARVspVhhqth> result;
 			if (intPtr2 == (IntPtr)(0))
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppReferenceArray<ControllerState>>(intPtr2);
+				result = Il2CppObjectPool.Get<Il2CppReferenceArray<KOtSVamQPiECJZZcSARVspVhhqth>>(intPtr2);
 			}
 			return result;
 		}

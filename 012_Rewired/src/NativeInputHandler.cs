@@ -875,13 +875,13 @@ public class NativeInputHandler : NativeLoopBase
 		}
 	}
 
-	public unsafe Il2CppReferenceArray<ControllerState> LinkList
+	public unsafe Il2CppReferenceArray<KOtSVamQPiECJZZcSARVspVhhqth> LinkList
 	{
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LinkList));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ControllerState>>(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<KOtSVamQPiECJZZcSARVspVhhqth>>(intPtr2);
 		}
 		set
 		{

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// others; the struct is 8 bytes wide, the size of AsLong.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct ValueOverlay
+public struct XznnoYziKayYYgjgMIJUpICehYCH
 {
 	private static readonly IntPtr NativeFieldInfoPtr_AsInt;
 
@@ -69,17 +69,17 @@ public struct ValueOverlay
 	}
 
 
-	static ValueOverlay()
+	static XznnoYziKayYYgjgMIJUpICehYCH()
 	{
-		Il2CppClassPointerStore<ValueOverlay>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "XznnoYziKayYYgjgMIJUpICehYCH");
-		NativeFieldInfoPtr_AsInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueOverlay>.NativeClassPtr, "LhlYTmcdjDlVNhBaTJLYoPzLihmh");
-		NativeFieldInfoPtr_AsLong = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueOverlay>.NativeClassPtr, "IXOeMugDWNFhLZOvlDmJmmINCgXFA");
-		NativeFieldInfoPtr_AsNativeInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueOverlay>.NativeClassPtr, "bEPFYITUKTzmSmWOurnBUXQOElem");
-		NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueOverlay>.NativeClassPtr, "yzRJfXDhExOLagEaTZjQYMVrxCFi");
-		NativeFieldInfoPtr_Level = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueOverlay>.NativeClassPtr, "LVAfIklvxGZvLeJIGFlXFcwKgilwA");
-		NativeMethodInfoPtr_FromBytes_Public_Static_ValueOverlay_Il2CppStructArray_1_Byte_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueOverlay>.NativeClassPtr, 100663994);
-		NativeMethodInfoPtr_FromPointer_Public_Static_ValueOverlay_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueOverlay>.NativeClassPtr, 100663995);
-		NativeMethodInfoPtr_ToPointer_Public_Static_IntPtr_ValueOverlay_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueOverlay>.NativeClassPtr, 100663996);
-		NativeMethodInfoPtr_Describe_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueOverlay>.NativeClassPtr, 100663997);
+		Il2CppClassPointerStore<XznnoYziKayYYgjgMIJUpICehYCH>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "XznnoYziKayYYgjgMIJUpICehYCH");
+		NativeFieldInfoPtr_AsInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XznnoYziKayYYgjgMIJUpICehYCH>.NativeClassPtr, "LhlYTmcdjDlVNhBaTJLYoPzLihmh");
+		NativeFieldInfoPtr_AsLong = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XznnoYziKayYYgjgMIJUpICehYCH>.NativeClassPtr, "IXOeMugDWNFhLZOvlDmJmmINCgXFA");
+		NativeFieldInfoPtr_AsNativeInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XznnoYziKayYYgjgMIJUpICehYCH>.NativeClassPtr, "bEPFYITUKTzmSmWOurnBUXQOElem");
+		NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XznnoYziKayYYgjgMIJUpICehYCH>.NativeClassPtr, "yzRJfXDhExOLagEaTZjQYMVrxCFi");
+		NativeFieldInfoPtr_Level = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XznnoYziKayYYgjgMIJUpICehYCH>.NativeClassPtr, "LVAfIklvxGZvLeJIGFlXFcwKgilwA");
+		NativeMethodInfoPtr_FromBytes_Public_Static_ValueOverlay_Il2CppStructArray_1_Byte_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XznnoYziKayYYgjgMIJUpICehYCH>.NativeClassPtr, 100663994);
+		NativeMethodInfoPtr_FromPointer_Public_Static_ValueOverlay_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XznnoYziKayYYgjgMIJUpICehYCH>.NativeClassPtr, 100663995);
+		NativeMethodInfoPtr_ToPointer_Public_Static_IntPtr_ValueOverlay_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XznnoYziKayYYgjgMIJUpICehYCH>.NativeClassPtr, 100663996);
+		NativeMethodInfoPtr_Describe_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XznnoYziKayYYgjgMIJUpICehYCH>.NativeClassPtr, 100663997);
 	}
 }

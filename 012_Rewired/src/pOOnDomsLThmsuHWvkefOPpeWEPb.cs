@@ -15,7 +15,7 @@ using Il2CppSystem.Collections;
 /// constants are static native fields, so every accessor goes through the native runtime, and any
 /// value written is seen by native code too.
 /// </summary>
-public sealed class WindowsConstants : Il2CppSystem.Object
+public sealed class pOOnDomsLThmsuHWvkefOPpeWEPb : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Handles to the native static fields, filled once in the static constructor and only read
@@ -345,47 +345,47 @@ public sealed class WindowsConstants : Il2CppSystem.Object
 		}
 	}
 
-	static WindowsConstants()
+	static pOOnDomsLThmsuHWvkefOPpeWEPb()
 	{
 		// The class pointer must be stored first. Every field and method lookup below takes it as
 		// input and would fail without it.
-		Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "pOOnDomsLThmsuHWvkefOPpeWEPb");
+		Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "pOOnDomsLThmsuHWvkefOPpeWEPb");
 		// Runs the native static initializer before any field handle is used, so the first read
 		// returns the initialized constants rather than unset memory.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr);
 		// Field handles are resolved once, by the exact native field names. If those native names
 		// change, the lookups no longer match and the properties stop working.
-		NativeFieldInfoPtr_StringValue01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "zAAMsUOKsygSbbGXqTFghdRkgTEab");
-		NativeFieldInfoPtr_StringValue02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "WOnOBPbpMQJzeZSPYZalIgbFyekj");
-		NativeFieldInfoPtr_StringValue03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "xKqWSblPvUJLozLZYKosfitQPUet");
-		NativeFieldInfoPtr_StringValue04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "etIXAzdbLpLdbNdNFbGWMbYXbAFKA");
-		NativeFieldInfoPtr_StringValue05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "tKWDHfdmvUJZrQXsqYyifMmPXGbCA");
-		NativeFieldInfoPtr_StringValue06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "aYWkxbwoWypTeZjCtKpzLqcCKvAK");
-		NativeFieldInfoPtr_StringValue07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "zsKDlEkDtXzqgxnErwpxDWawcDdbA");
-		NativeFieldInfoPtr_StringValue08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "ZEMvirAstKRXyZKxgchtiMVAmGFB");
-		NativeFieldInfoPtr_StringValue09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "oAptxYogQRCDzeYLnSGACyOSFtJp");
-		NativeFieldInfoPtr_StringValue10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "SxBwVJKaLXcDqDFnTezKGbPcegfP");
-		NativeFieldInfoPtr_StringValue11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "VZbsseDhKHSrkPTtKFkFOpENjsNeA");
-		NativeFieldInfoPtr_GuidValue01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "hLTcqJxvGSamYfYtHckwYKzbtjRK");
-		NativeFieldInfoPtr_GuidValue02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "jOUakAKpaBNTKvZndtPhTdjBJGGxA");
-		NativeFieldInfoPtr_GuidValue03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "JnJSfDaqTpPlTKpBGioCJMZkDAbP");
-		NativeFieldInfoPtr_GuidValue04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "hoPGikfrgrYPMrAFrkQEEaYZaHyCb");
-		NativeFieldInfoPtr_GuidValue05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "niRKIIbEVFsKKphADbajJmGgNFYmA");
-		NativeFieldInfoPtr_GuidValue06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "oUitwsNXRXOnnlTKvUBRKbtZImny");
-		NativeFieldInfoPtr_GuidValue07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "GYbUmRWpuzNiTATsiLmJsMXYutXK");
-		NativeFieldInfoPtr_GuidValue08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "jDXUtJJTiSOEZFDjHNLMJzIIiDbq");
-		NativeFieldInfoPtr_GuidValue09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "yxRZRkILeWnbXSCrZERvNryKXlKK");
-		NativeFieldInfoPtr_GuidValue10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "xfuYscWYgFUgJWIUJvCPPkexRNPt");
-		NativeFieldInfoPtr_GuidValue11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, "KUtBKnkwTiJviaNhpMqNxLrXGzFU");
+		NativeFieldInfoPtr_StringValue01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "zAAMsUOKsygSbbGXqTFghdRkgTEab");
+		NativeFieldInfoPtr_StringValue02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "WOnOBPbpMQJzeZSPYZalIgbFyekj");
+		NativeFieldInfoPtr_StringValue03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "xKqWSblPvUJLozLZYKosfitQPUet");
+		NativeFieldInfoPtr_StringValue04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "etIXAzdbLpLdbNdNFbGWMbYXbAFKA");
+		NativeFieldInfoPtr_StringValue05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "tKWDHfdmvUJZrQXsqYyifMmPXGbCA");
+		NativeFieldInfoPtr_StringValue06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "aYWkxbwoWypTeZjCtKpzLqcCKvAK");
+		NativeFieldInfoPtr_StringValue07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "zsKDlEkDtXzqgxnErwpxDWawcDdbA");
+		NativeFieldInfoPtr_StringValue08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "ZEMvirAstKRXyZKxgchtiMVAmGFB");
+		NativeFieldInfoPtr_StringValue09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "oAptxYogQRCDzeYLnSGACyOSFtJp");
+		NativeFieldInfoPtr_StringValue10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "SxBwVJKaLXcDqDFnTezKGbPcegfP");
+		NativeFieldInfoPtr_StringValue11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "VZbsseDhKHSrkPTtKFkFOpENjsNeA");
+		NativeFieldInfoPtr_GuidValue01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "hLTcqJxvGSamYfYtHckwYKzbtjRK");
+		NativeFieldInfoPtr_GuidValue02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "jOUakAKpaBNTKvZndtPhTdjBJGGxA");
+		NativeFieldInfoPtr_GuidValue03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "JnJSfDaqTpPlTKpBGioCJMZkDAbP");
+		NativeFieldInfoPtr_GuidValue04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "hoPGikfrgrYPMrAFrkQEEaYZaHyCb");
+		NativeFieldInfoPtr_GuidValue05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "niRKIIbEVFsKKphADbajJmGgNFYmA");
+		NativeFieldInfoPtr_GuidValue06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "oUitwsNXRXOnnlTKvUBRKbtZImny");
+		NativeFieldInfoPtr_GuidValue07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "GYbUmRWpuzNiTATsiLmJsMXYutXK");
+		NativeFieldInfoPtr_GuidValue08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "jDXUtJJTiSOEZFDjHNLMJzIIiDbq");
+		NativeFieldInfoPtr_GuidValue09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "yxRZRkILeWnbXSCrZERvNryKXlKK");
+		NativeFieldInfoPtr_GuidValue10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "xfuYscWYgFUgJWIUJvCPPkexRNPt");
+		NativeFieldInfoPtr_GuidValue11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, "KUtBKnkwTiJviaNhpMqNxLrXGzFU");
 		// The constructor is resolved by metadata token rather than by name, so this number must
 		// match the loaded native assembly.
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr, 100666676);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr, 100666676);
 	}
 
 	[CallerCount(2343)]
 	[CachedScanResults(RefRangeStart = 14994, RefRangeEnd = 17337, XrefRangeStart = 14994, XrefRangeEnd = 17337, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe WindowsConstants()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WindowsConstants>.NativeClassPtr))
+	public unsafe pOOnDomsLThmsuHWvkefOPpeWEPb()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<pOOnDomsLThmsuHWvkefOPpeWEPb>.NativeClassPtr))
 	{
 		// Native exceptions are not thrown across the runtime boundary. They are returned through
 		// exc and rethrown here as managed exceptions.
@@ -401,7 +401,7 @@ public sealed class WindowsConstants : Il2CppSystem.Object
 	/// Wraps an existing native object without running the native constructor. Use this for
 	/// pointers returned by the runtime, not for creating new instances.
 	/// </summary>
-	public WindowsConstants(IntPtr pointer)
+	public pOOnDomsLThmsuHWvkefOPpeWEPb(IntPtr pointer)
 		: base(pointer)
 	{
 	}
