@@ -55,7 +55,7 @@ public class InputUpdateContext : InteropObject4
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 366614, XrefRangeEnd = 366667, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe string ToString2()
+    public virtual unsafe string ToString2()
     {
         nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;

@@ -306,7 +306,7 @@ public class PooledQueueHost : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 377352, XrefRangeEnd = 377355)]
-	public override unsafe void ReleaseResources()
+	public virtual unsafe void ReleaseResources()
 	{
 		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
