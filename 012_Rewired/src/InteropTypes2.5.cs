@@ -10,7 +10,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 {
     public partial class HidDeviceConnection : Il2CppSystem.Object
     {
-        public unsafe virtual Rewired.HID.Drivers.HIDDeviceDriver.HIDProperties properties
+        public unsafe virtual Rewired.HID.HIDDeviceDriver.HIDProperties properties
         {
             [CallerCount(0)]
             get
@@ -23,7 +23,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The result is wrapped as-is; a zero pointer is not checked here, unlike the
                 // field getters below.
-                return new Rewired.HID.Drivers.HIDDeviceDriver.HIDProperties(result);
+                return new Rewired.HID.HIDDeviceDriver.HIDProperties(result);
             }
         }
 
@@ -117,14 +117,14 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             }
         }
 
-        public unsafe Rewired.HID.Drivers.HIDDeviceDriver.HIDProperties BoxedProperties
+        public unsafe Rewired.HID.HIDDeviceDriver.HIDProperties BoxedProperties
         {
             get
             {
                 IntPtr ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rhKzjwpMbBATYBDjTiPOHvQigLtwA));
                 // The field holds a struct inline, so it is boxed into a new native object; the
                 // wrapper sees a copy, and changes to it do not reach this connection's field.
-                return new Rewired.HID.Drivers.HIDDeviceDriver.HIDProperties(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Rewired.HID.Drivers.HIDDeviceDriver.HIDProperties>.NativeClassPtr, ptr));
+                return new Rewired.HID.HIDDeviceDriver.HIDProperties(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Rewired.HID.HIDDeviceDriver.HIDProperties>.NativeClassPtr, ptr));
             }
         }
 
