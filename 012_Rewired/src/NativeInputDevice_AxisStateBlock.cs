@@ -114,68 +114,172 @@ public struct AxisStateBlock
     }
 
     // Properties
-    public ushort Axis0
+    public unsafe ushort Axis0
     {
         // Axis0's getter is the only accessor with recorded callers, fourteen in total.
         [CallerCount(14), CachedScanResults(RefRangeStart = 385221, RefRangeEnd = 385235, XrefRangeStart = 385221, XrefRangeEnd = 385235, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
-        get;
+        get
+        {
+            System.IntPtr exception = System.IntPtr.Zero;
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Axis0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
+        }
         [CallerCount(0)]
-        set;
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            System.IntPtr exception = System.IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Axis0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
     /// <summary>
     /// Axes one to seven record no callers for either accessor.
     /// </summary>
-    public ushort Axis1
+    public unsafe ushort Axis1
     {
         [CallerCount(0)]
-        get;
+        get
+        {
+            System.IntPtr exception = System.IntPtr.Zero;
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Axis1, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
+        }
         [CallerCount(0)]
-        set;
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            System.IntPtr exception = System.IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Axis1, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
-    public ushort Axis2
+    public unsafe ushort Axis2
     {
         [CallerCount(0)]
-        get;
+        get
+        {
+            System.IntPtr exception = System.IntPtr.Zero;
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Axis2, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
+        }
         [CallerCount(0)]
-        set;
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            System.IntPtr exception = System.IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Axis2, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
-    public ushort Axis3
+    public unsafe ushort Axis3
     {
         [CallerCount(0)]
-        get;
+        get
+        {
+            System.IntPtr exception = System.IntPtr.Zero;
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Axis3, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
+        }
         [CallerCount(0)]
-        set;
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            System.IntPtr exception = System.IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Axis3, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
-    public ushort Axis4
+    public unsafe ushort Axis4
     {
         [CallerCount(0)]
-        get;
+        get
+        {
+            System.IntPtr exception = System.IntPtr.Zero;
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Axis4, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
+        }
         [CallerCount(0)]
-        set;
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            System.IntPtr exception = System.IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Axis4, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
-    public ushort Axis5
+    public unsafe ushort Axis5
     {
         [CallerCount(0)]
-        get;
+        get
+        {
+            System.IntPtr exception = System.IntPtr.Zero;
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Axis5, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
+        }
         [CallerCount(0)]
-        set;
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            System.IntPtr exception = System.IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Axis5, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
-    public ushort Axis6
+    public unsafe ushort Axis6
     {
         [CallerCount(0)]
-        get;
+        get
+        {
+            System.IntPtr exception = System.IntPtr.Zero;
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Axis6, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
+        }
         [CallerCount(0)]
-        set;
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            System.IntPtr exception = System.IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Axis6, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
     /// <summary>
     /// Axis7 is the last of the eight axes and has no recorded callers.
     /// </summary>
-    public ushort Axis7
+    public unsafe ushort Axis7
     {
         [CallerCount(0)]
-        get;
+        get
+        {
+            System.IntPtr exception = System.IntPtr.Zero;
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Axis7, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
+        }
         [CallerCount(0)]
-        set;
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            System.IntPtr exception = System.IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Axis7, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
 }
 }

@@ -114,68 +114,172 @@ public struct InputStateBlock
     }
 
     // Properties
-    public ushort Channel0
+    public unsafe ushort Channel0
     {
         // Channel0's getter is the only member here with a non-zero caller count, fourteen.
         [CallerCount(14), CachedScanResults(RefRangeStart = 385221, RefRangeEnd = 385235, XrefRangeStart = 385221, XrefRangeEnd = 385221, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
-        get;
+        get
+        {
+            System.IntPtr exception = System.IntPtr.Zero;
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Channel0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
+        }
         [CallerCount(0)]
-        set;
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            System.IntPtr exception = System.IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Channel0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
     /// <summary>
     /// Channels one to seven carry no recorded callers for either accessor.
     /// </summary>
-    public ushort Channel1
+    public unsafe ushort Channel1
     {
         [CallerCount(0)]
-        get;
+        get
+        {
+            System.IntPtr exception = System.IntPtr.Zero;
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Channel1, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
+        }
         [CallerCount(0)]
-        set;
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            System.IntPtr exception = System.IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Channel1, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
-    public ushort Channel2
+    public unsafe ushort Channel2
     {
         [CallerCount(0)]
-        get;
+        get
+        {
+            System.IntPtr exception = System.IntPtr.Zero;
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Channel2, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
+        }
         [CallerCount(0)]
-        set;
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            System.IntPtr exception = System.IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Channel2, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
-    public ushort Channel3
+    public unsafe ushort Channel3
     {
         [CallerCount(0)]
-        get;
+        get
+        {
+            System.IntPtr exception = System.IntPtr.Zero;
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Channel3, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
+        }
         [CallerCount(0)]
-        set;
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            System.IntPtr exception = System.IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Channel3, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
-    public ushort Channel4
+    public unsafe ushort Channel4
     {
         [CallerCount(0)]
-        get;
+        get
+        {
+            System.IntPtr exception = System.IntPtr.Zero;
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Channel4, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
+        }
         [CallerCount(0)]
-        set;
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            System.IntPtr exception = System.IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Channel4, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
-    public ushort Channel5
+    public unsafe ushort Channel5
     {
         [CallerCount(0)]
-        get;
+        get
+        {
+            System.IntPtr exception = System.IntPtr.Zero;
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Channel5, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
+        }
         [CallerCount(0)]
-        set;
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            System.IntPtr exception = System.IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Channel5, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
-    public ushort Channel6
+    public unsafe ushort Channel6
     {
         [CallerCount(0)]
-        get;
+        get
+        {
+            System.IntPtr exception = System.IntPtr.Zero;
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Channel6, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
+        }
         [CallerCount(0)]
-        set;
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            System.IntPtr exception = System.IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Channel6, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
     /// <summary>
     /// Channel7 is the last of the eight channels. Its accessors also record no callers.
     /// </summary>
-    public ushort Channel7
+    public unsafe ushort Channel7
     {
         [CallerCount(0)]
-        get;
+        get
+        {
+            System.IntPtr exception = System.IntPtr.Zero;
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Channel7, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
+        }
         [CallerCount(0)]
-        set;
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            System.IntPtr exception = System.IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Channel7, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
 }
 }
