@@ -1,4 +1,5 @@
 using System;
+using Rewired;
 
 /// <summary>
 /// Managed view of a native controller record holding its handle, ID, current and previous element

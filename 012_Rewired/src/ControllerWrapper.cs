@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using Rewired;
 
 /// <summary>
 /// Managed view over a native controller object: fields are read and written at runtime-resolved

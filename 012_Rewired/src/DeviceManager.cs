@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Collections.ObjectModel;
 using Rewired.Interfaces;
+using Rewired;
 
 public class DeviceManager : Il2CppSystem.Object
 {

@@ -8,6 +8,7 @@ using Rewired.Utils.Classes.Data;
 using Rewired.Utils.Classes.Utility;
 using System;
 using System.Runtime.CompilerServices;
+using Rewired;
 
 /// <summary>
 /// Managed view of one native runtime object. Every member either reaches into native memory at an

@@ -8,6 +8,7 @@ using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
+using Rewired;
 
 public partial class NativeInputManager2 : Rewired.PlatformInputManager
 {
