@@ -30,6 +30,14 @@ public struct FloatPair
 
 	private unsafe static readonly IntPtr NativeMethodInfoPtr_ProcessPairsInPlace_Public_Static_Void_Il2CppStructArray_1_FloatPair_Il2CppStructArray_1_FloatPair_0;
 
+	private unsafe static readonly IntPtr NativeMethodInfoPtr_get_IsReady_Public_get_Boolean_0;
+
+	private unsafe static readonly IntPtr NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0;
+
+	private unsafe static readonly IntPtr NativeMethodInfoPtr_get_Item_Public_get_Single_Int32_0;
+
+	private unsafe static readonly IntPtr NativeMethodInfoPtr_set_Item_Public_set_Void_Int32_Single_0;
+
 	static FloatPair()
 	{
 		// Every other native lookup below uses this class pointer, so it has to be resolved and
@@ -43,19 +51,36 @@ public struct FloatPair
 		NativeFieldInfoPtr_QuaternaryPair = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FloatPair>.NativeClassPtr, "NESmxDFLzMUiVNxfDFgItIzqNoCp");
 		NativeMethodInfoPtr_ProcessPairs_Public_Static_Void_Il2CppStructArray_1_FloatPair_Il2CppStructArray_1_FloatPair_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FloatPair>.NativeClassPtr, 100665909);
 		NativeMethodInfoPtr_ProcessPairsInPlace_Public_Static_Void_Il2CppStructArray_1_FloatPair_Il2CppStructArray_1_FloatPair_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FloatPair>.NativeClassPtr, 100665910);
+		// The accessors carry no token: they are looked up by name.
+		NativeMethodInfoPtr_get_IsReady_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FloatPair>.NativeClassPtr, false, "get_IsReady", "System.Boolean");
+		NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FloatPair>.NativeClassPtr, false, "get_IsEmpty", "System.Boolean");
+		NativeMethodInfoPtr_get_Item_Public_get_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FloatPair>.NativeClassPtr, false, "get_Item", "System.Single", "System.Int32");
+		NativeMethodInfoPtr_set_Item_Public_set_Void_Int32_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FloatPair>.NativeClassPtr, false, "set_Item", "System.Void", "System.Int32", "System.Single");
 	}
 
-	public bool IsReady
+	public unsafe bool IsReady
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 379965, XrefRangeEnd = 379968, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get;
+		get
+		{
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReady_Public_get_Boolean_0, (IntPtr)Unsafe.AsPointer(ref this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
 	}
 
-	public bool IsEmpty
+	public unsafe bool IsEmpty
 	{
 		[CallerCount(0)]
-		get;
+		get
+		{
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, (IntPtr)Unsafe.AsPointer(ref this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
 	}
 
 	[FieldOffset(0)]
@@ -64,21 +89,28 @@ public struct FloatPair
 	[FieldOffset(4)]
 	public float Y;
 
-	/// <summary>
-	/// The index is not used: the getter always returns 0 and the setter discards the value.
-	/// </summary>
 	[IndexerName("Item")]
 	public unsafe float this[int p0]
 	{
 		[CallerCount(0)]
 		get
 		{
-			// Returns 0 for every index, including ones outside the two components.
-			return default(float);
+			void** args = stackalloc void*[1];
+			args[0] = &p0;
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_Single_Int32_0, (IntPtr)Unsafe.AsPointer(ref this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 		[CallerCount(0)]
 		set
 		{
+			void** args = stackalloc void*[2];
+			args[0] = &p0;
+			args[1] = &value;
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Item_Public_set_Void_Int32_Single_0, (IntPtr)Unsafe.AsPointer(ref this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 

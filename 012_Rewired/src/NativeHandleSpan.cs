@@ -44,22 +44,28 @@ public struct NativeHandleSpan
 
 	private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
 
-	public NativeHandle3 Handle
+	public unsafe NativeHandle3 Handle
 	{
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 383234, RefRangeEnd = 383236, XrefRangeStart = 383234, XrefRangeEnd = 383234, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			return default(NativeHandle3);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Handle_Public_get_NativeHandle3_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(NativeHandle3*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
-	public int Size
+	public unsafe int Size
 	{
 		[CallerCount(0)]
 		get
 		{
-			return default(int);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Size_Public_get_Int32_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

@@ -22,23 +22,41 @@ public struct NativeValueWrapper2
 	/// <summary>
 	/// Backed by a native getter that is resolved by token in the static constructor.
 	/// </summary>
-	public int SlotCount
+	public unsafe int SlotCount
 	{
 		[CallerCount(270)]
 		[CachedScanResults(RefRangeStart = 682, RefRangeEnd = 952, XrefRangeStart = 682, XrefRangeEnd = 952, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get;
+		get
+		{
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SlotCount_Public_get_Int32_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
+		}
 	}
-	public bool IsReady
+	public unsafe bool IsReady
 	{
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 378901, RefRangeEnd = 378902, XrefRangeStart = 378898, XrefRangeEnd = 378901, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get;
+		get
+		{
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReady_Public_get_Boolean_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
 	}
-	public bool IsLoaded
+	public unsafe bool IsLoaded
 	{
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 378905, RefRangeEnd = 378906, XrefRangeStart = 378902, XrefRangeEnd = 378905, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		get;
+		get
+		{
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLoaded_Public_get_Boolean_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_RawValue;
