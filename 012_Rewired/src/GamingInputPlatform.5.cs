@@ -62,11 +62,11 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
 			{
 				get
 				{
-					return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nAlxcrQeBJdczppRsPLftodNBGyD)));
+					return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(stateFieldPtr)));
 				}
 				set
 				{
-					*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nAlxcrQeBJdczppRsPLftodNBGyD))) = value;
+					*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(stateFieldPtr))) = value;
 				}
 			}
 
@@ -92,11 +92,11 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
 			{
 				get
 				{
-					return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TfxBzCVTswtMaeNKXCdpbQCtUJXiA)));
+					return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(threadIdFieldPtr)));
 				}
 				set
 				{
-					*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TfxBzCVTswtMaeNKXCdpbQCtUJXiA))) = value;
+					*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(threadIdFieldPtr))) = value;
 				}
 			}
 
@@ -104,13 +104,13 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yfvFZTQacDfejDblDMAVjAroNoZE)));
+					IntPtr intPtr = *(IntPtr*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(sourceFieldPtr)));
 					return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<GamingInputPlatform.JoystickRecords>(intPtr) : null;
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yfvFZTQacDfejDblDMAVjAroNoZE)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(sourceFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -148,11 +148,11 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
 				{
 					// Bound fields hold the enum by value, so they are read and written directly
 					// at the field offset, with no barrier and no wrapper lookup.
-					return *(GamingInputPlatform.JoystickRecords.RecordSnapshot*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HiFeFKGwDiBARQpokgWxBVAhmHOF)));
+					return *(GamingInputPlatform.JoystickRecords.RecordSnapshot*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(lowerBoundFieldPtr)));
 				}
 				set
 				{
-					*(GamingInputPlatform.JoystickRecords.RecordSnapshot*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HiFeFKGwDiBARQpokgWxBVAhmHOF))) = value;
+					*(GamingInputPlatform.JoystickRecords.RecordSnapshot*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(lowerBoundFieldPtr))) = value;
 				}
 			}
 
@@ -160,11 +160,11 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
 			{
 				get
 				{
-					return *(GamingInputPlatform.JoystickRecords.RecordSnapshot*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qcGCdQiESmLAqnUmhZXOTBNXpSdlA)));
+					return *(GamingInputPlatform.JoystickRecords.RecordSnapshot*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(upperBoundFieldPtr)));
 				}
 				set
 				{
-					*(GamingInputPlatform.JoystickRecords.RecordSnapshot*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qcGCdQiESmLAqnUmhZXOTBNXpSdlA))) = value;
+					*(GamingInputPlatform.JoystickRecords.RecordSnapshot*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(upperBoundFieldPtr))) = value;
 				}
 			}
 
@@ -172,11 +172,11 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
 			{
 				get
 				{
-					return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qvuYrKnnHJTRlaqjoKAsHTwBKdPD)));
+					return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(countFieldPtr)));
 				}
 				set
 				{
-					*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qvuYrKnnHJTRlaqjoKAsHTwBKdPD))) = value;
+					*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(countFieldPtr))) = value;
 				}
 			}
 

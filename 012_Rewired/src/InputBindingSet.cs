@@ -45,19 +45,19 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager {
             CallNative(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_jfvgbgyTPsBMxXiTbwEUjjbSQsTj_Protected_Virtual_Void_0));
         }
 
-        public static int ButtonCount => ReadStaticInt(NativeFieldInfoPtr_eZhNlPESvJBsbdLsUrnghksheTDM);
+        public static int ButtonCount => ReadStaticInt(CachedFieldPointer1);
 
         public static int AxisCount => ReadStaticInt(axisCountPtr);
 
-        public static int TouchCount => ReadStaticInt(NativeFieldInfoPtr_BlWqDBkofLTgNDcJjammDkVsaPrg);
+        public static int TouchCount => ReadStaticInt(CachedFieldPointer3);
 
-        public static int KeyCount => ReadStaticInt(NativeFieldInfoPtr_pPZkbvXnEccUjgMXYWqbBTSIObDT);
+        public static int KeyCount => ReadStaticInt(CachedFieldPointer4);
 
-        public static int JoystickCount => ReadStaticInt(NativeFieldInfoPtr_QocUsBUCuikUUhnRcsormrIlXFTI);
+        public static int JoystickCount => ReadStaticInt(CachedFieldPointer5);
 
-        public static int MouseCount => ReadStaticInt(NativeFieldInfoPtr_PcnKnLuaTOzYPbfxZAgaeUTyVBZB);
+        public static int MouseCount => ReadStaticInt(CachedFieldPointer6);
 
-        public static int MaxPlayers => ReadStaticInt(NativeFieldInfoPtr_zwGnZDheERrtcMRoHesgYAJBUNTN);
+        public static int MaxPlayers => ReadStaticInt(CachedFieldPointer7);
 
         public unsafe int Priority {
             // Value fields are read and written in place with no write barrier, because they hold
@@ -67,8 +67,8 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager {
         }
 
         public Rewired.ButtonLoopSet ButtonLoops {
-            get => ReadReference<Rewired.ButtonLoopSet>(NativeFieldInfoPtr_wXFNvyHQpZVpLbYVeLPeDHWobltl);
-            set => WriteReference(NativeFieldInfoPtr_wXFNvyHQpZVpLbYVeLPeDHWobltl, value);
+            get => ReadReference<Rewired.ButtonLoopSet>(CachedFieldPointer9);
+            set => WriteReference(CachedFieldPointer9, value);
         }
 
         public DualThreadLowLevelInputEventQueue InputEventQueue {
@@ -77,8 +77,8 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager {
         }
 
         public DeviceBinding DeviceState {
-            get => ReadReference<DeviceBinding>(NativeFieldInfoPtr_pjXfATDqgomZUOAaUSNEKcVbIeVVA);
-            set => WriteReference(NativeFieldInfoPtr_pjXfATDqgomZUOAaUSNEKcVbIeVVA, value);
+            get => ReadReference<DeviceBinding>(CachedFieldPointer11);
+            set => WriteReference(CachedFieldPointer11, value);
         }
 
         public InputBinding PrimaryHandler {
@@ -92,29 +92,29 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager {
         }
 
         public Il2CppSystem.Object UserData {
-            get => ReadReference<Il2CppSystem.Object>(NativeFieldInfoPtr_xqUNlQKQIfaNcrFPjBbAXsncVYNe);
-            set => WriteReference(NativeFieldInfoPtr_xqUNlQKQIfaNcrFPjBbAXsncVYNe, value);
+            get => ReadReference<Il2CppSystem.Object>(CachedFieldPointer14);
+            set => WriteReference(CachedFieldPointer14, value);
         }
 
         public unsafe bool IsEnabled {
             // Reads and writes a single byte at the field offset.
-            get => *(bool*)FieldAddress(NativeFieldInfoPtr_PDuTbqYHvRlSufnXJfnoLhxcdblP);
-            set => *(bool*)FieldAddress(NativeFieldInfoPtr_PDuTbqYHvRlSufnXJfnoLhxcdblP) = value;
+            get => *(bool*)FieldAddress(CachedFieldPointer15);
+            set => *(bool*)FieldAddress(CachedFieldPointer15) = value;
         }
 
         public GuidBoundProxy Layout {
-            get => ReadReference<GuidBoundProxy>(NativeFieldInfoPtr_pIZlPfYhJWBURvMWnaismozwANAQ);
-            set => WriteReference(NativeFieldInfoPtr_pIZlPfYhJWBURvMWnaismozwANAQ, value);
+            get => ReadReference<GuidBoundProxy>(CachedFieldPointer16);
+            set => WriteReference(CachedFieldPointer16, value);
         }
 
         public AxisData SourceInfo {
-            get => ReadReference<AxisData>(NativeFieldInfoPtr_HaArSDpzjLQKizvydTuyghcjOLjw);
-            set => WriteReference(NativeFieldInfoPtr_HaArSDpzjLQKizvydTuyghcjOLjw, value);
+            get => ReadReference<AxisData>(CachedFieldPointer17);
+            set => WriteReference(CachedFieldPointer17, value);
         }
 
         public unsafe bool IsPaused {
-            get => *(bool*)FieldAddress(NativeFieldInfoPtr_kWtFKvbIecVtbEcwgVOcLQxSbuTCA);
-            set => *(bool*)FieldAddress(NativeFieldInfoPtr_kWtFKvbIecVtbEcwgVOcLQxSbuTCA) = value;
+            get => *(bool*)FieldAddress(CachedFieldPointer18);
+            set => *(bool*)FieldAddress(CachedFieldPointer18) = value;
         }
 
         private unsafe void CallNative(nint method) {

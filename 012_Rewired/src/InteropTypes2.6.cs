@@ -110,7 +110,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QPagzeXmeJKnnfGVoaEycIEZGNDTA));
+                IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(filterFieldPtr));
                 IntPtr intPtr = *(IntPtr*)(void*)ptr;
                 Il2CppSystem.Predicate<string> result;
                 if (intPtr == (IntPtr)0)
@@ -126,7 +126,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QPagzeXmeJKnnfGVoaEycIEZGNDTA));
+                IntPtr ptr = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(filterFieldPtr));
                 IntPtr il2CppPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, il2CppPtr);
             }

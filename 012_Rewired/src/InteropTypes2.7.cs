@@ -17,11 +17,11 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(bool*)(void*)(IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nGJgiMUpDwGGDkjDyOuArtWzikOaA));
+				return *(bool*)(void*)(IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(enabledFlagFieldPtr));
 			}
 			set
 			{
-				*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nGJgiMUpDwGGDkjDyOuArtWzikOaA)) = value;
+				*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(enabledFlagFieldPtr)) = value;
 			}
 		}
 

@@ -22,14 +22,14 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
         get
         {
             IntPtr value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IUXENCFUSnUhzoSIDJuHNudpMgoy, &value);
+            IL2CPP.il2cpp_field_static_get_value(primaryHandlePtr, &value);
             // A zero pointer maps to null; any other pointer goes through the object pool, so
             // repeated reads of the same native object can share one managed wrapper.
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::NativeObjectBase>(value);
         }
         // Assigning null stores a zero pointer into the native static field; the value must be an
         // Il2Cpp-backed object for the cast to succeed.
-        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_IUXENCFUSnUhzoSIDJuHNudpMgoy, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        set => IL2CPP.il2cpp_field_static_set_value(primaryHandlePtr, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
     }
 
     public static IBufferStore SecondaryHandle
@@ -50,10 +50,10 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
         get
         {
             IntPtr value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EtydspaFuLJFNxgDtSrJGGVjoajJA, &value);
+            IL2CPP.il2cpp_field_static_get_value(valueBitsPtr, &value);
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<ulong>>(value);
         }
-        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_EtydspaFuLJFNxgDtSrJGGVjoajJA, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        set => IL2CPP.il2cpp_field_static_set_value(valueBitsPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
     }
 
     public static Il2CppStructArray<ulong> ValueMasks
@@ -61,10 +61,10 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
         get
         {
             IntPtr value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_eKhEyjyydUkmQvAuJnNzhPeXcwNC, &value);
+            IL2CPP.il2cpp_field_static_get_value(valueMasksPtr, &value);
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<ulong>>(value);
         }
-        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_eKhEyjyydUkmQvAuJnNzhPeXcwNC, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        set => IL2CPP.il2cpp_field_static_set_value(valueMasksPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
     }
 
     /// <summary>
@@ -92,7 +92,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
         get
         {
             int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RqmEgwDYLnfGYmSCnXaTpeMwkcWBA, &value);
+            IL2CPP.il2cpp_field_static_get_value(watcherCountPtr, &value);
             return value;
         }
     }
@@ -104,7 +104,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             bool value;
             // A managed bool is one byte, so this relies on the native field also being stored as
             // one byte.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_hStGvDanrBJvFOnlyRyiOzgNIozHA, &value);
+            IL2CPP.il2cpp_field_static_get_value(isInitializedPtr, &value);
             return value;
         }
     }
@@ -114,7 +114,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
         get
         {
             bool value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_uzkecywNvqRJsEJBTnsPahoULXak, &value);
+            IL2CPP.il2cpp_field_static_get_value(isEnabledPtr, &value);
             return value;
         }
     }
@@ -128,10 +128,10 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
         get
         {
             IntPtr value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_xAcnyiqxTKUktlpKKCYLoDFCuOJv, &value);
+            IL2CPP.il2cpp_field_static_get_value(watchersPtr, &value);
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ValueWatcher>>(value);
         }
-        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_xAcnyiqxTKUktlpKKCYLoDFCuOJv, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        set => IL2CPP.il2cpp_field_static_set_value(watchersPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
     }
 
     /// <summary>
@@ -143,10 +143,10 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
         get
         {
             IntPtr value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_sheKZpRmjGGMnnXgZHAuylRCbpjJ, &value);
+            IL2CPP.il2cpp_field_static_get_value(boolWatcherPtr, &value);
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<ValueWatcher<bool>>(value);
         }
-        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_sheKZpRmjGGMnnXgZHAuylRCbpjJ, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        set => IL2CPP.il2cpp_field_static_set_value(boolWatcherPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
     }
 
     public abstract partial class WatcherState : Il2CppSystem.Object

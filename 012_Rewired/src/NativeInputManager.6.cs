@@ -43,7 +43,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
                 {
                     // Reference fields hold a raw native pointer, and a zero pointer is returned
                     // as null rather than wrapped.
-                    var ptr = (nint)(((byte*)base.Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_btJLoIfIyUEDyIziIqVdTpOSYFjMA));
+                    var ptr = (nint)(((byte*)base.Pointer) + IL2CPP.il2cpp_field_get_offset(parentFieldPtr));
                     if (*(nint*)ptr == IntPtr.Zero)
                         return null;
                     // The pool gives back a managed wrapper for the native pointer, so the getter
@@ -57,7 +57,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
                     var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The offset is added to the object's base address, so the field's location
                     // follows the runtime's layout rather than a fixed value.
-                    var ptr = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_btJLoIfIyUEDyIziIqVdTpOSYFjMA);
+                    var ptr = self + (int)IL2CPP.il2cpp_field_get_offset(parentFieldPtr);
                     // A null value stores a zero pointer, which the getter then reads back as
                     // null.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(self, ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -71,7 +71,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
             {
                 get
                 {
-                    var ptr = (nint)(((byte*)base.Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TovPXPEaENRGDQGrDsuyQATTYPcD));
+                    var ptr = (nint)(((byte*)base.Pointer) + IL2CPP.il2cpp_field_get_offset(deviceFieldPtr));
                     if (*(nint*)ptr == IntPtr.Zero)
                         return null;
                     return Il2CppObjectPool.Get<NativeInputManager.PlatformDevice>(*(nint*)ptr);
@@ -79,7 +79,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
                 set
                 {
                     var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var ptr = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TovPXPEaENRGDQGrDsuyQATTYPcD);
+                    var ptr = self + (int)IL2CPP.il2cpp_field_get_offset(deviceFieldPtr);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(self, ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -112,12 +112,12 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
             {
                 get
                 {
-                    var ptr = (nint)(((byte*)base.Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EsFKaoFsLSKXXYgqbWOiMmwXUAgH));
+                    var ptr = (nint)(((byte*)base.Pointer) + IL2CPP.il2cpp_field_get_offset(modeFieldPtr));
                     return *(NativeInputManager.JoystickRecordCollection.MatchMode*)ptr;
                 }
                 set
                 {
-                    var ptr = (nint)(((byte*)base.Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EsFKaoFsLSKXXYgqbWOiMmwXUAgH));
+                    var ptr = (nint)(((byte*)base.Pointer) + IL2CPP.il2cpp_field_get_offset(modeFieldPtr));
                     *(NativeInputManager.JoystickRecordCollection.MatchMode*)ptr = value;
                 }
             }
@@ -147,12 +147,12 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
             {
                 get
                 {
-                    var ptr = (nint)(((byte*)base.Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mqeLpVoRoXaDGvYXeowsraICcojcA));
+                    var ptr = (nint)(((byte*)base.Pointer) + IL2CPP.il2cpp_field_get_offset(revisionFieldPtr));
                     return *(int*)ptr;
                 }
                 set
                 {
-                    var ptr = (nint)(((byte*)base.Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mqeLpVoRoXaDGvYXeowsraICcojcA));
+                    var ptr = (nint)(((byte*)base.Pointer) + IL2CPP.il2cpp_field_get_offset(revisionFieldPtr));
                     *(int*)ptr = value;
                 }
             }

@@ -29,12 +29,12 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                     // The offset is a byte offset from the start of the native object, looked up
                     // on every access rather than cached here.
-                    return *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TFHtXBQtzwnVJoBTuIvvDmLHeHaT));
+                    return *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field0));
                 }
                 set
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TFHtXBQtzwnVJoBTuIvvDmLHeHaT)) = value;
+                    *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field0)) = value;
                 }
             }
 
@@ -43,12 +43,12 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
                 get
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    return *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wdLiYtPYzNfJqSoVKImuLehjtnFU));
+                    return *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field1));
                 }
                 set
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wdLiYtPYzNfJqSoVKImuLehjtnFU)) = value;
+                    *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field1)) = value;
                 }
             }
 
@@ -57,12 +57,12 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
                 get
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    return *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lXKIcThpzPJzjtVRWEatOcijyBlN));
+                    return *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field2));
                 }
                 set
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lXKIcThpzPJzjtVRWEatOcijyBlN)) = value;
+                    *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field2)) = value;
                 }
             }
 
@@ -99,12 +99,12 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
                 get
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    return *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JcLEautgfBwEBDAlMfiohzunihNK));
+                    return *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field5));
                 }
                 set
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JcLEautgfBwEBDAlMfiohzunihNK)) = value;
+                    *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field5)) = value;
                 }
             }
 
@@ -115,7 +115,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                     // The field holds a pointer to a native array object, not the array data, so
                     // it is read as a pointer first.
-                    global::System.IntPtr ptr = *(global::System.IntPtr*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kiGxpUZBfPwXvKvOklbFAinGBLMeA));
+                    global::System.IntPtr ptr = *(global::System.IntPtr*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field6));
                     // A zero field pointer comes back as null. Otherwise the pool hands out a
                     // wrapper over the same native array, so element writes through the result
                     // change this record's data in place. Nothing is copied.
@@ -129,7 +129,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
                     // so the collector sees the new reference. Writing the pointer directly could
                     // leave the array unmarked and freed while the record still points at it. A
                     // null value stores a zero pointer, which clears the field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kiGxpUZBfPwXvKvOklbFAinGBLMeA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field6)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
                 }
             }
 
@@ -158,7 +158,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
                 get
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    global::System.IntPtr ptr = *(global::System.IntPtr*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RhfdjJcxWeLJaieYMYwnXfcnnDSN));
+                    global::System.IntPtr ptr = *(global::System.IntPtr*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field8));
                     // A zero pointer maps to null. Otherwise the wrapper shares the native bool
                     // array.
                     Il2CppStructArray<bool> result = ((ptr == default(global::System.IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(ptr));
@@ -169,7 +169,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                     // This uses the same write-barrier rule as Weights. Assigning null clears the
                     // field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RhfdjJcxWeLJaieYMYwnXfcnnDSN)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field8)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
                 }
             }
 
@@ -178,12 +178,12 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
                 get
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    return *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mzdaPujgBtNcQDfQazYBUdJaVhMd));
+                    return *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field9));
                 }
                 set
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mzdaPujgBtNcQDfQazYBUdJaVhMd)) = value;
+                    *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field9)) = value;
                 }
             }
 
@@ -192,12 +192,12 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
                 get
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    return *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RYTgPYFPVJjssMBnHsUHiFhTsuqMA));
+                    return *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field10));
                 }
                 set
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RYTgPYFPVJjssMBnHsUHiFhTsuqMA)) = value;
+                    *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field10)) = value;
                 }
             }
 
@@ -234,12 +234,12 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
                 get
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    return *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZBoAgFELhNbBCjfLrbrrePjCDYnV));
+                    return *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field13));
                 }
                 set
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZBoAgFELhNbBCjfLrbrrePjCDYnV)) = value;
+                    *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field13)) = value;
                 }
             }
 
@@ -248,12 +248,12 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
                 get
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    return *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yrbckYhyMZISyQZNcEpEgwtVRgamA));
+                    return *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field14));
                 }
                 set
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yrbckYhyMZISyQZNcEpEgwtVRgamA)) = value;
+                    *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field14)) = value;
                 }
             }
 
@@ -262,7 +262,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
                 get
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    global::System.IntPtr ptr = *(global::System.IntPtr*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jOHDzfoluAvAElFilIayZHbzAHTi));
+                    global::System.IntPtr ptr = *(global::System.IntPtr*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field15));
                     // A zero pointer maps to null. Otherwise the wrapper shares the native float
                     // array.
                     Il2CppStructArray<float> result = ((ptr == default(global::System.IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(ptr));
@@ -273,7 +273,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                     // This uses the same write-barrier rule as Weights. Assigning null clears the
                     // field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jOHDzfoluAvAElFilIayZHbzAHTi)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field15)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
                 }
             }
 
@@ -296,12 +296,12 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
                 get
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    return *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MbXsIvYWGogOrhVJYKbFesIDyVcJ));
+                    return *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field17));
                 }
                 set
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                    *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MbXsIvYWGogOrhVJYKbFesIDyVcJ)) = value;
+                    *(float*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Field17)) = value;
                 }
             }
 

@@ -12,11 +12,11 @@ public partial class NativeRecord : Il2CppSystem.Object
         get
         {
             // Throws rather than dereferencing when this wrapper has no native object behind it.
-            return *(short*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MsExCwLgUHLzKftPzuZxRCvVLpSG)));
+            return *(short*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StageFieldInfoPtr)));
         }
         set
         {
-            *(short *)((byte *) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeRecord.NativeFieldInfoPtr_MsExCwLgUHLzKftPzuZxRCvVLpSG)) = value;
+            *(short *)((byte *) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeRecord.StageFieldInfoPtr)) = value;
         }
     }
 
@@ -24,11 +24,11 @@ public partial class NativeRecord : Il2CppSystem.Object
     {
         get
         {
-            return *(short*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wulhXkyRQwInlgEpTAMaCzEptnaS)));
+            return *(short*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldRank)));
         }
         set
         {
-            *(short*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wulhXkyRQwInlgEpTAMaCzEptnaS))) = value;
+            *(short*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldRank))) = value;
         }
     }
 }

@@ -13,12 +13,12 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
 				// The address is the object base plus the field's offset looked up at run time, so
 				// the layout can move between builds without changing this code; the read is
 				// exactly two bytes.
-				nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_APCoImdyyJhgajxKYAqElmHErMTQ);
+				nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(flagsPtr);
 				return *(short*)(void*)num;
 			}
 			set
 			{
-				nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_APCoImdyyJhgajxKYAqElmHErMTQ);
+				nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(flagsPtr);
 				(*(short*)(void*)num) = value;
 			}
 		}

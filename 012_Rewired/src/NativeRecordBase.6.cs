@@ -20,7 +20,7 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
                 {
                     // The field's offset is looked up at run time and added to the object's
                     // address, so the native layout is never hard-coded here.
-                    IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IDMxFCOmqIROgwhUKQILDjcgWfmQ);
+                    IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ValuesFieldInfoPtr);
                     IntPtr ptr = *((IntPtr*)(void*)thisPtr);
                     // A zero pointer in the native field comes back as null rather than as a
                     // wrapper.
@@ -28,7 +28,7 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
                 }
                 // The write goes through the GC write barrier so the collector sees the new array
                 // reference; a null value stores a zero pointer.
-                set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IDMxFCOmqIROgwhUKQILDjcgWfmQ), IL2CPP.Il2CppObjectBaseToPtr(value));
+                set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ValuesFieldInfoPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -20,7 +20,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object {
       // comes from the field's declared native type, not from the local, so this read holds only
       // while the native field is a 4-byte type. The field-info pointer must also be resolved and
       // must belong to a static field of this class before the first read.
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ewwFToxyaykViCDXoVjsKOzEaIBC, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue01, &ao);
       // The value leaves by copy, so the caller holds a snapshot that later native writes do not
       // change.
       return ao;
@@ -34,525 +34,525 @@ public partial class NativeStaticFields : Il2CppSystem.Object {
   public static unsafe uint StaticUIntValue02 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HjdYEtpchoNLLFTEqFicmTqxvUEf, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue02, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue03 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CBDJqMhSkerQjVjImfhXbVwtPpDe, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue03, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue04 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_vpGOauNfnRwezBiLlyyKrbDoISzx, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue04, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue05 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_gNtXwWYqOVBgLfiXRoLazSvfIJqe, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue05, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue06 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_uefccPArPZitmfUdAAOgzomlBOxWB, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue06, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue07 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_sblsMhRtlTwFxulzxtTipnXZfgNg, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue07, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue08 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_muNivaYHwJLdHOLXrxfMURMwCqAX, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue08, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue09 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_jnhJMqNuNluazhKJCjzjBirSXIYdA, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue09, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue10 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_zuaPLFfVIPpisPzXkToHJaszfHVL, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue10, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue11 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ksDujxNZiBkgEWmfRWZHmBKLeEBB, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue11, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue12 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IPZjkFAJZBybyojrSwSpreIrhHHbA, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue12, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue13 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RxFVfSHHvtFlcdNKniMzCajpFLngb, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue13, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue14 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_cQNGItfVeIzVKLTojQbDoaDLmnZN, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue14, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue15 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_hedyqGBncclvhvjeeUyslZhkjJbX, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue15, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue16 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_aPhYyTuLoTuWCJlBCLSWCnzhWmiE, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue16, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue17 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_fgxrhAmusnBwqQdBOehISLtbfVOJ, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue17, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue18 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BOhGgJyrGZyZKJfphEjRdTuyrWOT, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue18, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue19 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_vtuEAmClUqngLeKncFxmiAkRmSAeA, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue19, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue20 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_fDcmijSoDQYAYBZRGxagJqCEIBey, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue20, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue21 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MOpzsImgugpRUZpnkdyIMCbTCZLu, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue21, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue22 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RSbXDDILsuGpDqYnxhuFEXRhJlbe, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue22, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue23 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_yIOQDlHElrLyGTWwrrFbbZoBSqgQ, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue23, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue24 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_QlhyZuyHQBLXNsdbPrdVQadeybGf, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue24, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue25 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_eVWPAttxiaVKbmPJXhtbAmByuHlLA, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue25, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue26 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_tPprHbpMGlaaRhNpzZXRSdiXrmUlA, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue26, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue27 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_xNpzFUjCJoQnszjetEqsQuIxjwgG, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue27, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue28 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OqKDmJvqkazhQyRslqiZjvNYwCwI, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue28, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue29 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_egKOlbQnyWOnScnVseYCLnEtmLuc, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue29, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue30 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_xtiqCueBvsLIkVCjcDzhMxFbLoxq, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue30, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue31 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UgpceQXAMHPTgUuJeAINMAVTGaTM, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue31, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue32 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BZqYtocljMflHIzbNVcMTCVvmWqh, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue32, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue33 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NIliEZSEDZhSazZlEKgrrWXdRYPt, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue33, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue34 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_vGJiNPKYhsvBFPhzEFEcejnfzaiE, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue34, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue35 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_yKTABYFsNVOeGHamHWRFvfPLcGQuB, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue35, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue36 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IQLzAvIUOGeNvzzRLKUBzzseBxdU, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue36, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue37 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_xaKyiAuklxSbIgAJYTdmJqOVpcLS, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue37, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue38 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_fBiGgVKfGEEPEpHiOmEpKtOMFtdz, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue38, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue39 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_syPiPvKHAQAiQOxIQCtNFEnXJqIP, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue39, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue40 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_vSvxEZDLBSNMnfzqhtsijGOUNksc, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue40, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue41 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_aEMQjqQDdQoiMEKdYVNrRzzGRmBe, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue41, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue42 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_qcUptvJLjAKSHANysXrcpvPbTmUc, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue42, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue43 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ocTRkjnaNRAkuaDywFuqBSvCKQvfc, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue43, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue44 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DwIIqLhobqrTIVEodmlAOvyfMFcM, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue44, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue45 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LVECYXCayzuxTKITBZOwjkVTlmds, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue45, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue46 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ctHoSITAYEtlmwLzTGFWjiXeINNjb, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue46, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue47 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ztHHympmoVjjLTdxJPQFzBbmNsvs, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue47, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue48 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ySKfiQjPrIPjDCoZSWYtJFseTwiA, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue48, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue49 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ptZRLchXyQlfhJvGGKbDGlFQafTo, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue49, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue50 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ckWFYAdwFbDcIrapudaeMrzaAVgh, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue50, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue51 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PLijTBBdUErnaJLYroywsjrkRhFv, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue51, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue52 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZRfXHlshCtsUDgjTGBAEIhLXiLEe, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue52, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue53 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_uzyVcVctJysqcPsUxHktnGiXEwIA, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue53, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue54 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GotZXpIqSYkgXeZGNTBHUVdWEuIy, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue54, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue55 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZbajjpAMwBYiVxKZmHiGrbQKIrdf, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue55, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue56 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HjsmNUsuHsTCiTgbFrDsmphzwufO, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue56, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue57 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_hTDaWQcLmQHqwNJWGdJSGgzRoWhvA, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue57, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue58 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_oCaXZHbgRjbhClTJeeCzkFbPUaQpA, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue58, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue59 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZBSCQdGpWXugNIDzRIqcvzDJCCUIA, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue59, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue60 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_xAyoaeyUVdfFIoTsPouqwwMuSLwB, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue60, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue61 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TOBCSIhOuhVTIXcSovCkujKkAPOs, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue61, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue62 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EOfBqqAnRFPdXufffdLeDfSgQwnrB, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue62, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue63 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MQtRveIWEGkwFEOyjAmSUdVMTVGg, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue63, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue64 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AzIyoeRQYwbshrWTSaeiVrUWmAMq, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue64, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue65 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FKRykNmRqXFpCEHiOWvWnMkjKWmq, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue65, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue66 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EDcNDOAYtsATybDHivoUrnEyIJkFA, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue66, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue67 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DKBDvskipfbfiymFvpRrsarSclpg, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue67, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue68 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_hqZGPkZotgGhklDhNivSelEFqnbE, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue68, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue69 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_iWrlbHRucgKVCfuPiFyOYAKdCSsv, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue69, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue70 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_jyIbmfbQTCeRZFZdsibmjniezCaeB, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue70, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue71 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CokrIiRMjclLEnCVEkGlHZgKgvjX, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue71, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue72 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PfWsdmJOXunOYlUbAHtyzqAUyoFf, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue72, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue73 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HEydiohncvneolmdTaPWmnneNBVjA, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue73, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue74 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NihqhWJPSbNriGmoXjDznckMjjBY, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue74, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue75 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_hgNqgfpxncLbOLMjYJoQiQjNGDnA, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue75, &ao);
       return ao;
     }
   }
   public static unsafe uint StaticUIntValue76 {
     get {
       uint ao;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DJDRqYKMNPUrTSMTpZLvUYFOWrvD, &ao);
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUIntValue76, &ao);
       return ao;
     }
   }

@@ -21,7 +21,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
             // copy would run past this four-byte local and overwrite nearby stack memory. If it
             // were narrower, the upper bytes would keep whatever the stack held before. The same
             // size rule applies to every getter in this type.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_sirjnCCJXeCJNsespDDNjNdoWZtV, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue01, &result);
             // Nothing is cached, so every get goes back to native storage and reflects the field
             // as it is at that moment. Reading the same property twice can give two different
             // results if native code changed the field in between.
@@ -37,7 +37,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
             // Each property reads its own field on its own call, and no lock is taken. When a
             // caller reads several of these values in a row, they are separate snapshots. They may
             // come from different moments if native code is writing the fields meanwhile.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_uZezFQJmkByHUPfStdENAIgaQuYeA, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue02, &result);
             // Zero is returned just like any other stored value. It cannot be told apart from an
             // unset field, because the copy reports no status and nothing here checks the result.
             return result;
@@ -52,7 +52,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
             // The handle passed here is the only link between this property and its native field.
             // The property's name carries no meaning to the runtime, so renaming it is harmless,
             // but swapping handles between properties silently exchanges their values.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_bBrkHSnqJQqIPKkZfybbYKOLSAKB, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue03, &result);
             return result;
         }
     }
@@ -65,7 +65,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
             // The return copies the local's value out. Once the getter ends, the caller's value is
             // fully separate from the native field, and later changes there are not seen until the
             // property is read again.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_aHSFJissIDSVwSyAwbgAJcNrCmtf, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue04, &result);
             return result;
         }
     }
@@ -75,7 +75,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZxOCAciLcZkUshvGFAJmXGdPwznP, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue05, &result);
             return result;
         }
     }
@@ -85,7 +85,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VWagcKmicAiMuCGdhELzZSVDMsPg, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue06, &result);
             return result;
         }
     }
@@ -95,7 +95,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_gCrLIVARLkLHBvcuDSLUtWCMrGnL, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue07, &result);
             return result;
         }
     }
@@ -105,7 +105,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LhkRGKcfTWRyrZCSbJMsTEmifKahA, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue08, &result);
             return result;
         }
     }
@@ -115,7 +115,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BnmGeXNcHwmINRYWgSJagTjNFpGT, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue09, &result);
             return result;
         }
     }
@@ -128,7 +128,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
             // The address-of operator on a local needs no pinning, because stack locals do not
             // move during a collection. A plain pointer can therefore be passed straight to the
             // native call.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_JAUBdsXOSBybmcHYzKCIbMrdCDon, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue10, &result);
             return result;
         }
     }
@@ -138,7 +138,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HeWSvoXUEaPxEiYvnlBCGuWQFuEd, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue11, &result);
             return result;
         }
     }
@@ -148,7 +148,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_YeZerWEdbTQTxjqOxsMqvhMstcad, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue12, &result);
             return result;
         }
     }
@@ -158,7 +158,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RjnzKDdtrdWEFRdUGWAzySkFgRIC, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue13, &result);
             return result;
         }
     }
@@ -170,7 +170,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
             uint result;
             // Reading a uint never overflows or wraps here. The whole 0 to 4294967295 range passes
             // through unchanged, and any arithmetic on the result is the caller's concern.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_otajpaoiiLvzdlnNjlSKRqiElaVA, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue14, &result);
             return result;
         }
     }
@@ -180,7 +180,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SkwVIskorqDHVYVtmfXPhknfbMUO, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue15, &result);
             return result;
         }
     }
@@ -190,7 +190,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_XHMvrIugnnUzmHcNxIEhjLcZTarZ, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue16, &result);
             return result;
         }
     }
@@ -200,7 +200,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_lYmReSoJXridGfAINFhKrKUeXctT, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue17, &result);
             return result;
         }
     }
@@ -210,7 +210,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GgavIZFcEeJMPTAxOkBjfvrgCQsj, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue18, &result);
             return result;
         }
     }
@@ -220,7 +220,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FmoXQjetDeBRjhVygQQJmYtmxTnk, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue19, &result);
             return result;
         }
     }
@@ -230,7 +230,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_uumZVHvhzNOmqSqzyCSNkRTjOlMf, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue20, &result);
             return result;
         }
     }
@@ -240,7 +240,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_eTGBHbIDDYHIZQeOkePWphieAbcm, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue21, &result);
             return result;
         }
     }
@@ -250,7 +250,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AsLQLqyKNqaHYhosPQzUCCqSoMCVA, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue22, &result);
             return result;
         }
     }
@@ -260,7 +260,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AifXJtNhnFUWfqPRTzwbDIVahaAF, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue23, &result);
             return result;
         }
     }
@@ -270,7 +270,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_QvMDQCdwAPQWdMFqsRKcQciUdZYrA, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue24, &result);
             return result;
         }
     }
@@ -280,7 +280,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_uexaoHUFabfsufHnvybpFZAAMsGCA, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue25, &result);
             return result;
         }
     }
@@ -290,7 +290,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EuzgkddyfBJldEfvzatcFVkSXaTv, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue26, &result);
             return result;
         }
     }
@@ -300,7 +300,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_JExbIjGtctDixAhPNUmHfIPgHKiub, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue27, &result);
             return result;
         }
     }
@@ -310,7 +310,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_huEUHMsiIENcBDnRgrcfgrpPJeOx, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue28, &result);
             return result;
         }
     }
@@ -320,7 +320,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RdJdAqndKXaLaYqqScpzyiWiNvXT, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue29, &result);
             return result;
         }
     }
@@ -330,7 +330,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_tWWXsIvPkxZRcVBAPhfzTWockAVN, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue30, &result);
             return result;
         }
     }
@@ -340,7 +340,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AkBSPVFlfNVeasJHOkpVrVExtNpK, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue31, &result);
             return result;
         }
     }
@@ -350,7 +350,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_eNCQLFtCBEgNyJrafNuVgOQkpHtcA, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue32, &result);
             return result;
         }
     }
@@ -360,7 +360,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_eDnxHBcpWSCxrZnPxcMHrsEDcfaC, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue33, &result);
             return result;
         }
     }
@@ -370,7 +370,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ETJeiqafniZqEZZVTRhBuqxhnNWw, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue34, &result);
             return result;
         }
     }
@@ -380,7 +380,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PywrhFuAVNZvZimBFTxZptymDVxL, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue35, &result);
             return result;
         }
     }
@@ -390,7 +390,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_QtYatyIIoasGlSAqqujNNwWopqRJ, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue36, &result);
             return result;
         }
     }
@@ -400,7 +400,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_uUzFYLaqasmfkTKjrsnISUFzfyZTA, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue37, &result);
             return result;
         }
     }
@@ -410,7 +410,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_yopVAQvJWUDKLKQQZudgZahJuprP, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue38, &result);
             return result;
         }
     }
@@ -420,7 +420,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_buvovwGrgfQyqDdnCEEUakFbazBFb, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue39, &result);
             return result;
         }
     }
@@ -430,7 +430,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_hKmqkFcTEheIrvsOlASpiibdZRfT, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue40, &result);
             return result;
         }
     }
@@ -440,7 +440,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HgpBfKQKyhAKZfAWNtaSncrKViPEA, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue41, &result);
             return result;
         }
     }
@@ -450,7 +450,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ihaAuuEGjwcNbtMxARChFrrtOfklA, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue42, &result);
             return result;
         }
     }
@@ -460,7 +460,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_unQkRUUJhjDSqEvcDsFhDAQWvsvI, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue43, &result);
             return result;
         }
     }
@@ -470,7 +470,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IXAyVnbEugVsVEPkpkZvoMGrReN, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue44, &result);
             return result;
         }
     }
@@ -480,7 +480,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_kKcVNCiGIiVEBMNFWHpuxrpitgUB, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue45, &result);
             return result;
         }
     }
@@ -490,7 +490,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KAlivzYWLSykvgJruVonThLCWEwb, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue46, &result);
             return result;
         }
     }
@@ -500,7 +500,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_luDAurrbOKPPODRvtTWOomfCiAzC, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue47, &result);
             return result;
         }
     }
@@ -510,7 +510,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_zodIoUndVFGhFCkICKsCsHHHAfNnA, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue48, &result);
             return result;
         }
     }
@@ -520,7 +520,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_vffMiZROejGBGjhVKqMNfUGMRbUC, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticUnsignedValue49, &result);
             return result;
         }
     }
@@ -541,7 +541,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
             // 0xFFFFFFFF reads as -1 through an int property. Read through a uint property, the
             // same bits give 4294967295. Each handle therefore has to be paired with a property of
             // the field's declared signedness.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_rNllwITVspQqrRqdjuBQGHDEtRfm, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue01, &result);
             // The sign comes from the stored bits alone. No range check or clamping happens here,
             // so any value from int.MinValue to int.MaxValue can come back.
             return result;
@@ -553,7 +553,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_hvcFmlkKoqjCPvnwbTUmZohEaVUAA, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue02, &result);
             return result;
         }
     }
@@ -563,7 +563,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SISpRVEOCMtjuIJgMmxQFKpxFgmp, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue03, &result);
             return result;
         }
     }
@@ -573,7 +573,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_kEkajgQSHkhKHhEFHTPUnnkPACGgA, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue04, &result);
             return result;
         }
     }
@@ -583,7 +583,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KWkcZbNuNxKMTKkSPwyGddNXnuGG, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue05, &result);
             return result;
         }
     }
@@ -593,7 +593,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OeAGjaChIWoJZyycxJsiPgBsODyfA, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue06, &result);
             return result;
         }
     }
@@ -603,7 +603,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_pnUumUjzCoEzavNMQqfXhJTpmqal, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue07, &result);
             return result;
         }
     }
@@ -613,7 +613,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BlXXrvhwRDwCdMteARppfDAqxNNB, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue08, &result);
             return result;
         }
     }
@@ -623,7 +623,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_lcVivsTwRXYFCgrWsFNLfzuaFiSI, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue09, &result);
             return result;
         }
     }
@@ -633,7 +633,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CTAYhBLWrmaqWssBLUJKepJulqjc, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue10, &result);
             return result;
         }
     }
@@ -646,7 +646,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
             // An int read this way is not widened or sign-extended. It keeps the exact 32-bit
             // value the native field holds, so comparisons against uint properties need an
             // explicit cast at the call site.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LJHTLTKQBzWZkAseILzxFjjSGcYt, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue11, &result);
             return result;
         }
     }
@@ -656,7 +656,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_yaPYZtfXkWNsYBpICsHjCuxAjZIc, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue12, &result);
             return result;
         }
     }
@@ -666,7 +666,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_gcfnpWEatlkHGeWOrmcUIIiebjiKA, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue13, &result);
             return result;
         }
     }
@@ -676,7 +676,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PauukIwIPhnFRvVqKgWBBZyTuOY, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue14, &result);
             return result;
         }
     }
@@ -686,7 +686,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ghsMhjAiUyjROMKiZfxnnvieyGNB, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue15, &result);
             return result;
         }
     }
@@ -696,7 +696,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_pKonwTVVUIetTWmeqeTuQHyFLvHv, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue16, &result);
             return result;
         }
     }
@@ -706,7 +706,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_prNfEDfrDTanfhFmkaJXEkZTzBBNA, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue17, &result);
             return result;
         }
     }
@@ -716,7 +716,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LeTXsPAhgMEaYSkdOgYVfaCDZHPX, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue18, &result);
             return result;
         }
     }
@@ -726,7 +726,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_earOgnDHIqgDIpXBxAznFlXvskkc, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue19, &result);
             return result;
         }
     }
@@ -736,7 +736,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_YnCMogwaJepFyWJZzIECIfyxYUBV, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue20, &result);
             return result;
         }
     }
@@ -746,7 +746,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_vcXOPSNDwmipLgIbXbwTdQuxbyEqA, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue21, &result);
             return result;
         }
     }
@@ -756,7 +756,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_rIrHuhCJJnURssFkneKEdWVAktKP, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue22, &result);
             return result;
         }
     }
@@ -766,7 +766,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_YOTyiiWhouHlCjsOrCkcbLnPcamW, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue23, &result);
             return result;
         }
     }
@@ -776,7 +776,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UBtqHobPYAafXoGxXwFXVJRFmzzb, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue24, &result);
             return result;
         }
     }
@@ -786,7 +786,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_mOaXYCiQasbRbpjOblIdPsOXlHAi, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue25, &result);
             return result;
         }
     }
@@ -796,7 +796,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_eytGgZjmbtBULXIyJaOIpKrPFFBGb, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue26, &result);
             return result;
         }
     }
@@ -806,7 +806,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_qdRzEZxlYCTOXiphgqNZbblyvWTS, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue27, &result);
             return result;
         }
     }
@@ -819,7 +819,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
             // Every field handle in this type is used only as the source of one static read.
             // Pointing a property at a different handle changes which native field it returns,
             // with no check that the names or types still correspond.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_mYwMcKxbcuShjvXAvZdwEdYBGQwy, &result);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticIntValue28, &result);
             return result;
         }
     }

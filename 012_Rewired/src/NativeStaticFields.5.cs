@@ -22,7 +22,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
             int __result;
             // The field-info pointer selects the field being read; it belongs to this class and is
             // passed as it stands.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_mIfnzVfZvkwHOMvRNDyYufcGhDYj, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue01, (void*)(&__result));
             // The value is returned by copy, so callers cannot write back to the native field
             // through this property.
             return __result;
@@ -37,7 +37,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_ClCDdQIlvqwBcCPloZtgaQViTVIf, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue02, (void*)(&__result));
             return __result;
         }
     }
@@ -46,7 +46,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_UUjTfLFvFvfNezsCbsodIvmBayCf, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue03, (void*)(&__result));
             return __result;
         }
     }
@@ -55,7 +55,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_sedsrBsMMoIdRjtaWwemzFMQblVV, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue04, (void*)(&__result));
             return __result;
         }
     }
@@ -64,7 +64,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_YdldokjEdhUahOwymhoDwoCqHfEkA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue05, (void*)(&__result));
             return __result;
         }
     }
@@ -73,7 +73,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_lbjewjhCrFiSojWkBANNPjRBwJFQA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue06, (void*)(&__result));
             return __result;
         }
     }
@@ -82,7 +82,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_CQlSZHQFqGAuPfNyIrICSwCRyJSVA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue07, (void*)(&__result));
             return __result;
         }
     }
@@ -91,7 +91,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_JAKzLBTddEFRhvwNPBXWMrFPETRN, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue08, (void*)(&__result));
             return __result;
         }
     }
@@ -100,7 +100,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_DhKQkSeQsUgbRckmRYSBcTgixiahA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue09, (void*)(&__result));
             return __result;
         }
     }
@@ -109,7 +109,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_nadSOYQIMcqJgojiQeOGfJuSPxMNA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue10, (void*)(&__result));
             return __result;
         }
     }
@@ -118,7 +118,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_rJxwNfxqwhvplYrJoJuolTZrMICo, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue11, (void*)(&__result));
             return __result;
         }
     }
@@ -127,7 +127,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_XHAoUhQaXCJcetjHIckjaRxwDGOrA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue12, (void*)(&__result));
             return __result;
         }
     }
@@ -136,7 +136,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_GSVrkcBAVuAnqHsPJZOBjTXbpYoV, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue13, (void*)(&__result));
             return __result;
         }
     }
@@ -145,7 +145,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_PQXppGCXtqEnGeFsJmvoXIGnIPJhA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue14, (void*)(&__result));
             return __result;
         }
     }
@@ -154,7 +154,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_xmdkVJfefAwoWyMktvjesntNhBAA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue15, (void*)(&__result));
             return __result;
         }
     }
@@ -163,7 +163,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_qSWAxcgQddJXIjlexNapsIdosyxg, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue16, (void*)(&__result));
             return __result;
         }
     }
@@ -172,7 +172,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_wnaOXtvNKyLbGppkhyCGQBBDhlzm, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue17, (void*)(&__result));
             return __result;
         }
     }
@@ -181,7 +181,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_KWAnqCSZhudXFdEUiJHobAoDrhDJ, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue18, (void*)(&__result));
             return __result;
         }
     }
@@ -190,7 +190,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_RsCmzlEuVeJVbVxgUiFTfYEmHvTw, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue19, (void*)(&__result));
             return __result;
         }
     }
@@ -199,7 +199,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_wmGquVEWPhkvjExqvlzoePtIhiMq, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue20, (void*)(&__result));
             return __result;
         }
     }
@@ -208,7 +208,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_vEAgHveEaVcQCVhTenrmTROExKWm, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue21, (void*)(&__result));
             return __result;
         }
     }
@@ -217,7 +217,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_cYkHGujPYnluSowPwFnDaQvhfZnJ, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue22, (void*)(&__result));
             return __result;
         }
     }
@@ -226,7 +226,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_hhyALpjITIRSHBNHIytYhPOiejPh, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue23, (void*)(&__result));
             return __result;
         }
     }
@@ -235,7 +235,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_kOWMPIZSfuPxvjMbMnOCoyrdHWSI, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue24, (void*)(&__result));
             return __result;
         }
     }
@@ -244,7 +244,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_JengbnJzQsCgbTVcORSOJlEvPujJ, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue25, (void*)(&__result));
             return __result;
         }
     }
@@ -253,7 +253,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_tDiboTBIPNLcbuBftInrmqsiCoIib, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue26, (void*)(&__result));
             return __result;
         }
     }
@@ -262,7 +262,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_HFrfMXkSMHqwpWgprVSAUPOlFkWE, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue27, (void*)(&__result));
             return __result;
         }
     }
@@ -271,7 +271,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_zRpdxUcRawKWppdUmDrPdOltPeRgb, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue28, (void*)(&__result));
             return __result;
         }
     }
@@ -280,7 +280,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_drQGYvtmWeCgqMjVQGckfQSgIQhY, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue29, (void*)(&__result));
             return __result;
         }
     }
@@ -289,7 +289,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_gwxBKzGYXvfPUEMVavUpGbVdEWWbA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue30, (void*)(&__result));
             return __result;
         }
     }
@@ -298,7 +298,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_NEnAjcgKKSXqXVdTEkqcIrhaFivMA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue31, (void*)(&__result));
             return __result;
         }
     }
@@ -307,7 +307,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_KRiEgoiGtRyKegXJSKPstXczDSfsA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue32, (void*)(&__result));
             return __result;
         }
     }
@@ -316,7 +316,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_lifPHECcEpwYHgMKXgAwYgspvxdd, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue33, (void*)(&__result));
             return __result;
         }
     }
@@ -325,7 +325,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_kyBMwlnLiCWHDEZnFmkVhsLJAfHk, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue34, (void*)(&__result));
             return __result;
         }
     }
@@ -334,7 +334,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_OhgPdJOjeOomHjuwkcPhdLqfYHHU, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue35, (void*)(&__result));
             return __result;
         }
     }
@@ -343,7 +343,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_yJDGgiVkBbGPlRkcjDtkKSGeAkSoA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue36, (void*)(&__result));
             return __result;
         }
     }
@@ -352,7 +352,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_aNscKLkuCdNmQQsDWSeDBrEKfwWoB, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue37, (void*)(&__result));
             return __result;
         }
     }
@@ -361,7 +361,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_NxMEtCqUYOqnqdousqcVgLMQktBO, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue38, (void*)(&__result));
             return __result;
         }
     }
@@ -370,7 +370,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_uAbusTzuJIGUuviezLwsqEBYOXfr, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue39, (void*)(&__result));
             return __result;
         }
     }
@@ -379,7 +379,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_GAvNVRsvBJSnlxaOQEvTioLWZCbi, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue40, (void*)(&__result));
             return __result;
         }
     }
@@ -388,7 +388,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_zSAoivgzAloTvWkMgCSFVNbtkofU, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue41, (void*)(&__result));
             return __result;
         }
     }
@@ -397,7 +397,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_wondLbbppohSQlAlXYAsFfoCJgMc, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue42, (void*)(&__result));
             return __result;
         }
     }
@@ -406,7 +406,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_prCkqNlChuvzciOkAmTNvjuvqEwi, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue43, (void*)(&__result));
             return __result;
         }
     }
@@ -415,7 +415,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_YEluCgBXsZefzBQFLCNRnDhsGcYd, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue44, (void*)(&__result));
             return __result;
         }
     }
@@ -424,7 +424,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_JKTQGeJkIPlnQjBLltqnOlzxfpNx, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue45, (void*)(&__result));
             return __result;
         }
     }
@@ -433,7 +433,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_PaSeTTFinJsFTqwCXfGbnWNcJLYy, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue46, (void*)(&__result));
             return __result;
         }
     }
@@ -442,7 +442,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_WQVRluTFqtstTFJsUKhjWkQlBiNM, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue47, (void*)(&__result));
             return __result;
         }
     }
@@ -451,7 +451,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_MgLiDqvQqlEMvIaoJgPPDmUsBFXMA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue48, (void*)(&__result));
             return __result;
         }
     }
@@ -460,7 +460,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_YKdfIpXJHDZBmPCbqsKoqiBHstIw, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue49, (void*)(&__result));
             return __result;
         }
     }
@@ -469,7 +469,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_SciMmNpXsCJuNCUKCRqrhIVwjKAG, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue50, (void*)(&__result));
             return __result;
         }
     }
@@ -478,7 +478,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_bLglqBOeQyQpOyHZWQMmtThbdqbJ, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue51, (void*)(&__result));
             return __result;
         }
     }
@@ -487,7 +487,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_WLfgvWctyPbUXDTDDYvTCLGalwyvB, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue52, (void*)(&__result));
             return __result;
         }
     }
@@ -496,7 +496,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_viLJIiCBceGvdBSbRzXbiqDdrHPd, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue53, (void*)(&__result));
             return __result;
         }
     }
@@ -505,7 +505,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_ZmsAfRjRJpZVIHKmLPqLbKkRMwvi, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue54, (void*)(&__result));
             return __result;
         }
     }
@@ -514,7 +514,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_uKmBPOIYeiANUEAXdNxDhJCAxCSrA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue55, (void*)(&__result));
             return __result;
         }
     }
@@ -523,7 +523,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_TvLcMnijNASPrIoQCdMbfSfpUKvn, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue56, (void*)(&__result));
             return __result;
         }
     }
@@ -532,7 +532,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_GScBpBfLJoZueGvLOyhdjsraJwVOA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue57, (void*)(&__result));
             return __result;
         }
     }
@@ -541,7 +541,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_blMgsqaysYsyRRgwYjxVokCBAUKeA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue58, (void*)(&__result));
             return __result;
         }
     }
@@ -556,7 +556,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
             // int getters.
             uint __result;
             // The copy is bitwise, so no sign conversion or overflow check happens at this point.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_wkwOpXxunjbLHvwbLXsJkTEmtmzB, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_UintValue01, (void*)(&__result));
             return __result;
         }
     }
@@ -565,7 +565,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_ZpoyFwzgvxFNJQVoIyOzxPRfelkQ, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_UintValue02, (void*)(&__result));
             return __result;
         }
     }
@@ -574,7 +574,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_XHxHTOwkIKopsyATWxQjgnaHyaXp, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_UintValue03, (void*)(&__result));
             return __result;
         }
     }
@@ -583,7 +583,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_LrhqCdGUnZPnQBoLAmIQVrxICOmE, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_UintValue04, (void*)(&__result));
             return __result;
         }
     }
@@ -592,7 +592,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_vrpfzQDbzsegueeaTztoFdZjhvQfb, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_UintValue05, (void*)(&__result));
             return __result;
         }
     }
@@ -601,7 +601,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_UVVpfAtPcagbziVRmGvckEjSoqOiA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_UintValue06, (void*)(&__result));
             return __result;
         }
     }
@@ -610,7 +610,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IlfGRoWbAwMPOezagsBsaMJomKaW, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_UintValue07, (void*)(&__result));
             return __result;
         }
     }
@@ -619,7 +619,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_WZpRJTEnLRTbWgiAgjUEFMfXboQp, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_UintValue08, (void*)(&__result));
             return __result;
         }
     }
@@ -628,7 +628,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_ECPrycIgsQYfEaaVIfzlAXrApRnb, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_UintValue09, (void*)(&__result));
             return __result;
         }
     }
@@ -637,7 +637,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_cCvoshoaUUbouMVssafsjMclUlanA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_UintValue10, (void*)(&__result));
             return __result;
         }
     }
@@ -646,7 +646,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_BLzXJqdJtYaPcUpWNlXHELaAHJKm, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_UintValue11, (void*)(&__result));
             return __result;
         }
     }
@@ -659,7 +659,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_xJVtsdhUpxEWNGZUbKiMmeklfXWHA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue59, (void*)(&__result));
             return __result;
         }
     }
@@ -668,7 +668,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_QCPvCfhPUHFjlacJRHbDaqdJqDFFB, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue60, (void*)(&__result));
             return __result;
         }
     }
@@ -677,7 +677,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_oXqGtTKQSfHJZhqVgVpgrgwvTsIjc, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue61, (void*)(&__result));
             return __result;
         }
     }
@@ -686,7 +686,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_TjUnMyEHGiclOhFmthRJWvJESMxtA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue62, (void*)(&__result));
             return __result;
         }
     }
@@ -699,7 +699,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_iTkSlbtWLaVmfVVcbnnVHnFZCSms, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_UintValue12, (void*)(&__result));
             return __result;
         }
     }
@@ -708,7 +708,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_eQqpVxGVmygJutEXnraMzCngNtDe, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_UintValue13, (void*)(&__result));
             return __result;
         }
     }
@@ -717,7 +717,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             uint __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_qZpDpCEypRBohJpDNANphcquaUCE, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_UintValue14, (void*)(&__result));
             return __result;
         }
     }
@@ -730,7 +730,7 @@ public partial class NativeStaticFields : Il2CppSystem.Object
         get
         {
             int __result;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_ZJVFopEXLxeudLqpoEMdpfwgsHGQA, (void*)(&__result));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeStaticFields.NativeFieldInfoPtr_IntValue63, (void*)(&__result));
             return __result;
         }
     }

@@ -16,11 +16,11 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
 			{
 				// The value lives in native memory at the object's base plus the field offset, so
 				// the read goes straight to that memory.
-				return *(short*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pZuEpKFueshIGzYqiEzyUlqYlknF));
+				return *(short*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LeadingValue));
 			}
 			set
 			{
-				*(short*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pZuEpKFueshIGzYqiEzyUlqYlknF)) = value;
+				*(short*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LeadingValue)) = value;
 			}
 		}
 
@@ -32,11 +32,11 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(short*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wmRDvLCTxdunFujSLDSzFIWpULzoA));
+				return *(short*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondValue));
 			}
 			set
 			{
-				*(short*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wmRDvLCTxdunFujSLDSzFIWpULzoA)) = value;
+				*(short*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondValue)) = value;
 			}
 		}
 
@@ -44,11 +44,11 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(short*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PFzwzgOrsrNFBWYLYjVvOMsYgQvK));
+				return *(short*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThirdValue));
 			}
 			set
 			{
-				*(short*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PFzwzgOrsrNFBWYLYjVvOMsYgQvK)) = value;
+				*(short*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThirdValue)) = value;
 			}
 		}
 
@@ -60,11 +60,11 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(short*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QedaLmnzRlHLFBFctSfWjWORxxOd));
+				return *(short*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrailingValue));
 			}
 			set
 			{
-				*(short*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QedaLmnzRlHLFBFctSfWjWORxxOd)) = value;
+				*(short*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrailingValue)) = value;
 			}
 		}
 	}
