@@ -352,7 +352,7 @@ public class NativeInputConstants : Il2CppSystem.Object
 		IntPtr empty = IntPtr.Zero;
 		// The native constructor takes no arguments, so no argument array is passed.
 		void** intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out empty);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out empty);
 		// Turns a native exception captured during the call into a managed exception. Without
 		// this, a failed native constructor would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(empty);

@@ -108,7 +108,7 @@ public class NativeWrapper<T> : Il2CppSystem.Object
             var pointer = num;
             NativeDeviceHandle nativeDeviceHandle;
             // A zero return means the native getter returned null.
-            if (num == 0)
+            if (num == IntPtr.Zero)
                 nativeDeviceHandle = null;
             else
                 nativeDeviceHandle = Il2CppObjectPool.Get<NativeDeviceHandle>(pointer);
