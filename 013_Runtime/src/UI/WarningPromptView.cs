@@ -179,7 +179,7 @@ namespace Runtime.UI
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				// A zero pointer maps to null. Otherwise the pool hands back a managed wrapper for
 				// the native object, so repeated reads of the same field need not allocate.
-				return (intPtr2 == 0L) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Action>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Action>(intPtr2);
 			}
 			set
 			{
@@ -197,7 +197,7 @@ namespace Runtime.UI
 			{
 				IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(WarningPromptView.NativeFieldInfoPtr__bodyText))));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				return (intPtr2 == 0L) ? null : Il2CppObjectPool.Get<Localize>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Localize>(intPtr2);
 			}
 			set
 			{
@@ -212,7 +212,7 @@ namespace Runtime.UI
 			{
 				IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(WarningPromptView.NativeFieldInfoPtr__bodyLocalizationParams))));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				return (intPtr2 == 0L) ? null : Il2CppObjectPool.Get<LocalizationParamsManager>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LocalizationParamsManager>(intPtr2);
 			}
 			set
 			{
@@ -227,7 +227,7 @@ namespace Runtime.UI
 			{
 				IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(WarningPromptView.NativeFieldInfoPtr__firstButtonText))));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				return (intPtr2 == 0L) ? null : Il2CppObjectPool.Get<Localize>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Localize>(intPtr2);
 			}
 			set
 			{
@@ -242,7 +242,7 @@ namespace Runtime.UI
 			{
 				IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(WarningPromptView.NativeFieldInfoPtr__secondButtonText))));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				return (intPtr2 == 0L) ? null : Il2CppObjectPool.Get<Localize>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Localize>(intPtr2);
 			}
 			set
 			{
@@ -260,7 +260,7 @@ namespace Runtime.UI
 			{
 				IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(WarningPromptView.NativeFieldInfoPtr__secondButtonGameObject))));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				return (intPtr2 == 0L) ? null : Il2CppObjectPool.Get<GameObject>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr2);
 			}
 			set
 			{
@@ -275,7 +275,7 @@ namespace Runtime.UI
 			{
 				IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(WarningPromptView.NativeFieldInfoPtr__firstButtonData))));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				return (intPtr2 == 0L) ? null : Il2CppObjectPool.Get<WindowPromptButtonData>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<WindowPromptButtonData>(intPtr2);
 			}
 			set
 			{
@@ -290,7 +290,7 @@ namespace Runtime.UI
 			{
 				IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(WarningPromptView.NativeFieldInfoPtr__secondButtonData))));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				return (intPtr2 == 0L) ? null : Il2CppObjectPool.Get<WindowPromptButtonData>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<WindowPromptButtonData>(intPtr2);
 			}
 			set
 			{

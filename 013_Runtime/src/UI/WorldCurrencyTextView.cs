@@ -1,7 +1,5 @@
-using Base.Core;
 
 using System;
-using DungeonCrawler.Core.Persistence;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
