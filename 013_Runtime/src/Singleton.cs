@@ -44,6 +44,13 @@ namespace Runtime
         {
         }
 
+        /// <summary>
+        /// Wraps an existing native object, for the wrapper subclasses that reach a native singleton.
+        /// </summary>
+        protected Singleton(IntPtr pointer) : base(pointer)
+        {
+        }
+
         protected virtual void Awake()
         {
             // The order of T Awake and singleton's are not logical.Object's Awake is called before singleton's, and if "instance" is getting set in start in any way then T's awake cannot rely on instance either way if all the objects are active.

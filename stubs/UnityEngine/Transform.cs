@@ -70,6 +70,13 @@ namespace UnityEngine
             if (wasActive != gameObject.activeInHierarchy) NotifyActive(gameObject.activeInHierarchy);
         }
 
+        public void SetAsLastSibling()
+        {
+            if (_parent == null) return;
+            _parent.Children.Remove(this);
+            _parent.Children.Add(this);
+        }
+
         public Transform Find(string name)
         {
             foreach (var child in Children)

@@ -1,3 +1,5 @@
+using Cysharp.Threading.Tasks;
+using Runtime.Application.Controllers;
 using UnityEngine;
 
 namespace Runtime.Application;
@@ -11,5 +13,9 @@ public class ApplicationBootstapper : MonoBehaviour
     /// </summary>
     private void OnEnable()
     {
+        // Only the first enable starts the states; a later one finds them running.
+        if (_applicationStateController != null) return;
+        _applicationStateController = ApplicationStateController.Instance;
+        _applicationStateController.StartAsync().Forget();
     }
 }

@@ -1,10 +1,8 @@
 using System;
-using Core.Gameplay;
 using Cysharp.Threading.Tasks;
 using Runtime.Application.Abstractions;
+using Runtime.Application.Controllers;
 using Runtime.Application.States;
-using Runtime.Game.UI;
-using Runtime.Game.UI.Abstractions;
 using Runtime.Menu;
 using Runtime.Utilities;
 
@@ -19,17 +17,17 @@ namespace Runtime.Game
         private TimeScaleManager.OverrideHandle _timeScaleHandle;
         private BaseApplicationState _menuState;
 
-        public override async UniTask EnterAsync(object data)
+        public override async UniTask EnterAsync(Il2CppSystem.Object data)
         {
             // Callers must pass an IMenuRunningApplicationState; any other data throws
             // InvalidCastException here.
             var menu = (IMenuRunningApplicationState) data;
-            _timeScaleHandle = await TimeScaleManager.AddAsync();
+            _timeScaleHandle = TimeScaleManager.Instance.PushOverride(new TimeScaleManager.TimeScaleState(1f, false), TimeScaleManager.TimeScalePriority.System);
             _menuState = menu.CurrentState;
             await base.EnterAsync(data);
 
-            // Subscribed only after base entry, when Instance exists.
-            Instance.ReturnToMenuRequested += OnReturnToMenuRequested;
+            // Subscribed only after base entry, when Controller exists.
+            Controller.ReturnToMenuRequested += OnReturnToMenuRequested;
         }
 
         public override async UniTask ExitAsync()
@@ -43,9 +41,9 @@ namespace Runtime.Game
 
         private void OnReturnToMenuRequested()
         {
-            // Unsubscribe first so a repeated request cannot call TryExit twice.
-            Instance.ReturnToMenuRequested -= OnReturnToMenuRequested;
-            _portal.TryExit();
+            // Unsubscribe first so a repeated request cannot return twice.
+            Controller.ReturnToMenuRequested -= OnReturnToMenuRequested;
+            ApplicationStateController.Instance.SetStateAsync(_menuState, false).Forget();
         }
     }
 }

@@ -1,7 +1,7 @@
 using Cysharp.Threading.Tasks;
 using Il2CppSystem.Reflection;
 using Runtime.Application.Abstractions;
-using Runtime.Application.StateStore;
+using Runtime.Application.Controllers;
 using Runtime.Application.States;
 using Runtime.Save;
 using Runtime.Utilities;
@@ -12,26 +12,32 @@ using CompilerServices = Il2CppSystem.Runtime.CompilerServices;
 namespace Runtime.Menu
 ;
 
-public class MenuApplicationState : ScenePrefabApplicationState<MenuController>
+public class MenuApplicationState : ScenePrefabApplicationState<MenuController>, IMenuRunningApplicationState
 {
-    private BaseApplicationState _gameState;
-    private BaseApplicationState _introCinematicState;
+    [SerializeField] private BaseApplicationState _gameState;
+    [SerializeField] private BaseApplicationState _introCinematicState;
     private TimeScaleManager.OverrideHandle _timeScaleHandle;
+
+    /// <summary>
+    /// Handed to the states entered from the menu as the state to return to.
+    /// </summary>
+    public BaseApplicationState CurrentState => this;
     
     public override async UniTask EnterAsync(Il2CppSystem.Object data)
     {
         // Normal speed is registered at menu priority before the base entry runs; the handle is
         // kept so ExitAsync can release exactly this override.
-        _timeScaleHandle = TimeScaleManager.Register((int)TimeScaleManager.Order.Menu, 1f);
+        _timeScaleHandle = TimeScaleManager.Instance.PushOverride(new TimeScaleManager.TimeScaleState(1f, false), TimeScaleManager.TimeScalePriority.UI);
         await base.EnterAsync(data);
-	    ApplicationStateMachine.Instance.StateRequestStream.ListenObject(
-		    typeof(StartMenuState), null, OnNewGameStartRequested);
+        // The menu view raises these events; the menu state is their listener.
+        Controller.NewGameStartRequested = (System.Action<NewGameData>)OnNewGameStartRequested;
+        Controller.ExistingGameStartRequested = (System.Action<int>)OnExistingGameStartRequested;
     }
 
     public override async UniTask ExitAsync()
     {
-        // Pairs with the Register call in EnterAsync, so each enter must be matched by one exit.
-        _timeScaleHandle.Release();
+        // Pairs with the PushOverride call in EnterAsync, so each enter must be matched by one exit.
+        _timeScaleHandle.Dispose();
         await base.ExitAsync();
     }
 
@@ -48,10 +54,10 @@ public class MenuApplicationState : ScenePrefabApplicationState<MenuController>
         // stays up during loading.
         await SceneLoader.LoadScene("Cinematics_Intro", LoadSceneMode.Additive, false, false);
         // Exits whichever state the machine currently holds before the new state is installed.
-        await ApplicationStateMachine.Instance.State.ExitAsync();
-        var introCinematicState = new BaseApplicationState();
-        await ApplicationStateMachine.Instance.River
-            .SetStateAsync(introCinematicState, true);
+        await ApplicationStateController.Instance.State.ExitAsync();
+        var introCinematicState = _introCinematicState;
+        await ApplicationStateController.Instance
+            .SetStateAsync(introCinematicState, true, this);
     }
     
     private void OnExistingGameStartRequested(int savedDataSlot)
@@ -61,9 +67,9 @@ public class MenuApplicationState : ScenePrefabApplicationState<MenuController>
 
     private async UniTask RequestExistingGameState(int savedDataSlot)
     {
-        await SceneLoader.LoadScene("", LoadSceneMode.Additive, false, false);
-        await ApplicationStateMachine.Instance.State.ExitAsync();
-        var gameState = new BaseApplicationState();
-        await ApplicationStateMachine.Instance.River.SetStateAsync(gameState, true);
+        // The game state loads its own scene on entry.
+        await ApplicationStateController.Instance.State.ExitAsync();
+        var gameState = _gameState;
+        await ApplicationStateController.Instance.SetStateAsync(gameState, true, this);
     }
 }

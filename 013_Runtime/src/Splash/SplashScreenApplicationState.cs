@@ -3,7 +3,7 @@ using Il2CppSystem;
 using Runtime.Application.Abstractions;
 using Runtime.Application.States;
 using UnityEngine.Scripting;
-using static Runtime.Application.Controllers.ApplicationController;
+using Runtime.Application.Controllers;
 
 namespace Runtime.Splash
 {
@@ -17,9 +17,9 @@ namespace Runtime.Splash
             {
                 // Moving the view to the last sibling draws it above the other children of its
                 // parent.
-                _splashScreenView.transform.SetAsLastSibling();
-                _splashScreenView.PlayLogo();
-                var controller = (SplashScreenController)_screenController;
+                Controller.transform.SetAsLastSibling();
+                Controller.PlayLogo();
+                var controller = (SplashScreenController)Controller;
                 controller.OnSplashScreenCompleted.AddListener((UnityEngine.Events.UnityAction)OnSplashScreenCompleted);
             });
         }
@@ -27,7 +27,7 @@ namespace Runtime.Splash
         void OnSplashScreenCompleted()
         {
             // Not awaited, so this handler returns before the next stage has finished entering.
-            _nextState.EnterAsync();
+            ApplicationStateController.Instance.SetStateAsync(_nextState, false).Forget();
         }
 
         public BaseApplicationState _nextState;

@@ -157,6 +157,19 @@ namespace Runtime.Application.Abstractions
             return new Cysharp.Threading.Tasks.UniTask(intPtr2);
         }
 
+        /// <summary>
+        /// Called every frame on the current state; dispatches virtually like EnterAsync.
+        /// </summary>
+        [CallerCount(0)]
+        public virtual unsafe void Tick(float deltaTime)
+        {
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
+            *(float*)ptr = deltaTime;
+            global::System.IntPtr intPtr;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Tick_Public_Abstract_Virtual_New_Void_Single_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
         [CallerCount(4)]
         [CachedScanResults(RefRangeStart = 208578, RefRangeEnd = 208582, XrefRangeStart = 208578, XrefRangeEnd = 208582, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void RequestStateTransition(global::Runtime.Application.Abstractions.BaseApplicationState state, global::Il2CppSystem.Object data = null)

@@ -99,8 +99,12 @@ public class ScenePrefabApplicationState<TController> : BaseApplicationState whe
             // Field addresses are the object base plus an offset read from the runtime on each
             // access, never cached.
             var pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller));
-            // There is no setter, so Controller can only be read from managed code.
             return IL2CPP.PointerToValueGeneric<TController>(pointer, true, false);
+        }
+        set
+        {
+            var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
