@@ -15,6 +15,13 @@ namespace Cysharp.Threading.Tasks
 
         public static void Forget<T>(this UniTask<T> task) => Forget((UniTask)task);
 
+        /// <summary>Runs the continuation once the task has completed.</summary>
+        public static async UniTask ContinueWith(this UniTask task, Action continuationFunction)
+        {
+            await task;
+            continuationFunction();
+        }
+
         private static void Observe(UniTask.Awaiter awaiter)
         {
             try

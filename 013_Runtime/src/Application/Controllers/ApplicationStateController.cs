@@ -26,18 +26,19 @@ namespace Runtime.Application.Controllers
         /// </summary>
         public async UniTask SetStateAsync(BaseApplicationState state, bool currentExited, Il2CppSystem.Object data = null)
         {
-            // A native state asks for its successor through its TransitionRequested event.
             _transitionRequested ??= (System.Action<BaseApplicationState, Il2CppSystem.Object>)OnTransitionRequested;
             var rule = _transitionLoadingRules?.FirstOrDefault(r => r.Enabled && r.From == State && r.To == state);
             if (rule != null) await rule.LoadingScreen.EnterAsync();
             var previous = State;
             if (previous != null)
             {
-                previous.remove_TransitionRequested(_transitionRequested);
+                previous.TransitionRequested = null;
                 if (!currentExited) await previous.ExitAsync();
             }
             State = state;
-            state.add_TransitionRequested(_transitionRequested);
+            // A state asks for its successor through RequestStateTransition, which raises this
+            // event; the controller is its one listener.
+            state.TransitionRequested = _transitionRequested;
             Debug.Log($"Application state: entering {state.name}");
             await state.EnterAsync(data);
             if (rule != null) await rule.LoadingScreen.ExitAsync();

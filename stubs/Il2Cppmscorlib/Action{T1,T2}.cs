@@ -1,0 +1,20 @@
+// Stand-in for Il2CppSystem.Action<T1, T2>: a native generic delegate of two arguments.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem
+{
+    public class Action<T1, T2> : Delegate
+    {
+        static Action()
+        {
+            Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr = GenericClass("Action`2", typeof(T1), typeof(T2));
+        }
+
+        public Action(IntPtr pointer) : base(pointer) { }
+
+        public void Invoke(T1 arg1, T2 arg2) => Call(arg1, arg2);
+
+        public static implicit operator Action<T1, T2>(System.Action<T1, T2> d) => DelegateSupport.ConvertDelegate<Action<T1, T2>>(d);
+    }
+}

@@ -1,0 +1,70 @@
+using System.Reflection;
+using Runtime.Application.Abstractions;
+using Runtime.Application.Controllers;
+using Runtime.Game;
+using Runtime.Menu;
+using Runtime.Save;
+using Runtime.Utilities;
+using UnityEngine;
+using Xunit;
+using static Runtime.Utilities.TimeScaleManager;
+
+namespace Tests
+{
+    /// <summary>The application's states, run by the state controller, and the time-scale rules they rest on.</summary>
+    public class ApplicationTests
+    {
+        private static T Add<T>() where T : Component => new GameObject(typeof(T).Name).AddComponent<T>();
+
+        private static void SetField(object target, string name, object value) =>
+            target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
+
+        private static TimeScaleManager TimeScale() => TimeScaleManager.Instance ?? Add<TimeScaleManager>();
+
+        [Fact]
+        public void MenuNewGameRequestReachesTheGameState()
+        {
+            TimeScale().ClearAllOverrides();
+            var controller = ApplicationStateController.Instance ?? Add<ApplicationStateController>();
+            var menu = Add<MenuApplicationState>();
+            var game = Add<GameApplicationState>();
+            var introCinematic = Add<BaseApplicationState>();
+            SetField(menu, "_gameState", game);
+            SetField(menu, "_introCinematicState", introCinematic);
+            menu.Controller = Add<MenuController>();
+            game.Controller = Add<GameController>();
+
+            controller.SetStateAsync(menu, false).Forget();
+            Assert.Same(menu, controller.State);
+
+            // The menu view raises its event; the intro cinematic then asks for the game, as its
+            // native RequestStateTransition would.
+            menu.Controller.NewGameStartRequested.Invoke(new NewGameData());
+            Assert.Same(introCinematic, controller.State);
+            introCinematic.TransitionRequested.Invoke(game, menu);
+            Assert.Same(game, controller.State);
+            Assert.Null(introCinematic.TransitionRequested);
+        }
+
+        [Fact]
+        public void TimeScaleOverridesRankByPriorityThenNewest()
+        {
+            var manager = TimeScale();
+            manager.ClearAllOverrides();
+            var modal = manager.PushOverride(new TimeScaleState(0.5f, false), TimeScalePriority.Modal);
+            var ui = manager.PushOverride(new TimeScaleState(0.2f, false), TimeScalePriority.UI);
+            Assert.Equal(0.5f, Time.timeScale);
+
+            var newerModal = manager.PushOverride(new TimeScaleState(2f, true), TimeScalePriority.Modal);
+            Assert.Equal(1f, manager.CurrentScale);
+
+            newerModal.Dispose();
+            Assert.Equal(0.5f, manager.CurrentScale);
+            modal.Dispose();
+            modal.Dispose();
+            Assert.Equal(0.2f, manager.CurrentScale);
+            ui.Dispose();
+            Assert.Equal(manager.BaselineScale, manager.CurrentScale);
+        }
+    }
+}
