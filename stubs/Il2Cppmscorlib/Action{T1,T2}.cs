@@ -8,7 +8,7 @@ namespace Il2CppSystem
     {
         static Action()
         {
-            Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr = GenericClass("Action`2", typeof(T1), typeof(T2));
+            Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr = GenericClasses.Close("System", "Action`2", typeof(T1), typeof(T2));
         }
 
         public Action(IntPtr pointer) : base(pointer) { }

@@ -1,5 +1,4 @@
-// Stand-in for UnityEngine.SceneManagement.LoadSceneMode (Unity): whether a load replaces the open
-// scenes or adds to them.
+// Stand-in for UnityEngine.SceneManagement.LoadSceneMode (Unity): how a scene is loaded.
 namespace UnityEngine.SceneManagement
 {
     public enum LoadSceneMode

@@ -1,6 +1,7 @@
-// Stand-in for UnityEngine.SceneManagement.SceneManager (Unity): keeps the scenes loaded by name and
-// the active one. Scenes are the engine's data and are not written: a load finishes at once with an
-// empty scene, held at 90% while its activation is not allowed.
+// Stand-in for UnityEngine.SceneManagement.SceneManager (Unity): keeps the scenes loaded by name,
+// the active one and the scene-loaded event. Scenes are the engine's data and are not written: a
+// load finishes at once with an empty scene (held at 90% while its activation is not allowed).
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Il2CppInterop.Runtime;
@@ -12,12 +13,18 @@ namespace UnityEngine.SceneManagement
         private static readonly List<Scene> Loaded = new List<Scene>();
         private static Scene _active;
 
+        public static event Action<Scene, LoadSceneMode> sceneLoaded;
+
+        /// <summary>The stand-in's own hook: the host reports a loaded scene.</summary>
+        public static void ReportLoaded(string name, LoadSceneMode mode) => sceneLoaded?.Invoke(new Scene { name = name }, mode);
+
         public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
         {
             if (mode == LoadSceneMode.Single) Loaded.Clear();
             var scene = new Scene { name = sceneName, isLoaded = true };
             Loaded.Add(scene);
             if (mode == LoadSceneMode.Single) _active = scene;
+            sceneLoaded?.Invoke(scene, mode);
             return new AsyncOperation(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AsyncOperation>.NativeClassPtr)) { CompletedLoad = true };
         }
 
@@ -29,6 +36,5 @@ namespace UnityEngine.SceneManagement
             _active = scene;
             return true;
         }
-
     }
 }
