@@ -1,5 +1,5 @@
 using System;
-using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 
 namespace Runtime.Game
 {
@@ -15,7 +15,7 @@ namespace Runtime.Game
 
         static GameController()
         {
-            Il2CppClassPointerStore<GameController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Game", "GameController");
+            ClassInjector.RegisterTypeInIl2Cpp<GameController>();
         }
 
         public GameController()

@@ -1,5 +1,5 @@
 using System;
-using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using UnityEngine.Events;
 
@@ -19,7 +19,7 @@ public class SplashScreenController : MonoBehaviour
 
     static SplashScreenController()
     {
-        Il2CppClassPointerStore<SplashScreenController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Splash", "SplashScreenController");
+        ClassInjector.RegisterTypeInIl2Cpp<SplashScreenController>();
     }
 
     public SplashScreenController()
