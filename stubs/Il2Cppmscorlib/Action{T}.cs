@@ -8,7 +8,7 @@ namespace Il2CppSystem
     {
         static Action()
         {
-            Il2CppClassPointerStore<Action<T>>.NativeClassPtr = GenericClasses.Close("System", "Action`1", typeof(T));
+            Il2CppClassPointerStore<Action<T>>.NativeClassPtr = GenericClass.Of("System", "Action`1", typeof(T));
         }
 
         public Action(IntPtr pointer) : base(pointer) { }

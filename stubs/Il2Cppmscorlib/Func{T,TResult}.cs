@@ -8,7 +8,7 @@ namespace Il2CppSystem
     {
         static Func()
         {
-            Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr = GenericClasses.Close("System", "Func`2", typeof(T), typeof(TResult));
+            Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr = GenericClass.Of("System", "Func`2", typeof(T), typeof(TResult));
         }
 
         public Func(IntPtr pointer) : base(pointer) { }

@@ -8,7 +8,7 @@ namespace Il2CppSystem
     {
         static Nullable()
         {
-            Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr = GenericClasses.Close("System", "Nullable`1", typeof(T));
+            Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr = GenericClass.Of("System", "Nullable`1", typeof(T));
         }
 
         public Nullable(IntPtr pointer) : base(pointer) { }
