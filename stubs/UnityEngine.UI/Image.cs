@@ -18,5 +18,7 @@ namespace UnityEngine.UI
         public Image()
         {
         }
+
+        public Color color { get; set; } = Color.white;
     }
 }

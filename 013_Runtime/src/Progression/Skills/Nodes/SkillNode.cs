@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using IL2CPP = Il2CppInterop.Runtime.IL2CPP;
 
-[assembly: System.Reflection.AssemblyVersionAttribute("0.0.0.0")]
 namespace Runtime.Progression.Skills.Nodes {
     // Runtime.Progression.Skills.Nodes.SkillNode
     public class SkillNode : UnityEngine.ScriptableObject {

@@ -9,8 +9,19 @@ namespace Runtime.Progression.Skills.Views;
 /// in the inspector; without it the values set in the editor would not be saved.
 /// </summary>
 [Serializable]
-public class SkillViewColorData
+public class SkillViewColorData : Il2CppSystem.Object
 {
+    public SkillViewColorData()
+    {
+    }
+
+    /// <summary>
+    /// Wraps the native object that the skill's ColorData holds.
+    /// </summary>
+    public SkillViewColorData(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// The field: target puts SerializeField on the compiler-generated backing field, so the editor
     /// can write a value that code can only read through the private setter.
