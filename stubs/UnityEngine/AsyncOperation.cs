@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.AsyncOperation: a native operation object of the engine (scene loads and
-// the like), with no behaviour of its own here.
+// the like). A scene load made by the SceneManager stand-in has finished loading; it is done once
+// its activation is allowed, and held at 90% until then.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -13,5 +14,13 @@ namespace UnityEngine
         }
 
         public AsyncOperation(IntPtr pointer) : base(pointer) { }
+
+        internal bool CompletedLoad { get; set; }
+
+        public bool allowSceneActivation { get; set; } = true;
+
+        public bool isDone => CompletedLoad && allowSceneActivation;
+
+        public float progress => !CompletedLoad ? 0f : allowSceneActivation ? 1f : 0.9f;
     }
 }
