@@ -18,5 +18,7 @@ namespace UnityEngine
         public AudioSource()
         {
         }
+
+        public float spatialBlend { get; set; }
     }
 }

@@ -18,5 +18,8 @@ namespace UnityEngine
         public Camera()
         {
         }
+
+        /// <summary>The first enabled camera tagged "MainCamera".</summary>
+        public static Camera main => System.Linq.Enumerable.FirstOrDefault(FindObjectsOfType<Camera>(), c => c.enabled && c.tag == "MainCamera");
     }
 }

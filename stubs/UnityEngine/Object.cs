@@ -43,6 +43,8 @@ namespace UnityEngine
 
         public int GetInstanceID() => _instanceId;
 
+        public HideFlags hideFlags { get; set; }
+
         internal bool IsDestroyed => _destroyed;
 
         public override string ToString() => name;

@@ -79,7 +79,7 @@ namespace Runtime.Audio
                 var go = Instantiate(_persistentAudioSourcePrefab, Camera.main.transform);
                 go.name = "PooledPersistentAudioSource";
                 var pooledObject = go.GetComponent<PooledPersistentAudioSource>();
-                pooledObject.Initialize(PlayType.Positional, HideFlags.DontSaveInEditor);
+                go.hideFlags = HideFlags.DontSaveInEditor;
                 return pooledObject.GetComponent<PooledPersistentAudioSource>();
             }, _poolConfiguration);
         }
@@ -135,19 +135,15 @@ namespace Runtime.Audio
             o.transform.position = pos;
             o.transform.localScale = Vector3.one;
             o.transform.localRotation = Quaternion.identity;
-            // The 0.1 threshold must match the PlayType choice below. For example, a blend of 0.05
-            // gives Force2D and NonPositional, while 0.1 gives Positional.
-            o.GetComponent<PooledPersistentAudioSource>().Force2D = spatialBlend < 0.1f;
             // Set spatial blend on the AudioSource (not the component) to avoid distance attenuation issues
             var audioSource = o.GetComponent<AudioSource>();
             if (audioSource != null)
             {
-                // The exact blend value is still applied, so 0.05 stays 0.05 on the AudioSource
-                // even though the play type is forced to NonPositional.
+                // The exact blend value is applied, so 0.05 stays 0.05 on the AudioSource.
                 audioSource.spatialBlend = spatialBlend;
             }
 
-            o.Play(clip, volume, spatialBlend >= 0.1f ? PlayType.Positional : PlayType.NonPositional);
+            o.ConfigureAndPlay(clip, volume, spatialBlend, originParent, customParent);
 
             return true;
         }

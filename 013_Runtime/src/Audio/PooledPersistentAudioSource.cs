@@ -146,6 +146,19 @@ public class PooledPersistentAudioSource : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    public unsafe void ConfigureAndPlay(AudioClip clip, float volume, float spatialBlend, AudioSource originParent, Transform customParent)
+    {
+        IntPtr* ptr = stackalloc IntPtr[5];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(clip);
+        ptr[1] = (IntPtr)(&volume);
+        ptr[2] = (IntPtr)(&spatialBlend);
+        ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(originParent);
+        ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(customParent);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfigureAndPlay_Public_Void_AudioClip_Single_Single_AudioSource_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 250370, XrefRangeEnd = 250385, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void ReturnToPool()

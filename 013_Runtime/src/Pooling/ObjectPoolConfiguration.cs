@@ -44,6 +44,11 @@ public sealed class ObjectPoolConfiguration : Il2CppSystem.ValueType
 	{
 	}
 
+	/// <summary>
+	/// A configuration with no prefab, no starting stock and no maximum.
+	/// </summary>
+	public static ObjectPoolConfiguration Default => new ObjectPoolConfiguration();
+
 	// Properties
 	public unsafe UnityEngine.GameObject Prefab
 	{

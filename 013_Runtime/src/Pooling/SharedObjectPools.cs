@@ -57,7 +57,7 @@ public class SharedObjectPools : Singleton<SharedObjectPools>
 	/// </summary>
 	[CallerCount(default)]
 	[CachedScanResults(RefRangeStart = default, RefRangeEnd = default, XrefRangeStart = 175918, XrefRangeEnd = 175966, MetadataInitTokenRva = default, MetadataInitFlagRva = default)]
-	public override unsafe void Awake()
+	protected override unsafe void Awake()
 	{
 		// Fails early with an exception if this wrapper has no native object, before any invoke is
 		// attempted.

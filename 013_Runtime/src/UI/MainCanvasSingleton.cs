@@ -22,14 +22,19 @@ namespace Runtime.UI
 
 		public void OnValidate()
 		{
+			Canvas = GetComponent<Canvas>();
+			CanvasGroup = GetComponent<CanvasGroup>();
 		}
 
-		public override void Awake()
+		protected override void Awake()
 		{
+			base.Awake();
+			OnValidate();
 		}
 
 		public void ToggleAllUI()
 		{
+			if (Canvas) Canvas.enabled = !Canvas.enabled;
 		}
 
 		public void ToggleOutliners()

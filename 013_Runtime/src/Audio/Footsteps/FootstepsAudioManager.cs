@@ -84,7 +84,7 @@ public class FootstepsAudioManager : Singleton<FootstepsAudioManager>
     }
 
     // Methods
-    public override void Awake()
+    protected override void Awake()
     {
         // Throws before the virtual lookup if this wrapper has no native object behind it.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
