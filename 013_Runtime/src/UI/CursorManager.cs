@@ -21,6 +21,13 @@ namespace Runtime.UI
             /// otherwise the cursor is hidden and locked.
             /// </summary>
             public readonly bool IgnoreControllerLock;
+
+            public CursorState(bool visible, CursorLockMode lockMode, bool ignoreControllerLock)
+            {
+                Visible = visible;
+                LockMode = lockMode;
+                IgnoreControllerLock = ignoreControllerLock;
+            }
         }
 
         [Serializable]
@@ -44,11 +51,21 @@ namespace Runtime.UI
             Warning = 200,
         }
 
-        public sealed partial class OverrideHandle : IDisposable
+        public sealed partial class OverrideHandle : Il2CppSystem.Object, IDisposable
         {
             private CursorManager _mgr;
             private int _id;
             private bool _disposed;
+
+            internal OverrideHandle(CursorManager mgr, int id)
+            {
+                _mgr = mgr;
+                _id = id;
+            }
+
+            public OverrideHandle(IntPtr pointer) : base(pointer)
+            {
+            }
 
             public void Dispose()
             {
@@ -91,6 +108,22 @@ namespace Runtime.UI
         }
 
         // ─────────────────────────────── PUBLIC API ───────────────────────────────
+        // Push returns a handle; disposing it removes the override.
+        public OverrideHandle PushOverride(CursorState state, CursorPriority priority, string tag = null)
+        {
+            int id = _nextId++;
+            _overrides.Add(new CursorOverride { Id = id, State = state, Priority = priority, Tag = tag });
+            Recompute();
+            return new OverrideHandle(this, id);
+        }
+
+        private void PopOverride(int id)
+        {
+            // Removing by id makes a second pop for the same id a no-op apart from the recompute.
+            _overrides.RemoveAll(o => o.Id == id);
+            Recompute();
+        }
+
         public void ClearAllOverrides()
         {
             if (_overrides.Count == 0) return;
@@ -142,6 +175,12 @@ namespace Runtime.UI
 
             // ---------- Apply ----------
             ApplyCursor(target.Visible, target.LockMode);
+        }
+
+        private static void ApplyCursor(bool visible, CursorLockMode lockMode)
+        {
+            Cursor.visible = visible;
+            Cursor.lockState = lockMode;
         }
     }
 }
