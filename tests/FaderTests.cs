@@ -14,6 +14,8 @@ namespace Tests
             var fader = go.AddComponent<CanvasGroupFader>();
             fader._fadeSpeed = 2f;
             fader.SetAlpha(0f);
+            // The first step of a fade uses the last frame's time.
+            EngineLoop.Step(0.1f);
             return (fader, group);
         }
 

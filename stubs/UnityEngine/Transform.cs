@@ -57,6 +57,15 @@ namespace UnityEngine
 
         public Transform GetChild(int index) => Children[index];
 
+        public int GetSiblingIndex() => _parent == null ? 0 : _parent.Children.IndexOf(this);
+
+        public void SetAsFirstSibling()
+        {
+            if (_parent == null) return;
+            _parent.Children.Remove(this);
+            _parent.Children.Insert(0, this);
+        }
+
         public void SetParent(Transform parent) => SetParent(parent, true);
 
         public void SetParent(Transform parent, bool worldPositionStays)

@@ -9,7 +9,7 @@ namespace Runtime.Notification
     /// reads, writes or calls into the native object, so this class holds no state of its own
     /// beyond the pointer to it.
     /// </summary>
-    public class NotificationView : UnityEngine.MonoBehaviour
+    public class NotificationView : UnityEngine.MonoBehaviour, Runtime.Pooling.IPoolable<NotificationView>
     {
         private static readonly nint NativeFieldInfoPtr_Completed;
         private static readonly nint NativeFieldInfoPtr__LayoutElement_k__BackingField;
@@ -218,6 +218,43 @@ namespace Runtime.Notification
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public unsafe void BeginFadeOut() { Invoke(NativeMethodInfoPtr_BeginFadeOut, null); }
+
+        /// <summary>
+        /// Unscaled time at which the card's lifetime runs out, set when it is shown.
+        /// </summary>
+        public float HideDeadlineTime { get; private set; }
+
+        /// <summary>
+        /// Horizontal padding the card asks of its layout element.
+        /// </summary>
+        public float Padding { get; set; }
+
+        public UnityEngine.RectTransform RectTransform => GetComponent<UnityEngine.RectTransform>();
+
+        /// <summary>
+        /// Dresses the card from the data (colours, icon) and points its text at the term.
+        /// </summary>
+        public void Init(NotificationViewData data, string term, params I2.Loc.LocalizationParamsManager.ParamValue[] parameters)
+        {
+            if (data != null)
+            {
+                if (_backgroundImage) _backgroundImage.color = data.BackgroundColor;
+                if (_iconBackgroundImage) _iconBackgroundImage.color = data.IconBackgroundColor;
+                if (_iconImage) _iconImage.color = data.IconColor;
+            }
+            if (_localizeText) _localizeText.SetTerm(term);
+        }
+
+        /// <summary>
+        /// Shows the card for its lifetime; completed is raised through Completed when it is done.
+        /// </summary>
+        public void View(System.Action<NotificationView> completed)
+        {
+            Completed = completed;
+            _isFadingOut = false;
+            _lifetimeActive = true;
+            HideDeadlineTime = UnityEngine.Time.unscaledTime + _lifetime;
+        }
 
         /// <summary>
         /// Allocates a new native object of this class and then runs its native constructor on it;

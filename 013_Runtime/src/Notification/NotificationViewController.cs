@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using I2.Loc;
-using Meltaza.Jupiter;
 using Runtime.Pooling;
 using Runtime.UI;
 using UnityEngine;

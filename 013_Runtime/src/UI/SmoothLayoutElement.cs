@@ -311,6 +311,27 @@ namespace Runtime.UI
 		}
 
 		/// <summary>
+		/// The layout that holds this element, set when the layout adds it.
+		/// </summary>
+		public SmoothLayout Parent { get; internal set; }
+
+		/// <summary>
+		/// The view that follows this element's place in the layout.
+		/// </summary>
+		public RectTransform BoundView { get; private set; }
+
+		public float PaddingLeft { get; set; }
+
+		public float PaddingRight { get; set; }
+
+		public RectTransform RectTransform => GetComponent<RectTransform>();
+
+		public void Bind(RectTransform view)
+		{
+			BoundView = view;
+		}
+
+		/// <summary>
 		/// Runs the native routine that stores the current parents of the dummy and view transforms
 		/// into the two cached fields.
 		/// </summary>
