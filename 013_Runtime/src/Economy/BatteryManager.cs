@@ -4,9 +4,6 @@ using UnityEngine;
 using UnityEngine.Events;
 using Cysharp.Threading.Tasks;
 
-using Runtime.Enums;
-using Runtime.Data;
-using Runtime.SO;
 using Runtime.GameManagement;
 
 namespace Runtime.Economy
@@ -31,8 +28,8 @@ namespace Runtime.Economy
         /// </summary>
         public Dictionary<TransactionCategory, int> Expenses { get; private set; }
 
-        private CurrencyData _batteryCurrency;
-        private TransactionCategory _defaultCategory;
+        [SerializeField] private CurrencyData _batteryCurrency;
+        [SerializeField] private TransactionCategory _defaultCategory;
 
         private void OnEnable()
         {
@@ -83,8 +80,8 @@ namespace Runtime.Economy
                 Expenses[_defaultCategory] += UpkeepingManager.Instance.DailyUpkeep;
             else
                 Expenses.Add(_defaultCategory, UpkeepingManager.Instance.DailyUpkeep);
-            DebugLogger.LogFormat("Upkeep = {0}", UpkeepingManager.Instance.DailyUpkeep);
-            DebugLogger.LogFormat("{0}", Expenses);
+            Debug.LogFormat("Upkeep = {0}", UpkeepingManager.Instance.DailyUpkeep);
+            Debug.LogFormat("{0}", Expenses);
 
         }
 

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Common.Attributes;
-using Il2CppSystem.IO;
 namespace Runtime.Economy;
 
 /// <summary>
@@ -319,6 +318,15 @@ public class CurrencyData : ScriptableObject
 			// which clears the field to zero.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__icon)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
+	}
+
+	/// <summary>
+	/// The amount held, as the managed callers name it: the native _value field.
+	/// </summary>
+	public int Amount
+	{
+		get => _value;
+		set => _value = value;
 	}
 
 	public unsafe int _value

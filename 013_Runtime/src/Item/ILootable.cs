@@ -65,7 +65,7 @@ namespace Runtime.Item
 				System.IntPtr __1;
 				// A null native pointer maps to null; otherwise the pool supplies the managed
 				// Sprite wrapper for that pointer.
-				return __result == IntPtr.Zero ? null : (__1 = __result, Il2CppObjectPool.Get<UnityEngine.Sprite>(__1));
+				return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Sprite>(__result);
 			}
 		}
 	}

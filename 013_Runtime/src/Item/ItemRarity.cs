@@ -165,16 +165,16 @@ public class ItemRarity : ScriptableObject
 		NativeFieldInfoPtr__Ranking_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, "<Ranking>k__BackingField");
 		// Methods are found by metadata token, so these values must match the loaded Runtime.dll.
 		// A mismatch binds the wrong method or none.
-		NativeMethodInfoPtr_get_NameTerm_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672829u);
-		NativeMethodInfoPtr_get_Name_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672830u);
-		NativeMethodInfoPtr_set_Name_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672831u);
-		NativeMethodInfoPtr_get_Color_Public_get_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672832u);
-		NativeMethodInfoPtr_set_Color_Private_set_Void_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672833u);
-		NativeMethodInfoPtr_get_TitleColor_Public_get_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672834u);
-		NativeMethodInfoPtr_set_TitleColor_Private_set_Void_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672835u);
-		NativeMethodInfoPtr_get_Ranking_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672836u);
-		NativeMethodInfoPtr_set_Ranking_Private_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672837u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672838u);
+		NativeMethodInfoPtr_get_NameTerm_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672829);
+		NativeMethodInfoPtr_get_Name_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672830);
+		NativeMethodInfoPtr_set_Name_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672831);
+		NativeMethodInfoPtr_get_Color_Public_get_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672832);
+		NativeMethodInfoPtr_set_Color_Private_set_Void_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672833);
+		NativeMethodInfoPtr_get_TitleColor_Public_get_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672834);
+		NativeMethodInfoPtr_set_TitleColor_Private_set_Void_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672835);
+		NativeMethodInfoPtr_get_Ranking_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672836);
+		NativeMethodInfoPtr_set_Ranking_Private_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672837);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemRarity>.NativeClassPtr, 100672838);
 	}
 
 	/// <summary>

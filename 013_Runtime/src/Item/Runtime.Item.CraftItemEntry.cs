@@ -6,8 +6,6 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using Object = Il2CppSystem.Object;
-using String = Il2CppSystem.String;
-using Array = Il2CppSystem.Array;
 using Type = Il2CppSystem.Type;
 using IntPtr = System.IntPtr;
 
