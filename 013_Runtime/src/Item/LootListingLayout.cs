@@ -34,7 +34,7 @@ public class LootListingLayout : Singleton<LootListingLayout>
 
     public void AddLootListing(LootEntry loot)
     {
-        if (_activeGroups.TryGetValue(loot.Loot, out var group))
+        if (_activeGroups.TryGetValue(loot.Lootable, out var group))
         {
             // A destroyed view compares equal to null in Unity, so a stale group falls through and
             // a fresh listing replaces it in _activeGroups.
@@ -61,7 +61,7 @@ public class LootListingLayout : Singleton<LootListingLayout>
             }
         }
 
-        var view = loot.Loot.CreateListingView();
+        var view = loot.Lootable.CreateListingView();
         view.Init(loot.Quantity);
 
         var e = Instantiate(_lootListingPrefab, transform);
@@ -73,7 +73,7 @@ public class LootListingLayout : Singleton<LootListingLayout>
         view.transform.SetParent(e.transform, false);
 
         _smoothLayoutElements[view] = e;
-        _activeGroups[loot.Loot] = new GroupState
+        _activeGroups[loot.Lootable] = new GroupState
         {
             View = view,
             Quantity = loot.Quantity,

@@ -43,10 +43,9 @@ namespace Runtime.Shop
             for (var i = 0; i < _shopItemEntries.Length; i++)
             {
                 var entryData = _shopItemEntries[i];
-                // An entry qualifies only with no requisites: All with an always-false predicate
-                // is true only for an empty sequence, which the length check already covers.
-                if (entryData.Requisites == null || entryData.Requisites.Length == 0
-                    || entryData.Requisites.All((Requisite prerequisite) => false))
+                // An entry qualifies when it has no requisites or all of them are met.
+                if (entryData.Prerequisites == null || entryData.Prerequisites.Length == 0
+                    || entryData.Prerequisites.All((Requisite prerequisite) => prerequisite.IsMet()))
                 {
                     var shopItemEntry = new ShopItemEntry(entryData);
                     // Keyed by ItemData, so when two configured entries share an item only the

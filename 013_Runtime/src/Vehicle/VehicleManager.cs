@@ -92,7 +92,7 @@ public class VehicleManager : Singleton<VehicleManager>
     {
     }
 
-    public override unsafe void Awake()
+    protected override unsafe void Awake()
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Awake is resolved against the object's runtime class, so an override in a native

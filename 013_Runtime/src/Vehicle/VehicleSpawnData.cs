@@ -1,6 +1,8 @@
+using System;
+
 namespace Runtime.Vehicle
 {
-    public class VehicleSpawnData
+    public class VehicleSpawnData : Il2CppSystem.Object
     {
         /// <summary>
         /// Both properties are get-only and set once in the constructor, so the pairing never
@@ -14,6 +16,10 @@ namespace Runtime.Vehicle
         {
             VehiclePrefab = vehiclePrefab;
             Data = data;
+        }
+
+        public VehicleSpawnData(IntPtr pointer) : base(pointer)
+        {
         }
     }
 }
