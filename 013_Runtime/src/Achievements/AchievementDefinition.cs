@@ -169,5 +169,15 @@ namespace Runtime.Achievements
         public AchievementDefinition(global::System.IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>
+        /// Incremental achievements are progress goals, the others flags.
+        /// </summary>
+        public AchievementType Type => IsIncremental ? AchievementType.ProgressGoal : AchievementType.Flag;
+
+        public bool IsUnlocked(int progress)
+        {
+            return progress >= MaxProgress;
+        }
     }
 }

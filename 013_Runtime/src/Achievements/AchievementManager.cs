@@ -42,13 +42,12 @@ namespace Runtime.Achievements
             Load();
             BuildRuntimeIndex();
             _platform = CreatePlatform();
-            // Nothing is pushed while CreatePlatform returns null.
             PushAllToPlatform();
         }
 
         public IAchievementPlatform CreatePlatform()
         {
-            return null;
+            return new NullAchievementPlatform().Cast<IAchievementPlatform>();
         }
 
         // ===== Public API =====
@@ -83,7 +82,7 @@ namespace Runtime.Achievements
             if (rt == null)
                 return;
 
-            int goal = rt.Definition.Goal;
+            int goal = rt.Definition.MaxProgress;
             // Progress is raised to the goal but never lowered. With a goal of 10, progress 3
             // becomes 10 and progress 14 stays 14.
             SetProgressInternal(rt, Mathf.Max(goal, rt.Progress), forceUnlock: true);
@@ -132,7 +131,7 @@ namespace Runtime.Achievements
                 rt.Progress = 0;
                 rt.Unlocked = false;
             }
-            _save.entries.Clear();
+            _save.Entries?.Clear();
             Save();
             // "*" tells listeners that every achievement changed at once.
             OnAchievementChanged?.Invoke("*");
@@ -146,7 +145,7 @@ namespace Runtime.Achievements
             if (rt == null || rt.Definition == null) return false;
 
             var type = rt.Definition.Type;
-            bool hasProgress = rt.Definition.HasProgress();
+            bool hasProgress = rt.Definition.IsIncremental;
 
             // Collection goals never sync. Unlisted types sync only when they track progress.
             switch (type)
@@ -180,11 +179,11 @@ namespace Runtime.Achievements
 
             rt = new AchievementRuntime(def);
             // Goals without progress restore only the unlocked flag, and their Progress stays 0.
-            if (!def.HasProgress())
+            if (!def.IsIncremental)
             {
                 if (_save.TryGetValue(def.Id, out var e))
                 {
-                    rt.Unlocked = e.unlocked;
+                    rt.Unlocked = e.Unlocked;
                 }
                 else
                 {
@@ -195,10 +194,10 @@ namespace Runtime.Achievements
             {
                 if (_save.TryGetValue(def.Id, out var e))
                 {
-                    rt.Progress = e.progress;
+                    rt.Progress = e.Progress;
                     // A saved unlock flag is kept even when IsUnlocked rejects the loaded
                     // progress.
-                    rt.Unlocked = def.IsUnlocked(rt.Progress) || e.unlocked;
+                    rt.Unlocked = def.IsUnlocked(rt.Progress) || e.Unlocked;
                 }
                 else
                 {
@@ -213,10 +212,10 @@ namespace Runtime.Achievements
 
         public AchievementDefinition FindDefinition(string id)
         {
-            if (catalog == null || catalog.achievements == null)
+            if (catalog == null || catalog.Definitions == null)
                 return null;
 
-            foreach (var d in catalog.achievements)
+            foreach (var d in catalog.Definitions)
             {
                 if (d == null) continue;
                 // The ordinal comparison makes ids case-sensitive and matches them character by
@@ -232,18 +231,18 @@ namespace Runtime.Achievements
             // The index is rebuilt from scratch so it reflects only the current catalogue and
             // save.
             _runtime.Clear();
-            if (catalog == null || catalog.achievements == null)
+            if (catalog == null || catalog.Definitions == null)
                 return;
 
-            foreach (var def in catalog.achievements)
+            foreach (var def in catalog.Definitions)
             {
                 if (def == null) continue;
                 var rt = new AchievementRuntime(def);
 
-                if (!def.HasProgress())
+                if (!def.IsIncremental)
                 {
                     if (_save.TryGetValue(def.Id, out var e))
-                        rt.Unlocked = e.unlocked;
+                        rt.Unlocked = e.Unlocked;
                     else
                         rt.Unlocked = false;
                 }
@@ -251,8 +250,8 @@ namespace Runtime.Achievements
                 {
                     if (_save.TryGetValue(def.Id, out var e))
                     {
-                        rt.Progress = e.progress;
-                        rt.Unlocked = def.IsUnlocked(rt.Progress) || e.unlocked;
+                        rt.Progress = e.Progress;
+                        rt.Unlocked = def.IsUnlocked(rt.Progress) || e.Unlocked;
                     }
                     else
                     {
@@ -265,6 +264,28 @@ namespace Runtime.Achievements
                 // while FindDefinition returns the first.
                 _runtime[def.Id] = rt;
             }
+        }
+
+        /// <summary>
+        /// Sets progress, unlocks once the goal is reached (or when forced; an unlock is never taken
+        /// back here), records the state in the save, writes it and tells listeners and the
+        /// platform.
+        /// </summary>
+        private void SetProgressInternal(AchievementRuntime rt, int progress, bool forceUnlock)
+        {
+            if (rt == null || rt.Definition == null) return;
+
+            rt.Progress = progress;
+            rt.Unlocked = rt.Unlocked || forceUnlock || (rt.Definition.IsIncremental && rt.Definition.IsUnlocked(progress));
+            if (FindSaveEntry(rt.Definition.Id) == null)
+            {
+                _save.Entries ??= new Il2CppSystem.Collections.Generic.List<AchievementsSaveData.Entry>();
+                _save.Entries.Add(new AchievementsSaveData.Entry { Id = rt.Definition.Id });
+            }
+            WriteBackToSave(rt);
+            Save();
+            OnAchievementChanged?.Invoke(rt.Definition.Id);
+            PushAllToPlatform();
         }
 
         private AchievementsSaveData.Entry FindSaveEntry(string id)
@@ -282,14 +303,14 @@ namespace Runtime.Achievements
             if (!_save.TryGetValue(id, out var e))
                 return;
 
-            if (!rt.Definition.HasProgress())
+            if (!rt.Definition.IsIncremental)
             {
-                e.unlocked = rt.Unlocked;
+                e.Unlocked = rt.Unlocked;
             }
             else
             {
-                e.progress = rt.Progress;
-                e.unlocked = rt.Unlocked;
+                e.Progress = rt.Progress;
+                e.Unlocked = rt.Unlocked;
             }
         }
 

@@ -71,6 +71,24 @@ public class AchievementsSaveData : Il2CppSystem.Object
 		}
 	}
 
+	/// <summary>
+	/// The saved entry of an achievement id; false when there is none or no entry list.
+	/// </summary>
+	public bool TryGetValue(string id, out Entry entry)
+	{
+		entry = null;
+		if (Entries == null) return false;
+		foreach (var e in Entries)
+		{
+			if (string.Equals(e.Id, id, StringComparison.Ordinal))
+			{
+				entry = e;
+				return true;
+			}
+		}
+		return false;
+	}
+
 	[CallerCount(0)]
 	public unsafe void MigrateToCurrent()
 	{

@@ -79,6 +79,18 @@ public class IAchievementPlatform : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	/// <summary>
+	/// Unlocks every unlocked achievement on the platform, then flushes once.
+	/// </summary>
+	public void PushAllAchievements(System.Collections.Generic.List<AchievementManager.AchievementRuntime> achievements)
+	{
+		foreach (var rt in achievements)
+		{
+			if (rt.Unlocked) Unlock(rt.Definition.Id);
+		}
+		Flush();
+	}
+
 	[CallerCount(0)]
 	public virtual unsafe void Flush()
 	{
