@@ -1,4 +1,5 @@
 using System.Reflection;
+using Cysharp.Threading.Tasks;
 using Runtime.Application.Abstractions;
 using Runtime.Application.Controllers;
 using Runtime.Game;
@@ -8,6 +9,9 @@ using Runtime.Utilities;
 using UnityEngine;
 using Xunit;
 using static Runtime.Utilities.TimeScaleManager;
+
+// The engine runs on one thread, as Unity's main thread: tests that touch its objects run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Tests
 {
