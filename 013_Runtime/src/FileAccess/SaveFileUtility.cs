@@ -11,7 +11,7 @@ public static class SaveFileUtility
 {
     public static string Path(string fileName)
     {
-        return System.IO.Path.Combine(Application.persistentDataPath, fileName);
+        return System.IO.Path.Combine(UnityEngine.Application.persistentDataPath, fileName);
     }
 
     /// <summary>

@@ -17,7 +17,7 @@ namespace Runtime.Settings
         /// </summary>
         public SettingsData Data { get; private set; }
 
-        static string SettingsFilePath => Path.Combine(Application.persistentDataPath, "settings.json");
+        static string SettingsFilePath => Path.Combine(UnityEngine.Application.persistentDataPath, "settings.json");
 
         /// <summary>
         /// Optional reference to a global AudioMixer. If assigned, mixer parameters are applied.
