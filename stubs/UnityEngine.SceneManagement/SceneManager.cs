@@ -28,6 +28,8 @@ namespace UnityEngine.SceneManagement
             return new AsyncOperation(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AsyncOperation>.NativeClassPtr)) { CompletedLoad = true };
         }
 
+        public static Scene GetActiveScene() => _active;
+
         public static Scene GetSceneByName(string name) => Loaded.FirstOrDefault(s => s.name == name);
 
         public static bool SetActiveScene(Scene scene)

@@ -393,4 +393,12 @@ public class SettingsData : Il2CppSystem.Object
 	public SettingsData(System.IntPtr pointer) : base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// Settings as the native constructor sets them.
+	/// </summary>
+	public static SettingsData CreateDefault()
+	{
+		return new SettingsData();
+	}
 }

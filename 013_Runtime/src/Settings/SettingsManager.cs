@@ -1,6 +1,5 @@
 using System.Collections;
 using System.IO;
-using Runtime.Core;
 using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.SceneManagement;
@@ -22,6 +21,7 @@ namespace Runtime.Settings
         /// <summary>
         /// Optional reference to a global AudioMixer. If assigned, mixer parameters are applied.
         /// </summary>
+        [field: SerializeField]
         public AudioMixer Mixer { get; private set; }
 
         protected override void Awake()
@@ -122,10 +122,10 @@ namespace Runtime.Settings
 
             // This uses the current fullscreen flag, and the stored mode is applied on the next
             // line. The stored int must match a FullScreenMode enum value.
-            Screen.SetResolution(Data.ResolutionWidth, Data.ResolutionHeight, Screen.fullScreen, targetRefresh);
-            Screen.fullScreenMode = (FullScreenMode)Data.FullScreenMode;
+            Screen.SetResolution(Data.ScreenWidth, Data.ScreenHeight, Screen.fullScreen, targetRefresh);
+            Screen.fullScreenMode = Data.ScreenMode;
 
-            ApplyMsaa(Data.Msaa);
+            ApplyMsaa(Data.MsaaSamples);
         }
 
         public void ResetToDefaults()
