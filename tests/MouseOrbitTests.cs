@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    [Collection("Engine")]
+    [Collection("Engine frames")]
     public class MouseOrbitTests
     {
         [Fact]

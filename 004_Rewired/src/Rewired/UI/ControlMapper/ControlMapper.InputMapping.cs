@@ -295,6 +295,64 @@ namespace Rewired.UI.ControlMapper
 				return *(ElementAssignment*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 
+			static InputMapping()
+			{
+				Il2CppClassPointerStore<InputMapping>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControlMapper>.NativeClassPtr, "InputMapping");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputMapping>.NativeClassPtr);
+				// No tokens are recorded for this class: its fields and methods are resolved by name.
+				NativeFieldInfoPtr__actionName_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, "<actionName>k__BackingField");
+				NativeFieldInfoPtr__fieldInfo_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, "<fieldInfo>k__BackingField");
+				NativeFieldInfoPtr__map_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, "<map>k__BackingField");
+				NativeFieldInfoPtr__aem_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, "<aem>k__BackingField");
+				NativeFieldInfoPtr__controllerType_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, "<controllerType>k__BackingField");
+				NativeFieldInfoPtr__controllerId_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, "<controllerId>k__BackingField");
+				NativeFieldInfoPtr__pollingInfo_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, "<pollingInfo>k__BackingField");
+				NativeFieldInfoPtr__modifierKeyFlags_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, "<modifierKeyFlags>k__BackingField");
+				NativeMethodInfoPtr_get_actionName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, false, "get_actionName", "System.String");
+				NativeMethodInfoPtr_set_actionName_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, false, "set_actionName", "System.Void", "System.String");
+				NativeMethodInfoPtr_get_fieldInfo_Public_get_InputFieldInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, false, "get_fieldInfo", "Rewired.UI.ControlMapper.InputFieldInfo");
+				NativeMethodInfoPtr_set_fieldInfo_Private_set_Void_InputFieldInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, false, "set_fieldInfo", "System.Void", "Rewired.UI.ControlMapper.InputFieldInfo");
+				NativeMethodInfoPtr_get_map_Public_get_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, false, "get_map", "Rewired.ControllerMap");
+				NativeMethodInfoPtr_set_map_Private_set_Void_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, false, "set_map", "System.Void", "Rewired.ControllerMap");
+				NativeMethodInfoPtr_get_aem_Public_get_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, false, "get_aem", "Rewired.ActionElementMap");
+				NativeMethodInfoPtr_set_aem_Private_set_Void_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, false, "set_aem", "System.Void", "Rewired.ActionElementMap");
+				NativeMethodInfoPtr_get_controllerType_Public_get_ControllerType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, false, "get_controllerType", "Rewired.ControllerType");
+				NativeMethodInfoPtr_get_controllerId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, false, "get_controllerId", "System.Int32");
+				NativeMethodInfoPtr_get_pollingInfo_Public_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, false, "get_pollingInfo", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_set_pollingInfo_Public_set_Void_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, false, "set_pollingInfo", "System.Void", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_get_modifierKeyFlags_Public_get_ModifierKeyFlags_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, false, "get_modifierKeyFlags", "Rewired.ModifierKeyFlags");
+				NativeMethodInfoPtr_get_axisRange_Public_get_AxisRange_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, false, "get_axisRange", "Rewired.AxisRange");
+				NativeMethodInfoPtr_get_elementName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, false, "get_elementName", "System.String");
+				NativeMethodInfoPtr_ToElementAssignment_Public_ElementAssignment_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, false, "ToElementAssignment", "Rewired.ElementAssignment", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_ToElementAssignment_Public_ElementAssignment_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapping>.NativeClassPtr, false, "ToElementAssignment", "Rewired.ElementAssignment");
+			}
+
+			private static readonly IntPtr NativeFieldInfoPtr__actionName_k__BackingField;
+			private static readonly IntPtr NativeFieldInfoPtr__fieldInfo_k__BackingField;
+			private static readonly IntPtr NativeFieldInfoPtr__map_k__BackingField;
+			private static readonly IntPtr NativeFieldInfoPtr__aem_k__BackingField;
+			private static readonly IntPtr NativeFieldInfoPtr__controllerType_k__BackingField;
+			private static readonly IntPtr NativeFieldInfoPtr__controllerId_k__BackingField;
+			private static readonly IntPtr NativeFieldInfoPtr__pollingInfo_k__BackingField;
+			private static readonly IntPtr NativeFieldInfoPtr__modifierKeyFlags_k__BackingField;
+			private static readonly IntPtr NativeMethodInfoPtr_get_actionName_Public_get_String_0;
+			private static readonly IntPtr NativeMethodInfoPtr_set_actionName_Private_set_Void_String_0;
+			private static readonly IntPtr NativeMethodInfoPtr_get_fieldInfo_Public_get_InputFieldInfo_0;
+			private static readonly IntPtr NativeMethodInfoPtr_set_fieldInfo_Private_set_Void_InputFieldInfo_0;
+			private static readonly IntPtr NativeMethodInfoPtr_get_map_Public_get_ControllerMap_0;
+			private static readonly IntPtr NativeMethodInfoPtr_set_map_Private_set_Void_ControllerMap_0;
+			private static readonly IntPtr NativeMethodInfoPtr_get_aem_Public_get_ActionElementMap_0;
+			private static readonly IntPtr NativeMethodInfoPtr_set_aem_Private_set_Void_ActionElementMap_0;
+			private static readonly IntPtr NativeMethodInfoPtr_get_controllerType_Public_get_ControllerType_0;
+			private static readonly IntPtr NativeMethodInfoPtr_get_controllerId_Public_get_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_get_pollingInfo_Public_get_ControllerPollingInfo_0;
+			private static readonly IntPtr NativeMethodInfoPtr_set_pollingInfo_Public_set_Void_ControllerPollingInfo_0;
+			private static readonly IntPtr NativeMethodInfoPtr_get_modifierKeyFlags_Public_get_ModifierKeyFlags_0;
+			private static readonly IntPtr NativeMethodInfoPtr_get_axisRange_Public_get_AxisRange_0;
+			private static readonly IntPtr NativeMethodInfoPtr_get_elementName_Public_get_String_0;
+			private static readonly IntPtr NativeMethodInfoPtr_ToElementAssignment_Public_ElementAssignment_ControllerPollingInfo_0;
+			private static readonly IntPtr NativeMethodInfoPtr_ToElementAssignment_Public_ElementAssignment_0;
+
 			/// <summary>
 			/// Wraps an existing native object. The pointer has to refer to a live object of this
 			/// class.

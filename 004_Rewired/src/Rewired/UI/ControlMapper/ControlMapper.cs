@@ -1,7 +1,6 @@
 using Rewired.UI;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.EventSystems;
 
 namespace Rewired.UI.ControlMapper {
 	/// <summary>
