@@ -1,10 +1,12 @@
 using System.Reflection;
 using Cysharp.Threading.Tasks;
+using Runtime.Application;
 using Runtime.Application.Abstractions;
 using Runtime.Application.Controllers;
 using Runtime.Game;
 using Runtime.Menu;
 using Runtime.Save;
+using Runtime.Splash;
 using Runtime.Utilities;
 using UnityEngine;
 using Xunit;
@@ -26,10 +28,28 @@ namespace Tests
         private static TimeScaleManager TimeScale() => TimeScaleManager.Instance ?? Add<TimeScaleManager>();
 
         [Fact]
+        public void BootstrapperEntersTheSplashThenTheMenu()
+        {
+            TimeScale().ClearAllOverrides();
+            var controller = Add<ApplicationStateController>();
+            var splash = Add<SplashScreenApplicationState>();
+            var menu = Add<MenuApplicationState>();
+            splash._nextState = menu;
+            splash.Controller = Add<SplashScreenController>();
+            menu.Controller = Add<MenuController>();
+            SetField(controller, "_initialState", splash);
+
+            Add<ApplicationBootstapper>();
+            Assert.Same(splash, controller.State);
+            for (int frame = 0; frame < 200 && controller.State == splash; frame++) EngineLoop.Step();
+            Assert.Same(menu, controller.State);
+        }
+
+        [Fact]
         public void MenuNewGameRequestReachesTheGameState()
         {
             TimeScale().ClearAllOverrides();
-            var controller = ApplicationStateController.Instance ?? Add<ApplicationStateController>();
+            var controller = Add<ApplicationStateController>();
             var menu = Add<MenuApplicationState>();
             var game = Add<GameApplicationState>();
             var introCinematic = Add<BaseApplicationState>();
