@@ -8,7 +8,7 @@ namespace Il2CppSystem
     {
         static Comparison()
         {
-            Il2CppClassPointerStore<Comparison<T>>.NativeClassPtr = GenericClasses.Close("System", "Comparison`1", typeof(T));
+            Il2CppClassPointerStore<Comparison<T>>.NativeClassPtr = GenericClass.Of("System", "Comparison`1", typeof(T));
         }
 
         public Comparison(IntPtr pointer) : base(pointer) { }
