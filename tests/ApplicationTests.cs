@@ -1,3 +1,4 @@
+using Cysharp.Threading.Tasks;
 using System.Reflection;
 using Cysharp.Threading.Tasks;
 using Runtime.Application;
