@@ -6,17 +6,31 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Runtime;
-using Runtime.Progression.Skills.Utility;
+using Runtime.Progression.Skills.Nodes;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 
 namespace Runtime.Data
 {
-    public static class DirectionUtil
+    public abstract class DirectionUtil : Il2CppSystem.Object
     {
         private static readonly nint NativeMethodInfoPtr_Opposite_Public_Static_Direction_Direction_0;
         private static readonly nint NativeMethodInfoPtr_get_All_Public_Static_get_IEnumerable_1_Direction_0;
+
+        /// <summary>
+        /// The file gives no tokens, so the methods are found by name and signature.
+        /// </summary>
+        static DirectionUtil()
+        {
+            Il2CppClassPointerStore<DirectionUtil>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Data", "DirectionUtil");
+            NativeMethodInfoPtr_Opposite_Public_Static_Direction_Direction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DirectionUtil>.NativeClassPtr, false, "Opposite", "Runtime.Progression.Skills.Nodes.Direction", "Runtime.Progression.Skills.Nodes.Direction");
+            NativeMethodInfoPtr_get_All_Public_Static_get_IEnumerable_1_Direction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DirectionUtil>.NativeClassPtr, false, "get_All", "System.Collections.Generic.IEnumerable<Runtime.Progression.Skills.Nodes.Direction>");
+        }
+
+        public DirectionUtil(IntPtr pointer) : base(pointer)
+        {
+        }
 
         /// <summary>
         /// Static property; the native call passes a zero instance pointer.
