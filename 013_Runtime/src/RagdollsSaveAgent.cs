@@ -401,7 +401,7 @@ public sealed class RagdollsSaveAgent : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr asyncVoid;
 		IntPtr* param = stackalloc IntPtr[1];
-		*param = IL2CPP.Il2CppObjectBaseToPtr(token);
+		*param = global::Runtime.Save.MoreSerialization.ToIl2CppPointer(token);
 		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreState_Public_Virtual_Final_New_Void_JToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out asyncVoid);
 		Il2CppException.RaiseExceptionIfNecessary(asyncVoid);
 	}

@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Runtime.Serialization.Json.Shared;
 
 namespace Runtime.Save;
 
@@ -13,7 +14,7 @@ public static class MoreSerialization
 {
     public static Il2CppSystem.Object ToIl2Cpp(object value)
     {
-        return value == null ? null : new Il2CppSystem.Object(IL2CPP.ManagedStringToIl2Cpp(JsonConvert.SerializeObject(value)));
+        return value == null ? null : new Il2CppSystem.Object(IL2CPP.ManagedStringToIl2Cpp(Il2CppJson.Serialize(value)));
     }
 
     public static IntPtr ToIl2CppPointer(JToken token)

@@ -90,7 +90,7 @@ namespace Runtime.Save.Item
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(owner);
             // The payload is passed as a native object pointer, so it has to be an interop-backed
             // token rather than an arbitrary managed object.
-            __args[1] = IL2CPP.Il2CppObjectBaseToPtr(payload);
+            __args[1] = global::Runtime.Save.MoreSerialization.ToIl2CppPointer(payload);
             System.IntPtr __exception = default;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreComponentState_Public_Virtual_Final_New_Void_ItemObject_JToken_0, __this_pointer, (void**) __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);

@@ -87,7 +87,7 @@ namespace Runtime.Save.Item
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
             // Argument order must match the native signature: owner first, payload second.
-            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(payload);
+            ptr[1] = global::Runtime.Save.MoreSerialization.ToIl2CppPointer(payload);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISaveableComponent.NativeMethodInfoPtr_RestoreComponentState_Public_Abstract_Virtual_New_Void_ItemObject_JToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }

@@ -122,7 +122,7 @@ public class PackableSaveableComponent : UnityEngine.MonoBehaviour
         // Swapping them would pass the wrong object types to the native method.
         IntPtr* intPtr = stackalloc IntPtr[2];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(owner);
-        intPtr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(payload);
+        intPtr[1] = global::Runtime.Save.MoreSerialization.ToIl2CppPointer(payload);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreComponentState_Public_Virtual_Final_New_Void_ItemObject_JToken_0, ptr, (void**)intPtr, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }

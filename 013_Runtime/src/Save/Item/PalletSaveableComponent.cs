@@ -157,7 +157,7 @@ public class PalletSaveableComponent : MonoBehaviour
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(owner);
 		// Argument order must match the native signature: owner first, then the JSON payload.
-		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(payload);
+		intPtr[1] = global::Runtime.Save.MoreSerialization.ToIl2CppPointer(payload);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreComponentState_Public_Virtual_Final_New_Void_ItemObject_JToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

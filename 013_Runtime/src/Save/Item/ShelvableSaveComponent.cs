@@ -137,7 +137,7 @@ public unsafe class ShelvableSaveComponent : MonoBehaviour
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
         // The JToken is passed as a native object pointer. A null state becomes a zero pointer,
         // and whatever happens next is up to the native method.
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(state);
+        ptr[1] = global::Runtime.Save.MoreSerialization.ToIl2CppPointer(state);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreComponentState_Public_Virtual_Final_New_Void_ItemObject_JToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -44,7 +44,7 @@ public sealed class WeaponSaveAgent : MonoBehaviour
 
         var save = new WeaponSaveV1
         {
-            Durability = _weaponObject.RuntimeDurability
+            Durability = _weaponObject.Durability
         };
 
         return MoreSerialization.ToIl2Cpp(save);
@@ -72,6 +72,6 @@ public sealed class WeaponSaveAgent : MonoBehaviour
 
         // Restored durability comes straight from the payload, so saves from any other weapon
         // state apply as-is.
-        _weaponObject.SetRuntimeDurability(save.Durability);
+        _weaponObject.SetDurability(save.Durability);
     }
 }

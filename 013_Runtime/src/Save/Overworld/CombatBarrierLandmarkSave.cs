@@ -137,7 +137,7 @@ public sealed class CombatBarrierLandmarkSave : MonoBehaviour
 		// Two-slot argument array in native parameter order: owner first, then the JSON payload.
 		IntPtr* ptr2 = stackalloc IntPtr[2];
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(owner);
-		ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(payload);
+		ptr2[1] = global::Runtime.Save.MoreSerialization.ToIl2CppPointer(payload);
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(CombatBarrierLandmarkSave.NativeMethodInfoPtr_RestoreComponentState_Public_Virtual_Final_New_Void_BaseOverworldLandmark_JToken_0, ptr, (void**)ptr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

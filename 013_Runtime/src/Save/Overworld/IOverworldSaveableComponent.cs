@@ -96,7 +96,7 @@ public class IOverworldSaveableComponent : Il2CppObjectBase
     // null.
     IntPtr* intPtr = stackalloc IntPtr[2];
     intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) owner);
-    intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) payload);
+    intPtr[1] = global::Runtime.Save.MoreSerialization.ToIl2CppPointer(payload);
     IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IOverworldSaveableComponent.NativeMethodInfoPtr_RestoreComponentState_Public_Abstract_Virtual_New_Void_BaseOverworldLandmark_JToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr, out num);
     Il2CppException.RaiseExceptionIfNecessary(num);
   }

@@ -154,7 +154,7 @@ public sealed class DamageableDoorSaveAgent : MonoBehaviour
 		// The single argument is packed as a one-slot native pointer array. Unlike the receiver,
 		// the state is converted without the not-null check, so a null JToken reaches native code
 		// as a zero pointer.
-		void** ptr = stackalloc void*[1] { (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(state) };
+		void** ptr = stackalloc void*[1] { (void*)(nint)global::Runtime.Save.MoreSerialization.ToIl2CppPointer(state) };
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreState_Public_Virtual_Final_New_Void_JToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Exceptions thrown by the native restore, for example on malformed JSON, surface here as
 		// managed exceptions after the call returns.

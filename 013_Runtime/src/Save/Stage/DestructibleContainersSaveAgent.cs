@@ -147,7 +147,7 @@ public sealed class DestructibleContainersSaveAgent : MonoBehaviour
 		// One slot for the single argument; the invoke expects an array of pointers to the
 		// arguments.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(state);
+		*ptr = global::Runtime.Save.MoreSerialization.ToIl2CppPointer(state);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreState_Public_Virtual_Final_New_Void_JToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -143,7 +143,7 @@ public sealed class PaintablesSaveAgent
         // Native invoke takes an array of argument pointers; one slot on the stack holds the
         // single JToken argument.
         IntPtr* intPtrPtr = stackalloc IntPtr[1];
-        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(state);
+        *intPtrPtr = global::Runtime.Save.MoreSerialization.ToIl2CppPointer(state);
         // The state is passed as a raw pointer; a null state becomes a zero pointer, and how that
         // is handled is up to the native method.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreState_Public_Virtual_Final_New_Void_JToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out var ___exception);

@@ -170,7 +170,7 @@ namespace Runtime.Save.Stage
             // The argument array lives on the stack and only needs to last for the synchronous
             // invoke below.
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(state);
+            *ptr = (void*)(void*)global::Runtime.Save.MoreSerialization.ToIl2CppPointer(state);
             IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SweepObjectSaveAgent.NativeMethodInfoPtr_RestoreState_Public_Virtual_Final_New_Void_JToken_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
