@@ -19,6 +19,21 @@ namespace FoW
         }
 
         /// <summary>
+        /// Creates the native attribute and runs its native constructor with the three values.
+        /// </summary>
+        [CallerCount(0)]
+        public EnableIfAttribute(System.String valuename, EnableIfComparison comparison, Il2CppReferenceArray<Il2CppSystem.Object> targetvalues) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnableIfAttribute>.NativeClassPtr))
+        {
+            System.IntPtr* __args = stackalloc System.IntPtr[3];
+            __args[0] = IL2CPP.ManagedStringToIl2Cpp(valuename);
+            __args[1] = (System.IntPtr)(&comparison);
+            __args[2] = IL2CPP.Il2CppObjectBaseToPtr(targetvalues);
+            System.IntPtr __exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_EnableIfComparison_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
+        }
+
+        /// <summary>
         /// Wraps an existing native object at this address; no native object is created here.
         /// </summary>
         public EnableIfAttribute(System.IntPtr pointer) : base(pointer)

@@ -88,8 +88,8 @@ namespace FoW
             }
         }
 
-        [Attributes.CallerCount(2343)]
-        [Attributes.CachedScanResults(RefRangeStart = 14994, RefRangeEnd = 17337, XrefRangeStart = 14994, XrefRangeEnd = 17337, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [Il2CppInterop.Common.Attributes.CallerCount(2343)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 14994, RefRangeEnd = 17337, XrefRangeStart = 14994, XrefRangeEnd = 17337, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe FogOfWarChunk() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FoW.FogOfWarChunk>.NativeClassPtr))
         {
             IntPtr intPtr;

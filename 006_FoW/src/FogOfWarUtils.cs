@@ -10,8 +10,7 @@ namespace FoW
     public static class FogOfWarUtils
     {
         /// <summary>
-        /// Each field holds one native method handle; a call through a handle that was never
-        /// resolved has no native method to invoke.
+        /// Each field holds one native method handle, resolved by the static constructor.
         /// </summary>
         private static readonly nint NativeMethodInfoPtr_ClockwiseAngle_Public_Static_Single_Vector2_Vector2_0;
         private static readonly nint NativeMethodInfoPtr_AngleInverseLerp_Public_Static_Single_Single_Single_Single_0;
@@ -27,6 +26,30 @@ namespace FoW
         private static readonly nint NativeMethodInfoPtr_FindObjectsOfType_Public_Static_Il2CppArrayBase_1_T_Boolean_0;
         private static readonly nint NativeMethodInfoPtr_AddAlwaysIncludedShader_Public_Static_Void_String_0;
         private static readonly nint NativeMethodInfoPtr_AddAlwaysIncludedShader_Public_Static_Void_Shader_0;
+
+        /// <summary>
+        /// The file gives no metadata tokens, so each handle is resolved by name and signature on
+        /// the native class.
+        /// </summary>
+        static FogOfWarUtils()
+        {
+            nint classPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Fow.dll", "FoW", "FogOfWarUtils");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_ClockwiseAngle_Public_Static_Single_Vector2_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ClockwiseAngle", "System.Single", "UnityEngine.Vector2", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_AngleInverseLerp_Public_Static_Single_Single_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AngleInverseLerp", "System.Single", "System.Single", "System.Single", "System.Single");
+            NativeMethodInfoPtr_Sign_Public_Static_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "Sign", "System.Single", "System.Single");
+            NativeMethodInfoPtr_InverseLerpUnclamped_Public_Static_Single_Single_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "InverseLerpUnclamped", "System.Single", "System.Single", "System.Single", "System.Single");
+            NativeMethodInfoPtr_Swap_Public_Static_Void_byref_T_byref_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "Swap", "System.Void", "T&", "T&");
+            NativeMethodInfoPtr_SetKeywordEnabled_Public_Static_Void_Material_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetKeywordEnabled", "System.Void", "UnityEngine.Material", "System.String", "System.Boolean");
+            NativeMethodInfoPtr_ToInt_Public_Static_Vector2Int_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToInt", "UnityEngine.Vector2Int", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_ToFloat_Public_Static_Vector2_Vector2Int_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToFloat", "UnityEngine.Vector2", "UnityEngine.Vector2Int");
+            NativeMethodInfoPtr_CrossProduct_Public_Static_Int32_Vector2Int_Vector2Int_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "CrossProduct", "System.Int32", "UnityEngine.Vector2Int", "UnityEngine.Vector2Int");
+            NativeMethodInfoPtr_RoundToInt_Public_Static_Vector2Int_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "RoundToInt", "UnityEngine.Vector2Int", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_FindShader_Public_Static_Shader_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "FindShader", "UnityEngine.Shader", "System.String");
+            NativeMethodInfoPtr_FindObjectsOfType_Public_Static_Il2CppArrayBase_1_T_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "FindObjectsOfType", "T[]", "System.Boolean");
+            NativeMethodInfoPtr_AddAlwaysIncludedShader_Public_Static_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AddAlwaysIncludedShader", "System.Void", "System.String");
+            NativeMethodInfoPtr_AddAlwaysIncludedShader_Public_Static_Void_Shader_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AddAlwaysIncludedShader", "System.Void", "UnityEngine.Shader");
+        }
 
         [Il2CppInterop.Common.Attributes.CallerCount(5)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1075292, RefRangeEnd = 1075297, XrefRangeStart = 1075276, XrefRangeEnd = 1075292, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
