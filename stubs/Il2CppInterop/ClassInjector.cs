@@ -8,15 +8,21 @@ namespace Il2CppInterop.Runtime.Injection
 {
     public static class ClassInjector
     {
-        public static void RegisterTypeInIl2Cpp<T>() where T : class
+        public static void RegisterTypeInIl2Cpp<T>() where T : class => Register<T>();
+
+        private static void Register<T>()
         {
             if (Il2CppClassPointerStore<T>.NativeClassPtr != IntPtr.Zero) return;
             var type = typeof(T);
             Il2CppClassPointerStore<T>.NativeClassPtr = IL2CPP.GetIl2CppClass(type.Assembly.GetName().Name + ".dll", type.Namespace, type.Name);
         }
 
-        /// <summary>A new native object of a registered class; an unregistered one is refused.</summary>
-        public static IntPtr DerivedConstructorPointer<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+        /// <summary>A new native object of the class, registered on first use.</summary>
+        public static IntPtr DerivedConstructorPointer<T>()
+        {
+            Register<T>();
+            return IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
 
         public static void DerivedConstructorBody(Il2CppObjectBase objectBase)
         {
