@@ -12,9 +12,6 @@ using UnityEngine;
 using Xunit;
 using static Runtime.Utilities.TimeScaleManager;
 
-// The engine runs on one thread, as Unity's main thread: tests that touch its objects run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Tests
 {
     /// <summary>The application's states, run by the state controller, and the time-scale rules they rest on.</summary>

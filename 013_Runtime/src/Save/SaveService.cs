@@ -38,7 +38,7 @@ public abstract class SaveService
 
     public static string GetSlotPath(int slot)
     {
-        return $"{Application.persistentDataPath}/save_slot_{slot}{FILE_EXTENSION}";
+        return $"{UnityEngine.Application.persistentDataPath}/save_slot_{slot}{FILE_EXTENSION}";
     }
 
     public static string CurrentSaveFileName { get; set; } = null;
@@ -90,7 +90,7 @@ public abstract class SaveService
         var header = new SaveHeader
         {
             FileSchemaVersion = SaveHeader.CURRENT_HEADER_VERSION,
-            GameVersion = Application.version,
+            GameVersion = UnityEngine.Application.version,
             SavedAtUtc = summary.LastSavedUtc,
         };
         file.Header = header;
