@@ -138,7 +138,7 @@ namespace Runtime.Utilities
         /// <summary>
         /// A handle stays valid after ClearAllOverrides; disposing it then removes nothing.
         /// </summary>
-        public sealed class OverrideHandle : IDisposable
+        public sealed class OverrideHandle : Il2CppSystem.Object, IDisposable
         {
             private TimeScaleManager _mgr;
             private int _id;
@@ -148,6 +148,13 @@ namespace Runtime.Utilities
             {
                 _mgr = mgr;
                 _id = id;
+            }
+
+            /// <summary>
+            /// Wraps a handle that a native object holds in its field (a warning's, a player state's).
+            /// </summary>
+            public OverrideHandle(IntPtr pointer) : base(pointer)
+            {
             }
 
             public void Dispose()
