@@ -6,12 +6,14 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Text;
+using Runtime.Achievements;
 using Runtime.Application;
 using Runtime.Application.Abstractions;
 using Runtime.Application.Controllers;
 using Runtime.Application.View;
 using Runtime.Game;
 using Runtime.Menu;
+using Runtime.Settings;
 using Runtime.Splash;
 using Runtime.Utilities;
 using UnityEngine;
@@ -38,6 +40,8 @@ namespace Host
             }
 
             Add<TimeScaleManager>("TimeScaleManager");
+            Add<SettingsManager>("SettingsManager");
+            Add<AchievementManager>("AchievementManager").catalog = new AchievementCatalog();
             var splash = Add<SplashScreenApplicationState>("SplashScreenApplicationState");
             var menu = Add<MenuApplicationState>("MenuApplicationState");
             var game = Add<GameApplicationState>("GameApplicationState");
