@@ -152,7 +152,7 @@ public sealed class PaintablesSaveAgent
         Il2CppException.RaiseExceptionIfNecessary(___exception);
     }
 
-    public unsafe Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Guid, Player.Building.Paintable> _byId
+    public unsafe Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Guid, global::Runtime.Player.Building.Paintable> _byId
     {
         get
         {
@@ -160,7 +160,7 @@ public sealed class PaintablesSaveAgent
             IntPtr intPtr1 = *(IntPtr*)intPtr;
             // A zero field value means the map was never built or was cleared, and is returned as
             // null rather than as an empty dictionary.
-            return (intPtr1 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Guid, Player.Building.Paintable>>(intPtr1);
+            return (intPtr1 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Guid, global::Runtime.Player.Building.Paintable>>(intPtr1);
         }
         set
         {
