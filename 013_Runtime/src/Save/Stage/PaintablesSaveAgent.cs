@@ -130,7 +130,7 @@ public sealed class PaintablesSaveAgent
         Il2CppException.RaiseExceptionIfNecessary(___exception);
         // A zero pointer maps to null; otherwise the pooled wrapper for that native object is
         // returned, so the result may be null.
-        return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
+        return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
     }
 
     private static readonly System.IntPtr NativeMethodInfoPtr_RestoreState_Public_Virtual_Final_New_Void_JToken_0;
