@@ -7,6 +7,14 @@ namespace Runtime.UI
 {
     public class JoystickSelectableAutoSelector : MonoBehaviour
     {
+        public JoystickSelectableAutoSelector()
+        {
+        }
+
+        public JoystickSelectableAutoSelector(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public Selectable _defaultSelectable;
         public Selectable _lastSelectable;
 

@@ -6,6 +6,14 @@ namespace Runtime.Utilities
 {
 	public class ImageFader : MonoBehaviour
 	{
+		public ImageFader()
+		{
+		}
+
+		public ImageFader(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public Image _image;
 		public float _fadeSpeed = 1.0f;
 		public bool _autoFadeOut;

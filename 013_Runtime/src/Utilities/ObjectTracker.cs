@@ -8,6 +8,14 @@ namespace Runtime.Utilities
     /// </summary>
     public class ObjectTracker : MonoBehaviour
     {
+        public ObjectTracker()
+        {
+        }
+
+        public ObjectTracker(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
 		/// <summary>
 		/// Smoothing speed for following.
 		/// </summary>

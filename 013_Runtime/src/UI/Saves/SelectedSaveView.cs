@@ -8,6 +8,14 @@ namespace Runtime.UI.Saves
 {
 	public partial class SelectedSaveView : MonoBehaviour
 	{
+		public SelectedSaveView()
+		{
+		}
+
+		public SelectedSaveView(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Raised with the stored slot number when the play button handler runs; listeners get the
 		/// index, not the save data.
