@@ -18,5 +18,7 @@ namespace TMPro
         public TextMeshProUGUI()
         {
         }
+
+        public UnityEngine.Color color { get; set; } = UnityEngine.Color.white;
     }
 }

@@ -24,5 +24,7 @@ namespace UnityEngine.EventSystems
         public GameObject currentSelectedGameObject { get; private set; }
 
         public void SetSelectedGameObject(GameObject selected) => currentSelectedGameObject = selected;
+
+        private void OnEnable() => current = this;
     }
 }

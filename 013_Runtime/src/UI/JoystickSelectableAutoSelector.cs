@@ -22,18 +22,35 @@ namespace Runtime.UI
 
         void Awake()
         {
+            if (_eventSystem == null) _eventSystem = EventSystem.current;
         }
 
         private void OnEnable()
         {
+            Select();
         }
 
+        /// <summary>
+        /// Remembers the last selectable of this panel that was selected, and selects again when
+        /// nothing is.
+        /// </summary>
         void Update()
         {
+            var selected = _eventSystem.currentSelectedGameObject;
+            if (selected == null)
+            {
+                Select();
+                return;
+            }
+
+            var selectable = selected.GetComponent<Selectable>();
+            if (selectable != null && selectable.GetComponentInParent<JoystickSelectableAutoSelector>() == this)
+                _lastSelectable = selectable;
         }
 
         public void Select()
         {
+            Select(false);
         }
 
         public void SelectNextFrame()
@@ -46,8 +63,15 @@ namespace Runtime.UI
             }
         }
 
+        /// <summary>
+        /// Selects the last selected selectable, else the default one; clear forgets the last one
+        /// first.
+        /// </summary>
         public void Select(bool clear)
         {
+            if (clear) _lastSelectable = null;
+            var target = _lastSelectable != null && _lastSelectable.IsInteractable() ? _lastSelectable : _defaultSelectable;
+            if (target != null) _eventSystem.SetSelectedGameObject(target.gameObject);
         }
 
         IEnumerator SelectNextFrameCoroutine()
@@ -58,6 +82,8 @@ namespace Runtime.UI
             yield return null;
 
             yield return null;
+            // Selects only if nothing else changed the selection meanwhile.
+            if (_eventSystem.currentSelectedGameObject == currentSelectedGameObject) Select();
         }
     }
 }

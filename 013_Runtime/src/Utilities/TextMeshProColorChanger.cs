@@ -17,14 +17,23 @@ namespace Runtime.Utilities
 
         public void OnValidate()
         {
+            if (_text == null) _text = GetComponent<TextMeshProUGUI>();
         }
 
+        /// <summary>
+        /// Colours the text with an HTML colour ("#RRGGBB", "#RRGGBBAA"); one that does not parse
+        /// leaves it as it is.
+        /// </summary>
         public void SetColor(string colorHex)
         {
+            if (!ColorUtility.TryParseHtmlString(colorHex, out var color)) return;
+            _newColor = color;
+            _text.color = _newColor;
         }
 
         public void ResetColor()
         {
+            _text.color = _defaultColor;
         }
     }
 }
