@@ -156,7 +156,7 @@ namespace Runtime.UI.Settings
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 153690, XrefRangeEnd = 153701, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
-        public void RefreshGlyph(Player player, ControllerMap controllerMap)
+        public void RefreshGlyph(Rewired.Player player, ControllerMap controllerMap)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
