@@ -18,5 +18,7 @@ namespace UnityEngine
         public Animator()
         {
         }
+
+        public float speed { get; set; } = 1f;
     }
 }

@@ -8,9 +8,14 @@ namespace Runtime.Utilities
         private Animator _animator;
 
         /// <summary>
-        /// Zero by default when unset in the Inspector; serialized only here, never applied.
+        /// Zero by default when unset in the Inspector.
         /// </summary>
         [SerializeField]
         private float _speedMultiplier;
+
+        private void OnEnable()
+        {
+            _animator.speed = _speedMultiplier;
+        }
     }
 }

@@ -3,8 +3,7 @@ using UnityEngine;
 namespace Runtime.Utilities
 {
     /// <summary>
-    /// Holds tracking settings only; the following and delayed retargeting happen outside this
-    /// shown class.
+    /// Follows the tracked object at an offset, smoothed by the lerp speed.
     /// </summary>
     public class ObjectTracker : MonoBehaviour
     {
@@ -22,5 +21,11 @@ namespace Runtime.Utilities
 		public float _lerpSpeed;
 		public Transform _objectToTrack;
 		public Vector3 _offset;
+
+		private void LateUpdate()
+		{
+			if (_objectToTrack == null) return;
+			transform.position = Vector3.Lerp(transform.position, _objectToTrack.position + _offset, _lerpSpeed * Time.deltaTime);
+		}
 	}
 }
