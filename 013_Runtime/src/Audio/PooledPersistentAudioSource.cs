@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace Runtime.Audio;
 
-public class PooledPersistentAudioSource : MonoBehaviour
+public class PooledPersistentAudioSource : MonoBehaviour, IPoolable<PooledPersistentAudioSource>
 {
     private static readonly nint NativeFieldInfoPtr__audioSource;
 
