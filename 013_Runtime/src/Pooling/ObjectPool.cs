@@ -113,6 +113,13 @@ namespace Runtime.Pooling
         {
         }
 
+        /// <summary>
+        /// Wraps a pool that native code holds.
+        /// </summary>
+        public ObjectPool(IntPtr pointer) : base(pointer)
+        {
+        }
+
         private ObjectPool(ObjectPoolConfiguration configuration, Transform container, Func<T> factory, GameObject prefab)
         {
             _factory = factory;
