@@ -75,12 +75,10 @@ namespace Runtime.Item
         /// Subscribing and unsubscribing are forwarded to the native event. Only the native side
         /// keeps the list of handlers.
         /// </summary>
-        public virtual event Il2CppSystem.Action QueueUpdated
-        {
             // Records that no known native code calls this accessor. It is metadata only and has
             // no effect on the call.
             [CallerCount(0)]
-            add
+            public virtual unsafe void add_QueueUpdated(Il2CppSystem.Action value)
             {
                 // There is one slot because the accessor takes a single argument, the handler. It
                 // lives on the stack, so it is gone once the accessor returns.
@@ -98,7 +96,7 @@ namespace Runtime.Item
             }
 
             [CallerCount(0)]
-            remove
+            public virtual unsafe void remove_QueueUpdated(Il2CppSystem.Action value)
             {
                 // Mirrors the add accessor. Removal is matched on the native side, so it only has
                 // an effect for a handler the runtime recognises as subscribed.
@@ -107,15 +105,12 @@ namespace Runtime.Item
                 var operation = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_remove_QueueUpdated_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
-        }
 
         /// <summary>
         /// The handler receives the checkout whose server changed.
         /// </summary>
-        public virtual event Il2CppSystem.Action<ICheckout> ServerUpdated
-        {
             [CallerCount(0)]
-            add
+            public virtual unsafe void add_ServerUpdated(Il2CppSystem.Action<ICheckout> value)
             {
                 IntPtr* arguments = stackalloc IntPtr[1];
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -124,22 +119,19 @@ namespace Runtime.Item
             }
 
             [CallerCount(0)]
-            remove
+            public virtual unsafe void remove_ServerUpdated(Il2CppSystem.Action<ICheckout> value)
             {
                 IntPtr* arguments = stackalloc IntPtr[1];
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
                 var operation = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_remove_ServerUpdated_Public_Abstract_Virtual_New_rem_Void_Action_1_ICheckout_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
-        }
 
         /// <summary>
         /// The handler receives the checkout, the customer, and the integer passed with the plea.
         /// </summary>
-        public virtual event Il2CppSystem.Action<ICheckout, ICustomerEntity, int> PleaInitiated
-        {
             [CallerCount(0)]
-            add
+            public virtual unsafe void add_PleaInitiated(Il2CppSystem.Action<ICheckout, ICustomerEntity, int> value)
             {
                 IntPtr* arguments = stackalloc IntPtr[1];
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -148,22 +140,19 @@ namespace Runtime.Item
             }
 
             [CallerCount(0)]
-            remove
+            public virtual unsafe void remove_PleaInitiated(Il2CppSystem.Action<ICheckout, ICustomerEntity, int> value)
             {
                 IntPtr* arguments = stackalloc IntPtr[1];
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
                 var operation = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_remove_PleaInitiated_Public_Abstract_Virtual_New_rem_Void_Action_3_ICheckout_ICustomerEntity_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
-        }
 
         /// <summary>
         /// The handler receives the checkout, the customer, and the outcome flag of the plea.
         /// </summary>
-        public virtual event Il2CppSystem.Action<ICheckout, ICustomerEntity, bool> PleaResolved
-        {
             [CallerCount(0)]
-            add
+            public virtual unsafe void add_PleaResolved(Il2CppSystem.Action<ICheckout, ICustomerEntity, bool> value)
             {
                 IntPtr* arguments = stackalloc IntPtr[1];
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -172,14 +161,13 @@ namespace Runtime.Item
             }
 
             [CallerCount(0)]
-            remove
+            public virtual unsafe void remove_PleaResolved(Il2CppSystem.Action<ICheckout, ICustomerEntity, bool> value)
             {
                 IntPtr* arguments = stackalloc IntPtr[1];
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
                 var operation = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_remove_PleaResolved_Public_Abstract_Virtual_New_rem_Void_Action_3_ICheckout_ICustomerEntity_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
-        }
 
         /// <summary>
         /// The GameObject the native checkout exposes. Like every reference getter here, it returns

@@ -19,7 +19,7 @@ namespace Runtime.Item.Dismantle
         private static readonly IntPtr NativeMethodInfoPtr_OfferedToDismantler_Public_Abstract_Virtual_New_Void_DismantlerObject_0;
         private static readonly IntPtr NativeMethodInfoPtr_Dismantle_Public_Abstract_Virtual_New_DismantleData_0;
 
-        public virtual Transform Transform
+        public virtual unsafe Transform Transform
         {
             [CallerCount(0)]
             get

@@ -66,7 +66,7 @@ namespace Runtime.Item.Dismantle
             }
         }
 
-        public virtual Transform Transform
+        public virtual unsafe Transform Transform
         {
             [CallerCount(6)]
             [CachedScanResults(RefRangeStart = 143489, RefRangeEnd = 143495, XrefRangeStart = 143489,

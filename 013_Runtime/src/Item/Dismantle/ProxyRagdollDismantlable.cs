@@ -43,7 +43,7 @@ namespace Runtime.Item.Dismantle
             }
         }
 
-        public virtual Transform Transform
+        public virtual unsafe Transform Transform
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 234479, XrefRangeEnd = 234481,

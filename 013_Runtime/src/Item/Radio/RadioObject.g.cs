@@ -64,7 +64,7 @@ public class RadioObject : Runtime.Player.Interactions.BasePlayerInteractable
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RadioStationChanged));
             IntPtr value = *(IntPtr*)intPtr;
             Il2CppSystem.Action<RadioObject> result;
-            if (value != 0)
+            if (value != IntPtr.Zero)
             {
                 result = Il2CppObjectPool.Get<Il2CppSystem.Action<RadioObject>>(value);
             }
@@ -166,7 +166,7 @@ public class RadioObject : Runtime.Player.Interactions.BasePlayerInteractable
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tuningClips));
             IntPtr value = *(IntPtr*)intPtr;
             Il2CppReferenceArray<AudioClip> result;
-            if (value != 0)
+            if (value != IntPtr.Zero)
             {
                 result = Il2CppObjectPool.Get<Il2CppReferenceArray<AudioClip>>(value);
             }
@@ -190,7 +190,7 @@ public class RadioObject : Runtime.Player.Interactions.BasePlayerInteractable
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__audioSourceController));
             IntPtr value = *(IntPtr*)intPtr;
             Runtime.Audio.AudioSourceController result;
-            if (value != 0)
+            if (value != IntPtr.Zero)
             {
                 result = Il2CppObjectPool.Get<Runtime.Audio.AudioSourceController>(value);
             }
@@ -214,7 +214,7 @@ public class RadioObject : Runtime.Player.Interactions.BasePlayerInteractable
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__particleSystemObject));
             IntPtr value = *(IntPtr*)intPtr;
             UnityEngine.GameObject result;
-            if (value != 0)
+            if (value != IntPtr.Zero)
             {
                 result = Il2CppObjectPool.Get<UnityEngine.GameObject>(value);
             }
@@ -238,7 +238,7 @@ public class RadioObject : Runtime.Player.Interactions.BasePlayerInteractable
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__radioStations));
             IntPtr value = *(IntPtr*)intPtr;
             Il2CppReferenceArray<RadioObject.RadioStationData> result;
-            if (value != 0)
+            if (value != IntPtr.Zero)
             {
                 result = Il2CppObjectPool.Get<Il2CppReferenceArray<RadioObject.RadioStationData>>(value);
             }
@@ -268,7 +268,7 @@ public class RadioObject : Runtime.Player.Interactions.BasePlayerInteractable
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tuningCoroutine));
             IntPtr value = *(IntPtr*)intPtr;
             UnityEngine.Coroutine result;
-            if (value != 0)
+            if (value != IntPtr.Zero)
             {
                 result = Il2CppObjectPool.Get<UnityEngine.Coroutine>(value);
             }
@@ -292,7 +292,7 @@ public class RadioObject : Runtime.Player.Interactions.BasePlayerInteractable
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__room));
             IntPtr value = *(IntPtr*)intPtr;
             Runtime.Stage.ShopRoom result;
-            if (value != 0)
+            if (value != IntPtr.Zero)
             {
                 result = Il2CppObjectPool.Get<Runtime.Stage.ShopRoom>(value);
             }
@@ -409,7 +409,7 @@ public class RadioObject : Runtime.Player.Interactions.BasePlayerInteractable
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RadioClips_k__BackingField));
                 IntPtr value = *(IntPtr*)intPtr;
                 Il2CppReferenceArray<AudioClip> result;
-                if (value != 0)
+                if (value != IntPtr.Zero)
                 {
                     result = Il2CppObjectPool.Get<Il2CppReferenceArray<AudioClip>>(value);
                 }
@@ -433,7 +433,7 @@ public class RadioObject : Runtime.Player.Interactions.BasePlayerInteractable
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoodObject_k__BackingField));
                 IntPtr value = *(IntPtr*)intPtr;
                 UnityEngine.GameObject result;
-                if (value != 0)
+                if (value != IntPtr.Zero)
                 {
                     result = Il2CppObjectPool.Get<UnityEngine.GameObject>(value);
                 }
@@ -559,7 +559,7 @@ public class RadioObject : Runtime.Player.Interactions.BasePlayerInteractable
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                 IntPtr value = *(IntPtr*)intPtr;
                 Il2CppSystem.Object result;
-                if (value != 0)
+                if (value != IntPtr.Zero)
                 {
                     result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
                 }
@@ -583,7 +583,7 @@ public class RadioObject : Runtime.Player.Interactions.BasePlayerInteractable
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                 IntPtr value = *(IntPtr*)intPtr;
                 RadioObject result;
-                if (value != 0)
+                if (value != IntPtr.Zero)
                 {
                     result = Il2CppObjectPool.Get<RadioObject>(value);
                 }
@@ -607,7 +607,7 @@ public class RadioObject : Runtime.Player.Interactions.BasePlayerInteractable
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_station));
                 IntPtr value = *(IntPtr*)intPtr;
                 RadioObject.RadioStationData result;
-                if (value != 0)
+                if (value != IntPtr.Zero)
                 {
                     result = Il2CppObjectPool.Get<RadioObject.RadioStationData>(value);
                 }

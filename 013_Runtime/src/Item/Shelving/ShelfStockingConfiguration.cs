@@ -6,8 +6,12 @@ using UnityEngine;
 namespace Runtime.Item.Shelving
 {
     [Serializable]
-    public class ShelfStockingConfiguration
+    public class ShelfStockingConfiguration : Il2CppSystem.Object
     {
+        public ShelfStockingConfiguration() { }
+
+        public ShelfStockingConfiguration(IntPtr pointer) : base(pointer) { }
+
         private ItemData _inferredSpecificItem;
         
         private ItemType _inferredItemTypeBacking;
@@ -18,7 +22,7 @@ namespace Runtime.Item.Shelving
         
         private List<StockEntry> _stockBreakdown;
         
-        private HashSet<Guid> _specificItemIdsCache;
+        private HashSet<Il2CppSystem.Guid> _specificItemIdsCache;
         
         /// <summary>
         /// Backed by a value and a flag so the nullable state can be kept in two plain fields.
@@ -120,16 +124,22 @@ namespace Runtime.Item.Shelving
         }
         
         /// <summary>
-        /// This leaves the cache empty, so AcceptsItem returns false for every item until ids are
-        /// added.
+        /// Caches the ids of the items in the last stock breakdown, which AcceptsItem checks.
         /// </summary>
         public void RebuildCache()
         {
             if (_specificItemIdsCache == null)
             {
-                _specificItemIdsCache = new HashSet<Guid>();
+                _specificItemIdsCache = new HashSet<Il2CppSystem.Guid>();
             }
             _specificItemIdsCache.Clear();
+            if (_stockBreakdown != null)
+            {
+                foreach (StockEntry entry in _stockBreakdown)
+                {
+                    _specificItemIdsCache.Add(entry.Item.Id);
+                }
+            }
         }
         
         /// <summary>
@@ -141,7 +151,7 @@ namespace Runtime.Item.Shelving
             {
                 return false;
             }
-            if (_specificItemIdsCache == null || !_specificItemIdsCache.Contains(item.ItemID))
+            if (_specificItemIdsCache == null || !_specificItemIdsCache.Contains(item.Id))
             {
                 return false;
             }
@@ -160,8 +170,8 @@ namespace Runtime.Item.Shelving
             {
                 // Rank comes from HashSet enumeration order, which does not follow insertion
                 // order, so ranks may shift after the set changes.
-                List<Guid> cachedIds = _specificItemIdsCache.ToList();
-                int index = cachedIds.IndexOf(item.ItemID);
+                List<Il2CppSystem.Guid> cachedIds = _specificItemIdsCache.ToList();
+                int index = cachedIds.IndexOf(item.Id);
                 if (index < 0)
                 {
                     rank = 999;

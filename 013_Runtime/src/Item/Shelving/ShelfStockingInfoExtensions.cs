@@ -19,6 +19,17 @@ namespace Runtime.Item.Shelving
         private static readonly nint NativeMethodInfoPtr_Sum_Private_Static_Int32_IEnumerable_1_Int32_0;
         private static readonly nint NativeMethodInfoPtr_Any_Private_Static_Boolean_Il2CppArrayBase_1_T_Func_2_T_Boolean_0;
 
+        static ShelfStockingInfoExtensions()
+        {
+            nint classPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Item.Shelving", "ShelfStockingInfoExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            // The file gives no metadata tokens, so the methods are resolved by name and signature.
+            NativeMethodInfoPtr_GetStockingInfo_Public_Static_ShelfStockingInfo_ShelfObject_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetStockingInfo", "Runtime.Item.Shelving.ShelfStockingInfo", "Runtime.Item.Shelving.ShelfObject");
+            NativeMethodInfoPtr_GetInferenceConfidence_Private_Static_Single_ShelfStockingConfiguration_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetInferenceConfidence", "System.Single", "Runtime.Item.Shelving.ShelfStockingConfiguration");
+            NativeMethodInfoPtr_Sum_Private_Static_Int32_IEnumerable_1_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Sum", "System.Int32", "System.Collections.Generic.IEnumerable<System.Int32>");
+            NativeMethodInfoPtr_Any_Private_Static_Boolean_Il2CppArrayBase_1_T_Func_2_T_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Any", "System.Boolean", "T[]", "System.Func<T,System.Boolean>");
+        }
+
         // Methods
 
         [CallerCount(0)]
