@@ -259,6 +259,9 @@ namespace Runtime.Item {
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
+			public __c(nint pointer) : base(pointer) {
+			}
+
 			[CallerCount(0)]
 			public unsafe int _Start_b__89_0(CurrencyDepotEntry x) {
 				// One slot holding the native pointer of the entry; a null entry is passed as a

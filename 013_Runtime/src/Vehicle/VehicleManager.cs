@@ -10,18 +10,9 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
 using Rewired;
-using Runtime.Effects;
 using Runtime.Data;
-using Runtime.Dialogue;
-using Runtime.Upgrades;
-using Runtime.Music;
-using Runtime.Lockers;
-using Runtime.Core;
 using MelviTor.Signalling;
-using Runtime.Cinematic;
 using Runtime.Stage;
-using Runtime.Player.Character;
-using Runtime.Worker;
 
 namespace Runtime.Vehicle;
 

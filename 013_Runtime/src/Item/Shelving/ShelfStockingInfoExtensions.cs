@@ -19,9 +19,12 @@ namespace Runtime.Item.Shelving
         private static readonly nint NativeMethodInfoPtr_Sum_Private_Static_Int32_IEnumerable_1_Int32_0;
         private static readonly nint NativeMethodInfoPtr_Any_Private_Static_Boolean_Il2CppArrayBase_1_T_Func_2_T_Boolean_0;
 
+        private static readonly nint NativeClassPtr;
+
         static ShelfStockingInfoExtensions()
         {
-            nint classPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Item.Shelving", "ShelfStockingInfoExtensions");
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Item.Shelving", "ShelfStockingInfoExtensions");
+            nint classPtr = NativeClassPtr;
             IL2CPP.il2cpp_runtime_class_init(classPtr);
             // The file gives no metadata tokens, so the methods are resolved by name and signature.
             NativeMethodInfoPtr_GetStockingInfo_Public_Static_ShelfStockingInfo_ShelfObject_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetStockingInfo", "Runtime.Item.Shelving.ShelfStockingInfo", "Runtime.Item.Shelving.ShelfObject");
@@ -105,6 +108,18 @@ namespace Runtime.Item.Shelving
             private static readonly nint NativeFieldInfoPtr___9__0_0;
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly nint NativeMethodInfoPtr__GetStockingInfo_b__0_0_Internal_Boolean_ShelfGridTile_0;
+
+            static __c()
+            {
+                // The compiler-made closure class is nested in the extensions class under its native name.
+                nint classPtr = IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c");
+                Il2CppClassPointerStore<__c>.NativeClassPtr = classPtr;
+                IL2CPP.il2cpp_runtime_class_init(classPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(classPtr, "<>9");
+                NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(classPtr, "<>9__0_0");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__GetStockingInfo_b__0_0_Internal_Boolean_ShelfGridTile_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<GetStockingInfo>b__0_0", "System.Boolean", "Runtime.Item.Shelving.ShelfGridTile");
+            }
 
             // Constructors
 
