@@ -1,5 +1,3 @@
-using Runtime.Extensions;
-using Runtime.Utilities.Unity;
 using UnityEngine;
 
 namespace Runtime.Item.Containers

@@ -74,7 +74,7 @@ namespace Runtime.Item.Containers
             {
                 var itemData = lootEntry.ItemData;
                 var totalQuantity = lootEntry.Quantity;
-                var maxStack = itemData.StackSize;
+                var maxStack = itemData.MaxStack;
                 var safety = 0;
                 // This caps the stacks spawned for one entry. During a save load the cap drops to
                 // 100.
