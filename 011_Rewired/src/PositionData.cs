@@ -33,6 +33,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
                 NativeMethodInfoPtr_eHqciSCBllbYTLyucfubBKvJfvIHA_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputActionWrapper.GlobalState.PositionData>.NativeClassPtr, 100665479);
                 NativeMethodInfoPtr_bGhvcnkOMWAxeXBMFhPQcBmQkoPzA_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputActionWrapper.GlobalState.PositionData>.NativeClassPtr, 100665480);
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputActionWrapper.GlobalState.PositionData>.NativeClassPtr, 100665481);
+                nativeMethodInfoPtrCtor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActionWrapper.GlobalState.PositionData>.NativeClassPtr, false, "NativeMethodInfoPtrCtor", "System.Void");
             }
             
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 35930, XrefRangeEnd = 35936, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -79,6 +79,10 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapEnumerator<T>>.NativeClassPtr, 100668221);
                         NativeFieldInfoPtr_CurrentIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator<T>>.NativeClassPtr, "CurrentIndex");
                         NativeFieldInfoPtr_OwnerEntry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator<T>>.NativeClassPtr, "OwnerEntry");
+                        stateFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator<T>>.NativeClassPtr, "State");
+                        indexFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator<T>>.NativeClassPtr, "Index");
+                        versionFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator<T>>.NativeClassPtr, "Version");
+                        ownerFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator<T>>.NativeClassPtr, "Owner");
                     }
 
                     [CallerCount(13282)]

@@ -82,6 +82,20 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, 100667633);
                     NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, 100667634);
                     NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, 100667635);
+                    conflictCountPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "ConflictCount");
+                    currentConflictPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "CurrentConflict");
+                    fieldPtr03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr03");
+                    fieldPtr04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr04");
+                    fieldPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr05");
+                    fieldPtr07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr07");
+                    categoryFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "SourceMap");
+                    fieldPtr09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr09");
+                    fieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr10");
+                    fieldPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr11");
+                    fieldPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr12");
+                    fieldPtr13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr13");
+                    fieldPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr15");
+                    NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, false, "Cleanup", "Void");
                 }
                 [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 52568, XrefRangeEnd = 52571, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 public void System_IDisposable_Dispose()

@@ -92,6 +92,15 @@ namespace Rewired {
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 =
                             IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EnumeratorHolder>
                                 .NativeClassPtr, 100668312);
+                        NativeFieldInfoPtr_thCHzABVkjrPpZqPGbBjyiNVHAcEA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "thCHzABVkjrPpZqPGbBjyiNVHAcEA");
+                        NativeFieldInfoPtr_PtvKpJuVatGhCrgfHlGsUgMQEsqCA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "PtvKpJuVatGhCrgfHlGsUgMQEsqCA");
+                        NativeFieldInfoPtr_HPLIYyZOajkttSQfVfXMwZBSBCmq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "HPLIYyZOajkttSQfVfXMwZBSBCmq");
+                        NativeFieldInfoPtr_ExlGaUaWZjAtSobCStFWKXHBIpuDA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "ExlGaUaWZjAtSobCStFWKXHBIpuDA");
+                        NativeFieldInfoPtr_uSxKuklVIIefrfImgGjJTeTAKrxn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "uSxKuklVIIefrfImgGjJTeTAKrxn");
+                        NativeFieldInfoPtr_YEKYpVBkNOBirYStmvZMEnQBwVnk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "YEKYpVBkNOBirYStmvZMEnQBwVnk");
+                        NativeFieldInfoPtr_jAmzoXIyruTpXDssSmEMTUnqocrc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "jAmzoXIyruTpXDssSmEMTUnqocrc");
+                        NativeFieldInfoPtr_RStaEZbFkUNPjERAUAHNPVtlyEAfA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "RStaEZbFkUNPjERAUAHNPVtlyEAfA");
+                        NativeMethodInfoPtr_osReDNheAEvdjmNlxrgAMgKUXZdy_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, false, "osReDNheAEvdjmNlxrgAMgKUXZdy", "Void");
                     }
 
                     [CallerCount(0)]

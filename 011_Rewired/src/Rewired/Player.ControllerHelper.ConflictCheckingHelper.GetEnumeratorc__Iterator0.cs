@@ -86,6 +86,23 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, 100667660);
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, 100667661);
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, 100667662);
+                        NativeFieldInfoPtr_Slot01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot01");
+                        NativeFieldInfoPtr_Slot02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot02");
+                        NativeFieldInfoPtr_Slot03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot03");
+                        NativeFieldInfoPtr_Slot04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot04");
+                        NativeFieldInfoPtr_Slot05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot05");
+                        NativeFieldInfoPtr_Slot06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot06");
+                        NativeFieldInfoPtr_Slot07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot07");
+                        NativeFieldInfoPtr_Slot08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot08");
+                        NativeFieldInfoPtr_Slot09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot09");
+                        NativeFieldInfoPtr_Slot10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot10");
+                        NativeFieldInfoPtr_Slot11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot11");
+                        IsReplacedFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "IsReplaced");
+                        NativeFieldInfoPtr_Slot13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot13");
+                        NativeFieldInfoPtr_Slot14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot14");
+                        NativeFieldInfoPtr_Slot15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot15");
+                        ConflictEnumeratorFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "ConflictEnumerator2");
+                        NativeMethodInfoPtr_CleanUp_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, false, "CleanUp", "Void");
                     }
 
                     /// <summary>

@@ -22,6 +22,9 @@ public sealed partial class Player {
 				NativeMethodInfoPtr_sBxmhuCOxDwOPgvJtwDNRowtSyTS_Public_Abstract_Virtual_New_get_LSyYHQxxAXwqwPgWTQdJlOCEXqNW_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEntry2>.NativeClassPtr, 100667689);
 				NativeMethodInfoPtr_lauWghqdroMEdGCofhkTHpQAJXjj_Public_Abstract_Virtual_New_get_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEntry2>.NativeClassPtr, 100667690);
 				NativeMethodInfoPtr_mxugzODMTOLCxWmzhoUgEcuNHIkK_Public_Abstract_Virtual_New_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEntry2>.NativeClassPtr, 100667691);
+				NativeMethodInfoPtr_get_MapGroup = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry2>.NativeClassPtr, false, "get_MapGroup", "System.Void");
+				NativeMethodInfoPtr_get_Controller = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry2>.NativeClassPtr, false, "get_Controller", "System.Void");
+				NativeMethodInfoPtr_get_Value = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerEntry2>.NativeClassPtr, false, "get_Value", "System.Void");
 			}
 			
 			/// <summary>

@@ -117,6 +117,10 @@ public abstract partial class ReInput : Il2CppSystem.Object {
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WatcherGroup>.NativeClassPtr, 100669347);
 			NativeMethodInfoPtr_NdnnAMCMhwfkvFSGZXEHmlNcluch_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WatcherGroup>.NativeClassPtr, 100669348);
 			NativeMethodInfoPtr_mAitmmpJJAakBQqtlfdlmJpXCroI_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WatcherGroup>.NativeClassPtr, 100669349);
+			NativeMethodInfoPtr_GetCount_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WatcherGroup>.NativeClassPtr, false, "GetCount_0", "System.Void");
+			NativeMethodInfoPtr__ctor_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WatcherGroup>.NativeClassPtr, false, "_ctor_1", "System.Void");
+			NativeMethodInfoPtr_Method1_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WatcherGroup>.NativeClassPtr, false, "Method1_0", "System.Void");
+			NativeMethodInfoPtr_Method2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WatcherGroup>.NativeClassPtr, false, "Method2_0", "System.Void");
 		}
 
 		public unsafe ValueWatcher<bool> IsPressedWatcher {

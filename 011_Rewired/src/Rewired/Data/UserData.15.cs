@@ -40,6 +40,10 @@ namespace Rewired.Data
                 InputMapCategoryEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.InputMapCategoryEnumerator2>.NativeClassPtr, 100671010);
                 InputMapCategoryEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputMapCategory__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputMapCategory_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.InputMapCategoryEnumerator2>.NativeClassPtr, 100671011);
                 InputMapCategoryEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.InputMapCategoryEnumerator2>.NativeClassPtr, 100671012);
+                indexFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InputMapCategoryEnumerator2>.NativeClassPtr, "Index");
+                currentFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InputMapCategoryEnumerator2>.NativeClassPtr, "current");
+                ownerFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InputMapCategoryEnumerator2>.NativeClassPtr, "Owner");
+                versionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InputMapCategoryEnumerator2>.NativeClassPtr, "Version");
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(13282)]

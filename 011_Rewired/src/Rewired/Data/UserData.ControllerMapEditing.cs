@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 using System;
 
 namespace Rewired.Data
@@ -68,6 +69,10 @@ namespace Rewired.Data
                     // loaded native assembly, or the lookup yields no usable method.
                     global::Rewired.Data.UserData.ControllerMapEditing.EntryRecord.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ControllerMapEditing.EntryRecord>.NativeClassPtr, 100670866);
                     global::Rewired.Data.UserData.ControllerMapEditing.EntryRecord.HasRuleMethodPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ControllerMapEditing.EntryRecord>.NativeClassPtr, 100670867);
+                    ValueFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.ControllerMapEditing.EntryRecord>.NativeClassPtr, "Value");
+                    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.EntryRecord>.NativeClassPtr, false, "_ctor", "Void");
+                    HasRuleMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.EntryRecord>.NativeClassPtr, false, "HasRule", "System.Void");
+                    ItemFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.ControllerMapEditing.EntryRecord>.NativeClassPtr, "Item");
                 }
 
                 [global::Il2CppInterop.Common.Attributes.CallerCount(2343)]
@@ -170,6 +175,8 @@ namespace Rewired.Data
                     global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.Controller2>.NativeClassPtr);
                     global::Rewired.Data.UserData.ControllerMapEditing.Controller2.EditorsFieldPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.Controller2>.NativeClassPtr, "kxzbMoBlVCxFHefoVJjKysNvcnPdb");
                     global::Rewired.Data.UserData.ControllerMapEditing.Controller2.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.Controller2>.NativeClassPtr, 100670868);
+                    EditorsFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.Controller2>.NativeClassPtr, "Value");
+                    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.Controller2>.NativeClassPtr, false, "_ctor", "Void");
                 }
 
                 [global::Il2CppInterop.Common.Attributes.CallerCount(2343)]
@@ -232,6 +239,10 @@ namespace Rewired.Data
                     global::Rewired.Data.UserData.ControllerMapEditing.ToggleState.EditorCollectionFieldPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, "WxelVNqLYfEqSTgaChctwCwBXFRm");
                     global::Rewired.Data.UserData.ControllerMapEditing.ToggleState.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, 100670869);
                     global::Rewired.Data.UserData.ControllerMapEditing.ToggleState.IsEnabledMethodPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, 100670870);
+                    ToggleFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, "Controller2");
+                    EditorCollectionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, "Controller2");
+                    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, false, "_ctor", "Void");
+                    IsEnabledMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, false, "IsEnabled", "System.Void");
                 }
 
                 [global::Il2CppInterop.Common.Attributes.CallerCount(2343)]

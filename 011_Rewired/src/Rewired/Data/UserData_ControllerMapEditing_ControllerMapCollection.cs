@@ -165,6 +165,8 @@ public sealed partial class UserData : Il2CppSystem.Object
 				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapCollection>.NativeClassPtr, 100670824);
 				NativeMethodInfoPtr_CEHRZWJBPWBrgDADdezNCmRPhaZsA_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapCollection>.NativeClassPtr, 100670825);
 				NativeMethodInfoPtr_ZldKkpWIlgbrWpbsrthehFcZrmBn_Internal_ControllerMap_Editor_CHUdMmXfmQOgaxhstvUBLLdAAwwI_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapCollection>.NativeClassPtr, 100670826);
+				NativeMethodInfoPtr_IndexOfMap = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapCollection>.NativeClassPtr, false, "IndexOfMap", "System.Void");
+				NativeMethodInfoPtr_FindMap = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapCollection>.NativeClassPtr, false, "FindMap", "System.Void");
 			}
 
 			/// <summary>

@@ -1,0 +1,23 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Rewired
+{
+	public partial class Controller
+	{
+		public sealed partial class Axis : Controller.Element
+		{
+			public partial class AxisCalibration : Controller.Element.ElementBinding
+			{
+				// The native class, found by its name, then the handles its members use.
+				static AxisCalibration()
+				{
+					Il2CppClassPointerStore<Controller.Axis.AxisCalibration>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller.Axis>.NativeClassPtr, "AxisCalibration");
+					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Axis.AxisCalibration>.NativeClassPtr);
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+	public partial class Controller : Il2CppSystem.Object
+	{
+		public sealed partial class Button : Controller.Element
+		{
+			public partial class ButtonBinding : Controller.Element.ElementBinding
+			{
+				// The native class, found by its name, then the handles its members use.
+				static ButtonBinding()
+				{
+					Il2CppClassPointerStore<Controller.Button.ButtonBinding>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, "ButtonBinding");
+					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Button.ButtonBinding>.NativeClassPtr);
+				}
+			}
+		}
+	}
+}

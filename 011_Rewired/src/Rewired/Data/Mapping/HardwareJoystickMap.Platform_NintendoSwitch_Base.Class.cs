@@ -1,0 +1,22 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+namespace Rewired.Data.Mapping
+{
+	public sealed partial class HardwareJoystickMap : ScriptableObject
+	{
+		public partial class Platform_NintendoSwitch_Base : Platform_Custom
+		{
+			// The native class, found by its name, then the handles its members use.
+			static Platform_NintendoSwitch_Base()
+			{
+				Il2CppClassPointerStore<HardwareJoystickMap.Platform_NintendoSwitch_Base>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_NintendoSwitch_Base");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap.Platform_NintendoSwitch_Base>.NativeClassPtr);
+			}
+		}
+	}
+}
