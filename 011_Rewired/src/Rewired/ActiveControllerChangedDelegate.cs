@@ -3,7 +3,8 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public partial class ActiveControllerChangedDelegate : Il2CppSystem.Object
+	// The native delegate called with the controller that became the last active one.
+	public partial class ActiveControllerChangedDelegate : Il2CppSystem.MulticastDelegate
 	{
 		static ActiveControllerChangedDelegate()
 		{
@@ -14,5 +15,9 @@ namespace Rewired
 		public ActiveControllerChangedDelegate(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		public void Invoke(Controller controller) => Call(controller);
+
+		public static implicit operator ActiveControllerChangedDelegate(System.Action<Controller> callback) => DelegateSupport.ConvertDelegate<ActiveControllerChangedDelegate>(callback);
 	}
 }

@@ -3,7 +3,8 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired
 {
-	public partial class PlayerActiveControllerChangedDelegate : Il2CppSystem.Object
+	// The native delegate called with a player and the controller that became its last active one.
+	public partial class PlayerActiveControllerChangedDelegate : Il2CppSystem.MulticastDelegate
 	{
 		static PlayerActiveControllerChangedDelegate()
 		{
@@ -14,5 +15,9 @@ namespace Rewired
 		public PlayerActiveControllerChangedDelegate(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		public void Invoke(Player player, Controller controller) => Call(player, controller);
+
+		public static implicit operator PlayerActiveControllerChangedDelegate(System.Action<Player, Controller> callback) => DelegateSupport.ConvertDelegate<PlayerActiveControllerChangedDelegate>(callback);
 	}
 }

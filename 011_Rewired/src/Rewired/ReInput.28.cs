@@ -61,6 +61,15 @@ namespace Rewired {
 					return result;
 				}
 			}
+			// The player with the given id, as the game's own code asks for it; null when no player has it.
+			public unsafe Player GetPlayer(int playerId)
+			{
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = (IntPtr)(&playerId);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.PlayerHelper.NativeMethodInfoPtr_GetPlayer_Public_Player_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr value);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
+				return intPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Player>(intPtr);
+			}
 			[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 72169, RefRangeEnd = 72171, XrefRangeStart = 72161, XrefRangeEnd = 72169, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			[Il2CppInterop.Common.Attributes.CallerCount(2)]
 			public unsafe Player GetPlayer(string name)

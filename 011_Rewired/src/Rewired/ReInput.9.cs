@@ -116,6 +116,11 @@ namespace Rewired {
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
+            // The game's own code passes a method; it goes to the native side as a delegate.
+            public void AddLastActiveControllerChangedDelegate(System.Action<Controller> callback) => AddLastActiveControllerChangedDelegate((ActiveControllerChangedDelegate)callback);
+
+            public void RemoveLastActiveControllerChangedDelegate(System.Action<Controller> callback) => RemoveLastActiveControllerChangedDelegate((ActiveControllerChangedDelegate)callback);
+
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 70115, XrefRangeEnd = 70123, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe void ClearLastActiveControllerChangedDelegates()
