@@ -24,9 +24,9 @@ namespace Rewired
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr);
 			NativeFieldInfoPtr_bXrIqMIIKfmqmWRuvGnyWaFREAcM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, "bXrIqMIIKfmqmWRuvGnyWaFREAcM");
 			NativeFieldInfoPtr_LsfBedqFrYocwkBVicWTFsWLqYLkA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, "LsfBedqFrYocwkBVicWTFsWLqYLkA");
-			NativeMethodInfoPtr_nuXXAueTsPBrYatyALdwYfVIZIBL_Private_Void_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "nuXXAueTsPBrYatyALdwYfVIZIBL", "Void", "ActionElementMap");
-			NativeMethodInfoPtr_gbjeiRFWKOFiTXUyfslArCkMnLSC_Internal_Virtual_Void_SerializedObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "gbjeiRFWKOFiTXUyfslArCkMnLSC", "Void", "SerializedObject");
-			NativeMethodInfoPtr_cfrcupsIkJlgBCvAMIcJBIaKDhaHA_Internal_Virtual_Boolean_SerializedObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "cfrcupsIkJlgBCvAMIcJBIaKDhaHA", "Boolean", "SerializedObject");
+			NativeMethodInfoPtr_nuXXAueTsPBrYatyALdwYfVIZIBL_Private_Void_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "nuXXAueTsPBrYatyALdwYfVIZIBL", "System.Void", "ActionElementMap");
+			NativeMethodInfoPtr_gbjeiRFWKOFiTXUyfslArCkMnLSC_Internal_Virtual_Void_SerializedObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "gbjeiRFWKOFiTXUyfslArCkMnLSC", "System.Void", "SerializedObject");
+			NativeMethodInfoPtr_cfrcupsIkJlgBCvAMIcJBIaKDhaHA_Internal_Virtual_Boolean_SerializedObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "cfrcupsIkJlgBCvAMIcJBIaKDhaHA", "System.Boolean", "SerializedObject");
 		}
 	}
 }

@@ -389,13 +389,13 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			firstValueMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, 100664649);
 			secondValueMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, 100664650);
 			createMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, 100664651);
-			NativeMethodInfoPtr_LaBAetVAyrjOcUkyBPmQFwasMqyT_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "LaBAetVAyrjOcUkyBPmQFwasMqyT", "get", "Single");
+			NativeMethodInfoPtr_LaBAetVAyrjOcUkyBPmQFwasMqyT_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "LaBAetVAyrjOcUkyBPmQFwasMqyT", "System.Single");
 			NativeMethodInfoPtr_zlvjETXKBvtRjxOlSpCKQUQhoLJM_Public_Static_KgIltqiLWtnSlnydpTHQwFiMVMSV_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "zlvjETXKBvtRjxOlSpCKQUQhoLJM", "KgIltqiLWtnSlnydpTHQwFiMVMSV");
-			NativeMethodInfoPtr_nYjhMyvOqXZYbJETyjMlSCMkntCI_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "nYjhMyvOqXZYbJETyjMlSCMkntCI", "get", "Boolean");
-			NativeMethodInfoPtr_HynxcKzxCOxdxsZZvYlGiJXmXYeH_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "HynxcKzxCOxdxsZZvYlGiJXmXYeH", "get", "Boolean");
-			NativeMethodInfoPtr_moDIhmVGobEdhrjSwKRbTYiiEYIf_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "moDIhmVGobEdhrjSwKRbTYiiEYIf", "get", "Boolean");
-			NativeMethodInfoPtr_kYXcaVjUemGdzRVuvCjLfOKkFMhBb_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "kYXcaVjUemGdzRVuvCjLfOKkFMhBb", "get", "Boolean");
-			NativeMethodInfoPtr_mrxbrUNGouzevVpZfKyOvaakoIRX_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "mrxbrUNGouzevVpZfKyOvaakoIRX", "get", "Single");
+			NativeMethodInfoPtr_nYjhMyvOqXZYbJETyjMlSCMkntCI_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "nYjhMyvOqXZYbJETyjMlSCMkntCI", "System.Boolean");
+			NativeMethodInfoPtr_HynxcKzxCOxdxsZZvYlGiJXmXYeH_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "HynxcKzxCOxdxsZZvYlGiJXmXYeH", "System.Boolean");
+			NativeMethodInfoPtr_moDIhmVGobEdhrjSwKRbTYiiEYIf_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "moDIhmVGobEdhrjSwKRbTYiiEYIf", "System.Boolean");
+			NativeMethodInfoPtr_kYXcaVjUemGdzRVuvCjLfOKkFMhBb_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "kYXcaVjUemGdzRVuvCjLfOKkFMhBb", "System.Boolean");
+			NativeMethodInfoPtr_mrxbrUNGouzevVpZfKyOvaakoIRX_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBinding>.NativeClassPtr, false, "mrxbrUNGouzevVpZfKyOvaakoIRX", "System.Single");
 		}
 	}
 

@@ -105,7 +105,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					NativeFieldInfoPtr_Local18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Local18");
 					NativeFieldInfoPtr_Local19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Local19");
 					NativeFieldInfoPtr_Local20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Local20");
-					NativeMethodInfoPtr_Finally_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, false, "Finally", "Void");
+					NativeMethodInfoPtr_Finally_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, false, "Finally", "System.Void");
 				}
 
 				[CallerCount(0)]

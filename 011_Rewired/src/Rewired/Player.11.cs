@@ -88,7 +88,7 @@ namespace Rewired
                         CountFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<TMap>>.NativeClassPtr, "IsResolved");
                         ActionFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<TMap>>.NativeClassPtr, "ControllerKind");
                         SkipFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<TMap>>.NativeClassPtr, "Category");
-                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator5<TMap>>.NativeClassPtr, false, "Cleanup", "Void");
+                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator5<TMap>>.NativeClassPtr, false, "Cleanup", "System.Void");
                     }
                     
                     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -95,7 +95,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     fieldPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr12");
                     fieldPtr13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr13");
                     fieldPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr15");
-                    NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, false, "Cleanup", "Void");
+                    NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, false, "Cleanup", "System.Void");
                 }
                 [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 52568, XrefRangeEnd = 52571, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 public void System_IDisposable_Dispose()

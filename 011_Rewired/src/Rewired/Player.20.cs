@@ -68,7 +68,7 @@ namespace Rewired
 						ActionElementMapEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper.ActionElementMapEnumerator>.NativeClassPtr, 100668135);
 						ActionElementMapEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper.ActionElementMapEnumerator>.NativeClassPtr, 100668136);
 						ActionElementMapEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper.ActionElementMapEnumerator>.NativeClassPtr, 100668137);
-						NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper.ActionElementMapEnumerator>.NativeClassPtr, false, "Cleanup", "Void");
+						NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper.ActionElementMapEnumerator>.NativeClassPtr, false, "Cleanup", "System.Void");
 					}
 
 					[Il2CppInterop.Common.Attributes.CallerCount(0)]

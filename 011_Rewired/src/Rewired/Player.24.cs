@@ -100,7 +100,7 @@ namespace Rewired {
                         NativeFieldInfoPtr_YEKYpVBkNOBirYStmvZMEnQBwVnk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "YEKYpVBkNOBirYStmvZMEnQBwVnk");
                         NativeFieldInfoPtr_jAmzoXIyruTpXDssSmEMTUnqocrc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "jAmzoXIyruTpXDssSmEMTUnqocrc");
                         NativeFieldInfoPtr_RStaEZbFkUNPjERAUAHNPVtlyEAfA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "RStaEZbFkUNPjERAUAHNPVtlyEAfA");
-                        NativeMethodInfoPtr_osReDNheAEvdjmNlxrgAMgKUXZdy_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, false, "osReDNheAEvdjmNlxrgAMgKUXZdy", "Void");
+                        NativeMethodInfoPtr_osReDNheAEvdjmNlxrgAMgKUXZdy_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, false, "osReDNheAEvdjmNlxrgAMgKUXZdy", "System.Void");
                     }
 
                     [CallerCount(0)]

@@ -102,7 +102,7 @@ namespace Rewired
                         NativeFieldInfoPtr_Slot14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot14");
                         NativeFieldInfoPtr_Slot15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot15");
                         ConflictEnumeratorFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "ConflictEnumerator2");
-                        NativeMethodInfoPtr_CleanUp_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, false, "CleanUp", "Void");
+                        NativeMethodInfoPtr_CleanUp_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, false, "CleanUp", "System.Void");
                     }
 
                     /// <summary>

@@ -70,7 +70,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					ParentMapHelperFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "ParentMapHelper");
 					ControllerKindFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "ControllerKind");
 					CapacityFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "Capacity");
-					NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, false, "Cleanup", "Void");
+					NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, false, "Cleanup", "System.Void");
 				}
 
 				/// <summary>

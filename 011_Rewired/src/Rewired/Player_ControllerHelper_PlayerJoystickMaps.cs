@@ -44,8 +44,8 @@ public sealed partial class Player : Il2CppSystem.Object
 				nativeHasEntryMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerJoystickMaps>.NativeClassPtr, 100667734);
 				nativeIndexOfEntryMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerJoystickMaps>.NativeClassPtr, 100667735);
 				nativeRefreshMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerJoystickMaps>.NativeClassPtr, 100667736);
-				NativeMethodInfoPtr_yIwusGzwdnrEwYucsWGOtopTEKuCA_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerJoystickMaps>.NativeClassPtr, false, "yIwusGzwdnrEwYucsWGOtopTEKuCA", "Void");
-				NativeMethodInfoPtr_udUTdThNaYWBUsLGWHxRFAkRUulDA_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerJoystickMaps>.NativeClassPtr, false, "udUTdThNaYWBUsLGWHxRFAkRUulDA", "Void");
+				NativeMethodInfoPtr_yIwusGzwdnrEwYucsWGOtopTEKuCA_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerJoystickMaps>.NativeClassPtr, false, "yIwusGzwdnrEwYucsWGOtopTEKuCA", "System.Void");
+				NativeMethodInfoPtr_udUTdThNaYWBUsLGWHxRFAkRUulDA_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerJoystickMaps>.NativeClassPtr, false, "udUTdThNaYWBUsLGWHxRFAkRUulDA", "System.Void");
 			}
 
 			/// <summary>

@@ -82,8 +82,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, 100668915);
 					NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, 100668916);
 					NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, 100668917);
-					NativeMethodInfoPtr_JSIPGHmtZIKwllVQyqJqrDnmmOGh_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, false, "JSIPGHmtZIKwllVQyqJqrDnmmOGh", "Void");
-					NativeMethodInfoPtr_VozNNZVccQWGZZqvFrAZxluDNVGF_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, false, "VozNNZVccQWGZZqvFrAZxluDNVGF", "Void");
+					NativeMethodInfoPtr_JSIPGHmtZIKwllVQyqJqrDnmmOGh_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, false, "JSIPGHmtZIKwllVQyqJqrDnmmOGh", "System.Void");
+					NativeMethodInfoPtr_VozNNZVccQWGZZqvFrAZxluDNVGF_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, false, "VozNNZVccQWGZZqvFrAZxluDNVGF", "System.Void");
 				}
 
 				/// <summary>

@@ -58,10 +58,10 @@ namespace Rewired
 						ControllerPollingStateIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingStateIterator>.NativeClassPtr, 100668939);
 						ControllerPollingStateIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingStateIterator>.NativeClassPtr, 100668940);
 						ControllerPollingStateIterator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingStateIterator>.NativeClassPtr, 100668941);
-						NativeMethodInfoPtr_Prepare_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingStateIterator>.NativeClassPtr, false, "Prepare", "Void");
-						NativeMethodInfoPtr_Advance_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingStateIterator>.NativeClassPtr, false, "Advance", "Void");
-						NativeMethodInfoPtr_Commit_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingStateIterator>.NativeClassPtr, false, "Commit", "Void");
-						NativeMethodInfoPtr_Reclaim_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingStateIterator>.NativeClassPtr, false, "Reclaim", "Void");
+						NativeMethodInfoPtr_Prepare_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingStateIterator>.NativeClassPtr, false, "Prepare", "System.Void");
+						NativeMethodInfoPtr_Advance_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingStateIterator>.NativeClassPtr, false, "Advance", "System.Void");
+						NativeMethodInfoPtr_Commit_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingStateIterator>.NativeClassPtr, false, "Commit", "System.Void");
+						NativeMethodInfoPtr_Reclaim_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingStateIterator>.NativeClassPtr, false, "Reclaim", "System.Void");
 					}
 
 					[CallerCount(0)]

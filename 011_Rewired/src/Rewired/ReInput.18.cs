@@ -324,9 +324,9 @@ namespace Rewired
                     // its own token lookup here. If any line in this block is dropped, its handle
                     // stays zero and calls through it fail at run time, not at build time.
                     ConflictCheckingHelper.NativeMethodInfoPtr_DisableCustomControllerElementAssignmentConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100669113);
-                    NativeMethodInfoPtr_dEORerRyvTAgDPJqJIQYZmYvCHlDA_Internal_Static_get_ConflictCheckingHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "dEORerRyvTAgDPJqJIQYZmYvCHlDA", "get", "ConflictCheckingHelper");
+                    NativeMethodInfoPtr_dEORerRyvTAgDPJqJIQYZmYvCHlDA_Internal_Static_get_ConflictCheckingHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "dEORerRyvTAgDPJqJIQYZmYvCHlDA", "ConflictCheckingHelper");
                     NativeFieldInfoPtr_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "instance");
-                    NativeMethodInfoPtr_GetInstance_Internal_Static_get_ConflictCheckingHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "GetInstance", "get", "ConflictCheckingHelper");
+                    NativeMethodInfoPtr_GetInstance_Internal_Static_get_ConflictCheckingHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "GetInstance", "ConflictCheckingHelper");
                 }
             }
         }

@@ -364,17 +364,17 @@ namespace Rewired {
 				NativeMethodInfoPtr_VoidMethod1_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, 100669322);
 				NativeMethodInfoPtr_VoidMethod2_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, 100669323);
 				NativeMethodInfoPtr_UpdateLoopTypeMethod_Public_Void_UpdateLoopType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, 100669324);
-				NativeMethodInfoPtr_razZOGEopFBcYKpECKYyVxfZqHKT_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "razZOGEopFBcYKpECKYyVxfZqHKT", "get", "Double");
-				NativeMethodInfoPtr_VjSPwcGqLFQgdSMzVhhpdUuBpYKM_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "VjSPwcGqLFQgdSMzVhhpdUuBpYKM", "get", "UInt32");
-				NativeMethodInfoPtr_KjlIvJalnymmCWuFWhAsJEsRBonp_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "KjlIvJalnymmCWuFWhAsJEsRBonp", "get", "UInt32");
-				NativeMethodInfoPtr_NiHRnErTVsMkJdCuPaTVbgvnJZqt_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "NiHRnErTVsMkJdCuPaTVbgvnJZqt", "get", "UInt32");
-				NativeMethodInfoPtr_MviZOjhSPAAKnzePmJUwtryedUOb_Public_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "MviZOjhSPAAKnzePmJUwtryedUOb", "get", "Double");
-				NativeMethodInfoPtr_CQaEJypmCSsDWFuxjyUvFiajSclG_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "CQaEJypmCSsDWFuxjyUvFiajSclG", "Void");
-				NativeMethodInfoPtr_HjkmegKiXSnuKAgSMooCIrwsaVtO_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "HjkmegKiXSnuKAgSMooCIrwsaVtO", "Void");
-				NativeMethodInfoPtr_rUzoQBksgxAinonNXyLXvfIfLkNh_Public_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "rUzoQBksgxAinonNXyLXvfIfLkNh", "get", "Double");
-				NativeMethodInfoPtr_MLpACOjBtdRNIDLnMqqgqzJswuNgA_Public_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "MLpACOjBtdRNIDLnMqqgqzJswuNgA", "get", "Double");
-				NativeMethodInfoPtr_SiDHZIAVmfszUpOfJGLCGwqHVsMh_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "SiDHZIAVmfszUpOfJGLCGwqHVsMh", "get", "Single");
-				NativeMethodInfoPtr_zTsZMtsbzmUlDoecSfdhbCgttCEKA_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "zTsZMtsbzmUlDoecSfdhbCgttCEKA", "get", "Single");
+				NativeMethodInfoPtr_razZOGEopFBcYKpECKYyVxfZqHKT_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "razZOGEopFBcYKpECKYyVxfZqHKT", "System.Double");
+				NativeMethodInfoPtr_VjSPwcGqLFQgdSMzVhhpdUuBpYKM_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "VjSPwcGqLFQgdSMzVhhpdUuBpYKM", "System.UInt32");
+				NativeMethodInfoPtr_KjlIvJalnymmCWuFWhAsJEsRBonp_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "KjlIvJalnymmCWuFWhAsJEsRBonp", "System.UInt32");
+				NativeMethodInfoPtr_NiHRnErTVsMkJdCuPaTVbgvnJZqt_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "NiHRnErTVsMkJdCuPaTVbgvnJZqt", "System.UInt32");
+				NativeMethodInfoPtr_MviZOjhSPAAKnzePmJUwtryedUOb_Public_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "MviZOjhSPAAKnzePmJUwtryedUOb", "System.Double");
+				NativeMethodInfoPtr_CQaEJypmCSsDWFuxjyUvFiajSclG_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "CQaEJypmCSsDWFuxjyUvFiajSclG", "System.Void");
+				NativeMethodInfoPtr_HjkmegKiXSnuKAgSMooCIrwsaVtO_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "HjkmegKiXSnuKAgSMooCIrwsaVtO", "System.Void");
+				NativeMethodInfoPtr_rUzoQBksgxAinonNXyLXvfIfLkNh_Public_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "rUzoQBksgxAinonNXyLXvfIfLkNh", "System.Double");
+				NativeMethodInfoPtr_MLpACOjBtdRNIDLnMqqgqzJswuNgA_Public_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "MLpACOjBtdRNIDLnMqqgqzJswuNgA", "System.Double");
+				NativeMethodInfoPtr_SiDHZIAVmfszUpOfJGLCGwqHVsMh_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "SiDHZIAVmfszUpOfJGLCGwqHVsMh", "System.Single");
+				NativeMethodInfoPtr_zTsZMtsbzmUlDoecSfdhbCgttCEKA_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.InputTiming>.NativeClassPtr, false, "zTsZMtsbzmUlDoecSfdhbCgttCEKA", "System.Single");
 			}
 		}
 	}

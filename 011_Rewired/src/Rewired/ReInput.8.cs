@@ -112,7 +112,7 @@ namespace Rewired
                 NativeMethodInfoPtr_AutoAssignJoystick_Public_Boolean_Joystick_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668812);
                 NativeMethodInfoPtr_AutoAssignJoysticks_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668813);
                 NativeFieldInfoPtr_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper>.NativeClassPtr, "instance");
-                NativeMethodInfoPtr_GetInstance_Internal_Static_get_ControllerHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.ControllerHelper>.NativeClassPtr, false, "GetInstance", "get", "ControllerHelper");
+                NativeMethodInfoPtr_GetInstance_Internal_Static_get_ControllerHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.ControllerHelper>.NativeClassPtr, false, "GetInstance", "ControllerHelper");
             }
 
             /// <summary>

@@ -68,10 +68,10 @@ namespace Rewired{
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, 100668927);
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, 100668928);
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, 100668929);
-                        NativeMethodInfoPtr_GPcIAzJrcHCNVHytzlkbTceFceLbA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, false, "GPcIAzJrcHCNVHytzlkbTceFceLbA", "Void");
-                        NativeMethodInfoPtr_rCCimQhzXlbpqCiosuldyKFrZOjm_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, false, "rCCimQhzXlbpqCiosuldyKFrZOjm", "Void");
-                        NativeMethodInfoPtr_vhzcnGxfQKNjCRAhaqGeGjzFUxZL_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, false, "vhzcnGxfQKNjCRAhaqGeGjzFUxZL", "Void");
-                        NativeMethodInfoPtr_pJAgrnvzFzbvcQfSyAiKFbWKGmMH_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, false, "pJAgrnvzFzbvcQfSyAiKFbWKGmMH", "Void");
+                        NativeMethodInfoPtr_GPcIAzJrcHCNVHytzlkbTceFceLbA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, false, "GPcIAzJrcHCNVHytzlkbTceFceLbA", "System.Void");
+                        NativeMethodInfoPtr_rCCimQhzXlbpqCiosuldyKFrZOjm_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, false, "rCCimQhzXlbpqCiosuldyKFrZOjm", "System.Void");
+                        NativeMethodInfoPtr_vhzcnGxfQKNjCRAhaqGeGjzFUxZL_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, false, "vhzcnGxfQKNjCRAhaqGeGjzFUxZL", "System.Void");
+                        NativeMethodInfoPtr_pJAgrnvzFzbvcQfSyAiKFbWKGmMH_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, false, "pJAgrnvzFzbvcQfSyAiKFbWKGmMH", "System.Void");
                     }
                 }
             }

@@ -244,7 +244,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapCollection2>.NativeClassPtr, 100670846);
 				FindIndexMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapCollection2>.NativeClassPtr, 100670847);
 				GetMapMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapCollection2>.NativeClassPtr, 100670848);
-				NativeMethodInfoPtr_DAMmpAZblcVUOzMwWtuurGksRivh_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapCollection2>.NativeClassPtr, false, "DAMmpAZblcVUOzMwWtuurGksRivh", "Int32", "ControllerMap", "Editor", "IList", "1", "ControllerMap", "Editor");
+				NativeMethodInfoPtr_DAMmpAZblcVUOzMwWtuurGksRivh_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapCollection2>.NativeClassPtr, false, "DAMmpAZblcVUOzMwWtuurGksRivh", "System.Int32", "ControllerMap", "Editor", "IList`1[ControllerMap]", "Editor");
 				NativeMethodInfoPtr_desYKiYAdlXbVpGyfiQnHNZLGPSu_Internal_ControllerMap_Editor_CHUdMmXfmQOgaxhstvUBLLdAAwwI_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapCollection2>.NativeClassPtr, false, "desYKiYAdlXbVpGyfiQnHNZLGPSu", "ControllerMap", "Editor", "CHUdMmXfmQOgaxhstvUBLLdAAwwI", "ControllerMap", "Editor");
 			}
 

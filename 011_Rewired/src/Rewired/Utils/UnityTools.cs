@@ -518,7 +518,7 @@ namespace Rewired.Utils
             // This is the last method token, 100675667. Adding a native method shifts the tokens,
             // so this range must be regenerated as a whole, not patched one line at a time.
             UnityTools.NativeMethodInfoPtr_GetButtonState_Internal_Static_ButtonStateFlags_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, 100675667);
-            NativeMethodInfoPtr_dkwoRAkkFsGLfBYEDMWKnLnIOAPhb_Internal_Static_ButtonStateFlags_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "dkwoRAkkFsGLfBYEDMWKnLnIOAPhb", "ButtonStateFlags", "String");
+            NativeMethodInfoPtr_dkwoRAkkFsGLfBYEDMWKnLnIOAPhb_Internal_Static_ButtonStateFlags_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "dkwoRAkkFsGLfBYEDMWKnLnIOAPhb", "ButtonStateFlags", "System.String");
         }
     }
 }

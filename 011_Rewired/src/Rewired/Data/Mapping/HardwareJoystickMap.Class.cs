@@ -13,7 +13,7 @@ namespace Rewired.Data.Mapping
 		{
 			Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Data.Mapping", "HardwareJoystickMap");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr);
-			NativeMethodInfoPtr_TryGetFirstValidMap_Private_T_T_Boolean_byref_InputPlatform_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, false, "TryGetFirstValidMap", "T", "T", "Boolean", "byref", "InputPlatform", "byref", "Int32");
+			NativeMethodInfoPtr_TryGetFirstValidMap_Private_T_T_Boolean_byref_InputPlatform_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, false, "TryGetFirstValidMap", "T", "T", "System.Boolean", "InputPlatform&", "System.Int32&");
 		}
 	}
 }
