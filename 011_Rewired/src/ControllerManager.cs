@@ -425,6 +425,6 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
         NativeMethodInfoPtr_EgZcHwaQXAljONbWwLqNiZtahAUhA_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, 100665628);
     	nativeBaseObjectFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "BaseObject");
     	nativeJoysticksFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "Joysticks");
-    	nativePlayerActiveControllerChangedArrayFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "PlayerActiveControllerChangedHandlerArray");
+    	nativePlayerActiveControllerChangedArrayFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerManager>.NativeClassPtr, "PlayerActiveControllerChangedArray");
     }
 }

@@ -88,7 +88,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     fieldPtr04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr04");
                     fieldPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr05");
                     fieldPtr07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr07");
-                    categoryFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "SourceMap");
+                    categoryFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "Category");
                     fieldPtr09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr09");
                     fieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr10");
                     fieldPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr11");

@@ -204,7 +204,7 @@ public sealed partial class Player : Object
             NativeMethodInfoPtr_get_CustomControllerMaps_Private_get_ControllerCollection_CustomController_CustomControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "get_CustomControllerMaps", "ControllerCollection", "CustomController", "CustomControllerMap");
             NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerSourceProvider_ControllerMapLayoutManagerHandle_ControllerMapEnablerHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "_ctor", "System.Void", "Player", "ControllerSourceProvider", "ControllerMapLayoutManagerHandle", "ControllerMapEnablerHandle");
             NativeFieldInfoPtr_Field0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "Field0");
-            KeyboardMapsPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "IsEnabled");
+            KeyboardMapsPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "KeyboardMaps");
             NativeFieldInfoPtr_Field2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "Field2");
             NativeFieldInfoPtr_Field3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "Field3");
             NativeFieldInfoPtr_Field4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "Field4");
@@ -214,7 +214,7 @@ public sealed partial class Player : Object
             NativeFieldInfoPtr_Field8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "Field8");
             NativeFieldInfoPtr_Field9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "Field9");
             NativeFieldInfoPtr_Field10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "Field10");
-            LastActiveControllerPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "ControllerCount");
+            LastActiveControllerPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "LastActiveController");
             NativeMethodInfoPtr_JoystickMaps_Private_get_ControllerCollection_Joystick_JoystickMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "JoystickMaps", "ControllerCollection", "Joystick", "JoystickMap");
             NativeMethodInfoPtr_KeyboardMaps_Private_get_ControllerMapHandle_KeyboardMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "KeyboardMaps", "ControllerMapHandle", "KeyboardMap");
             NativeMethodInfoPtr_MouseMaps_Private_get_ControllerMapHandle_MouseMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "MouseMaps", "ControllerMapHandle", "MouseMap");

@@ -101,7 +101,7 @@ namespace Rewired
                         NativeFieldInfoPtr_Slot13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot13");
                         NativeFieldInfoPtr_Slot14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot14");
                         NativeFieldInfoPtr_Slot15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot15");
-                        ConflictEnumeratorFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "ConflictEnumerator2");
+                        ConflictEnumeratorFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "ConflictEnumerator");
                         NativeMethodInfoPtr_CleanUp_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, false, "CleanUp", "System.Void");
                     }
 

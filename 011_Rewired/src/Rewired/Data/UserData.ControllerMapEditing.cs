@@ -175,7 +175,7 @@ namespace Rewired.Data
                     global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.Controller2>.NativeClassPtr);
                     global::Rewired.Data.UserData.ControllerMapEditing.Controller2.EditorsFieldPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.Controller2>.NativeClassPtr, "kxzbMoBlVCxFHefoVJjKysNvcnPdb");
                     global::Rewired.Data.UserData.ControllerMapEditing.Controller2.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.Controller2>.NativeClassPtr, 100670868);
-                    EditorsFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.Controller2>.NativeClassPtr, "Value");
+                    EditorsFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.Controller2>.NativeClassPtr, "Editors");
                     NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.Controller2>.NativeClassPtr, false, "_ctor", "System.Void");
                 }
 
@@ -239,8 +239,8 @@ namespace Rewired.Data
                     global::Rewired.Data.UserData.ControllerMapEditing.ToggleState.EditorCollectionFieldPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, "WxelVNqLYfEqSTgaChctwCwBXFRm");
                     global::Rewired.Data.UserData.ControllerMapEditing.ToggleState.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, 100670869);
                     global::Rewired.Data.UserData.ControllerMapEditing.ToggleState.IsEnabledMethodPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, 100670870);
-                    ToggleFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, "Controller2");
-                    EditorCollectionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, "Controller2");
+                    ToggleFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, "Toggle");
+                    EditorCollectionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, "EditorCollection");
                     NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, false, "_ctor", "System.Void");
                     IsEnabledMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, false, "IsEnabled", "System.Void");
                 }

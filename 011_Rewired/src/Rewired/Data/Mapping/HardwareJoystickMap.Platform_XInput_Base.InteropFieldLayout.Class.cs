@@ -26,7 +26,7 @@ namespace Rewired.Data.Mapping
 					NativeFieldInfoPtr_acDeKDHPVlSXppdskwUqBUWTBE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XInput_Base.InteropFieldLayout>.NativeClassPtr, "acDeKDHPVlSXppdskwUqBUWTBE");
 					NativeFieldInfoPtr_CJINdCWGgpBLhPkpWULofWOJCVkP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XInput_Base.InteropFieldLayout>.NativeClassPtr, "CJINdCWGgpBLhPkpWULofWOJCVkP");
 					nativeIdFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XInput_Base.InteropFieldLayout>.NativeClassPtr, "Id");
-					nativeOwnerFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XInput_Base.InteropFieldLayout>.NativeClassPtr, "OwnerPlatform");
+					nativeOwnerFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XInput_Base.InteropFieldLayout>.NativeClassPtr, "Owner");
 				}
 			}
 		}
