@@ -3,10 +3,6 @@ using Il2CppInterop.Runtime;
 
 public partial class JoystickPlatformInputManager : Rewired.PlatformInputManager
 {
-	public JoystickPlatformInputManager(IntPtr pointer) : base(pointer)
-	{
-	}
-
 	public partial class JoystickRecordSet : Il2CppSystem.Object
 	{
 		public class JoystickRecord : Il2CppSystem.Object

@@ -9,6 +9,10 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class JoystickPlatformInputManager : Rewired.PlatformInputManager
 {
+	public JoystickPlatformInputManager(IntPtr pointer) : base(pointer)
+	{
+	}
+
     public partial class JoystickRecordSet : Il2CppSystem.Object
     {
         public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object

@@ -9,10 +9,6 @@ namespace Rewired
 		{
 			public partial class ButtonBinding : Controller.Element.ElementBinding
 			{
-				public ButtonBinding(IntPtr pointer) : base(pointer)
-				{
-				}
-
 				public partial class ButtonBindingBase : Controller.Element.ElementBinding.ElementBindingBase
 				{
 					public ButtonBindingBase(IntPtr pointer) : base(pointer)

@@ -13,6 +13,10 @@ namespace Rewired
         {
             public partial class ButtonBinding : Controller.Element.ElementBinding
             {
+                public ButtonBinding(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 public partial class ButtonBindingBase : Controller.Element.ElementBinding.ElementBindingBase
                 {
                     /// <summary>

@@ -5,10 +5,6 @@ namespace Rewired.ComponentControls
 {
 	public sealed partial class TouchJoystick : TouchInteractable
 	{
-		public TouchJoystick(IntPtr pointer) : base(pointer)
-		{
-		}
-
 		public class IStickPositionChangedHandler : Il2CppSystem.Object
 		{
 			static IStickPositionChangedHandler()

@@ -8,6 +8,10 @@ namespace Rewired.ComponentControls;
 
 public sealed partial class TouchJoystick : TouchInteractable
 {
+	public TouchJoystick(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public sealed partial class JoystickEventCache : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___9;

@@ -9,10 +9,6 @@ namespace Rewired.Data.Mapping
 	{
 		public partial class Platform_PS5_Base : Platform_Custom
 		{
-			public Platform_PS5_Base(IntPtr pointer) : base(pointer)
-			{
-			}
-
 			public sealed partial class Ps5BaseFieldView : Il2CppSystem.Object
 			{
 				private static readonly IntPtr NativeFieldInfoPtr_NwnpNjkwOpNcePESlWtONAkWegpo;

@@ -16,10 +16,6 @@ namespace Rewired.Data.Mapping
 		{
 			public sealed partial class Elements : Elements_Base
 			{
-				public Elements(IntPtr pointer) : base(pointer)
-				{
-				}
-
 				public sealed partial class AxisCollection : Il2CppSystem.Object
 				{
 					private static readonly IntPtr NativeFieldInfoPtr_LkKvWQozggAvptLHrCRfESHJvwKDA;

@@ -7,10 +7,6 @@ namespace Rewired.Data.Mapping
 	{
 		public partial class Platform_XInput_Base : HardwareJoystickMap.Platform
 		{
-			public Platform_XInput_Base(IntPtr pointer) : base(pointer)
-			{
-			}
-
 			public partial class Axis : Il2CppSystem.Object
 			{
 				static Axis()

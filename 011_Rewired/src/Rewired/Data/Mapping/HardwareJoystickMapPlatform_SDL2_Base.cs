@@ -18,6 +18,10 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 	{
 		public sealed partial class Elements : Elements_Base
 		{
+			public Elements(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			public sealed partial class ButtonEnumerator : Il2CppSystem.Object
 			{
 				private static readonly IntPtr indexFieldPtr;

@@ -9,6 +9,10 @@ namespace Rewired.Data.Mapping;
 
 public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject{
 	public partial class Platform_XInput_Base : Platform{
+		public Platform_XInput_Base(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public sealed partial class InteropFieldLayout : Il2CppSystem.Object{
 			/// <summary>
 			/// Holds the axis reference stored in the native object; the getter returns null when

@@ -9,6 +9,10 @@ public partial class HardwareJoystickMap
 {
 	public partial class Platform_PS5_Base : Platform_Custom
 	{
+		public Platform_PS5_Base(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public sealed partial class Ps5BaseFieldView : Il2CppSystem.Object
 		{
 			public unsafe Platform_PS5_Base LinkedBase
