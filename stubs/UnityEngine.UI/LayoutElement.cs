@@ -1,7 +1,6 @@
-// Stand-in for UnityEngine.UI.LayoutElement: a UI layout component; the parts only hold it.
+// Stand-in for UnityEngine.UI.LayoutElement (a layout size override): it keeps the values it is given and does nothing else.
 using System;
 using Il2CppInterop.Runtime;
-using UnityEngine;
 
 namespace UnityEngine.UI
 {

@@ -1,7 +1,6 @@
-// Stand-in for UnityEngine.UI.ScrollRect: a UI scroll view component; the parts only hold it.
+// Stand-in for UnityEngine.UI.ScrollRect (a scroll view): it keeps the values it is given and does nothing else.
 using System;
 using Il2CppInterop.Runtime;
-using UnityEngine;
 
 namespace UnityEngine.UI
 {
@@ -19,5 +18,7 @@ namespace UnityEngine.UI
         public ScrollRect()
         {
         }
+
+        public float verticalNormalizedPosition { get; set; }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Camera: a component that renders nothing; the parts only hold it.
+// Stand-in for UnityEngine.Camera (a camera): it keeps the values it is given and does nothing else.
 using System;
 using Il2CppInterop.Runtime;
 

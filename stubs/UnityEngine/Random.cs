@@ -1,15 +1,16 @@
-// Stand-in for UnityEngine.Random: the engine's random numbers, drawn from System.Random.
+// Stand-in for UnityEngine.Random (Unity): seeded random numbers.
 namespace UnityEngine
 {
     public static class Random
     {
-        private static readonly System.Random Source = new System.Random();
+        private static System.Random _random = new System.Random();
 
-        /// <summary>An integer from min up to, but not including, max (min when max is not above it).</summary>
-        public static int Range(int minInclusive, int maxExclusive)
-        {
-            if (maxExclusive <= minInclusive) return minInclusive;
-            lock (Source) return Source.Next(minInclusive, maxExclusive);
-        }
+        public static void InitState(int seed) => _random = new System.Random(seed);
+
+        public static float Range(float minInclusive, float maxInclusive) => minInclusive + (float)_random.NextDouble() * (maxInclusive - minInclusive);
+
+        public static int Range(int minInclusive, int maxExclusive) => maxExclusive <= minInclusive ? minInclusive : _random.Next(minInclusive, maxExclusive);
+
+        public static float value => (float)_random.NextDouble();
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Sprite: an image the renderer would draw; the parts only hold it.
+// Stand-in for UnityEngine.Sprite (a sprite asset): it keeps the values it is given and does nothing else.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -12,6 +12,10 @@ namespace UnityEngine
         }
 
         public Sprite(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Sprite()
         {
         }
     }
