@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace TMPro
 {
-    public class TextMeshPro : UnityEngine.MonoBehaviour
+    public class TextMeshPro : TMP_Text
     {
         static TextMeshPro()
         {

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace TMPro
 {
-    public class TextMeshProUGUI : UnityEngine.MonoBehaviour
+    public class TextMeshProUGUI : TMP_Text
     {
         static TextMeshProUGUI()
         {
