@@ -7,7 +7,7 @@ namespace UnityEngine.Events
 {
     public class UnityEvent : Il2CppSystem.Object
     {
-        private event Action Listeners;
+        private event UnityAction Listeners;
 
         static UnityEvent()
         {
@@ -22,9 +22,9 @@ namespace UnityEngine.Events
         {
         }
 
-        public void AddListener(Action call) => Listeners += call;
+        public void AddListener(UnityAction call) => Listeners += call;
 
-        public void RemoveListener(Action call) => Listeners -= call;
+        public void RemoveListener(UnityAction call) => Listeners -= call;
 
         public void Invoke() => Listeners?.Invoke();
     }
