@@ -18,7 +18,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The field offset is looked up from the native field info on every access, and
 				// the slot is read as a raw pointer at that offset inside the native object.
-				IntPtr intPtr = *(IntPtr*)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yvcBPqEigcAGAcSqQadEQnKyccREA));
+				IntPtr intPtr = *(IntPtr*)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(BehaviorDictionaryFieldPtr));
 				global::Rewired.Utils.Classes.Data.ADictionary<int, global::Rewired.InputBehavior> result;
 				// A zero slot maps to null; any other pointer goes through Il2CppObjectPool so
 				// repeated reads can hand back a pooled wrapper rather than building a new one
@@ -40,7 +40,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 				// Reference fields must be stored through il2cpp_gc_wbarrier_set_field rather than
 				// a raw pointer write, so the native garbage collector sees the new reference; a
 				// plain store could let it free or miss the object.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yvcBPqEigcAGAcSqQadEQnKyccREA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(BehaviorDictionaryFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -52,7 +52,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			get
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = *(IntPtr*)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OLLoXykbBWAqgGmBdcvgMntyKJvn));
+				IntPtr intPtr = *(IntPtr*)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(BehaviorListFieldPtr));
 				global::Il2CppSystem.Collections.Generic.List<global::Rewired.InputBehavior> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -68,7 +68,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OLLoXykbBWAqgGmBdcvgMntyKJvn)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(BehaviorListFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -81,7 +81,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			get
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = *(IntPtr*)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RvERvLUgSUXrsLHvDITnfXQjpjhT));
+				IntPtr intPtr = *(IntPtr*)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(BehaviorListViewFieldPtr));
 				global::Il2CppSystem.Collections.Generic.IList<global::Rewired.InputBehavior> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -97,7 +97,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RvERvLUgSUXrsLHvDITnfXQjpjhT)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(nint)obj + (nint)IL2CPP.il2cpp_field_get_offset(BehaviorListViewFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -205,7 +205,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			// A null argument array is passed because the native method takes no parameters.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ptr, (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ptr, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -216,7 +216,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ptr, (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ptr, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// il2cpp_runtime_invoke boxes a value-type return, so the bool is read by unboxing the
 			// returned object; the pointer is only dereferenced after RaiseExceptionIfNecessary
@@ -237,7 +237,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_CustomController__get_Current_Private_Virtual_Final_New_get_CustomController_0, ptr, (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_CustomController__get_Current_Private_Virtual_Final_New_get_CustomController_0, ptr, (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				global::Rewired.CustomController result;
@@ -261,7 +261,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ptr, (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ptr, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -278,7 +278,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ptr, (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ptr, (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				global::Il2CppSystem.Object result;
@@ -302,7 +302,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_CustomController__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_CustomController_0, ptr, (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_CustomController__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_CustomController_0, ptr, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.CustomController> result;
@@ -325,7 +325,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ptr, (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ptr, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			global::Il2CppSystem.Collections.IEnumerator result;

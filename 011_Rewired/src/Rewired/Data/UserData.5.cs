@@ -19,7 +19,7 @@ namespace Rewired.Data
                         // Reads the managed reference stored at the field's offset inside the
                         // native object. The offset is looked up on every access, so the field's
                         // position is never fixed in this code.
-                        IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapEditing.MapEditorSlot.NativeFieldInfoPtr_EzfBBjfemcdLIYokGKWSPdejWLpGA));
+                        IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapEditing.MapEditorSlot.NativeFieldInfoPtr_EditorHistory));
                         // A zero pointer means the native field holds no object, and the property
                         // returns null rather than wrapping an empty handle.
                         return (!(intPtr == (IntPtr)0)) ? Il2CppObjectPool.Get<UserData.ControllerMapEditing.EditorCollection<Rewired.Data.Mapping.ControllerMap_Editor>>(intPtr) : null;
@@ -32,7 +32,7 @@ namespace Rewired.Data
                         // The store goes through the IL2CPP write barrier so the native garbage
                         // collector sees the new reference. Writing the pointer straight into
                         // memory would skip that notice.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapEditing.MapEditorSlot.NativeFieldInfoPtr_EzfBBjfemcdLIYokGKWSPdejWLpGA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapEditing.MapEditorSlot.NativeFieldInfoPtr_EditorHistory)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                     }
                 }
 
@@ -42,14 +42,14 @@ namespace Rewired.Data
                     {
                         // Same offset read as EditorHistory, but on the field that holds the
                         // slot's current map.
-                        IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapEditing.MapEditorSlot.NativeFieldInfoPtr_XcXSVFETLnDdssEgTgygIjniZnhc));
+                        IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapEditing.MapEditorSlot.NativeFieldInfoPtr_ActiveEditorMap));
                         return (!(intPtr == (IntPtr)0)) ? Il2CppObjectPool.Get<Rewired.Data.Mapping.ControllerMap_Editor>(intPtr) : null;
                     }
                     set
                     {
                         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                         // Passing null stores a zero pointer, which later reads return as null.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapEditing.MapEditorSlot.NativeFieldInfoPtr_XcXSVFETLnDdssEgTgygIjniZnhc)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapEditing.MapEditorSlot.NativeFieldInfoPtr_ActiveEditorMap)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                     }
                 }
             }
@@ -84,7 +84,7 @@ namespace Rewired.Data
                 public unsafe InputCategoryMap() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserData.ControllerMapEditing.InputCategoryMap>.NativeClassPtr))
                 {
                     IntPtr intPtr = default;
-                    IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.InputCategoryMap.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.InputCategoryMap.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
                     // Turns a native exception reported during construction into a managed throw,
                     // so a half-built object is not silently returned.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -102,7 +102,7 @@ namespace Rewired.Data
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)categories);
                     IntPtr intPtr2 = default;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.InputCategoryMap.NativeMethodInfoPtr_FindCategory, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr2);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.InputCategoryMap.NativeMethodInfoPtr_FindCategory, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr2);
                     // Must run before the result is read. If the native call threw, the returned
                     // pointer is not a valid result.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -190,7 +190,7 @@ namespace Rewired.Data
                 public unsafe ActionMapEntry() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserData.ControllerMapEditing.ActionMapEntry>.NativeClassPtr))
                 {
                     IntPtr intPtr = default;
-                    IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionMapEntry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionMapEntry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -204,7 +204,7 @@ namespace Rewired.Data
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)entry);
                     IntPtr intPtr = default;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionMapEntry.NativeMethodInfoPtr_IsMatch, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionMapEntry.NativeMethodInfoPtr_IsMatch, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The native invoke returns a boxed bool. It is unboxed and read as one byte,
                     // which is valid only after the exception check above has passed.

@@ -43,13 +43,13 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				// This throws when the wrapper has no native object. That stops a read at an
 				// offset from a zero base pointer.
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				return *(int*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
+				return *(int*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
 			}
 			set
 			{
 				IntPtr intPtr = valueFieldPtr;
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				*(int*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
+				*(int*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
 			}
 		}
 	}
@@ -98,13 +98,13 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			{
 				IntPtr intPtr = stateFieldPtr;
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				return *(int*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
+				return *(int*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
 			}
 			set
 			{
 				IntPtr intPtr = stateFieldPtr;
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				*(int*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
+				*(int*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
 			}
 		}
 
@@ -118,13 +118,13 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			{
 				IntPtr intPtr = currentValueFieldPtr;
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				return *(Il2CppSystem.Guid*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
+				return *(Il2CppSystem.Guid*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
 			}
 			set
 			{
 				IntPtr intPtr = currentValueFieldPtr;
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				*(Il2CppSystem.Guid*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
+				*(Il2CppSystem.Guid*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
 			}
 		}
 
@@ -137,13 +137,13 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			{
 				IntPtr intPtr = initialThreadIdFieldPtr;
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				return *(int*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
+				return *(int*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
 			}
 			set
 			{
 				IntPtr intPtr = initialThreadIdFieldPtr;
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				*(int*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
+				*(int*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
 			}
 		}
 
@@ -156,7 +156,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				// A stored pointer of zero becomes null. Any other value is wrapped through the
 				// object pool, so repeated reads of the same native object go through one lookup
 				// path.
-				return (*(long*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) != 0) ? Il2CppObjectPool.Get<HardwareJoystickMap>(*(IntPtr*)(long)(IntPtr)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr))) : null;
+				return (*(long*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) != 0) ? Il2CppObjectPool.Get<HardwareJoystickMap>(*(IntPtr*)(long)(IntPtr)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr))) : null;
 			}
 			set
 			{
@@ -165,7 +165,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				// Reference fields are written through the runtime write barrier instead of a raw
 				// store. This lets the native garbage collector see the new reference, which a
 				// plain pointer write would hide from it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, ((IntPtr)(void*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, ((IntPtr)(void*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 			}
 		}
 
@@ -177,7 +177,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
 				// Zero reads back as null. A non-zero pointer is wrapped as a struct array of Guid
 				// values.
-				return (*(long*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) != 0) ? Il2CppObjectPool.Get<Il2CppStructArray<Il2CppSystem.Guid>>(*(IntPtr*)(long)(IntPtr)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr))) : null;
+				return (*(long*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) != 0) ? Il2CppObjectPool.Get<Il2CppStructArray<Il2CppSystem.Guid>>(*(IntPtr*)(long)(IntPtr)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr))) : null;
 			}
 			set
 			{
@@ -185,7 +185,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
 				// A null array is stored as a zero pointer. Otherwise the wrapper's native pointer
 				// is written through the write barrier, the same as for the map field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, ((IntPtr)(void*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr))), ((value != null) ? ((IntPtr)(void*)(((value.Pointer)))) : (IntPtr.Zero)));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, ((IntPtr)(void*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr))), ((value != null) ? ((IntPtr)(void*)(((value.Pointer)))) : (IntPtr.Zero)));
 			}
 		}
 
@@ -199,13 +199,13 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			{
 				IntPtr intPtr = indexFieldPtr;
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				return *(int*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
+				return *(int*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr));
 			}
 			set
 			{
 				IntPtr intPtr = indexFieldPtr;
 				IntPtr intPtr2 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				*(int*)(intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
+				*(int*)((nint)intPtr2 + IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
 			}
 		}
 
@@ -226,7 +226,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			IntPtr intPtr3 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
 			// The runtime reports a managed exception through the out pointer, not by unwinding.
 			// It stays zero when the call succeeds.
-			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, ref intPtr2);
+			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, out intPtr2);
 			// This must run right after the invoke. It turns a non-zero exception pointer into a
 			// thrown managed exception before any result is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -241,7 +241,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			IntPtr intPtr = NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 			IntPtr intPtr2 = IntPtr.Zero;
 			IntPtr intPtr3 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, ref intPtr2);
+			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// The runtime returns value types boxed. The bool is read from the unboxed payload, so
 			// the result must not be used before the exception check above.
@@ -256,7 +256,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				IntPtr intPtr = NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Guid__get_Current_Private_Virtual_Final_New_get_Guid_0;
 				IntPtr intPtr2 = IntPtr.Zero;
 				IntPtr intPtr3 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, ref intPtr2);
+				IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				// The Guid is copied out of the boxed return value. This calls the native getter,
 				// unlike CurrentValue, which reads the backing field directly.
@@ -271,7 +271,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			IntPtr intPtr = NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 			IntPtr intPtr2 = IntPtr.Zero;
 			IntPtr intPtr3 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, ref intPtr2);
+			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -284,7 +284,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				IntPtr intPtr = NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 				IntPtr intPtr2 = IntPtr.Zero;
 				IntPtr intPtr3 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-				IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, ref intPtr2);
+				IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				// A zero return maps to null. Otherwise the returned object is wrapped through the
 				// pool.
@@ -299,7 +299,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			IntPtr intPtr = NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Guid__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Guid_0;
 			IntPtr intPtr2 = IntPtr.Zero;
 			IntPtr intPtr3 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, ref intPtr2);
+			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// A zero return maps to null. Otherwise the native enumerator is wrapped as the
 			// generic Guid enumerator interface.
@@ -313,7 +313,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			IntPtr intPtr = NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 			IntPtr intPtr2 = IntPtr.Zero;
 			IntPtr intPtr3 = (IntPtr)((IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this))));
-			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, ref intPtr2);
+			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr, intPtr3, (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// Same zero-to-null mapping as above, for the non-generic enumerator.
 			return (intPtr4 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr4) : null;
