@@ -5,6 +5,7 @@ using Xunit;
 
 namespace Tests
 {
+    [Collection("Engine frames")]
     public class FaderTests
     {
         private static (CanvasGroupFader, CanvasGroup) NewFader()

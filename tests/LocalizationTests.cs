@@ -8,12 +8,6 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Tests that step the engine's frames run alone, as the engine loop is one for all.</summary>
-    [CollectionDefinition("Engine frames", DisableParallelization = true)]
-    public class EngineFrames
-    {
-    }
-
     [Collection("Engine frames")]
     public class LocalizationTests
     {
