@@ -6,7 +6,7 @@ using System.Text.RegularExpressions;
 /// </summary>
 public static class I2RewiredGlyphMapping
 {
-    // rmx_<kind>_<Action>: the kind names the element (btn, axis ...), the rest is the Rewired action.
+    // rmx_<kind>_<Action>: the kind names the element (btn for a button), the rest is the Rewired action.
     private static readonly Regex GlyphToken = new Regex(@"\{rmxGlyph:rmx_[A-Za-z0-9]+_([^{}\s]+)\}");
 
     /// <summary>The text with each glyph token replaced by its Rewired element tag.</summary>
