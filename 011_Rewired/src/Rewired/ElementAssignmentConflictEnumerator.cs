@@ -18,6 +18,27 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		{
 			public sealed partial class ElementAssignmentConflictEnumerator : Il2CppSystem.Object
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_HoWbOLpYVacVqOuSHOVcsBKDJdmM;
+				private static readonly IntPtr NativeFieldInfoPtr_KdpIMFviZwFLtiaIwTlnBTVVhnAW;
+				private static readonly IntPtr NativeFieldInfoPtr_OHVjASSWsjGbfWQXVHTTfHzCilAY;
+				private static readonly IntPtr NativeFieldInfoPtr_VSOQSALflKIugbIVAQLupTIPYKZGA;
+				private static readonly IntPtr NativeFieldInfoPtr_WPgZGdmnvIBmnFtQixYXdupmeyxSA;
+				private static readonly IntPtr NativeFieldInfoPtr_YhgDIkEQayxVhjcBrGoKnrsNmBXU;
+				private static readonly IntPtr NativeFieldInfoPtr_cSTyBOwFqZDzrjipSbsXLpgFqmnt;
+				private static readonly IntPtr NativeFieldInfoPtr_edRbqZjlNnIJMwiftTymcaJpmmlw;
+				private static readonly IntPtr NativeFieldInfoPtr_hPFyBLXanoWedSSDVSNNsaUfRXtA;
+				private static readonly IntPtr NativeFieldInfoPtr_iLzfGNvYpkGumVyLlnMefSRaccrc;
+				private static readonly IntPtr NativeFieldInfoPtr_nAjhXLjWbLbNvQKGcDCdhYuVgJtd;
+				private static readonly IntPtr NativeFieldInfoPtr_nqmbdKUuRCcqKfgItsKZJTpEOEbv;
+				private static readonly IntPtr NativeFieldInfoPtr_qpIoUyzCHjYMLONtXKZcRVSZLGiL;
+				private static readonly IntPtr NativeFieldInfoPtr_tGYIsgZqmsviAdXcOhArnBiQGjsR;
+				private static readonly IntPtr NativeFieldInfoPtr_tJHRTeirOgNgZlxXBFQVLDnkJnSX;
+				private static readonly IntPtr NativeFieldInfoPtr_uaUKUTFIckCKfWbPxDveqqAkXCMN;
+				private static readonly IntPtr NativeFieldInfoPtr_umDgyjfkGwBGhoTAcCqOcrMyJlAVA;
+				private static readonly IntPtr NativeFieldInfoPtr_voHvOnCHBBshfOplbhnCjUkegZfQ;
+				private static readonly IntPtr NativeFieldInfoPtr_yOKmGTjmPKtXLbYkhTZbqNbnVWKd;
+				private static readonly IntPtr NativeFieldInfoPtr_ygAphqJmuIbTFflensjljqgFRMogc;
+				private static readonly IntPtr NativeMethodInfoPtr_jzCeuUAsbugffiqPiYjObncnWoGhA_Private_Void_0;
 				/// <summary>
 				/// Caches the native class, field and method handles once per process; every member
 				/// below depends on them being set.
@@ -64,6 +85,27 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, 100669138);
 					NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, 100669139);
 					NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, 100669140);
+					NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "State");
+					NativeFieldInfoPtr_Current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Current");
+					NativeFieldInfoPtr_InitialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "InitialThreadId");
+					nativeFieldInfoPtrActionIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "ActionIndex");
+					NativeFieldInfoPtr_Local05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Local05");
+					NativeFieldInfoPtr_Local06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Local06");
+					NativeFieldInfoPtr_Local07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Local07");
+					NativeFieldInfoPtr_Local08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Local08");
+					nativeFieldInfoPtrIsSwapped = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "IsSwapped");
+					NativeFieldInfoPtr_Local10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Local10");
+					NativeFieldInfoPtr_Local11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Local11");
+					NativeFieldInfoPtr_Local12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Local12");
+					NativeFieldInfoPtr_Local13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Local13");
+					NativeFieldInfoPtr_Local14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Local14");
+					NativeFieldInfoPtr_Local15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Local15");
+					NativeFieldInfoPtr_Local16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Local16");
+					nativeFieldInfoPtrIsFixed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "IsFixed");
+					NativeFieldInfoPtr_Local18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Local18");
+					NativeFieldInfoPtr_Local19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Local19");
+					NativeFieldInfoPtr_Local20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, "Local20");
+					NativeMethodInfoPtr_Finally_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictEnumerator>.NativeClassPtr, false, "Finally", "Void");
 				}
 
 				[CallerCount(0)]
@@ -77,7 +119,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IntPtr* exc = null;
 					// Instance calls take no arguments, hence the null argument array. Any native
 					// exception is written into intPtr rather than thrown.
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					// Turns a native exception into a managed one; skipping this would let a
 					// failed native call pass silently.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -90,7 +132,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* exc = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The runtime returns a boxed bool; unboxing gives a pointer to the value
 					// inside the box, which is dereferenced to copy the bool out before the box
@@ -105,7 +147,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* exc = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jzCeuUAsbugffiqPiYjObncnWoGhA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jzCeuUAsbugffiqPiYjObncnWoGhA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -120,7 +162,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						IntPtr* exc = null;
-						IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// Current is a value type, so the boxed result is unboxed and copied out.
 						// Reading it before the first MoveNext or after MoveNext has returned
@@ -136,7 +178,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* exc = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -153,7 +195,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						IntPtr* exc = null;
-						IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr intPtr2 = value;
 						// A zero pointer maps to null. Otherwise the object pool hands back a
@@ -170,7 +212,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* exc = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr2 = value;
 					// Returns null when the native call yields a zero pointer. The enumerator
@@ -186,7 +228,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* exc = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr2 = value;
 					return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2) : null;

@@ -16,6 +16,22 @@ namespace Rewired
             {
 				public sealed partial class ActionElementMapEnumerator6 : Il2CppSystem.Object
 				{
+					private static readonly IntPtr NativeFieldInfoPtr_Current;
+					private static readonly IntPtr NativeFieldInfoPtr_Limit;
+					private static readonly IntPtr NativeFieldInfoPtr_Position;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot04;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot05;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot06;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot07;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot08;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot09;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot10;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot11;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot12;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot13;
+					private static readonly IntPtr NativeFieldInfoPtr_Slot14;
+					private static readonly IntPtr NativeFieldInfoPtr_StateId;
+					private static readonly IntPtr NativeMethodInfoPtr_ReleaseCurrent_Private_Void_0;
 					static ActionElementMapEnumerator6()
 					{
 						// The nested type is looked up by its native name under MapHelper's class
@@ -56,6 +72,22 @@ namespace Rewired
 						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, 100668108);
 						NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, 100668109);
 						NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, 100668110);
+						NativeFieldInfoPtr_Field01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "Field01");
+						NativeFieldInfoPtr_Field02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "Field02");
+						NativeFieldInfoPtr_Field03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "Field03");
+						NativeFieldInfoPtr_Field04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "Field04");
+						NativeFieldInfoPtr_Field05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "Field05");
+						NativeFieldInfoPtr_Field06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "Field06");
+						NativeFieldInfoPtr_Field07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "Field07");
+						NativeFieldInfoPtr_Field08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "Field08");
+						NativeFieldInfoPtr_Field09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "Field09");
+						NativeFieldInfoPtr_Field10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "Field10");
+						NativeFieldInfoPtr_Field11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "Field11");
+						NativeFieldInfoPtr_Field12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "Field12");
+						NativeFieldInfoPtr_Field13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "Field13");
+						NativeFieldInfoPtr_Field14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "Field14");
+						NativeFieldInfoPtr_Field15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "Field15");
+						NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, false, "Cleanup", "Void");
 					}
 
 					/// <summary>
@@ -73,7 +105,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc0 = default;
 						// The result is discarded because the native method returns void.
-						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc0);
+						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc0);
 						// A managed exception raised inside the native call is rethrown here on
 						// the caller's thread.
 						Il2CppException.RaiseExceptionIfNecessary(exc0);
@@ -85,7 +117,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc0 = default;
-						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc0);
+						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc0);
 						Il2CppException.RaiseExceptionIfNecessary(exc0);
 						// The native call returns a boxed bool; unboxing reads the value in place,
 						// so the returned pointer must not be null.
@@ -105,7 +137,7 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr exc0 = default;
-							var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc0);
+							var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc0);
 							Il2CppException.RaiseExceptionIfNecessary(exc0);
 							var val1 = ret0;
 							ActionElementMap val6;
@@ -123,7 +155,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc0 = default;
-						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc0);
+						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc0);
 						Il2CppException.RaiseExceptionIfNecessary(exc0);
 					}
 
@@ -139,7 +171,7 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr exc0 = default;
-							var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc0);
+							var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc0);
 							Il2CppException.RaiseExceptionIfNecessary(exc0);
 							var val1 = ret0;
 							Il2CppSystem.Object val6;
@@ -155,7 +187,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc0 = default;
-						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc0);
+						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc0);
 						Il2CppException.RaiseExceptionIfNecessary(exc0);
 						var val1 = ret0;
 						Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> val6;
@@ -170,7 +202,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc0 = default;
-						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc0);
+						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc0);
 						Il2CppException.RaiseExceptionIfNecessary(exc0);
 						var val1 = ret0;
 						Il2CppSystem.Collections.IEnumerator val6;
@@ -261,7 +293,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc0 = default;
-						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseCurrent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc0);
+						var ret0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseCurrent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc0);
 						Il2CppException.RaiseExceptionIfNecessary(exc0);
 					}
 				}

@@ -24,7 +24,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IntPtr* intPtr = null;
                 // The runtime hands back the value boxed as a native object, and any native
                 // exception arrives through exc rather than being thrown.
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MviZOjhSPAAKnzePmJUwtryedUOb_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MviZOjhSPAAKnzePmJUwtryedUOb_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 // This must run before the unbox, because when a native exception was raised the
                 // returned pointer cannot be relied on.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -42,7 +42,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rUzoQBksgxAinonNXyLXvfIfLkNh_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rUzoQBksgxAinonNXyLXvfIfLkNh_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(double*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -56,7 +56,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MLpACOjBtdRNIDLnMqqgqzJswuNgA_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MLpACOjBtdRNIDLnMqqgqzJswuNgA_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(double*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -74,7 +74,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SiDHZIAVmfszUpOfJGLCGwqHVsMh_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SiDHZIAVmfszUpOfJGLCGwqHVsMh_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -89,7 +89,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zTsZMtsbzmUlDoecSfdhbCgttCEKA_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zTsZMtsbzmUlDoecSfdhbCgttCEKA_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -104,7 +104,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_razZOGEopFBcYKpECKYyVxfZqHKT_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_razZOGEopFBcYKpECKYyVxfZqHKT_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(double*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -118,7 +118,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VjSPwcGqLFQgdSMzVhhpdUuBpYKM_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VjSPwcGqLFQgdSMzVhhpdUuBpYKM_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -132,7 +132,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KjlIvJalnymmCWuFWhAsJEsRBonp_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KjlIvJalnymmCWuFWhAsJEsRBonp_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -147,7 +147,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NiHRnErTVsMkJdCuPaTVbgvnJZqt_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NiHRnErTVsMkJdCuPaTVbgvnJZqt_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -192,7 +192,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             private static readonly IntPtr CommitPtr;
         }
 
-        public unsafe Utility.StopwatchBase Stopwatch
+        public unsafe Utils.Classes.Utility.StopwatchBase Stopwatch
         {
             get
             {
@@ -202,7 +202,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 // A zero pointer in the field becomes null; otherwise the object pool supplies the
                 // wrapper for that native object.
-                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Utility.StopwatchBase>(intPtr2);
+                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Utils.Classes.Utility.StopwatchBase>(intPtr2);
             }
             set
             {
@@ -217,7 +217,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RWNbgoMTvaCnkdMaxMwmHIMdzajT));
+                IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElapsedTime));
                 // This reads the raw field directly, with no native getter in between and no
                 // exception check.
                 return *(double*)(void*)intPtr;
@@ -226,7 +226,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             // double holds no object reference, and no native logic sees or checks the new value.
             set
             {
-                *(double*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RWNbgoMTvaCnkdMaxMwmHIMdzajT)) = value;
+                *(double*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElapsedTime)) = value;
             }
         }
 
@@ -236,7 +236,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             {
                 // The field holds a reference, so it is read as a pointer and resolved through the
                 // pool.
-                IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dpmNQSRDxeISNQvlYbTMCddssdaE));
+                IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopConfig));
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<InputTiming.PointData>(intPtr2);
             }
@@ -244,7 +244,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A write barrier is needed for the same reason as with Stopwatch.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dpmNQSRDxeISNQvlYbTMCddssdaE)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopConfig)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -270,7 +270,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iKsMiNJkNUCPrJvLTIJBdIDJueenA));
+                IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
                 // This is a plain 32-bit read of the raw field. Any meaning of individual bits is
                 // set by native code.
                 return *(uint*)(void*)intPtr;
@@ -278,7 +278,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             // The assignment skips any native setter, so dependent native state is not recomputed.
             set
             {
-                *(uint*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iKsMiNJkNUCPrJvLTIJBdIDJueenA)) = value;
+                *(uint*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)) = value;
             }
         }
 
@@ -291,7 +291,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             // invoke is skipped, every field keeps its zeroed allocation state.
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // If the native constructor throws, the wrapper already points at an allocated but
             // partly initialised object.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -305,7 +305,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CQaEJypmCSsDWFuxjyUvFiajSclG_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CQaEJypmCSsDWFuxjyUvFiajSclG_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // Native exceptions from the reset are raised here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -318,7 +318,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
             // No arguments are passed; the native routine works only on this instance's own state.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HjkmegKiXSnuKAgSMooCIrwsaVtO_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HjkmegKiXSnuKAgSMooCIrwsaVtO_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
