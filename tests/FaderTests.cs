@@ -5,6 +5,7 @@ using Xunit;
 
 namespace Tests
 {
+    [Collection("Engine frames")]
     public class FaderTests
     {
         private static (CanvasGroupFader, CanvasGroup) NewFader()
@@ -14,6 +15,8 @@ namespace Tests
             var fader = go.AddComponent<CanvasGroupFader>();
             fader._fadeSpeed = 2f;
             fader.SetAlpha(0f);
+            // The first step of a fade uses the last frame's time.
+            EngineLoop.Step(0.1f);
             return (fader, group);
         }
 
