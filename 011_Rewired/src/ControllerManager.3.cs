@@ -206,7 +206,7 @@ public sealed partial class ControllerManager : Il2CppSystem.Object
     /// This overrides the managed Finalize and forwards to the native method rather than running
     /// managed cleanup, so it throws if the wrapper no longer has a native object.
     /// </summary>
-    public new unsafe void Finalize()
+    public override unsafe void Finalize()
     {
         var il2CppMethodInfoPointer = (IntPtr)NativeMethodInfoPtr_uZAymSTlFQSseiVLRaXqGOemRAqi_Protected_Virtual_Void_0;
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);

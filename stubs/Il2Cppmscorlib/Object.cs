@@ -18,6 +18,9 @@ namespace Il2CppSystem
         public Object() { }
 
         public virtual bool Equals(Object obj) => Equals((object)obj);
+
+        // The native object's finaliser, which wrappers override; its body is the host's.
+        public virtual void Finalize() { }
     }
 
     public class ValueType : Object
