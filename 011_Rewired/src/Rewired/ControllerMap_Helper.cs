@@ -41,7 +41,7 @@ namespace Rewired
                 IntPtr* ptr = null;
                 // MoveNext takes no arguments, so a null argument array is passed; the instance
                 // pointer is checked for null before the call.
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr, ref exc);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr, out exc);
                 // Any managed exception thrown on the native side comes back through exc and is
                 // rethrown here before the result is touched.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -62,7 +62,7 @@ namespace Rewired
                     IntPtr* ptr = null;
                     // Reads the generic Current through the explicit interface implementation's
                     // method pointer.
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr, ref exc);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr obj = ptr2;
                     ActionElementMap result;
@@ -98,7 +98,7 @@ namespace Rewired
                         IL2CPP.il2cpp_runtime_invoke(
                             NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0,
                             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this),
-                            (void**) (IntPtr*) ptr, ref exc);
+                            (void**) (IntPtr*) ptr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr obj = ptr2;
                     Il2CppSystem.Object result;
@@ -127,7 +127,7 @@ namespace Rewired
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr,
-                    ref exc);
+                    out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -143,7 +143,7 @@ namespace Rewired
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr,
-                    ref exc);
+                    out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -160,7 +160,7 @@ namespace Rewired
                     IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0,
                         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this),
-                        (void**) (IntPtr*) ptr, ref exc);
+                        (void**) (IntPtr*) ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr obj = ptr2;
                 Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
@@ -261,6 +261,10 @@ namespace Rewired
 
         public partial class ActionElementComparer : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_nNMupVAiLWNaygLeOCHxRLXNYRGH;
+            private static readonly IntPtr NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_ActionElementMap_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_sstUmaPfvNUTGONSbcrqFwOkRsat_Public_Static_get_ahWExqEOzJSLnHoTGVZatDocTTsB_0;
             public static unsafe ActionElementComparer Instance
             {
                 [CallerCount(6)]
@@ -274,7 +278,7 @@ namespace Rewired
                     IntPtr ptr2 =
                         IL2CPP.il2cpp_runtime_invoke(
                             NativeMethodInfoPtr_sstUmaPfvNUTGONSbcrqFwOkRsat_Public_Static_get_ahWExqEOzJSLnHoTGVZatDocTTsB_0,
-                            IntPtr.Zero, (void**) (IntPtr*) ptr, ref exc);
+                            IntPtr.Zero, (void**) (IntPtr*) ptr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr obj = ptr2;
                     ActionElementComparer result;
@@ -306,7 +310,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) y);
                 IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_ActionElementMap_ActionElementMap_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The int result is boxed by the native call and read back through the unboxed
                 // pointer.
@@ -321,7 +325,7 @@ namespace Rewired
                 IntPtr exc = default;
                 IntPtr* ptr = null;
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) (IntPtr*) ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

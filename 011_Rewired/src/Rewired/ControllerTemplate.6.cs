@@ -11,6 +11,10 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 {
 public partial class ControllerTemplateVectorStick : Rewired.ControllerTemplate.ControllerTemplateElement
 {
+	private static readonly IntPtr NativeFieldInfoPtr_GDhsmUtPqaDYoJXErgnOsVEzhnrX;
+	private static readonly IntPtr NativeFieldInfoPtr_aUipkNlfghKuDkMwifcBcgWiJnwd;
+	private static readonly IntPtr NativeFieldInfoPtr_mPBAxiGyfaUzKoooRFIWTTzfdlGoA;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Internal_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_fYYmHIBZlbiKdVBORpusGNoEDMJHA_rEprLCRNFOnGqOjbYHizijDOHMOyA_0;
 /// <summary>
 /// Binds this wrapper to its native nested class, runs the native class initializer, then resolves
 /// each field and method handle once. Every accessor below depends on these handles, so the class
@@ -18,7 +22,7 @@ public partial class ControllerTemplateVectorStick : Rewired.ControllerTemplate.
 /// lookups go by metadata token, so a renamed native field or a shifted token leaves a handle that
 /// does not match.
 /// </summary>
-static ControllerTemplateVectorStick() { Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate>.NativeClassPtr, "pWQshlLyIHIbXjapDmaaHIWmXvJ"); Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr); NativeFieldInfoPtr_mPBAxiGyfaUzKoooRFIWTTzfdlGoA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, "mPBAxiGyfaUzKoooRFIWTTzfdlGoA"); NativeFieldInfoPtr_GDhsmUtPqaDYoJXErgnOsVEzhnrX = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, "GDhsmUtPqaDYoJXErgnOsVEzhnrX"); NativeFieldInfoPtr_aUipkNlfghKuDkMwifcBcgWiJnwd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, "aUipkNlfghKuDkMwifcBcgWiJnwd"); NativeFieldInfoPtr_RawCodeD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, "dfzXlNVUIxgZVvvWHCDiVcgoWSLu"); NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Internal_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_fYYmHIBZlbiKdVBORpusGNoEDMJHA_rEprLCRNFOnGqOjbYHizijDOHMOyA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, 100664588); NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, 100664589); NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, 100664590); NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, 100664591); NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, 100664592); NativeMethodInfoPtr_get_depth_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, 100664593); }
+static ControllerTemplateVectorStick() { Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate>.NativeClassPtr, "pWQshlLyIHIbXjapDmaaHIWmXvJ"); Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr); NativeFieldInfoPtr_mPBAxiGyfaUzKoooRFIWTTzfdlGoA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, "mPBAxiGyfaUzKoooRFIWTTzfdlGoA"); NativeFieldInfoPtr_GDhsmUtPqaDYoJXErgnOsVEzhnrX = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, "GDhsmUtPqaDYoJXErgnOsVEzhnrX"); NativeFieldInfoPtr_aUipkNlfghKuDkMwifcBcgWiJnwd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, "aUipkNlfghKuDkMwifcBcgWiJnwd"); NativeFieldInfoPtr_RawCodeD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, "dfzXlNVUIxgZVvvWHCDiVcgoWSLu"); NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Internal_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_fYYmHIBZlbiKdVBORpusGNoEDMJHA_rEprLCRNFOnGqOjbYHizijDOHMOyA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, 100664588); NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, 100664589); NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, 100664590); NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, 100664591); NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, 100664592); NativeMethodInfoPtr_get_depth_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, 100664593);  NativeFieldInfoPtr_RawCodeA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, "RawCodeA"); NativeFieldInfoPtr_RawCodeB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, "RawCodeB"); NativeFieldInfoPtr_RawCodeC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, "RawCodeC"); NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Internal_Int32_ControllerTemplateElementType_Il2CppReferenceArray_1_TemplateElement_TemplateElementList_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Rewired.ControllerTemplate.ControllerTemplateVectorStick>.NativeClassPtr, false, "_ctor", "System.Void", "IControllerTemplate", "Internal", "System.Int32", "ControllerTemplateElementType", "Il2CppReferenceArray`1[TemplateElement]", "TemplateElementList"); }
 /// <summary>
 /// Current three-axis vector of the stick, read fresh from the native object on every access.
 /// Nothing is cached on the managed side, so two reads in one frame can differ if the runtime
@@ -37,7 +41,7 @@ get
             // Passes null for the argument list because the getter takes no parameters. Any
             // managed exception thrown on the native side comes back through ptr rather than being
             // raised directly.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             // Must run before result is used. When the native call threw, result is not a valid
             // boxed vector.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -58,7 +62,7 @@ get
 {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
 }
@@ -74,7 +78,7 @@ get
 {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             IntPtr value = result;
             Rewired.IControllerTemplateAxis o;
@@ -104,7 +108,7 @@ get
 {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             IntPtr value = result;
             Rewired.IControllerTemplateAxis o;
@@ -130,7 +134,7 @@ get
 {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_depth_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateVectorStick.NativeMethodInfoPtr_get_depth_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             IntPtr value = result;
             Rewired.IControllerTemplateAxis o;
@@ -203,6 +207,10 @@ return value;
 }
 public partial class ControllerTemplatePoseTracker : Rewired.ControllerTemplate.ControllerTemplateElement
 {
+	public ControllerTemplatePoseTracker(IntPtr pointer) : base(pointer)
+	{
+	}
+
 /// <summary>
 /// Field handles resolved once in the static constructor. They stay zero until that constructor has
 /// run.
@@ -248,7 +256,7 @@ get
             IntPtr ptr = default;
             // Same invoke, exception check and unbox steps as the stick's value getter. Changing
             // their order would let a failed call's result be dereferenced.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplatePoseTracker.NativeMethodInfoPtr_get_position_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplatePoseTracker.NativeMethodInfoPtr_get_position_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
 }
@@ -265,7 +273,7 @@ get
 {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplatePoseTracker.NativeMethodInfoPtr_get_positionPrev_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplatePoseTracker.NativeMethodInfoPtr_get_positionPrev_Public_Virtual_Final_New_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             // Checked before unboxing, because a failed call leaves no valid box to read.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);

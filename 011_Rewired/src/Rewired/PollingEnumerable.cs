@@ -14,6 +14,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		{
 			public sealed partial class PollingEnumerable : Il2CppSystem.Object
 			{
+				private static readonly IntPtr NativeMethodInfoPtr_JSIPGHmtZIKwllVQyqJqrDnmmOGh_Private_Void_0;
+				private static readonly IntPtr NativeMethodInfoPtr_VozNNZVccQWGZZqvFrAZxluDNVGF_Private_Void_0;
 				private static readonly nint PollIndexFieldInfo;
 
 				private static readonly nint CurrentInfoFieldInfo;
@@ -80,6 +82,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, 100668915);
 					NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, 100668916);
 					NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, 100668917);
+					NativeMethodInfoPtr_JSIPGHmtZIKwllVQyqJqrDnmmOGh_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, false, "JSIPGHmtZIKwllVQyqJqrDnmmOGh", "System.Void");
+					NativeMethodInfoPtr_VozNNZVccQWGZZqvFrAZxluDNVGF_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, false, "VozNNZVccQWGZZqvFrAZxluDNVGF", "System.Void");
 				}
 
 				/// <summary>
@@ -97,7 +101,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					void** ptr2 = null;
 					// The method takes no arguments, so a null argument array is passed. Any
 					// native exception is written into ptr rather than thrown.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
 					// This must follow every invoke, or a native failure would pass silently and
 					// the caller would continue on bad state.
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -114,7 +118,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 					IntPtr ptr = default(IntPtr);
 					void** ptr2 = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 					// The native bool comes back boxed. Its first byte is read, and any nonzero
 					// value counts as true.
@@ -132,7 +136,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 					IntPtr ptr = default(IntPtr);
 					void** ptr2 = null;
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 				}
 
@@ -147,7 +151,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 					IntPtr ptr = default(IntPtr);
 					void** ptr2 = null;
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 				}
 			}

@@ -18,7 +18,7 @@ namespace Rewired.Data.Mapping
 				IntPtr exception = IntPtr.Zero;
 				// Calls the native interface method with no arguments; any native exception comes
 				// back through the out pointer instead of being thrown here.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Interfaces_IControllerElementIdentifierCommon_Internal__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_IControllerElementIdentifierCommon_Internal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Interfaces_IControllerElementIdentifierCommon_Internal__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_IControllerElementIdentifierCommon_Internal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				// Turns a non-zero native exception pointer into a managed exception before the
 				// result is used, so a failed call never returns a partial value.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -32,7 +32,7 @@ namespace Rewired.Data.Mapping
 			public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
 			{
 				IntPtr exception = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			}
@@ -52,11 +52,11 @@ namespace Rewired.Data.Mapping
 					// Reads the int field in place at the object's base plus the runtime-reported
 					// field offset; the write goes straight into native memory with no barrier,
 					// which is enough only for value fields.
-					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TwACxHmrOQEnTMForMVhubsjlMfE));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex));
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TwACxHmrOQEnTMForMVhubsjlMfE)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex)) = value;
 				}
 			}
 
@@ -67,7 +67,7 @@ namespace Rewired.Data.Mapping
 					// The stored reference is read as a raw pointer; zero maps to null, and
 					// otherwise the object pool hands back a managed wrapper for the same native
 					// object.
-					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oQRMibhvnsUmRBBprqdVboHwNTZc));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Identifier));
 					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IControllerElementIdentifierCommon_Internal>(intPtr);
 				}
 				set
@@ -78,7 +78,7 @@ namespace Rewired.Data.Mapping
 					// Reference fields are written through the runtime's write barrier so the
 					// native garbage collector sees the new reference; a raw pointer store could
 					// let it free or miss the object.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oQRMibhvnsUmRBBprqdVboHwNTZc)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Identifier)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -86,11 +86,11 @@ namespace Rewired.Data.Mapping
 			{
 				get
 				{
-					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WYNvSUhhNdDrWfRwBDbdEYigtrICA));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType));
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WYNvSUhhNdDrWfRwBDbdEYigtrICA)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType)) = value;
 				}
 			}
 
@@ -98,7 +98,7 @@ namespace Rewired.Data.Mapping
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XZRmdFVdwAdrasbmuHULuhDQXCxe));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentMap));
 					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<HardwareJoystickMap>(intPtr);
 				}
 				set
@@ -106,7 +106,7 @@ namespace Rewired.Data.Mapping
 					// Same write-barrier rule as Identifier: the map reference is stored through
 					// the collector, not by a plain pointer write.
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XZRmdFVdwAdrasbmuHULuhDQXCxe)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -114,11 +114,11 @@ namespace Rewired.Data.Mapping
 			{
 				get
 				{
-					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OAdLHrfHDvoNclaKdQnZrxpjEqnd));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCount));
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OAdLHrfHDvoNclaKdQnZrxpjEqnd)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCount)) = value;
 				}
 			}
 		}
@@ -131,7 +131,7 @@ namespace Rewired.Data.Mapping
 			{
 				// Dispose runs natively; the wrapper keeps no managed state that needs releasing.
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -140,7 +140,7 @@ namespace Rewired.Data.Mapping
 			public unsafe bool MoveNext()
 			{
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns a boxed bool, so the value is read from the unboxed
 				// payload; a null result here would be dereferenced without a check.
@@ -157,7 +157,7 @@ namespace Rewired.Data.Mapping
 					// Current is computed natively on every read, so it reflects the state left by
 					// the last MoveNext; read before the first MoveNext or after it returns false,
 					// it gives whatever the native getter returns.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerElementIdentifier__get_Current_Private_Virtual_Final_New_get_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerElementIdentifier__get_Current_Private_Virtual_Final_New_get_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// A zero pointer from the native getter becomes null, so callers must allow a
 					// null element.
@@ -172,7 +172,7 @@ namespace Rewired.Data.Mapping
 				IntPtr exception = IntPtr.Zero;
 				// Reset is forwarded to the native side; any exception it raises there is rethrown
 				// as a managed exception.
-				IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -185,7 +185,7 @@ namespace Rewired.Data.Mapping
 					IntPtr exception = IntPtr.Zero;
 					// Non-generic Current goes through a separate native method but follows the
 					// same null mapping as the typed getter.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
@@ -198,7 +198,7 @@ namespace Rewired.Data.Mapping
 				IntPtr exception = IntPtr.Zero;
 				// Asking for an enumerator calls native code, which decides whether this instance
 				// or a new one is returned; the pool wraps whatever pointer comes back.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerElementIdentifier__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerElementIdentifier__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerElementIdentifier>>(intPtr);
 			}
@@ -209,7 +209,7 @@ namespace Rewired.Data.Mapping
 			{
 				IntPtr exception = IntPtr.Zero;
 				// Same forwarding as the typed GetEnumerator, returning the non-generic interface.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			}
