@@ -13,6 +13,28 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
         {
             public sealed unsafe partial class ConflictInfoEnumerator2<_> : Il2CppSystem.Object where _ : ControllerMap
             {
+                private static readonly IntPtr FieldInfoPointer01;
+                private static readonly IntPtr FieldInfoPointer02;
+                private static readonly IntPtr FieldInfoPointer03;
+                private static readonly IntPtr FieldInfoPointer04;
+                private static readonly IntPtr FieldInfoPointer05;
+                private static readonly IntPtr FieldInfoPointer06;
+                private static readonly IntPtr FieldInfoPointer07;
+                private static readonly IntPtr FieldInfoPointer08;
+                private static readonly IntPtr FieldInfoPointer09;
+                private static readonly IntPtr FieldInfoPointer10;
+                private static readonly IntPtr FieldInfoPointer11;
+                private static readonly IntPtr FieldInfoPointer12;
+                private static readonly IntPtr FieldInfoPointer13;
+                private static readonly IntPtr FieldInfoPointer14;
+                private static readonly IntPtr FieldInfoPointer15;
+                private static readonly IntPtr FieldInfoPointer16;
+                private static readonly IntPtr FieldInfoPointer17;
+                private static readonly IntPtr FieldInfoPointer18;
+                private static readonly IntPtr FieldInfoPointer19;
+                private static readonly IntPtr FieldInfoPointer20;
+                private static readonly IntPtr FieldInfoPointer21;
+                private static readonly IntPtr NativeMethodInfoPtr_ResetState_Private_Void_0;
                 static ConflictInfoEnumerator2()
                 {
                     // Binds this wrapper to the native nested generic type closed over _, so each
@@ -60,6 +82,20 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, 100667633);
                     NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, 100667634);
                     NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, 100667635);
+                    conflictCountPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "ConflictCount");
+                    currentConflictPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "CurrentConflict");
+                    fieldPtr03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr03");
+                    fieldPtr04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr04");
+                    fieldPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr05");
+                    fieldPtr07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr07");
+                    categoryFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "SourceMap");
+                    fieldPtr09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr09");
+                    fieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr10");
+                    fieldPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr11");
+                    fieldPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr12");
+                    fieldPtr13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr13");
+                    fieldPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, "fieldPtr15");
+                    NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator2<_>>.NativeClassPtr, false, "Cleanup", "Void");
                 }
                 [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 52568, XrefRangeEnd = 52571, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 public void System_IDisposable_Dispose()
@@ -71,7 +107,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     // Dispose takes no arguments, so a null argument array is passed. A managed
                     // exception from the native side comes back through exc instead of unwinding
                     // across the native boundary.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     // Rethrows any native exception as a managed one before the caller can go on
                     // with a half-disposed enumerator.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -84,7 +120,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     IntPtr exc = default;
                     // The native bool comes back boxed, so ptr points at a boxed object rather
                     // than the value itself.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Reads the bool out of the boxed native object. This relies on the invoke
                     // returning a non-null box whenever no exception was raised.
@@ -98,7 +134,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     IntPtr exc = default;
                     // Forwards to the native private state reset. Whatever the native code clears
                     // there, this wrapper holds no managed state to clear alongside it.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -112,7 +148,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                         // Goes through the generic
                         // IEnumerator<ElementAssignmentConflictInfo>.Current implementation. The
                         // result is a boxed struct, not a reference.
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // The struct is copied out of the box by value. Changes to the returned
                         // copy never reach the native enumerator's current item.
@@ -127,7 +163,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     IntPtr exc = default;
                     // Forwards to the explicit non-generic IEnumerator.Reset. Any exception the
                     // native method throws is raised here as a managed exception.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -140,7 +176,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                         IntPtr exc = default;
                         // Non-generic Current returns the item as a native object reference, which
                         // is boxed for a value type.
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // A zero pointer maps to null. Otherwise the object pool supplies a
                         // managed wrapper for the native object.
@@ -154,7 +190,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     IntPtr exc = default;
                     // The enumerable GetEnumerator is forwarded to native code as is. Whether it
                     // returns this same instance or a new one is up to the native implementation.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A native null becomes a managed null, so callers must check for null before
                     // enumerating.
@@ -166,7 +202,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Same null mapping as the generic overload, but the result is wrapped as the
                     // non-generic IEnumerator.

@@ -31,6 +31,19 @@ namespace Rewired
             {
                 public sealed unsafe partial class ConflictInfoEnumerator4 : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_CmRwpOYeeEGGAPdHLHRtjaHbiKpr;
+                    private static readonly IntPtr NativeFieldInfoPtr_FNDIzKTpvUIjEfxqgCpXeHjZalEFA;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsvwreAchXiroELQAHFylIMbIJHZ;
+                    private static readonly IntPtr NativeFieldInfoPtr_bHEaYUxwcPtmrMLrmqRgbBMxZtKe;
+                    private static readonly IntPtr NativeFieldInfoPtr_bYUGEJaPzSFssirMxdzDEIRRzdmaA;
+                    private static readonly IntPtr NativeFieldInfoPtr_cGzftDILrCHdwaCkIxieoiTVrEzdA;
+                    private static readonly IntPtr NativeFieldInfoPtr_ipqsTnSJWXdqlPUVOxewsSxgAVug;
+                    private static readonly IntPtr NativeFieldInfoPtr_krLFBcpEDYAVTlsPkBxFWWAUmeij;
+                    private static readonly IntPtr NativeFieldInfoPtr_lJZSuSNUhkhkWLoNneXRSjKtygFn;
+                    private static readonly IntPtr NativeFieldInfoPtr_pQTnHxaoGJYjFBFTuyYwvtyPhdPW;
+                    private static readonly IntPtr NativeFieldInfoPtr_wPZxIFBTWUOcDQxGVGKloGmrdeKgA;
+                    private static readonly IntPtr NativeFieldInfoPtr_xPazgEXMpcqHIwXPfvwEoPiYHxfp;
+                    private static readonly IntPtr NativeMethodInfoPtr_DZWUPxvPWbQygSCsuzWghpIqAGEr_Private_Void_0;
                     static ConflictInfoEnumerator4()
                     {
                         // The class pointer must be resolved before anything else, since every
@@ -64,6 +77,17 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, 100667669);
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, 100667670);
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, 100667671);
+                        NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "State");
+                        NativeFieldInfoPtr_Current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "Current");
+                        NativeFieldInfoPtr_InitialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "InitialThreadId");
+                        NativeFieldInfoPtr_Field3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "Field3");
+                        NativeFieldInfoPtr_Field4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "Field4");
+                        NativeFieldInfoPtr_Field5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "Field5");
+                        NativeFieldInfoPtr_Field6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "Field6");
+                        NativeFieldInfoPtr_Field7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "Field7");
+                        NativeFieldInfoPtr_Field8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "Field8");
+                        NativeFieldInfoPtr_Field9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, "Field9");
+                        NativeMethodInfoPtr_Finally_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, false, "Finally", "Void");
                     }
 
                     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 52819, XrefRangeEnd = 52822)]
@@ -76,7 +100,7 @@ namespace Rewired
                         IntPtr ___方法参数指针 = default;
                         // The last argument receives any native exception; it starts at zero so
                         // that a call which did not throw leaves nothing to raise.
-                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, _thisPointer, null, ref ___方法参数指针);
+                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, _thisPointer, null, out ___方法参数指针);
                         // Turns a native exception into a managed one; the result is ignored
                         // because the native method returns nothing.
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___方法参数指针);
@@ -88,7 +112,7 @@ namespace Rewired
                     {
                         var _thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ___方法参数指针 = default;
-                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, _thisPointer, null, ref ___方法参数指针);
+                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, _thisPointer, null, out ___方法参数指针);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___方法参数指针);
                         // The boxed native bool is read through a raw pointer; false means the
                         // enumeration is past its last element and Current should not be read.
@@ -101,7 +125,7 @@ namespace Rewired
                     {
                         var _thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ___方法参数指针 = default;
-                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DZWUPxvPWbQygSCsuzWghpIqAGEr_Private_Void_0, _thisPointer, null, ref ___方法参数指针);
+                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DZWUPxvPWbQygSCsuzWghpIqAGEr_Private_Void_0, _thisPointer, null, out ___方法参数指针);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___方法参数指针);
                     }
 
@@ -117,7 +141,7 @@ namespace Rewired
                         {
                             var _thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr ___方法参数指针 = default;
-                            var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, _thisPointer, null, ref ___方法参数指针);
+                            var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, _thisPointer, null, out ___方法参数指针);
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___方法参数指针);
                             // Unboxing assumes the native getter never returns a null pointer; a
                             // null result here would be dereferenced rather than mapped to a
@@ -132,7 +156,7 @@ namespace Rewired
                     {
                         var _thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ___方法参数指针 = default;
-                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, _thisPointer, null, ref ___方法参数指针);
+                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, _thisPointer, null, out ___方法参数指针);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___方法参数指针);
                     }
 
@@ -149,7 +173,7 @@ namespace Rewired
                         {
                             var _thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr ___方法参数指针 = default;
-                            var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, _thisPointer, null, ref ___方法参数指针);
+                            var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, _thisPointer, null, out ___方法参数指针);
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___方法参数指针);
                             // A zero pointer from the native side maps to a C# null, so callers
                             // must check before use; non-zero pointers go through the object pool
@@ -164,7 +188,7 @@ namespace Rewired
                     {
                         var _thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ___方法参数指针 = default;
-                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, _thisPointer, null, ref ___方法参数指针);
+                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, _thisPointer, null, out ___方法参数指针);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___方法参数指针);
                         return ___ret != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(___ret) : null;
                     }
@@ -179,7 +203,7 @@ namespace Rewired
                     {
                         var _thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ___方法参数指针 = default;
-                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, _thisPointer, null, ref ___方法参数指针);
+                        var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, _thisPointer, null, out ___方法参数指针);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___方法参数指针);
                         return ___ret != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(___ret) : null;
                     }

@@ -20,13 +20,13 @@ namespace Rewired
                     /// Reads and writes the native int directly at the field offset, with no range
                     /// check. Any value written, including negative ones, is stored as given.
                     /// </summary>
-                    public unsafe System.Int32 PollingCounter { get{ return *(Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.NativeFieldInfoPtr_QkOMvMLYsZApGmrQKMEoCaMeifHf)); } set => *(Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.NativeFieldInfoPtr_QkOMvMLYsZApGmrQKMEoCaMeifHf)) = value; }
+                    public unsafe System.Int32 PollingCounter { get{ return *(Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.nativeFieldInfoPtrPollingCounter)); } set => *(Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.nativeFieldInfoPtrPollingCounter)) = value; }
                     /// <summary>
                     /// Boxes the embedded struct, so the result is a copy. Changing it does not
                     /// write back into this state object, which is why there is no setter.
                     /// </summary>
                     public unsafe Rewired.ControllerPollingInfo CurrentPollingInfo { get{ return new Rewired.ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Rewired.ControllerPollingInfo>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.nativeFieldInfoPtrCurrentPollingInfo))); } }
-                    public unsafe System.Int32 PollingDelay { get{ return *(Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.NativeFieldInfoPtr_HBktwjMZWcOnrbkbabHesHUHlNoo)); } set => *(Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.NativeFieldInfoPtr_HBktwjMZWcOnrbkbabHesHUHlNoo)) = value; }
+                    public unsafe System.Int32 PollingDelay { get{ return *(Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.nativeFieldInfoPtrPollingDelay)); } set => *(Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.nativeFieldInfoPtrPollingDelay)) = value; }
                     /// <summary>
                     /// A zero native pointer comes back as null, not as a wrapper around zero. The
                     /// setter goes through the GC write barrier, because a plain pointer store
@@ -37,7 +37,7 @@ namespace Rewired
                     /// Same null and write-barrier rules as Owner. The returned list wraps the
                     /// native list, so changes made through it are seen by the native side.
                     /// </summary>
-                    public unsafe Il2CppSystem.Collections.Generic.IList<CustomController> Controllers { get{ IntPtr field = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.NativeFieldInfoPtr_uIkfbIEKLypknlthoFHqaDliqlzy)); return field == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<CustomController>>(field); } set { IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.NativeFieldInfoPtr_uIkfbIEKLypknlthoFHqaDliqlzy), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+                    public unsafe Il2CppSystem.Collections.Generic.IList<CustomController> Controllers { get{ IntPtr field = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.nativeFieldInfoPtrControllers)); return field == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<CustomController>>(field); } set { IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.nativeFieldInfoPtrControllers), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
                     public unsafe System.Int32 InitialCount { get{ return *(Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.nativeFieldInfoPtrInitialCount)); } set => *(Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.nativeFieldInfoPtrInitialCount)) = value; }
                     /// <summary>
                     /// Plain int field, with no bounds check against InitialCount or the size of
@@ -48,7 +48,7 @@ namespace Rewired
                     /// Same null and write-barrier rules as Owner. The stored enumerator is shared
                     /// native state, so replacing it changes what later readers of this field get.
                     /// </summary>
-                    public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> Enumerator { get{ IntPtr field = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.NativeFieldInfoPtr_XzvMBsyAEiUVteXagAzhflfrVJWX)); return field == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(field); } set { IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.NativeFieldInfoPtr_XzvMBsyAEiUVteXagAzhflfrVJWX), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+                    public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> Enumerator { get{ IntPtr field = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.nativeFieldInfoPtrEnumerator)); return field == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(field); } set { IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingHelperState.nativeFieldInfoPtrEnumerator), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
                 }
 
                 public sealed partial class PollingInfoIterator2 : Il2CppSystem.Object
@@ -110,22 +110,22 @@ namespace Rewired
                     }
                     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 60134, XrefRangeEnd = 60139, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                     [CallerCount(0)]
-                    public unsafe void System_IDisposable_Dispose() { IntPtr exception = IntPtr.Zero; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
+                    public unsafe void System_IDisposable_Dispose() { IntPtr exception = IntPtr.Zero; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
                     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 60139, XrefRangeEnd = 60169, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                     [CallerCount(0)]
-                    public unsafe System.Boolean MoveNext() { IntPtr exception = IntPtr.Zero; IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception); Il2CppException.RaiseExceptionIfNecessary(exception); return *(bool*)IL2CPP.il2cpp_object_unbox(result); }
+                    public unsafe System.Boolean MoveNext() { IntPtr exception = IntPtr.Zero; IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); return *(bool*)IL2CPP.il2cpp_object_unbox(result); }
                     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 60169, XrefRangeEnd = 60172, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                     [CallerCount(0)]
-                    public unsafe void ReleaseState() { IntPtr exception = IntPtr.Zero; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
+                    public unsafe void ReleaseState() { IntPtr exception = IntPtr.Zero; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
                     /// <summary>
                     /// Wraps the boxed value returned by the native getter, giving a value copy
                     /// taken at the time of the call. A later MoveNext does not change an instance
                     /// already returned.
                     /// </summary>
-                    public unsafe Rewired.ControllerPollingInfo CurrentPollingInfo { [CallerCount(0)] get { IntPtr exception = IntPtr.Zero; IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception); Il2CppException.RaiseExceptionIfNecessary(exception); return new Rewired.ControllerPollingInfo(result); } }
+                    public unsafe Rewired.ControllerPollingInfo CurrentPollingInfo { [CallerCount(0)] get { IntPtr exception = IntPtr.Zero; IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); return new Rewired.ControllerPollingInfo(result); } }
                     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 60172, XrefRangeEnd = 60177, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                     [CallerCount(0)]
-                    public unsafe void System_Collections_IEnumerator_Reset() { IntPtr exception = IntPtr.Zero; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
+                    public unsafe void System_Collections_IEnumerator_Reset() { IntPtr exception = IntPtr.Zero; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
                 }
             }
         }

@@ -25,6 +25,23 @@ namespace Rewired
             {
                 public sealed unsafe partial class ConflictEnumerator : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_AyUgrSwHseNmalZduETsayKPNIYC;
+                    private static readonly IntPtr NativeFieldInfoPtr_EhUdZhobLuDvbCZKFHWBAZKOSxHIA;
+                    private static readonly IntPtr NativeFieldInfoPtr_HBcYPTVHhNOLilATnDiQnLVBnNpW;
+                    private static readonly IntPtr NativeFieldInfoPtr_NEKyBxNaLhVYiXcVKRBKyUmdGbCm;
+                    private static readonly IntPtr NativeFieldInfoPtr_RvLoGUGINarZIATaUStsWtDAhFSd;
+                    private static readonly IntPtr NativeFieldInfoPtr_SwkSvEiEjYBQieuIsHJxMIslWKgd;
+                    private static readonly IntPtr NativeFieldInfoPtr_TZtVdQsdaHGcaasOnpocanSzJmYJA;
+                    private static readonly IntPtr NativeFieldInfoPtr_TpbyNbkrLccnJAXNIblLhUNFBSDQB;
+                    private static readonly IntPtr NativeFieldInfoPtr_YyPGYraiEPjreCaIJGOJahMdcpIbb;
+                    private static readonly IntPtr NativeFieldInfoPtr_dbEkcaYPXYgtmzxzaZwXmykQxUJC;
+                    private static readonly IntPtr NativeFieldInfoPtr_pbqIcPfKPmIMmreNsZBSOItGGLECb;
+                    private static readonly IntPtr NativeFieldInfoPtr_qbPBeTJTrPPSZGltRCGwDiFkAFmzB;
+                    private static readonly IntPtr NativeFieldInfoPtr_rnBfIrcSrbQoergyITgWxtZgLRFF;
+                    private static readonly IntPtr NativeFieldInfoPtr_xDvULkgnuRbilOZomMeNDkOGIKUBA;
+                    private static readonly IntPtr NativeFieldInfoPtr_xpgcwJanrMkmMbTZiwiOwXqifcZe;
+                    private static readonly IntPtr NativeFieldInfoPtr_xpweYsMBhbteMHJHNiajXFwdPJYS;
+                    private static readonly IntPtr NativeMethodInfoPtr_hSMRHunTOHqAIinIueSzRJDEhQiA_Private_Void_0;
                     static ConflictEnumerator()
                     {
                         // Binds this wrapper to the native nested class by its runtime name, so
@@ -69,6 +86,23 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, 100667660);
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, 100667661);
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, 100667662);
+                        NativeFieldInfoPtr_Slot01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot01");
+                        NativeFieldInfoPtr_Slot02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot02");
+                        NativeFieldInfoPtr_Slot03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot03");
+                        NativeFieldInfoPtr_Slot04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot04");
+                        NativeFieldInfoPtr_Slot05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot05");
+                        NativeFieldInfoPtr_Slot06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot06");
+                        NativeFieldInfoPtr_Slot07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot07");
+                        NativeFieldInfoPtr_Slot08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot08");
+                        NativeFieldInfoPtr_Slot09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot09");
+                        NativeFieldInfoPtr_Slot10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot10");
+                        NativeFieldInfoPtr_Slot11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot11");
+                        IsReplacedFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "IsReplaced");
+                        NativeFieldInfoPtr_Slot13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot13");
+                        NativeFieldInfoPtr_Slot14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot14");
+                        NativeFieldInfoPtr_Slot15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "Slot15");
+                        ConflictEnumeratorFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, "ConflictEnumerator2");
+                        NativeMethodInfoPtr_CleanUp_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, false, "CleanUp", "Void");
                     }
 
                     /// <summary>
@@ -149,7 +183,7 @@ namespace Rewired
                         // Passes no argument array because the native method takes no parameters.
                         // The receiver must be a live native object or the NotNull conversion
                         // throws before the call.
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                         // Turns a native exception into a managed throw. This must follow every
                         // invoke, or a native failure would be silently ignored.
                         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -164,7 +198,7 @@ namespace Rewired
                     public bool MoveNext()
                     {
                         System.IntPtr exc = default;
-                        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // Unboxing assumes the native method always returns a boxed Boolean; a
                         // null result pointer here would be dereferenced without a check.
@@ -181,7 +215,7 @@ namespace Rewired
                     public void Cleanup()
                     {
                         System.IntPtr exc = default;
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hSMRHunTOHqAIinIueSzRJDEhQiA_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hSMRHunTOHqAIinIueSzRJDEhQiA_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -196,7 +230,7 @@ namespace Rewired
                         get
                         {
                             System.IntPtr exc = default;
-                            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
                             // The boxed struct is copied out, so later MoveNext calls do not
                             // change a value already returned.
@@ -213,7 +247,7 @@ namespace Rewired
                     public void System_Collections_IEnumerator_Reset()
                     {
                         System.IntPtr exc = default;
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -228,7 +262,7 @@ namespace Rewired
                         get
                         {
                             System.IntPtr exc = default;
-                            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
                             // Goes through the object pool so the same native pointer maps to a
                             // reused wrapper rather than a fresh one on each call.
@@ -245,7 +279,7 @@ namespace Rewired
                     public Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo> System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator()
                     {
                         System.IntPtr exc = default;
-                        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo>>(result);
                     }
@@ -259,7 +293,7 @@ namespace Rewired
                     public Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
                     {
                         System.IntPtr exc = default;
-                        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
                     }

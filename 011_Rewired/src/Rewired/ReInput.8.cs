@@ -9,6 +9,8 @@ namespace Rewired
     {
         public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper
         {
+            private static readonly IntPtr NativeFieldInfoPtr_Instance;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Instance2_Internal_Static_get_ControllerHelper_0;
             /// <summary>
             /// Fills the class pointer and every native field and method handle that the members of
             /// this class use. Every member depends on these lookups, so the order here matters.
@@ -109,6 +111,8 @@ namespace Rewired
                 NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668811);
                 NativeMethodInfoPtr_AutoAssignJoystick_Public_Boolean_Joystick_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668812);
                 NativeMethodInfoPtr_AutoAssignJoysticks_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668813);
+                NativeFieldInfoPtr_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper>.NativeClassPtr, "instance");
+                NativeMethodInfoPtr_GetInstance_Internal_Static_get_ControllerHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.ControllerHelper>.NativeClassPtr, false, "GetInstance", "get", "ControllerHelper");
             }
 
             /// <summary>
@@ -125,7 +129,7 @@ namespace Rewired
                     // The getter is static, so it passes a zero instance pointer and no arguments.
                     // Any native exception comes back through the out pointer rather than being
                     // thrown.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_Instance2_Internal_Static_get_ControllerHelper_0, IntPtr.Zero, null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_Instance2_Internal_Static_get_ControllerHelper_0, IntPtr.Zero, null, out intPtr);
                     // This is checked before the return pointer is used, because the returned
                     // value is not meaningful when the native call threw.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -144,7 +148,7 @@ namespace Rewired
                 IntPtr obj = IntPtr.Zero;
                 // The constructor takes no arguments, so the argument array is null.
                 // Il2CppObjectBaseToPtrNotNull throws if this wrapper holds no native pointer.
-                IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+                IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
 
@@ -162,7 +166,7 @@ namespace Rewired
                     // invoke when this wrapper has no native pointer.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr obj = IntPtr.Zero;
-                    IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+                    IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     // The native getter returns its Int32 boxed, so the value is read through the
                     // unbox pointer. This dereference happens only after the exception check, so

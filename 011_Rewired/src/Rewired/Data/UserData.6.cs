@@ -34,7 +34,7 @@ public sealed partial class UserData : global::Il2CppSystem.Object
                 // The native parameterless constructor runs on the object that il2cpp_object_new
                 // allocated in the chained constructor. It takes no arguments, so the argument
                 // pointer stays null.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ControllerMapEditorSlot.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ControllerMapEditorSlot.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 // If the native constructor threw, that exception surfaces here and the managed
                 // wrapper is not returned to the caller.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -106,6 +106,11 @@ public sealed partial class UserData : global::Il2CppSystem.Object
                 UserData.ControllerMapEditing.ControllerMapEditorSlot.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapEditorSlot>.NativeClassPtr, 100670830);
                 UserData.ControllerMapEditing.ControllerMapEditorSlot.NativeMethodInfoPtr_HasEntry_Internal_Boolean_MapEntry_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapEditorSlot>.NativeClassPtr, 100670831);
                 UserData.ControllerMapEditing.ControllerMapEditorSlot.NativeMethodInfoPtr_CanAcceptEntry_Internal_Boolean_MapEntry_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapEditorSlot>.NativeClassPtr, 100670832);
+                NativeFieldInfoPtr_Editors = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapEditorSlot>.NativeClassPtr, "Editors");
+                NativeFieldInfoPtr_Map = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapEditorSlot>.NativeClassPtr, "Map");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapEditorSlot>.NativeClassPtr, false, "_ctor", "Void");
+                NativeMethodInfoPtr_HasEntry_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapEditorSlot>.NativeClassPtr, false, "HasEntry", "Boolean", "MapEntry");
+                NativeMethodInfoPtr_CanAcceptEntry_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapEditorSlot>.NativeClassPtr, false, "CanAcceptEntry", "Boolean", "MapEntry");
             }
 
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -121,7 +126,7 @@ public sealed partial class UserData : global::Il2CppSystem.Object
                 // The argument block holds a single native pointer, matching the one MapEntry
                 // parameter. A null entry is passed as a zero pointer, and how that is handled is
                 // left to the native method.
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ControllerMapEditorSlot.NativeMethodInfoPtr_HasEntry_Internal_Boolean_MapEntry_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ControllerMapEditorSlot.NativeMethodInfoPtr_HasEntry_Internal_Boolean_MapEntry_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 // Any exception raised natively comes back through exc and is rethrown here as a
                 // managed exception before the result is touched.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -139,7 +144,7 @@ public sealed partial class UserData : global::Il2CppSystem.Object
                 global::System.IntPtr exc = default(global::System.IntPtr);
                 nint* ptr = stackalloc nint[1];
                 *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)entry);
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ControllerMapEditorSlot.NativeMethodInfoPtr_CanAcceptEntry_Internal_Boolean_MapEntry_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ControllerMapEditorSlot.NativeMethodInfoPtr_CanAcceptEntry_Internal_Boolean_MapEntry_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -162,7 +167,7 @@ public sealed partial class UserData : global::Il2CppSystem.Object
             {
                 global::System.IntPtr exc = default(global::System.IntPtr);
                 void* ptr = default(global::System.IntPtr*);
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionElementMapContainer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionElementMapContainer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -222,6 +227,10 @@ public sealed partial class UserData : global::Il2CppSystem.Object
                 // Each must still match the loaded assembly.
                 UserData.ControllerMapEditing.ActionElementMapContainer.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ControllerMapEditing.ActionElementMapContainer>.NativeClassPtr, 100670833);
                 UserData.ControllerMapEditing.ActionElementMapContainer.NativeMethodInfoPtr_ContainsEntry_Internal_Boolean_MapEntry_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ControllerMapEditing.ActionElementMapContainer>.NativeClassPtr, 100670834);
+                NativeFieldInfoPtr_CurrentActionMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.ControllerMapEditing.ActionElementMapContainer>.NativeClassPtr, "CurrentActionMap");
+                NativeFieldInfoPtr_EditorSlot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.ControllerMapEditing.ActionElementMapContainer>.NativeClassPtr, "EditorSlot");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ActionElementMapContainer>.NativeClassPtr, false, "_ctor", "Void");
+                NativeMethodInfoPtr_ContainsEntry_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ActionElementMapContainer>.NativeClassPtr, false, "ContainsEntry", "Boolean", "MapEntry");
             }
 
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -232,7 +241,7 @@ public sealed partial class UserData : global::Il2CppSystem.Object
                 global::System.IntPtr exc = default(global::System.IntPtr);
                 nint* ptr = stackalloc nint[1];
                 *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)entry);
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionElementMapContainer.NativeMethodInfoPtr_ContainsEntry_Internal_Boolean_MapEntry_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.ControllerMapEditing.ActionElementMapContainer.NativeMethodInfoPtr_ContainsEntry_Internal_Boolean_MapEntry_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -266,6 +275,11 @@ public sealed partial class UserData : global::Il2CppSystem.Object
                 // call them are not declared in this part.
                 UserData.ControllerMapEditing.ControllerMapListHolder.NativeMethodInfoPtr_IndexOfEditor_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapListHolder>.NativeClassPtr, 100670836);
                 UserData.ControllerMapEditing.ControllerMapListHolder.NativeMethodInfoPtr_SelectEditor_Internal_ControllerMap_Editor_EditorCollection_ControllerMap_Editor_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapListHolder>.NativeClassPtr, 100670837);
+                NativeFieldInfoPtr_ControllerMapEntries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapListHolder>.NativeClassPtr, "ControllerMapEntries");
+                NativeFieldInfoPtr_EditorOptions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapListHolder>.NativeClassPtr, "EditorOptions");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapListHolder>.NativeClassPtr, false, "_ctor", "Void");
+                NativeMethodInfoPtr_IndexOfEditor_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapListHolder>.NativeClassPtr, false, "IndexOfEditor", "Int32", "ControllerMap", "Editor", "IList", "1", "ControllerMap", "Editor");
+                NativeMethodInfoPtr_SelectEditor_Internal_ControllerMap_Editor_EditorCollection_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapListHolder>.NativeClassPtr, false, "SelectEditor", "ControllerMap", "Editor", "EditorCollection", "ControllerMap", "Editor");
             }
         }
     }

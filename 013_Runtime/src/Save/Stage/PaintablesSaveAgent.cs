@@ -130,7 +130,7 @@ public sealed class PaintablesSaveAgent
         Il2CppException.RaiseExceptionIfNecessary(___exception);
         // A zero pointer maps to null; otherwise the pooled wrapper for that native object is
         // returned, so the result may be null.
-        return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
+        return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
     }
 
     private static readonly System.IntPtr NativeMethodInfoPtr_RestoreState_Public_Virtual_Final_New_Void_JToken_0;
@@ -143,7 +143,7 @@ public sealed class PaintablesSaveAgent
         // Native invoke takes an array of argument pointers; one slot on the stack holds the
         // single JToken argument.
         IntPtr* intPtrPtr = stackalloc IntPtr[1];
-        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(state);
+        *intPtrPtr = global::Runtime.Save.MoreSerialization.ToIl2CppPointer(state);
         // The state is passed as a raw pointer; a null state becomes a zero pointer, and how that
         // is handled is up to the native method.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreState_Public_Virtual_Final_New_Void_JToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out var ___exception);
@@ -152,7 +152,7 @@ public sealed class PaintablesSaveAgent
         Il2CppException.RaiseExceptionIfNecessary(___exception);
     }
 
-    public unsafe Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Guid, Player.Building.Paintable> _byId
+    public unsafe Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Guid, global::Runtime.Player.Building.Paintable> _byId
     {
         get
         {
@@ -160,7 +160,7 @@ public sealed class PaintablesSaveAgent
             IntPtr intPtr1 = *(IntPtr*)intPtr;
             // A zero field value means the map was never built or was cleared, and is returned as
             // null rather than as an empty dictionary.
-            return (intPtr1 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Guid, Player.Building.Paintable>>(intPtr1);
+            return (intPtr1 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Guid, global::Runtime.Player.Building.Paintable>>(intPtr1);
         }
         set
         {
