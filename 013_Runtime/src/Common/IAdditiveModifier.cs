@@ -1,19 +1,21 @@
+using System;
+using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 
-namespace Runtime.Common;
-
-/// <summary>
-/// Handle for the native interface type that ModifiableFloat takes; it carries no members of its
-/// own here, only the class lookup and the pointer constructor.
-/// </summary>
-public class IAdditiveModifier : Il2CppObjectBase
+namespace Runtime.Common
 {
-	static IAdditiveModifier()
-	{
-		Il2CppInterop.Runtime.Il2CppClassPointerStore<IAdditiveModifier>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Common", "IAdditiveModifier");
-	}
+    /// <summary>
+    /// Wrapper of the native modifier contract that ModifiableFloat and ModifiableInt take.
+    /// </summary>
+    public class IAdditiveModifier : Il2CppObjectBase
+    {
+        static IAdditiveModifier()
+        {
+            Il2CppClassPointerStore<IAdditiveModifier>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Common", "IAdditiveModifier");
+        }
 
-	public IAdditiveModifier(System.IntPtr pointer) : base(pointer)
-	{
-	}
+        public IAdditiveModifier(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }

@@ -1,19 +1,21 @@
+using System;
+using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 
-namespace Runtime.Common;
-
-/// <summary>
-/// Handle for the native interface type that ModifiableFloat takes; it carries no members of its
-/// own here, only the class lookup and the pointer constructor.
-/// </summary>
-public class IModifierProvider : Il2CppObjectBase
+namespace Runtime.Common
 {
-	static IModifierProvider()
-	{
-		Il2CppInterop.Runtime.Il2CppClassPointerStore<IModifierProvider>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Common", "IModifierProvider");
-	}
+    /// <summary>
+    /// Wrapper of the native modifier contract that ModifiableFloat and ModifiableInt take.
+    /// </summary>
+    public class IModifierProvider : Il2CppObjectBase
+    {
+        static IModifierProvider()
+        {
+            Il2CppClassPointerStore<IModifierProvider>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Common", "IModifierProvider");
+        }
 
-	public IModifierProvider(System.IntPtr pointer) : base(pointer)
-	{
-	}
+        public IModifierProvider(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }

@@ -1,19 +1,21 @@
+using System;
+using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 
-namespace Runtime.Common;
-
-/// <summary>
-/// Handle for the native interface type that ModifiableFloat takes; it carries no members of its
-/// own here, only the class lookup and the pointer constructor.
-/// </summary>
-public class IMultiplicativeModifier : Il2CppObjectBase
+namespace Runtime.Common
 {
-	static IMultiplicativeModifier()
-	{
-		Il2CppInterop.Runtime.Il2CppClassPointerStore<IMultiplicativeModifier>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Common", "IMultiplicativeModifier");
-	}
+    /// <summary>
+    /// Wrapper of the native modifier contract that ModifiableFloat and ModifiableInt take.
+    /// </summary>
+    public class IMultiplicativeModifier : Il2CppObjectBase
+    {
+        static IMultiplicativeModifier()
+        {
+            Il2CppClassPointerStore<IMultiplicativeModifier>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Common", "IMultiplicativeModifier");
+        }
 
-	public IMultiplicativeModifier(System.IntPtr pointer) : base(pointer)
-	{
-	}
+        public IMultiplicativeModifier(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }
