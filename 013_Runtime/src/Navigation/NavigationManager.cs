@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
-using Runtime.Helper;
 using UnityEngine;
 using UnityEngine.AI;
 
@@ -251,6 +250,7 @@ namespace Runtime.Navigation
             while (_queuedOwnersQueue.Count > 0 || _samplePositionRequests.Count > 0)
             {
                 int pathsProcessed = 0;
+                CleanupTimedOutRequests();
                 
                 while (_queuedOwnersQueue.Count > 0 && pathsProcessed < _maxPathsPerFrame)
                 {

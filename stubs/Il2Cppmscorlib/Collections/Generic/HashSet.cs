@@ -1,0 +1,19 @@
+// Stand-in for Il2CppSystem.Collections.Generic.HashSet<T>: a native set whose items are kept in
+// memory under its pointer, each once.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem.Collections.Generic
+{
+    public class HashSet<T> : IReadOnlyCollection<T>
+    {
+        static HashSet()
+        {
+            Il2CppClassPointerStore<HashSet<T>>.NativeClassPtr = GenericClass.Of("System.Collections.Generic", "HashSet`1", typeof(T));
+        }
+
+        public HashSet(IntPtr pointer) : base(pointer) { }
+
+        public HashSet() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HashSet<T>>.NativeClassPtr)) { }
+    }
+}
