@@ -1,4 +1,7 @@
+using System.Collections.Generic;
+using System.Reflection;
 using Cysharp.Threading.Tasks;
+using Runtime.Combat;
 using Runtime.Navigation;
 using UnityEngine;
 using UnityEngine.AI;
@@ -9,6 +12,59 @@ namespace Tests
     [Collection("Engine frames")]
     public class CombatTests
     {
+        private class Hit : IDamager
+        {
+            public ICombatant Owner => null;
+            public Vector3 Position => Vector3.zero;
+            public float Damage => 0f;
+            public float Knockback => 0f;
+            public float KnockbackStunTime => 0f;
+            public Transform PanicSourceTransform => null;
+        }
+
+        private static Damageable NewDamageable(float maxHealth)
+        {
+            var damageable = new GameObject("Target").AddComponent<Damageable>();
+            typeof(Damageable).GetField("_maxHealth", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(damageable, maxHealth);
+            damageable.Initialize(1f, 0f);
+            return damageable;
+        }
+
+        [Fact]
+        public void DamageHealAndDeathFollowTheHealthRules()
+        {
+            var damageable = NewDamageable(100f);
+            var damaged = new List<DamageEventArgs>();
+            var died = new List<DiedEventArgs>();
+            damageable.Damaged += damaged.Add;
+            damageable.Died += died.Add;
+            var hit = new Hit();
+
+            damageable.ApplyDamage(hit, Vector3.one, -30f);
+            Assert.Equal(70f, damageable.Health);
+            Assert.Same(hit, damaged[0].Damager);
+            Assert.Equal(30f, damaged[0].Damage);
+
+            // Healing is capped at the maximum and reports only what was gained.
+            damageable.Heal(50f);
+            Assert.Equal(100f, damageable.Health);
+            Assert.Equal(-30f, damaged[1].Damage);
+
+            damageable.SetHealth(500f);
+            damageable.SetHealth(40f);
+            Assert.Equal(40f, damageable.Health);
+
+            // A zero amount is a kill; the killing hit raises Died instead of Damaged, once.
+            damageable.Kill();
+            Assert.Equal(0f, damageable.Health);
+            Assert.Single(died);
+            Assert.Equal(3, damaged.Count);
+            damageable.ApplyDamage(hit, Vector3.zero, 10f);
+            damageable.Heal(10f);
+            Assert.Equal(0f, damageable.Health);
+            Assert.Single(died);
+        }
+
         [Fact]
         public void PathRequestsRunThreePerFrameAndANewRequestReplacesTheOwnersOld()
         {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using I2.Loc;
+using Il2CppInterop.Runtime;
 using MelviTor.Signalling;
 using MelviTor.Signalling.Abstractions;
 using Runtime.Admin;
@@ -19,6 +20,14 @@ namespace Runtime.Combat
     /// </summary>
     public class Damageable : MonoBehaviour
     {
+        public Damageable(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Damageable()
+        {
+        }
+
         public virtual float Health => this._health;
         /// <summary>
         /// Additions are scaled by the multiplier before subtraction; the base value is not.
@@ -40,9 +49,9 @@ namespace Runtime.Combat
             }
         }
 
-        public ModifiableFloat MaxHealthAdditions { get; }
-        public ModifiableFloat MaxHealthMultiplications { get; }
-        public ModifiableFloat MaxHealthSubtractions { get; }
+        public ModifiableFloat MaxHealthAdditions { get; } = new ModifiableFloat(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ModifiableFloat>.NativeClassPtr));
+        public ModifiableFloat MaxHealthMultiplications { get; } = new ModifiableFloat(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ModifiableFloat>.NativeClassPtr));
+        public ModifiableFloat MaxHealthSubtractions { get; } = new ModifiableFloat(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ModifiableFloat>.NativeClassPtr));
 
         [SerializeField]
         private float _maxHealth;
@@ -101,16 +110,16 @@ namespace Runtime.Combat
         {
             // Any change to a modifier clamps current health and raises Damaged so listeners
             // redraw.
-            this._onMaxHealthAdditionsChangedHandler       = this.MaxHealthAdditions.NameChanged.Subscribe(this.OnMaxHealthAdditionsChanged).Scope(this);
-            this._onMaxHealthMultiplicationsChangedHandler = this.MaxHealthMultiplications.NameChanged.Subscribe(this.OnMaxHealthMultiplicationsChanged).Scope(this);
-            this._onMaxHealthSubtractionsChangedHandler    = this.MaxHealthSubtractions.NameChanged.Subscribe(this.OnMaxHealthSubtractionsChanged).Scope(this);
+            this._onMaxHealthAdditionsChangedHandler       = this.MaxHealthAdditions.Changed.Subscribe(new Action<Il2CppSystem.Object>(this.OnMaxHealthAdditionsChanged)).Scope(this);
+            this._onMaxHealthMultiplicationsChangedHandler = this.MaxHealthMultiplications.Changed.Subscribe(new Action<Il2CppSystem.Object>(this.OnMaxHealthMultiplicationsChanged)).Scope(this);
+            this._onMaxHealthSubtractionsChangedHandler    = this.MaxHealthSubtractions.Changed.Subscribe(new Action<Il2CppSystem.Object>(this.OnMaxHealthSubtractionsChanged)).Scope(this);
         }
 
         protected virtual void OnDisableInternal()
         {
-            this._onMaxHealthAdditionsChangedHandler?.Dispose();
-            this._onMaxHealthMultiplicationsChangedHandler?.Dispose();
-            this._onMaxHealthSubtractionsChangedHandler?.Dispose();
+            this._onMaxHealthAdditionsChangedHandler?.Cancel();
+            this._onMaxHealthMultiplicationsChangedHandler?.Cancel();
+            this._onMaxHealthSubtractionsChangedHandler?.Cancel();
             this._onMaxHealthAdditionsChangedHandler       = null;
             this._onMaxHealthMultiplicationsChangedHandler = null;
             this._onMaxHealthSubtractionsChangedHandler    = null;
@@ -207,19 +216,11 @@ namespace Runtime.Combat
                     // negative.
                     this._health = 0.0f;
 
-                    this.RaiseDied(new DiedEventArgs()
-                    {
-                        Source = source
-                    });
+                    this.RaiseDied(new DiedEventArgs(new DamageEventArgs(amount, -amount, source, this, hitPoint, DamageEventCause.Damage), this._damageTakenLookup));
                 }
                 else
                 {
-                    this.RaiseDamaged(new DamageEventArgs()
-                    {
-                        Source   = source,
-                        HitPoint = hitPoint,
-                        Damage   = amount
-                    });
+                    this.RaiseDamaged(new DamageEventArgs(amount, -amount, source, this, hitPoint, DamageEventCause.Damage));
                 }
             }
         }
@@ -248,11 +249,7 @@ namespace Runtime.Combat
             // Healing is reported as Damaged with negative damage; playFX is not used here.
             if (amount > 0)
             {
-                this.RaiseDamaged(new DamageEventArgs()
-                {
-                    HitPoint = default,
-                    Damage   = -amount
-                });
+                this.RaiseDamaged(new DamageEventArgs(-amount, amount, null, this, default, DamageEventCause.Heal));
             }
         }
 
@@ -266,15 +263,14 @@ namespace Runtime.Combat
 
         protected void ApplyKnockback(IDamager source, Vector3 hitPoint)
         {
-            if (source is KnockbackDamager)
+            if (source != null)
             {
                 // Knockback only happens when the target also has an IKnockbackable; stun time is
                 // scaled by this component's multiplier.
-                var knockbackDamager = (KnockbackDamager)source;
                 var direction        = (this.transform.position - hitPoint).normalized;
                 if (this._knockbackable != null)
                 {
-                    this._knockbackable.TryKnockback(direction, knockbackDamager.KnockbackForce, knockbackDamager.KnockbackTime*_knockbackStunTimeMultiplier, 0.0f);
+                    this._knockbackable.ApplyKnockback(direction * source.Knockback, source.KnockbackStunTime*_knockbackStunTimeMultiplier);
                 }
             }
         }
@@ -303,7 +299,7 @@ namespace Runtime.Combat
 
             // Raised even when nothing was clamped, with empty args, so any modifier change
             // triggers a Damaged notification.
-            this.RaiseDamaged(new DamageEventArgs());
+            this.RaiseDamaged(new DamageEventArgs(0.0f, 0.0f, null, this, default, DamageEventCause.MaxHealthChanged));
         }
 
         protected void RaiseDamaged(DamageEventArgs args)

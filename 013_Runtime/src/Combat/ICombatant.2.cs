@@ -17,6 +17,8 @@ public interface IDamager
     public  float     Damage             { get; }
     public  float     Knockback          { get; }
     public  float     KnockbackStunTime  { get; }
+    /// <summary>What a mob that panics at this hit flees from.</summary>
+    public  Transform PanicSourceTransform { get; }
 }
 
 /// <summary>

@@ -42,7 +42,7 @@ public unsafe class ICombatantReceiver : Il2CppObjectBase
 		IntPtr ptr = IntPtr.Zero;
 		IntPtr* ptr2 = stackalloc IntPtr[(int)1];
 		*ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(combatant);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_ICombatant_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_ICombatant_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		// Exceptions thrown by the native Initialize surface here as managed exceptions.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}

@@ -74,7 +74,7 @@ namespace Runtime.Combat
                 IntPtr* intPtr2 = null;
                 // The getter takes no arguments, so a null argument array is passed; any native
                 // exception is returned through intPtr rather than thrown.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(WorldObjectDamager.NativeMethodInfoPtr_get_Damage_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(WorldObjectDamager.NativeMethodInfoPtr_get_Damage_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 // Must come before the unbox: if the call failed, ptr is not a valid boxed float.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The result comes back boxed, so the value is read from the unboxed payload.
@@ -94,7 +94,7 @@ namespace Runtime.Combat
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(WorldObjectDamager.NativeMethodInfoPtr_get_Owner_Public_Virtual_Final_New_get_ICombatant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(WorldObjectDamager.NativeMethodInfoPtr_get_Owner_Public_Virtual_Final_New_get_ICombatant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = ptr;
                 ICombatant result;
@@ -122,7 +122,7 @@ namespace Runtime.Combat
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(WorldObjectDamager.NativeMethodInfoPtr_get_Position_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(WorldObjectDamager.NativeMethodInfoPtr_get_Position_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Vector3 is a value type, so it is copied out of the box; changing the returned
                 // copy does not move the hit position.
@@ -138,7 +138,7 @@ namespace Runtime.Combat
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(WorldObjectDamager.NativeMethodInfoPtr_get_Knockback_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(WorldObjectDamager.NativeMethodInfoPtr_get_Knockback_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -152,7 +152,7 @@ namespace Runtime.Combat
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(WorldObjectDamager.NativeMethodInfoPtr_get_KnockbackStunTime_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(WorldObjectDamager.NativeMethodInfoPtr_get_KnockbackStunTime_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }

@@ -41,7 +41,7 @@ namespace Runtime.Combat.Weapons
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = null;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AmmoItemData.NativeMethodInfoPtr_get_AmmoType_Public_get_AmmoTypeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AmmoItemData.NativeMethodInfoPtr_get_AmmoType_Public_get_AmmoTypeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = ptr;
 				AmmoTypeData result;
@@ -65,7 +65,7 @@ namespace Runtime.Combat.Weapons
 				// becomes a zero pointer and is passed to the native setter as is.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(AmmoItemData.NativeMethodInfoPtr_set_AmmoType_Private_set_Void_AmmoTypeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(AmmoItemData.NativeMethodInfoPtr_set_AmmoType_Private_set_Void_AmmoTypeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				// Native exceptions from the setter, including any validation it performs, surface
 				// here as managed exceptions.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -78,7 +78,7 @@ namespace Runtime.Combat.Weapons
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IL2CPP.il2cpp_runtime_invoke(AmmoItemData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(AmmoItemData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

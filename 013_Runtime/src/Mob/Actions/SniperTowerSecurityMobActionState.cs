@@ -148,7 +148,7 @@ public class SniperTowerSecurityMobActionState : BaseMobActionState
 			// managed exception by RaiseExceptionIfNecessary.
 			nint exc = default(nint);
 			nint* args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -158,7 +158,7 @@ public class SniperTowerSecurityMobActionState : BaseMobActionState
 		{
 			nint exc = default(nint);
 			nint* args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the bool boxed, so it has to be unboxed before reading. False
 			// means the coroutine has finished.
@@ -173,7 +173,7 @@ public class SniperTowerSecurityMobActionState : BaseMobActionState
 			{
 				nint exc = default(nint);
 				nint* args = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				nint num = intPtr;
 				Il2CppSystem.Object result;
@@ -196,7 +196,7 @@ public class SniperTowerSecurityMobActionState : BaseMobActionState
 		{
 			nint exc = default(nint);
 			nint* args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -208,7 +208,7 @@ public class SniperTowerSecurityMobActionState : BaseMobActionState
 			{
 				nint exc = default(nint);
 				nint* args = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				nint num = intPtr;
 				Il2CppSystem.Object result;
@@ -549,7 +549,7 @@ public class SniperTowerSecurityMobActionState : BaseMobActionState
 		nint obj = default(nint);
 		nint* args = null;
 		// Invoked directly, without virtual dispatch, because the native method is private.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -566,7 +566,7 @@ public class SniperTowerSecurityMobActionState : BaseMobActionState
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(data);
 		// Resolved through the object's vtable so that a subclass override of OnEnter runs, and
 		// not only this class's body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -578,7 +578,7 @@ public class SniperTowerSecurityMobActionState : BaseMobActionState
 		nint obj = default(nint);
 		nint* args = null;
 		// Virtual dispatch as in OnEnter. The same rule applies to any override.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -590,7 +590,7 @@ public class SniperTowerSecurityMobActionState : BaseMobActionState
 		nint* args = null;
 		// Private native callback, invoked non-virtually. It takes no arguments, so the argument
 		// array is null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestinationReached_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestinationReached_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -601,7 +601,7 @@ public class SniperTowerSecurityMobActionState : BaseMobActionState
 		nint obj = default(nint);
 		nint* args = null;
 		// Returns the native iterator. A zero result becomes null instead of a wrapper.
-		nint obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckWeaponAcquisitionCoroutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj);
+		nint obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckWeaponAcquisitionCoroutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		nint num = obj2;
 		Il2CppSystem.Collections.IEnumerator result;
@@ -628,7 +628,7 @@ public class SniperTowerSecurityMobActionState : BaseMobActionState
 	{
 		nint obj = default(nint);
 		nint* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -640,7 +640,7 @@ public class SniperTowerSecurityMobActionState : BaseMobActionState
 		// One-slot argument array holding w's native pointer; a null w goes in as zero.
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(w);
-		nint obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnEnter_b__13_0_Private_Boolean_BaseWeaponData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
+		nint obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnEnter_b__13_0_Private_Boolean_BaseWeaponData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		// The predicate's bool comes back boxed and is unboxed here. A non-zero exception slot
 		// throws before the unbox is reached.
@@ -657,7 +657,7 @@ public class SniperTowerSecurityMobActionState : BaseMobActionState
 		nint obj = default(nint);
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(w);
-		nint obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnDestinationReached_b__17_0_Private_Boolean_BaseWeaponData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
+		nint obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnDestinationReached_b__17_0_Private_Boolean_BaseWeaponData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -673,7 +673,7 @@ public class SniperTowerSecurityMobActionState : BaseMobActionState
 		nint obj = default(nint);
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(w);
-		nint obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckWeaponAcquisitionCoroutine_b__18_0_Private_Boolean_BaseWeaponData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
+		nint obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckWeaponAcquisitionCoroutine_b__18_0_Private_Boolean_BaseWeaponData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(obj2);
 	}

@@ -178,7 +178,7 @@ public class BirtherSurviveMobGoalState : BaseSurviveMobGoalState
 		// Dispatch goes through il2cpp_object_get_virtual_method, so a native override of OnExit
 		// in a subclass runs instead of this class's body. Calling the stored handle directly
 		// would skip that override.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BirtherSurviveMobGoalState.NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr2);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BirtherSurviveMobGoalState.NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr2);
 		// A native exception is reported through ptr2 rather than thrown. This call turns it into
 		// a managed exception, so it must directly follow the invoke.
 		Il2CppException.RaiseExceptionIfNecessary(ptr2);
@@ -193,7 +193,7 @@ public class BirtherSurviveMobGoalState : BaseSurviveMobGoalState
 		IntPtr ptr2 = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(BirtherSurviveMobGoalState.NativeMethodInfoPtr_OnDamaged_Private_Void_DamageEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref ptr2);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(BirtherSurviveMobGoalState.NativeMethodInfoPtr_OnDamaged_Private_Void_DamageEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out ptr2);
 		Il2CppException.RaiseExceptionIfNecessary(ptr2);
 	}
 
@@ -207,7 +207,7 @@ public class BirtherSurviveMobGoalState : BaseSurviveMobGoalState
 		IntPtr ptr2 = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(successData);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(BirtherSurviveMobGoalState.NativeMethodInfoPtr_OnReachAttackRangeMobActionStateCompleted_Private_Void_BaseMobActionCompletedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref ptr2);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(BirtherSurviveMobGoalState.NativeMethodInfoPtr_OnReachAttackRangeMobActionStateCompleted_Private_Void_BaseMobActionCompletedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out ptr2);
 		Il2CppException.RaiseExceptionIfNecessary(ptr2);
 	}
 
@@ -221,7 +221,7 @@ public class BirtherSurviveMobGoalState : BaseSurviveMobGoalState
 		IntPtr ptr2 = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(successData);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(BirtherSurviveMobGoalState.NativeMethodInfoPtr_OnAttackCombatantMobActionStateCompleted_Private_Void_BaseMobActionCompletedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref ptr2);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(BirtherSurviveMobGoalState.NativeMethodInfoPtr_OnAttackCombatantMobActionStateCompleted_Private_Void_BaseMobActionCompletedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out ptr2);
 		Il2CppException.RaiseExceptionIfNecessary(ptr2);
 	}
 
@@ -235,7 +235,7 @@ public class BirtherSurviveMobGoalState : BaseSurviveMobGoalState
 		IntPtr ptr2 = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(successData);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(BirtherSurviveMobGoalState.NativeMethodInfoPtr_OnBirtherCombatMobActionStateCompleted_Private_Void_BaseMobActionCompletedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref ptr2);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(BirtherSurviveMobGoalState.NativeMethodInfoPtr_OnBirtherCombatMobActionStateCompleted_Private_Void_BaseMobActionCompletedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out ptr2);
 		Il2CppException.RaiseExceptionIfNecessary(ptr2);
 	}
 
@@ -245,7 +245,7 @@ public class BirtherSurviveMobGoalState : BaseSurviveMobGoalState
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BirtherSurviveMobGoalState>.NativeClassPtr))
 	{
 		IntPtr ptr = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(BirtherSurviveMobGoalState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(BirtherSurviveMobGoalState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

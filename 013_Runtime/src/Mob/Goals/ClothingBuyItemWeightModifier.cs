@@ -31,7 +31,7 @@ namespace Runtime.Mob.Goals
 			IntPtr exception = IntPtr.Zero;
 			void** args = null;
 			// No arguments are passed, so args stays null; the native result comes back boxed.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateWeight_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateWeight_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			// A native exception is rethrown here as a managed one, so the unbox below never runs
 			// on a failed call.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -49,7 +49,7 @@ namespace Runtime.Mob.Goals
 			void** args = null;
 			// Runs directly by the resolved method pointer, so the native method is private but
 			// still callable from here.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsColdWeather_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsColdWeather_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -61,7 +61,7 @@ namespace Runtime.Mob.Goals
 		{
 			IntPtr exception = IntPtr.Zero;
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

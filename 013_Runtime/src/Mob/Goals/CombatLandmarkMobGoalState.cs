@@ -104,7 +104,7 @@ public class CombatLandmarkMobGoalState : BaseMobGoalState<CombatLandmarkMobGoal
 		IntPtr exception = default(IntPtr);
 		// Dispatches through the native vtable, not the stored method pointer, so a native
 		// subclass override of OnExit runs; calling the pointer directly would skip it.
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
 		// exception; without this check the failure would pass unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -120,7 +120,7 @@ public class CombatLandmarkMobGoalState : BaseMobGoalState<CombatLandmarkMobGoal
 		// native method a zero pointer.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(successData);
 		IntPtr exception = default(IntPtr);
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnExitStoreMobActionStateCompleted_Private_Void_BaseMobActionCompletedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnExitStoreMobActionStateCompleted_Private_Void_BaseMobActionCompletedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -132,7 +132,7 @@ public class CombatLandmarkMobGoalState : BaseMobGoalState<CombatLandmarkMobGoal
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(landmark);
 		IntPtr exception = default(IntPtr);
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLandmarkDefeated_Private_Void_CombatBarrierOverworldLandmark_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLandmarkDefeated_Private_Void_CombatBarrierOverworldLandmark_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -147,7 +147,7 @@ public class CombatLandmarkMobGoalState : BaseMobGoalState<CombatLandmarkMobGoal
 		// throws before the call, unlike the reference arguments elsewhere.
 		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(diedEventArgs));
 		IntPtr exception = default(IntPtr);
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDied_Private_Void_DiedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDied_Private_Void_DiedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -161,7 +161,7 @@ public class CombatLandmarkMobGoalState : BaseMobGoalState<CombatLandmarkMobGoal
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(staff);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(job);
 		IntPtr exception = default(IntPtr);
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JobAssigned_Private_Void_StaffMobObject_StaffJob_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JobAssigned_Private_Void_StaffMobObject_StaffJob_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -171,7 +171,7 @@ public class CombatLandmarkMobGoalState : BaseMobGoalState<CombatLandmarkMobGoal
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CombatLandmarkMobGoalState>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -32,7 +32,7 @@ namespace Runtime.Mob.Goals
 			void** args = null;
 			// Called with no arguments; the returned pointer is a boxed single that must be
 			// unboxed.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateWeight_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateWeight_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			// Raises any native exception before the result is touched, since the result is not
 			// valid when the call failed.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -47,7 +47,7 @@ namespace Runtime.Mob.Goals
 			IntPtr exception = IntPtr.Zero;
 			void** args = null;
 			// Invokes the private native check directly by pointer; the result is a boxed bool.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLongDistanceTravelNeeded_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLongDistanceTravelNeeded_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -59,7 +59,7 @@ namespace Runtime.Mob.Goals
 		{
 			IntPtr exception = IntPtr.Zero;
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -32,7 +32,7 @@ namespace Runtime.Mob.Goals
 			IntPtr exception = IntPtr.Zero;
 			void** args = null;
 			// The call takes no arguments; its result is a boxed single holding the weight.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateWeight_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateWeight_Public_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			// Must come before the unbox, because a failed call gives no valid boxed result.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Reads the float straight out of the native box; the value is not checked or clamped
@@ -48,7 +48,7 @@ namespace Runtime.Mob.Goals
 			IntPtr exception = IntPtr.Zero;
 			void** args = null;
 			// Runs the private native shortage check by pointer; the boxed bool is unboxed below.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFoodInShortage_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFoodInShortage_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -60,7 +60,7 @@ namespace Runtime.Mob.Goals
 		{
 			IntPtr exception = IntPtr.Zero;
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -231,7 +231,7 @@ public class MobInventoryContents : Il2CppSystem.Object
 		// pointer.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ItemAdded_Public_add_Void_Action_2_ItemData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ItemAdded_Public_add_Void_Action_2_ItemData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		// Rethrows any native exception as a managed one; without it a failed subscribe would pass
 		// silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -250,7 +250,7 @@ public class MobInventoryContents : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ItemAdded_Public_rem_Void_Action_2_ItemData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ItemAdded_Public_rem_Void_Action_2_ItemData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -267,7 +267,7 @@ public class MobInventoryContents : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ItemRemoved_Public_add_Void_Action_2_ItemData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ItemRemoved_Public_add_Void_Action_2_ItemData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -283,7 +283,7 @@ public class MobInventoryContents : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ItemRemoved_Public_rem_Void_Action_2_ItemData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ItemRemoved_Public_rem_Void_Action_2_ItemData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -298,7 +298,7 @@ public class MobInventoryContents : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			// Instance getter with no arguments, so the argument array is null.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Currencies_Public_get_Dictionary_2_CurrencyData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Currencies_Public_get_Dictionary_2_CurrencyData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
 			Dictionary<CurrencyData, int> result;
@@ -328,7 +328,7 @@ public class MobInventoryContents : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_ReadOnlyDictionary_2_ItemData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_ReadOnlyDictionary_2_ItemData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
 			ReadOnlyDictionary<ItemData, int> result;
@@ -359,7 +359,7 @@ public class MobInventoryContents : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(currencies);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(items);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Dictionary_2_CurrencyData_Int32_Dictionary_2_ItemData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Dictionary_2_CurrencyData_Int32_Dictionary_2_ItemData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -685,7 +685,7 @@ namespace Runtime.Mob.Ragdoll
 			// A null handler is passed as a zero pointer, and the native accessor decides what to
 			// do with it.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_add_IsCleanableChanged_Public_Virtual_Final_New_add_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_add_IsCleanableChanged_Public_Virtual_Final_New_add_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 			// Turns a native exception into a managed throw, so failures never pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -703,7 +703,7 @@ namespace Runtime.Mob.Ragdoll
 			System.IntPtr exc = System.IntPtr.Zero;
 			System.IntPtr* args = stackalloc System.IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_remove_IsCleanableChanged_Public_Virtual_Final_New_rem_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_remove_IsCleanableChanged_Public_Virtual_Final_New_rem_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -717,7 +717,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_Id_Public_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_Id_Public_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Value-type results arrive boxed. Unboxing gives a pointer to the Guid, which is
 				// then copied out.
@@ -737,7 +737,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_DataId_Public_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_DataId_Public_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Il2CppSystem.Guid*) IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -755,7 +755,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_GameObject_Public_Virtual_Final_New_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_GameObject_Public_Virtual_Final_New_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(result);
 			}
@@ -769,7 +769,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_Transform_Public_Virtual_Final_New_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_Transform_Public_Virtual_Final_New_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Transform>(result);
 			}
@@ -782,7 +782,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_RagdollData_Public_get_RagdollData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_RagdollData_Public_get_RagdollData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<RagdollData>(result);
 			}
@@ -795,7 +795,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_Lootable_Public_get_ILootableObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_Lootable_Public_get_ILootableObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Runtime.Player.Interactions.ILootableObject>(result);
 			}
@@ -812,7 +812,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_PanicSourceTransform_Public_Virtual_Final_New_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_PanicSourceTransform_Public_Virtual_Final_New_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Transform>(result);
 			}
@@ -830,7 +830,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_RootRigidbody_Public_get_Rigidbody_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_RootRigidbody_Public_get_Rigidbody_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Rigidbody>(result);
 			}
@@ -844,7 +844,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_Rigidbodies_Public_get_Il2CppReferenceArray_1_Rigidbody_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_Rigidbodies_Public_get_Il2CppReferenceArray_1_Rigidbody_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<UnityEngine.Rigidbody>>(result);
 			}
@@ -858,7 +858,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_Joints_Public_get_Il2CppReferenceArray_1_Joint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_Joints_Public_get_Il2CppReferenceArray_1_Joint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<UnityEngine.Joint>>(result);
 			}
@@ -876,7 +876,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_Race_Public_Virtual_Final_New_get_CombatantRace_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_Race_Public_Virtual_Final_New_get_CombatantRace_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Runtime.Combat.CombatantRace>(result);
 			}
@@ -890,7 +890,7 @@ namespace Runtime.Mob.Ragdoll
 				// call what native callers cannot.
 				System.IntPtr* args = stackalloc System.IntPtr[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_set_Race_Private_set_Void_CombatantRace_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_set_Race_Private_set_Void_CombatantRace_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -902,7 +902,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_AppearanceId_Public_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_AppearanceId_Public_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Il2CppSystem.Guid*) IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -920,7 +920,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_CurrentZone_Public_get_WorldZone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_CurrentZone_Public_get_WorldZone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Runtime.Stage.WorldZone*) IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -933,7 +933,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_BoneNameMap_Public_get_Dictionary_2_String_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_BoneNameMap_Public_get_Dictionary_2_String_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Dictionary<System.String, UnityEngine.Transform>>(result);
 			}
@@ -946,7 +946,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_SpawnedFrom_Public_get_BaseMobObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_SpawnedFrom_Public_get_BaseMobObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<BaseMobObject>(result);
 			}
@@ -964,7 +964,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_IsCleanable_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_IsCleanable_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The boxed bool is unboxed and read as one byte.
 				return *(System.Boolean*) IL2CPP.il2cpp_object_unbox(result);
@@ -981,7 +981,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_EntityHoldable_Public_Virtual_Final_New_get_IEntityHoldable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_get_EntityHoldable_Public_Virtual_Final_New_get_IEntityHoldable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<IEntityHoldable>(result);
 			}
@@ -997,7 +997,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1011,7 +1011,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1021,7 +1021,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1031,7 +1031,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1041,7 +1041,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1057,7 +1057,7 @@ namespace Runtime.Mob.Ragdoll
 			System.IntPtr exc = System.IntPtr.Zero;
 			System.IntPtr* args = stackalloc System.IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(pool);
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnInstantiated_Public_Virtual_Final_New_Void_ObjectPool_1_MobRagdoll_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnInstantiated_Public_Virtual_Final_New_Void_ObjectPool_1_MobRagdoll_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1070,7 +1070,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnRetrieved_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnRetrieved_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1084,7 +1084,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnPooled_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnPooled_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1098,7 +1098,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_Despawn_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_Despawn_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1114,7 +1114,7 @@ namespace Runtime.Mob.Ragdoll
 			System.IntPtr exc = System.IntPtr.Zero;
 			System.IntPtr* args = stackalloc System.IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(recipe);
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_ApplyAppearance_Public_Void_RagdollAppearanceData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_ApplyAppearance_Public_Void_RagdollAppearanceData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1129,7 +1129,7 @@ namespace Runtime.Mob.Ragdoll
 			System.IntPtr exc = System.IntPtr.Zero;
 			System.IntPtr* args = stackalloc System.IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(skinnedMeshRenderer);
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_CopySkinnedMeshRenderer_Public_Void_SkinnedMeshRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_CopySkinnedMeshRenderer_Public_Void_SkinnedMeshRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1145,7 +1145,7 @@ namespace Runtime.Mob.Ragdoll
 			System.IntPtr exc = System.IntPtr.Zero;
 			System.IntPtr* args = stackalloc System.IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(optionalMeshes);
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_SetupOptionalMeshes_Public_Void_List_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_SetupOptionalMeshes_Public_Void_List_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1161,7 +1161,7 @@ namespace Runtime.Mob.Ragdoll
 			System.IntPtr exc = System.IntPtr.Zero;
 			System.IntPtr* args = stackalloc System.IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(loot);
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_SetLoot_Public_Void_IEnumerable_1_LootEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_SetLoot_Public_Void_IEnumerable_1_LootEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1180,7 +1180,7 @@ namespace Runtime.Mob.Ragdoll
 			// expects value-type arguments. A null wrapper throws before the call, so "no value"
 			// must be passed as an empty Nullable, not as null.
 			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(instanceId));
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_SetIdentity_Public_Void_RagdollData_Nullable_1_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_SetIdentity_Public_Void_RagdollData_Nullable_1_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1195,7 +1195,7 @@ namespace Runtime.Mob.Ragdoll
 			System.IntPtr exc = System.IntPtr.Zero;
 			System.IntPtr* args = stackalloc System.IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(race);
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_SetRace_Public_Void_CombatantRace_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_SetRace_Public_Void_CombatantRace_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1209,7 +1209,7 @@ namespace Runtime.Mob.Ragdoll
 			// Passed the same way as instanceId in SetIdentity. The wrapper object must exist even
 			// when it holds no value.
 			args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(id));
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_SetAppearanceId_Public_Void_Nullable_1_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_SetAppearanceId_Public_Void_Nullable_1_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1223,7 +1223,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_BuildSkeletonCacheIfNeeded_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_BuildSkeletonCacheIfNeeded_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1240,7 +1240,7 @@ namespace Runtime.Mob.Ragdoll
 			// The managed string is converted into a new native string for the call. A null name
 			// becomes a zero pointer.
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(boneName);
-			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_FindBoneInSourceHierarchy_Private_Transform_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_FindBoneInSourceHierarchy_Private_Transform_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Transform>(result);
 		}
@@ -1255,7 +1255,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnPickedUp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnPickedUp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1265,7 +1265,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnDropped_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnDropped_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1275,7 +1275,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnEntityHoldableGrabbed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnEntityHoldableGrabbed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1285,7 +1285,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnEntityHoldableDropped_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnEntityHoldableDropped_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1299,7 +1299,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnRegisteredForDisposal_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnRegisteredForDisposal_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1309,7 +1309,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnUnregisteredForDisposal_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnUnregisteredForDisposal_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1319,7 +1319,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnLootingStarted_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnLootingStarted_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1329,7 +1329,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnLootingStopped_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnLootingStopped_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1339,7 +1339,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnDisposed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_OnDisposed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1353,7 +1353,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_AutoDespawnRagdollCoroutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_AutoDespawnRagdollCoroutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 		}
@@ -1370,7 +1370,7 @@ namespace Runtime.Mob.Ragdoll
 			System.IntPtr exc = System.IntPtr.Zero;
 			System.IntPtr* args = stackalloc System.IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_RemapRendererBonesFrom_Private_Void_SkinnedMeshRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_RemapRendererBonesFrom_Private_Void_SkinnedMeshRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1383,7 +1383,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_CacheBindPose_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_CacheBindPose_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1396,7 +1396,7 @@ namespace Runtime.Mob.Ragdoll
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_ResetRagdollState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr_ResetRagdollState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1409,7 +1409,7 @@ namespace Runtime.Mob.Ragdoll
 		public MobRagdoll() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<MobRagdoll>.NativeClassPtr))
 		{
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MobRagdoll.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1432,7 +1432,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				System.IntPtr intPtr1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(MobRagdoll._AutoDespawnRagdollCoroutine_d__93.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(MobRagdoll._AutoDespawnRagdollCoroutine_d__93.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1444,7 +1444,7 @@ namespace Runtime.Mob.Ragdoll
 				// sequence has finished.
 				System.IntPtr intPtr1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MobRagdoll._AutoDespawnRagdollCoroutine_d__93.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MobRagdoll._AutoDespawnRagdollCoroutine_d__93.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The boxed bool result is unboxed and read as one byte.
 				return *(System.Boolean*) IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -1458,7 +1458,7 @@ namespace Runtime.Mob.Ragdoll
 				{
 					System.IntPtr intPtr1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					System.IntPtr exc = System.IntPtr.Zero;
-					System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MobRagdoll._AutoDespawnRagdollCoroutine_d__93.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MobRagdoll._AutoDespawnRagdollCoroutine_d__93.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return intPtr2 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
@@ -1474,7 +1474,7 @@ namespace Runtime.Mob.Ragdoll
 			{
 				System.IntPtr intPtr1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = System.IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(MobRagdoll._AutoDespawnRagdollCoroutine_d__93.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(MobRagdoll._AutoDespawnRagdollCoroutine_d__93.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -1486,7 +1486,7 @@ namespace Runtime.Mob.Ragdoll
 				{
 					System.IntPtr intPtr1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					System.IntPtr exc = System.IntPtr.Zero;
-					System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MobRagdoll._AutoDespawnRagdollCoroutine_d__93.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MobRagdoll._AutoDespawnRagdollCoroutine_d__93.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return intPtr2 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}

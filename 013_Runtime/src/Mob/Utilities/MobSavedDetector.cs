@@ -231,7 +231,7 @@ public class MobSavedDetector : UnityEngine.MonoBehaviour
         IntPtr exc = default(IntPtr);
         // Arguments are passed as an empty (null) array because the native method takes none. The
         // returned object is ignored since the method returns void.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         // Any exception thrown on the native side is captured in exc and rethrown here as a
         // managed exception, so failures inside the native method still reach the caller.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -243,7 +243,7 @@ public class MobSavedDetector : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -257,7 +257,7 @@ public class MobSavedDetector : UnityEngine.MonoBehaviour
         // data is passed as a zero pointer, not rejected here.
         void** intPtrs = stackalloc void*[1];
         *intPtrs = (void*)IL2CPP.Il2CppObjectBaseToPtr(mobVoiceData);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_MobVoiceData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrs, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_MobVoiceData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrs, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -267,7 +267,7 @@ public class MobSavedDetector : UnityEngine.MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MobSavedDetector>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }
