@@ -18,5 +18,7 @@ namespace UnityEngine
         public Collider()
         {
         }
+
+        public bool enabled { get; set; } = true;
     }
 }

@@ -18,5 +18,9 @@ namespace UnityEngine
         public Collision()
         {
         }
+
+        public Vector3 relativeVelocity { get; set; }
+
+        public Collider collider { get; set; }
     }
 }

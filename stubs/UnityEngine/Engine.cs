@@ -83,6 +83,7 @@ namespace UnityEngine
         {
             if (_done) return;
             if (_routine.Current is Coroutine inner && !inner._done) return;
+            if (_routine.Current is WaitForSeconds wait && wait.KeepWaiting) return;
             if (_owner.IsDestroyed || !_routine.MoveNext()) Stop();
         }
 

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.ParticleSystem (a particle system): it keeps the values it is given and does nothing else.
+// Stand-in for UnityEngine.ParticleSystem (a particle system): nothing is drawn; it is alive until stopped.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -18,5 +18,11 @@ namespace UnityEngine
         public ParticleSystem()
         {
         }
+
+        private bool _playing = true;
+
+        public bool IsAlive(bool withChildren) => _playing;
+
+        public void Stop() => _playing = false;
     }
 }

@@ -18,5 +18,7 @@ namespace UnityEngine
         public Rigidbody()
         {
         }
+
+        public Vector3 velocity { get; set; }
     }
 }

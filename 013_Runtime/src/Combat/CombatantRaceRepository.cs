@@ -74,7 +74,7 @@ public class CombatantRaceRepository : Singleton<Runtime.Combat.CombatantRaceRep
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244489, XrefRangeEnd = 244534, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Awake()
+    protected override unsafe void Awake()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default(nint);

@@ -37,9 +37,8 @@ namespace Runtime.Combat
                 return false;
             if (velocityDamageMultiplier < _velocityDamageThreshold)
                 return false;
-            // The scaled speed is passed as both damage and change, with no damager.
-            hittable.Damageable.TakeDamage(velocityDamageMultiplier, velocityDamageMultiplier,
-                null, hittable.Damageable, hittable.Position, DamageEventCause.BodyPhysics);
+            // The scaled speed is the damage, with no damager.
+            hittable.Damageable.ApplyDamage(null, hittable.Position, velocityDamageMultiplier);
             return true;
         }
 

@@ -275,17 +275,17 @@ namespace Runtime.Combat
             }
         }
 
-        protected virtual void OnMaxHealthAdditionsChanged(object sender)
+        protected virtual void OnMaxHealthAdditionsChanged(Il2CppSystem.Object sender)
         {
             this.ClampHealthToMaxAndNotify();
         }
 
-        protected virtual void OnMaxHealthMultiplicationsChanged(object sender)
+        protected virtual void OnMaxHealthMultiplicationsChanged(Il2CppSystem.Object sender)
         {
             this.ClampHealthToMaxAndNotify();
         }
 
-        protected virtual void OnMaxHealthSubtractionsChanged(object sender)
+        protected virtual void OnMaxHealthSubtractionsChanged(Il2CppSystem.Object sender)
         {
             this.ClampHealthToMaxAndNotify();
         }

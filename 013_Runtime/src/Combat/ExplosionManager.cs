@@ -87,7 +87,7 @@ namespace Runtime.Combat
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 245442, XrefRangeEnd = 245449, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override void Awake()
+        protected unsafe override void Awake()
         {
             // Throws if this wrapper no longer points at a native object, before any native call
             // is made.

@@ -26,6 +26,9 @@ public interface IDamager
 /// </summary>
 public interface IHittable
 {
+    bool       CanBeHit   { get; }
+    Damageable Damageable { get; }
+    Vector3    Position   { get; }
     void Hit(IDamager damager, float damage, Vector3 position);
 }
 

@@ -220,7 +220,7 @@ namespace Runtime.Combat
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 246873, XrefRangeEnd = 246883, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
-        public override unsafe void OnEnableInternal()
+        protected override unsafe void OnEnableInternal()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -234,7 +234,7 @@ namespace Runtime.Combat
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 246883, XrefRangeEnd = 246888, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
-        public override unsafe void OnDisableInternal()
+        protected override unsafe void OnDisableInternal()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -287,7 +287,7 @@ namespace Runtime.Combat
 
         [CachedScanResults(RefRangeStart = 1386, RefRangeEnd = 14668, XrefRangeStart = 1386, XrefRangeEnd = 14668, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(13282)]
-        public override unsafe void OnMaxHealthAdditionsChanged(Object sender)
+        protected override unsafe void OnMaxHealthAdditionsChanged(Object sender)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -301,7 +301,7 @@ namespace Runtime.Combat
 
         [CachedScanResults(RefRangeStart = 1386, RefRangeEnd = 14668, XrefRangeStart = 1386, XrefRangeEnd = 14668, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(13282)]
-        public override unsafe void OnMaxHealthMultiplicationsChanged(Object sender)
+        protected override unsafe void OnMaxHealthMultiplicationsChanged(Object sender)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -315,7 +315,7 @@ namespace Runtime.Combat
 
         [CachedScanResults(RefRangeStart = 1386, RefRangeEnd = 14668, XrefRangeStart = 1386, XrefRangeEnd = 14668, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(13282)]
-        public override unsafe void OnMaxHealthSubtractionsChanged(Object sender)
+        protected override unsafe void OnMaxHealthSubtractionsChanged(Object sender)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -329,7 +329,7 @@ namespace Runtime.Combat
 
         [CachedScanResults(RefRangeStart = 1386, RefRangeEnd = 14668, XrefRangeStart = 1386, XrefRangeEnd = 14668, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(13282)]
-        public override unsafe void ClampHealthToMaxAndNotify()
+        protected override unsafe void ClampHealthToMaxAndNotify()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;

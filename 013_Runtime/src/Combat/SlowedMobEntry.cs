@@ -43,11 +43,11 @@ public class SlowedMobEntry : Il2CppSystem.Object
 		NativeFieldInfoPtr__SpeedEffector_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlowedMobEntry>.NativeClassPtr, "<SpeedEffector>k__BackingField");
 		// Methods are resolved by metadata token rather than by name, so these numbers only hold
 		// for the exact native assembly they were taken from.
-		NativeMethodInfoPtr_get_Damageable_Public_get_Damageable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SlowedMobEntry>.NativeClassPtr, 100674323u);
-		NativeMethodInfoPtr_set_Damageable_Private_set_Void_Damageable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SlowedMobEntry>.NativeClassPtr, 100674324u);
-		NativeMethodInfoPtr_get_SpeedEffector_Public_get_ISpeedEffector_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SlowedMobEntry>.NativeClassPtr, 100674325u);
-		NativeMethodInfoPtr_set_SpeedEffector_Private_set_Void_ISpeedEffector_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SlowedMobEntry>.NativeClassPtr, 100674326u);
-		NativeMethodInfoPtr__ctor_Public_Void_Damageable_ISpeedEffector_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SlowedMobEntry>.NativeClassPtr, 100674327u);
+		NativeMethodInfoPtr_get_Damageable_Public_get_Damageable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SlowedMobEntry>.NativeClassPtr, 100674323);
+		NativeMethodInfoPtr_set_Damageable_Private_set_Void_Damageable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SlowedMobEntry>.NativeClassPtr, 100674324);
+		NativeMethodInfoPtr_get_SpeedEffector_Public_get_ISpeedEffector_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SlowedMobEntry>.NativeClassPtr, 100674325);
+		NativeMethodInfoPtr_set_SpeedEffector_Private_set_Void_ISpeedEffector_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SlowedMobEntry>.NativeClassPtr, 100674326);
+		NativeMethodInfoPtr__ctor_Public_Void_Damageable_ISpeedEffector_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SlowedMobEntry>.NativeClassPtr, 100674327);
 	}
 
 	public unsafe Damageable Damageable

@@ -69,8 +69,8 @@ public class SpikedWallDamageTrigger : MonoBehaviour
 		NativeFieldInfoPtr__damageable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpikedWallDamageTrigger>.NativeClassPtr, "_damageable");
 		// Token-resolved like the other types; these tokens continue the same numbering and are
 		// tied to the same native assembly.
-		NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpikedWallDamageTrigger>.NativeClassPtr, 100674328u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpikedWallDamageTrigger>.NativeClassPtr, 100674329u);
+		NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpikedWallDamageTrigger>.NativeClassPtr, 100674328);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpikedWallDamageTrigger>.NativeClassPtr, 100674329);
 	}
 
 	/// <summary>

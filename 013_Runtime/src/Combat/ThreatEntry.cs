@@ -45,7 +45,7 @@ public class ThreatEntry : Il2CppSystem.Object
 		// fail.
 		NativeFieldInfoPtr_Combatant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThreatEntry>.NativeClassPtr, "Combatant");
 		NativeFieldInfoPtr_Threat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThreatEntry>.NativeClassPtr, "Threat");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ThreatEntry>.NativeClassPtr, 100674330u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ThreatEntry>.NativeClassPtr, 100674330);
 	}
 
 	public unsafe GameObject Combatant

@@ -174,11 +174,11 @@ namespace Runtime.Combat
         {
             get
             {
-                return *(float*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__Damage_k__BackingField)));
+                return *(float*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__Damage_k__BackingField)));
             }
             set
             {
-                *(float*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__Damage_k__BackingField))) = value;
+                *(float*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__Damage_k__BackingField))) = value;
             }
         }
 
@@ -188,7 +188,7 @@ namespace Runtime.Combat
             {
                 // The field holds a reference, so its slot is read first and then dereferenced to
                 // get the object pointer.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__Owner_k__BackingField));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__Owner_k__BackingField));
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 ICombatant result;
                 if (!(intPtr2 == IntPtr.Zero))
@@ -204,7 +204,7 @@ namespace Runtime.Combat
             set
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint value2 = intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__Owner_k__BackingField);
+                nint value2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__Owner_k__BackingField);
                 // Unlike the getter, a null value is allowed here and stores a zero pointer.
                 nint value3 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Reference stores must go through the write barrier so the native garbage
@@ -218,13 +218,13 @@ namespace Runtime.Combat
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__Position_k__BackingField));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__Position_k__BackingField));
                 // Returns a copy of the struct stored in place.
                 return *(Vector3*)(void*)intPtr;
             }
             set
             {
-                *(Vector3*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__Position_k__BackingField))) = value;
+                *(Vector3*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__Position_k__BackingField))) = value;
             }
         }
 
@@ -232,11 +232,11 @@ namespace Runtime.Combat
         {
             get
             {
-                return *(float*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__Knockback_k__BackingField)));
+                return *(float*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__Knockback_k__BackingField)));
             }
             set
             {
-                *(float*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__Knockback_k__BackingField))) = value;
+                *(float*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__Knockback_k__BackingField))) = value;
             }
         }
 
@@ -244,11 +244,11 @@ namespace Runtime.Combat
         {
             get
             {
-                return *(float*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__KnockbackStunTime_k__BackingField)));
+                return *(float*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__KnockbackStunTime_k__BackingField)));
             }
             set
             {
-                *(float*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__KnockbackStunTime_k__BackingField))) = value;
+                *(float*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WorldObjectDamager.NativeFieldInfoPtr__KnockbackStunTime_k__BackingField))) = value;
             }
         }
     }

@@ -190,19 +190,19 @@ public class AmmoTypeData : ScriptableObject
 		NativeFieldInfoPtr__MaxCarry_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, "<MaxCarry>k__BackingField");
 		// Methods are found by metadata token, not by name, so these numbers must match the loaded
 		// Runtime.dll exactly; a mismatch yields the wrong method or none.
-		NativeMethodInfoPtr_get_Type_Public_get_AmmoType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674389u);
-		NativeMethodInfoPtr_set_Type_Private_set_Void_AmmoType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674390u);
-		NativeMethodInfoPtr_get_NameTerm_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674391u);
-		NativeMethodInfoPtr_set_NameTerm_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674392u);
-		NativeMethodInfoPtr_get_DescriptionTerm_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674393u);
-		NativeMethodInfoPtr_set_DescriptionTerm_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674394u);
-		NativeMethodInfoPtr_get_Icon_Public_get_Sprite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674395u);
-		NativeMethodInfoPtr_set_Icon_Private_set_Void_Sprite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674396u);
-		NativeMethodInfoPtr_get_Color_Public_get_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674397u);
-		NativeMethodInfoPtr_set_Color_Private_set_Void_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674398u);
-		NativeMethodInfoPtr_get_MaxCarry_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674399u);
-		NativeMethodInfoPtr_set_MaxCarry_Private_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674400u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674401u);
+		NativeMethodInfoPtr_get_Type_Public_get_AmmoType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674389);
+		NativeMethodInfoPtr_set_Type_Private_set_Void_AmmoType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674390);
+		NativeMethodInfoPtr_get_NameTerm_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674391);
+		NativeMethodInfoPtr_set_NameTerm_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674392);
+		NativeMethodInfoPtr_get_DescriptionTerm_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674393);
+		NativeMethodInfoPtr_set_DescriptionTerm_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674394);
+		NativeMethodInfoPtr_get_Icon_Public_get_Sprite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674395);
+		NativeMethodInfoPtr_set_Icon_Private_set_Void_Sprite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674396);
+		NativeMethodInfoPtr_get_Color_Public_get_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674397);
+		NativeMethodInfoPtr_set_Color_Private_set_Void_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674398);
+		NativeMethodInfoPtr_get_MaxCarry_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674399);
+		NativeMethodInfoPtr_set_MaxCarry_Private_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674400);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AmmoTypeData>.NativeClassPtr, 100674401);
 	}
 
 	/// <summary>

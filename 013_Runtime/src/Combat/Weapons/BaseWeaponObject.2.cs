@@ -76,7 +76,7 @@ public unsafe class BaseWeaponObject<T> : BaseWeaponObject
 		// class.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseWeaponObject<T>>.NativeClassPtr);
 		NativeFieldInfoPtr__data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseWeaponObject<T>>.NativeClassPtr, "_data");
-		NativeMethodInfoPtr_get_Data_Public_Virtual_get_BaseWeaponData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseWeaponObject<T>>.NativeClassPtr, 100674479u);
-		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseWeaponObject<T>>.NativeClassPtr, 100674480u);
+		NativeMethodInfoPtr_get_Data_Public_Virtual_get_BaseWeaponData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseWeaponObject<T>>.NativeClassPtr, 100674479);
+		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseWeaponObject<T>>.NativeClassPtr, 100674480);
 	}
 }

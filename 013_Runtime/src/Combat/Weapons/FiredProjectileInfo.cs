@@ -185,10 +185,10 @@ public class FiredProjectileInfo : Il2CppSystem.Object
 		NativeFieldInfoPtr__Damager_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FiredProjectileInfo>.NativeClassPtr, "<Damager>k__BackingField");
 		NativeFieldInfoPtr__Damage_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FiredProjectileInfo>.NativeClassPtr, "<Damage>k__BackingField");
 		NativeFieldInfoPtr__Knockback_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FiredProjectileInfo>.NativeClassPtr, "<Knockback>k__BackingField");
-		NativeMethodInfoPtr_get_Data_Public_get_ProjectileData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FiredProjectileInfo>.NativeClassPtr, 100674481u);
-		NativeMethodInfoPtr_get_Damager_Public_get_IDamager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FiredProjectileInfo>.NativeClassPtr, 100674482u);
-		NativeMethodInfoPtr_get_Damage_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FiredProjectileInfo>.NativeClassPtr, 100674483u);
-		NativeMethodInfoPtr_get_Knockback_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FiredProjectileInfo>.NativeClassPtr, 100674484u);
-		NativeMethodInfoPtr__ctor_Public_Void_ProjectileData_IDamager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FiredProjectileInfo>.NativeClassPtr, 100674485u);
+		NativeMethodInfoPtr_get_Data_Public_get_ProjectileData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FiredProjectileInfo>.NativeClassPtr, 100674481);
+		NativeMethodInfoPtr_get_Damager_Public_get_IDamager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FiredProjectileInfo>.NativeClassPtr, 100674482);
+		NativeMethodInfoPtr_get_Damage_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FiredProjectileInfo>.NativeClassPtr, 100674483);
+		NativeMethodInfoPtr_get_Knockback_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FiredProjectileInfo>.NativeClassPtr, 100674484);
+		NativeMethodInfoPtr__ctor_Public_Void_ProjectileData_IDamager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FiredProjectileInfo>.NativeClassPtr, 100674485);
 	}
 }

@@ -76,8 +76,8 @@ public class IThrowable : Il2CppObjectBase
 		// No class init call here, unlike the concrete classes: only method pointers are looked up
 		// for this contract.
 		Il2CppClassPointerStore<IThrowable>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Combat.Weapons", "IThrowable");
-		NativeMethodInfoPtr_get_GameObject_Public_Abstract_Virtual_New_get_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IThrowable>.NativeClassPtr, 100674486u);
-		NativeMethodInfoPtr_get_Rigidbody_Public_Abstract_Virtual_New_get_Rigidbody_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IThrowable>.NativeClassPtr, 100674487u);
-		NativeMethodInfoPtr_get_ItemObject_Public_Abstract_Virtual_New_get_ItemObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IThrowable>.NativeClassPtr, 100674488u);
+		NativeMethodInfoPtr_get_GameObject_Public_Abstract_Virtual_New_get_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IThrowable>.NativeClassPtr, 100674486);
+		NativeMethodInfoPtr_get_Rigidbody_Public_Abstract_Virtual_New_get_Rigidbody_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IThrowable>.NativeClassPtr, 100674487);
+		NativeMethodInfoPtr_get_ItemObject_Public_Abstract_Virtual_New_get_ItemObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IThrowable>.NativeClassPtr, 100674488);
 	}
 }

@@ -190,12 +190,12 @@ public class PleadForgivenessMobActionState : BaseMobActionState
 			// Methods are resolved by metadata token rather than by name, so these numbers must
 			// match the loaded native assembly exactly; a mismatch yields a wrong or null method
 			// pointer.
-			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechCoroutine_d__27>.NativeClassPtr, 100672196u);
-			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechCoroutine_d__27>.NativeClassPtr, 100672197u);
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechCoroutine_d__27>.NativeClassPtr, 100672198u);
-			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechCoroutine_d__27>.NativeClassPtr, 100672199u);
-			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechCoroutine_d__27>.NativeClassPtr, 100672200u);
-			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechCoroutine_d__27>.NativeClassPtr, 100672201u);
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechCoroutine_d__27>.NativeClassPtr, 100672196);
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechCoroutine_d__27>.NativeClassPtr, 100672197);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechCoroutine_d__27>.NativeClassPtr, 100672198);
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechCoroutine_d__27>.NativeClassPtr, 100672199);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechCoroutine_d__27>.NativeClassPtr, 100672200);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechCoroutine_d__27>.NativeClassPtr, 100672201);
 		}
 	}
 
@@ -643,17 +643,17 @@ public class PleadForgivenessMobActionState : BaseMobActionState
 		NativeFieldInfoPtr__acceptedPlea = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, "_acceptedPlea");
 		// The tokens run in one consecutive block in declaration order; each must line up with the
 		// method named by the field it is assigned to.
-		NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672184u);
-		NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672185u);
-		NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672186u);
-		NativeMethodInfoPtr_Tick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672187u);
-		NativeMethodInfoPtr_FixedUpdateTick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672188u);
-		NativeMethodInfoPtr_OfferCurrency_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672189u);
-		NativeMethodInfoPtr_Plead_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672190u);
-		NativeMethodInfoPtr_OnAcceptedOffer_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672191u);
-		NativeMethodInfoPtr_OnAcceptedPlea_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672192u);
-		NativeMethodInfoPtr_OnRejectedPlea_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672193u);
-		NativeMethodInfoPtr_SpeechCoroutine_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672194u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672195u);
+		NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672184);
+		NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672185);
+		NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672186);
+		NativeMethodInfoPtr_Tick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672187);
+		NativeMethodInfoPtr_FixedUpdateTick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672188);
+		NativeMethodInfoPtr_OfferCurrency_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672189);
+		NativeMethodInfoPtr_Plead_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672190);
+		NativeMethodInfoPtr_OnAcceptedOffer_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672191);
+		NativeMethodInfoPtr_OnAcceptedPlea_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672192);
+		NativeMethodInfoPtr_OnRejectedPlea_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672193);
+		NativeMethodInfoPtr_SpeechCoroutine_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672194);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PleadForgivenessMobActionState>.NativeClassPtr, 100672195);
 	}
 }

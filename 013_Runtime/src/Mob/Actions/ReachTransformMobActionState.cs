@@ -123,12 +123,12 @@ public class ReachTransformMobActionState : BaseMobActionState
 		NativeFieldInfoPtr__targetTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReachTransformMobActionState>.NativeClassPtr, "_targetTransform");
 		// Methods are found by metadata token, so these values must match the loaded Runtime.dll;
 		// Tick and FixedUpdateTick are resolved here although no wrapper in this class calls them.
-		NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReachTransformMobActionState>.NativeClassPtr, 100672285u);
-		NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReachTransformMobActionState>.NativeClassPtr, 100672286u);
-		NativeMethodInfoPtr_Tick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReachTransformMobActionState>.NativeClassPtr, 100672287u);
-		NativeMethodInfoPtr_FixedUpdateTick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReachTransformMobActionState>.NativeClassPtr, 100672288u);
-		NativeMethodInfoPtr_OnDestinationReached_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReachTransformMobActionState>.NativeClassPtr, 100672289u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReachTransformMobActionState>.NativeClassPtr, 100672290u);
+		NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReachTransformMobActionState>.NativeClassPtr, 100672285);
+		NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReachTransformMobActionState>.NativeClassPtr, 100672286);
+		NativeMethodInfoPtr_Tick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReachTransformMobActionState>.NativeClassPtr, 100672287);
+		NativeMethodInfoPtr_FixedUpdateTick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReachTransformMobActionState>.NativeClassPtr, 100672288);
+		NativeMethodInfoPtr_OnDestinationReached_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReachTransformMobActionState>.NativeClassPtr, 100672289);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReachTransformMobActionState>.NativeClassPtr, 100672290);
 	}
 
 	/// <summary>

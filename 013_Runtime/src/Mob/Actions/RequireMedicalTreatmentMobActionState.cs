@@ -66,11 +66,11 @@ public class RequireMedicalTreatmentMobActionState : BaseMobActionState
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RequireMedicalTreatmentMobActionState>.NativeClassPtr);
 		// Tokens must match the loaded Runtime.dll metadata, or the lookups resolve to the wrong
 		// methods.
-		NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RequireMedicalTreatmentMobActionState>.NativeClassPtr, 100672291u);
-		NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RequireMedicalTreatmentMobActionState>.NativeClassPtr, 100672292u);
-		NativeMethodInfoPtr_Tick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RequireMedicalTreatmentMobActionState>.NativeClassPtr, 100672293u);
-		NativeMethodInfoPtr_FixedUpdateTick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RequireMedicalTreatmentMobActionState>.NativeClassPtr, 100672294u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RequireMedicalTreatmentMobActionState>.NativeClassPtr, 100672295u);
+		NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RequireMedicalTreatmentMobActionState>.NativeClassPtr, 100672291);
+		NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RequireMedicalTreatmentMobActionState>.NativeClassPtr, 100672292);
+		NativeMethodInfoPtr_Tick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RequireMedicalTreatmentMobActionState>.NativeClassPtr, 100672293);
+		NativeMethodInfoPtr_FixedUpdateTick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RequireMedicalTreatmentMobActionState>.NativeClassPtr, 100672294);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RequireMedicalTreatmentMobActionState>.NativeClassPtr, 100672295);
 	}
 
 	/// <summary>

@@ -245,12 +245,12 @@ public class StaffQueueMobActionState : BaseMobActionState
 			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RunLoop_d__18>.NativeClassPtr, "<>4__this");
 			// Each token has to name a method of the nested class, not of
 			// StaffQueueMobActionState.
-			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RunLoop_d__18>.NativeClassPtr, 100672352u);
-			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RunLoop_d__18>.NativeClassPtr, 100672353u);
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RunLoop_d__18>.NativeClassPtr, 100672354u);
-			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RunLoop_d__18>.NativeClassPtr, 100672355u);
-			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RunLoop_d__18>.NativeClassPtr, 100672356u);
-			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RunLoop_d__18>.NativeClassPtr, 100672357u);
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RunLoop_d__18>.NativeClassPtr, 100672352);
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RunLoop_d__18>.NativeClassPtr, 100672353);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RunLoop_d__18>.NativeClassPtr, 100672354);
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RunLoop_d__18>.NativeClassPtr, 100672355);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RunLoop_d__18>.NativeClassPtr, 100672356);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_RunLoop_d__18>.NativeClassPtr, 100672357);
 		}
 	}
 
@@ -441,12 +441,12 @@ public class StaffQueueMobActionState : BaseMobActionState
 			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpeechLoop_d__20>.NativeClassPtr, "<>1__state");
 			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpeechLoop_d__20>.NativeClassPtr, "<>2__current");
 			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpeechLoop_d__20>.NativeClassPtr, "<>4__this");
-			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechLoop_d__20>.NativeClassPtr, 100672358u);
-			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechLoop_d__20>.NativeClassPtr, 100672359u);
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechLoop_d__20>.NativeClassPtr, 100672360u);
-			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechLoop_d__20>.NativeClassPtr, 100672361u);
-			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechLoop_d__20>.NativeClassPtr, 100672362u);
-			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechLoop_d__20>.NativeClassPtr, 100672363u);
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechLoop_d__20>.NativeClassPtr, 100672358);
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechLoop_d__20>.NativeClassPtr, 100672359);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechLoop_d__20>.NativeClassPtr, 100672360);
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechLoop_d__20>.NativeClassPtr, 100672361);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechLoop_d__20>.NativeClassPtr, 100672362);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SpeechLoop_d__20>.NativeClassPtr, 100672363);
 		}
 	}
 
@@ -902,17 +902,17 @@ public class StaffQueueMobActionState : BaseMobActionState
 		NativeFieldInfoPtr__speechCoroutine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, "_speechCoroutine");
 		// Methods are found by metadata token, so each token has to belong to this class in the
 		// Runtime.dll that is loaded.
-		NativeMethodInfoPtr_get_Staff_Private_get_StaffMobObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672340u);
-		NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672341u);
-		NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672342u);
-		NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672343u);
-		NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672344u);
-		NativeMethodInfoPtr_Tick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672345u);
-		NativeMethodInfoPtr_FixedUpdateTick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672346u);
-		NativeMethodInfoPtr_RunLoop_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672347u);
-		NativeMethodInfoPtr_TryEnsureJoined_Private_Boolean_StaffQueueManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672348u);
-		NativeMethodInfoPtr_SpeechLoop_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672349u);
-		NativeMethodInfoPtr_StopSpeechLoopIfRunning_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672350u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672351u);
+		NativeMethodInfoPtr_get_Staff_Private_get_StaffMobObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672340);
+		NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672341);
+		NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672342);
+		NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672343);
+		NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672344);
+		NativeMethodInfoPtr_Tick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672345);
+		NativeMethodInfoPtr_FixedUpdateTick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672346);
+		NativeMethodInfoPtr_RunLoop_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672347);
+		NativeMethodInfoPtr_TryEnsureJoined_Private_Boolean_StaffQueueManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672348);
+		NativeMethodInfoPtr_SpeechLoop_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672349);
+		NativeMethodInfoPtr_StopSpeechLoopIfRunning_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672350);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffQueueMobActionState>.NativeClassPtr, 100672351);
 	}
 }

@@ -81,8 +81,8 @@ public class StaticSecurityMobActionState : BaseMobActionState
 			// Methods are looked up by fixed metadata tokens, so these numbers must match the
 			// loaded native assembly exactly, or the pointers will refer to the wrong method or to
 			// none.
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100672373u);
-			NativeMethodInfoPtr__OnEnter_b__14_0_Internal_Boolean_SecurityJobStandPoint_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100672374u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100672373);
+			NativeMethodInfoPtr__OnEnter_b__14_0_Internal_Boolean_SecurityJobStandPoint_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100672374);
 		}
 
 		[CachedScanResults(RefRangeStart = 14994, RefRangeEnd = 17337, XrefRangeStart = 14994, XrefRangeEnd = 17337)]
@@ -237,12 +237,12 @@ public class StaticSecurityMobActionState : BaseMobActionState
 			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CheckWeaponAcquisitionCoroutine_d__19>.NativeClassPtr, "<>1__state");
 			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CheckWeaponAcquisitionCoroutine_d__19>.NativeClassPtr, "<>2__current");
 			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CheckWeaponAcquisitionCoroutine_d__19>.NativeClassPtr, "<>4__this");
-			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_CheckWeaponAcquisitionCoroutine_d__19>.NativeClassPtr, 100672375u);
-			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_CheckWeaponAcquisitionCoroutine_d__19>.NativeClassPtr, 100672376u);
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_CheckWeaponAcquisitionCoroutine_d__19>.NativeClassPtr, 100672377u);
-			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_CheckWeaponAcquisitionCoroutine_d__19>.NativeClassPtr, 100672378u);
-			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_CheckWeaponAcquisitionCoroutine_d__19>.NativeClassPtr, 100672379u);
-			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_CheckWeaponAcquisitionCoroutine_d__19>.NativeClassPtr, 100672380u);
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_CheckWeaponAcquisitionCoroutine_d__19>.NativeClassPtr, 100672375);
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_CheckWeaponAcquisitionCoroutine_d__19>.NativeClassPtr, 100672376);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_CheckWeaponAcquisitionCoroutine_d__19>.NativeClassPtr, 100672377);
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_CheckWeaponAcquisitionCoroutine_d__19>.NativeClassPtr, 100672378);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_CheckWeaponAcquisitionCoroutine_d__19>.NativeClassPtr, 100672379);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_CheckWeaponAcquisitionCoroutine_d__19>.NativeClassPtr, 100672380);
 		}
 
 		[CallerCount(13282)]
@@ -540,14 +540,14 @@ public class StaticSecurityMobActionState : BaseMobActionState
 		NativeFieldInfoPtr__proximityCheckTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StaticSecurityMobActionState>.NativeClassPtr, "_proximityCheckTimer");
 		// Each method pointer is tied to a fixed metadata token, and a mismatch with the loaded
 		// assembly makes the matching wrapper call the wrong native method.
-		NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaticSecurityMobActionState>.NativeClassPtr, 100672364u);
-		NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaticSecurityMobActionState>.NativeClassPtr, 100672365u);
-		NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaticSecurityMobActionState>.NativeClassPtr, 100672366u);
-		NativeMethodInfoPtr_Tick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaticSecurityMobActionState>.NativeClassPtr, 100672367u);
-		NativeMethodInfoPtr_FixedUpdateTick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaticSecurityMobActionState>.NativeClassPtr, 100672368u);
-		NativeMethodInfoPtr_OnDestinationReached_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaticSecurityMobActionState>.NativeClassPtr, 100672369u);
-		NativeMethodInfoPtr_CheckWeaponAcquisitionCoroutine_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaticSecurityMobActionState>.NativeClassPtr, 100672370u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaticSecurityMobActionState>.NativeClassPtr, 100672371u);
+		NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaticSecurityMobActionState>.NativeClassPtr, 100672364);
+		NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaticSecurityMobActionState>.NativeClassPtr, 100672365);
+		NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaticSecurityMobActionState>.NativeClassPtr, 100672366);
+		NativeMethodInfoPtr_Tick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaticSecurityMobActionState>.NativeClassPtr, 100672367);
+		NativeMethodInfoPtr_FixedUpdateTick_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaticSecurityMobActionState>.NativeClassPtr, 100672368);
+		NativeMethodInfoPtr_OnDestinationReached_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaticSecurityMobActionState>.NativeClassPtr, 100672369);
+		NativeMethodInfoPtr_CheckWeaponAcquisitionCoroutine_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaticSecurityMobActionState>.NativeClassPtr, 100672370);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaticSecurityMobActionState>.NativeClassPtr, 100672371);
 	}
 
 	/// <summary>

@@ -86,9 +86,9 @@ public class AngryMobGoal : BaseMobGoal
 		Il2CppClassPointerStore<AngryMobGoal>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Mob.Goals", "AngryMobGoal");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AngryMobGoal>.NativeClassPtr);
 		NativeFieldInfoPtr__AngryAt_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AngryMobGoal>.NativeClassPtr, "<AngryAt>k__BackingField");
-		NativeMethodInfoPtr_get_AngryAt_Public_get_BaseMobObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AngryMobGoal>.NativeClassPtr, 100670636u);
-		NativeMethodInfoPtr_set_AngryAt_Private_set_Void_BaseMobObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AngryMobGoal>.NativeClassPtr, 100670637u);
-		NativeMethodInfoPtr__ctor_Public_Void_BaseMobObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AngryMobGoal>.NativeClassPtr, 100670638u);
+		NativeMethodInfoPtr_get_AngryAt_Public_get_BaseMobObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AngryMobGoal>.NativeClassPtr, 100670636);
+		NativeMethodInfoPtr_set_AngryAt_Private_set_Void_BaseMobObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AngryMobGoal>.NativeClassPtr, 100670637);
+		NativeMethodInfoPtr__ctor_Public_Void_BaseMobObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AngryMobGoal>.NativeClassPtr, 100670638);
 	}
 
 	public unsafe BaseMobObject _AngryAt_k__BackingField

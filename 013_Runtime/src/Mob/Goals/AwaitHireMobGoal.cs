@@ -41,6 +41,6 @@ public class AwaitHireMobGoal : BaseMobGoal
 		// Registers and initialises the native class before the constructor token is looked up.
 		Il2CppClassPointerStore<AwaitHireMobGoal>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Mob.Goals", "AwaitHireMobGoal");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AwaitHireMobGoal>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitHireMobGoal>.NativeClassPtr, 100670639u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitHireMobGoal>.NativeClassPtr, 100670639);
 	}
 }

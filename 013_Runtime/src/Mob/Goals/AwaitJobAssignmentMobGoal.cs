@@ -52,6 +52,6 @@ public class AwaitJobAssignmentMobGoal : BaseMobGoal
 		Il2CppClassPointerStore<AwaitJobAssignmentMobGoal>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Mob.Goals", "AwaitJobAssignmentMobGoal");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AwaitJobAssignmentMobGoal>.NativeClassPtr);
 		NativeFieldInfoPtr_EnterMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AwaitJobAssignmentMobGoal>.NativeClassPtr, "EnterMode");
-		NativeMethodInfoPtr__ctor_Public_Void_QueueEnterMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitJobAssignmentMobGoal>.NativeClassPtr, 100670640u);
+		NativeMethodInfoPtr__ctor_Public_Void_QueueEnterMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AwaitJobAssignmentMobGoal>.NativeClassPtr, 100670640);
 	}
 }

@@ -65,9 +65,9 @@ public class BaseMobGoal : Il2CppSystem.Object
 		// lookups.
 		NativeFieldInfoPtr_HasEntered = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseMobGoal>.NativeClassPtr, "HasEntered");
 		NativeFieldInfoPtr__Priority_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseMobGoal>.NativeClassPtr, "<Priority>k__BackingField");
-		NativeMethodInfoPtr_get_Priority_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseMobGoal>.NativeClassPtr, 100670641u);
-		NativeMethodInfoPtr_set_Priority_Protected_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseMobGoal>.NativeClassPtr, 100670642u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseMobGoal>.NativeClassPtr, 100670643u);
+		NativeMethodInfoPtr_get_Priority_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseMobGoal>.NativeClassPtr, 100670641);
+		NativeMethodInfoPtr_set_Priority_Protected_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseMobGoal>.NativeClassPtr, 100670642);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseMobGoal>.NativeClassPtr, 100670643);
 	}
 
 	public unsafe bool HasEntered

@@ -132,13 +132,13 @@ public class BruteSurviveMobGoalState : BaseSurviveMobGoalState
         NativeFieldInfoPtr__targetPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BruteSurviveMobGoalState>.NativeClassPtr, "_targetPosition");
         // Methods are found by metadata token, not by name, so these numbers are valid only for
         // the native assembly they were read from.
-        NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BruteSurviveMobGoalState>.NativeClassPtr, 100670812u);
-        NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BruteSurviveMobGoalState>.NativeClassPtr, 100670813u);
-        NativeMethodInfoPtr_OnWanderCompleted_Private_Void_BaseMobActionCompletedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BruteSurviveMobGoalState>.NativeClassPtr, 100670814u);
-        NativeMethodInfoPtr_OnCombatCompleted_Private_Void_BaseMobActionCompletedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BruteSurviveMobGoalState>.NativeClassPtr, 100670815u);
-        NativeMethodInfoPtr_ReserveNewDestinationOrFallbackToNoPoint_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BruteSurviveMobGoalState>.NativeClassPtr, 100670816u);
-        NativeMethodInfoPtr_TryPickAndReserveDestination_Private_Boolean_byref_BossPosition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BruteSurviveMobGoalState>.NativeClassPtr, 100670817u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BruteSurviveMobGoalState>.NativeClassPtr, 100670818u);
+        NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BruteSurviveMobGoalState>.NativeClassPtr, 100670812);
+        NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BruteSurviveMobGoalState>.NativeClassPtr, 100670813);
+        NativeMethodInfoPtr_OnWanderCompleted_Private_Void_BaseMobActionCompletedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BruteSurviveMobGoalState>.NativeClassPtr, 100670814);
+        NativeMethodInfoPtr_OnCombatCompleted_Private_Void_BaseMobActionCompletedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BruteSurviveMobGoalState>.NativeClassPtr, 100670815);
+        NativeMethodInfoPtr_ReserveNewDestinationOrFallbackToNoPoint_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BruteSurviveMobGoalState>.NativeClassPtr, 100670816);
+        NativeMethodInfoPtr_TryPickAndReserveDestination_Private_Boolean_byref_BossPosition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BruteSurviveMobGoalState>.NativeClassPtr, 100670817);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BruteSurviveMobGoalState>.NativeClassPtr, 100670818);
     }
     
     [CallerCount(0)]

@@ -98,11 +98,11 @@ public class BuyItemMobGoal : BaseMobGoal
 		Il2CppClassPointerStore<BuyItemMobGoal>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Mob.Goals", "BuyItemMobGoal");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BuyItemMobGoal>.NativeClassPtr);
 		NativeFieldInfoPtr__ItemTypeDesires_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BuyItemMobGoal>.NativeClassPtr, "<ItemTypeDesires>k__BackingField");
-		NativeMethodInfoPtr_get_ItemTypeDesires_Public_get_List_1_ItemTypeWeighting_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuyItemMobGoal>.NativeClassPtr, 100670644u);
-		NativeMethodInfoPtr_set_ItemTypeDesires_Private_set_Void_List_1_ItemTypeWeighting_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuyItemMobGoal>.NativeClassPtr, 100670645u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuyItemMobGoal>.NativeClassPtr, 100670646u);
-		NativeMethodInfoPtr_CalculateItemTypeDesires_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuyItemMobGoal>.NativeClassPtr, 100670647u);
-		NativeMethodInfoPtr_ApplyRandomness_Private_Single_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuyItemMobGoal>.NativeClassPtr, 100670648u);
+		NativeMethodInfoPtr_get_ItemTypeDesires_Public_get_List_1_ItemTypeWeighting_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuyItemMobGoal>.NativeClassPtr, 100670644);
+		NativeMethodInfoPtr_set_ItemTypeDesires_Private_set_Void_List_1_ItemTypeWeighting_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuyItemMobGoal>.NativeClassPtr, 100670645);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuyItemMobGoal>.NativeClassPtr, 100670646);
+		NativeMethodInfoPtr_CalculateItemTypeDesires_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuyItemMobGoal>.NativeClassPtr, 100670647);
+		NativeMethodInfoPtr_ApplyRandomness_Private_Single_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuyItemMobGoal>.NativeClassPtr, 100670648);
 	}
 
 	public unsafe Il2CppSystem.Collections.Generic.List<ItemTypeWeighting> _ItemTypeDesires_k__BackingField

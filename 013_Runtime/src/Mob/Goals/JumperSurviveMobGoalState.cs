@@ -93,11 +93,11 @@ public class JumperSurviveMobGoalState : BaseSurviveMobGoalState
 		NativeFieldInfoPtr__enterStoreMobActionState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JumperSurviveMobGoalState>.NativeClassPtr, "_enterStoreMobActionState");
 		NativeFieldInfoPtr__jumperCombatMobActionState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JumperSurviveMobGoalState>.NativeClassPtr, "_jumperCombatMobActionState");
 		// Methods are found by metadata token, so these numbers must match the loaded Runtime.dll.
-		NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JumperSurviveMobGoalState>.NativeClassPtr, 100670953u);
-		NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JumperSurviveMobGoalState>.NativeClassPtr, 100670954u);
-		NativeMethodInfoPtr_OnEnteredCompleted_Private_Void_BaseMobActionCompletedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JumperSurviveMobGoalState>.NativeClassPtr, 100670955u);
-		NativeMethodInfoPtr_OnCombatCompleted_Private_Void_BaseMobActionCompletedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JumperSurviveMobGoalState>.NativeClassPtr, 100670956u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JumperSurviveMobGoalState>.NativeClassPtr, 100670957u);
+		NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JumperSurviveMobGoalState>.NativeClassPtr, 100670953);
+		NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JumperSurviveMobGoalState>.NativeClassPtr, 100670954);
+		NativeMethodInfoPtr_OnEnteredCompleted_Private_Void_BaseMobActionCompletedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JumperSurviveMobGoalState>.NativeClassPtr, 100670955);
+		NativeMethodInfoPtr_OnCombatCompleted_Private_Void_BaseMobActionCompletedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JumperSurviveMobGoalState>.NativeClassPtr, 100670956);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JumperSurviveMobGoalState>.NativeClassPtr, 100670957);
 	}
 
 	[CallerCount(0)]
@@ -213,8 +213,8 @@ public class JumperSurviveMobGoalState : BaseSurviveMobGoalState
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
 			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
 			NativeFieldInfoPtr___9__3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__3_0");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100670959u);
-			NativeMethodInfoPtr__OnEnter_b__3_0_Internal_Boolean_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100670960u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100670959);
+			NativeMethodInfoPtr__OnEnter_b__3_0_Internal_Boolean_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100670960);
 		}
 
 		[CallerCount(2343)]
