@@ -22,6 +22,20 @@ namespace Tests
             public Transform PanicSourceTransform => null;
         }
 
+        private class Body : MonoBehaviour, IHittable
+        {
+            public bool CanBeHit => true;
+            public Damageable Damageable => GetComponent<Damageable>();
+            public Vector3 Position => transform.position;
+            public void Hit(IDamager damager, float damage, Vector3 position) { }
+        }
+
+        private static void Collide(DamageOnCollision damager, Collider other, float speed)
+        {
+            var collision = new Collision { collider = other, relativeVelocity = new Vector3(0f, speed, 0f) };
+            typeof(DamageOnCollision).GetMethod("OnCollisionEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(damager, new object[] { collision });
+        }
+
         private static Damageable NewDamageable(float maxHealth)
         {
             var damageable = new GameObject("Target").AddComponent<Damageable>();
@@ -63,6 +77,22 @@ namespace Tests
             damageable.Heal(10f);
             Assert.Equal(0f, damageable.Health);
             Assert.Single(died);
+        }
+
+        [Fact]
+        public void CollisionsDamageFiveTimesTheImpactSpeedAboveTheThresholdAndEachBodyOnce()
+        {
+            var target = NewDamageable(100f);
+            target.gameObject.AddComponent<Body>();
+            var collider = target.gameObject.AddComponent<Collider>();
+            var damager = new GameObject("Crate").AddComponent<DamageOnCollision>();
+
+            Collide(damager, collider, 0.5f);
+            damager.ResetHits();
+            Assert.Equal(100f, target.Health);
+            Collide(damager, collider, 2f);
+            Collide(damager, collider, 2f);
+            Assert.Equal(90f, target.Health);
         }
 
         [Fact]
