@@ -1,5 +1,5 @@
 // Stand-in for Il2CppSystem.Collections.Generic.HashSet<T>: a native set whose items are kept in
-// memory under its pointer.
+// memory under its pointer, each once.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -15,16 +15,5 @@ namespace Il2CppSystem.Collections.Generic
         public HashSet(IntPtr pointer) : base(pointer) { }
 
         public HashSet() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HashSet<T>>.NativeClassPtr)) { }
-
-        public bool Add(T item)
-        {
-            if (Items.Contains(item)) return false;
-            Items.Add(item);
-            return true;
-        }
-
-        public bool Contains(T item) => Items.Contains(item);
-
-        public bool Remove(T item) => Items.Remove(item);
     }
 }
