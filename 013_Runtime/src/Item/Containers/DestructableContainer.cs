@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using Runtime.Common;
 using Runtime.Combat;
-using Runtime.Core;
-using Runtime.Enums;
-using Runtime.Item.Inventory;
-using Runtime.Manager;
 using Runtime.Player;
 using UnityEngine;
 
