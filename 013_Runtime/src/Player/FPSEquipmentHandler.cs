@@ -3,12 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Runtime.Audio;
-using Runtime.Behaviours.Fire;
-using Runtime.Behaviours.Interactions;
-using Runtime.Core.Input;
-using Runtime.Dev;
 using Runtime.Player;
-using Runtime.Systems.Inventory;
 using System;
 using UnityEngine;
 
@@ -708,7 +703,7 @@ namespace Runtime.Player
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 182985, XrefRangeEnd = 182990, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe void Awake()
+		protected override unsafe void Awake()
 		{
 			// Checks that this wrapper is bound to a native object before any argument is set up.
 			// The result is thrown away, and the same conversion is repeated for the invoke.

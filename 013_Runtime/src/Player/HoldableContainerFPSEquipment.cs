@@ -1,6 +1,5 @@
 using Il2CppSystem.Collections.Generic;
 using MelviTor.Signalling;
-using Runtime.Inventory;
 using Runtime.Item.Containers;
 using UnityEngine;
 

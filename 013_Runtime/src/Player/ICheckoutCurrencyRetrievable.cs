@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using Il2CppSystem.Collections;
-using Il2CppSystem.Linq.Expressions;
 using Il2CppSystem.Reflection;
 #pragma warning disable CS0108
 

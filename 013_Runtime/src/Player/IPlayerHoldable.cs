@@ -8,7 +8,6 @@ using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using Il2CppSystem.Collections;
-using Il2CppSystem.Linq.Expressions;
 using Il2CppSystem.Reflection;
 #pragma warning disable CS0108
 

@@ -9,14 +9,10 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Runtime;
 using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Runtime.InteropServices;
 using Runtime.Player;
-using static Il2CppMono.Security.X509.X520;
-using Boolean = Il2CppSystem.Boolean;
 using System;
 using Runtime.Combat.Weapons;
 using UnityEngine;
-using Runtime.Combat.Utility;
 
 namespace Runtime.Player
 {

@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using Runtime.Combat;
 using Runtime.Combat.Weapons;
-using Runtime.Combat.Weapons.Data;
 using Runtime.Common;
-using Runtime.Extensions;
 using Runtime.Item;
 using Runtime.Player.Interactions;
 using Runtime.Player.View;
 using Runtime.Settings;
-using Runtime.Settings.InputInfos;
-using Runtime.Simulation.Interactions;
 using TMPro;
 using UnityEngine;
 

@@ -2,15 +2,6 @@ using System;
 using System.Collections.Generic;
 using Cinemachine;
 using DG.Tweening;
-using Info;
-using Runtime.Conditionals;
-using Runtime.Dependancies;
-using Runtime.Environment.Doors;
-using Runtime.GizmoDrawing.Enums;
-using Runtime.GizmoDrawing.Helpers;
-using Runtime.Inventory.Models;
-using Runtime.Player._Animations.Controllers;
-using Runtime.Player.MovementStates.Data;
 using Sirenix.OdinInspector;
 using UnityEngine;
 

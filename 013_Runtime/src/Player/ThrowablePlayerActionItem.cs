@@ -4,7 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Runtime.Combat;
 using Runtime.Combat.Weapons;
 using Runtime.Common;
-using Runtime.Effects;
 using Runtime.Item;
 using Runtime.Player.Interactions;
 using Runtime.Player.View;

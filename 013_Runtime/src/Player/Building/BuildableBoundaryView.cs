@@ -1,5 +1,3 @@
-using Runtime.Subsystems.Game;
-using Runtime.Subsystems.Map;
 using UnityEngine;
 
 namespace Runtime.Player.Building

@@ -2,7 +2,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using System;
-using Il2CppSystem.Linq;
 using UnityEngine;
 
 namespace Runtime.Player.Building;

@@ -171,7 +171,7 @@ public class PaintData : ScriptableObject
 			nint exc = default(nint);
 			// A null argument array is passed because the native getter takes no parameters.
 			void** val = null;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr_Runtime_Stage_Mood_IPurchasingMoodModifier_get_Value_Private_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), val, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr_Runtime_Stage_Mood_IPurchasingMoodModifier_get_Value_Private_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), val, out exc);
 			// A native exception is turned into a managed one before the result is unboxed;
 			// otherwise a failed call would unbox a zero result.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -189,7 +189,7 @@ public class PaintData : ScriptableObject
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** val = null;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr_Runtime_Stage_Mood_ICalmingMoodModifier_get_Value_Private_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), val, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr_Runtime_Stage_Mood_ICalmingMoodModifier_get_Value_Private_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), val, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -203,7 +203,7 @@ public class PaintData : ScriptableObject
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** val = null;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr_Runtime_Stage_Mood_IReputationMoodModifier_get_Value_Private_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), val, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr_Runtime_Stage_Mood_IReputationMoodModifier_get_Value_Private_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), val, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -221,7 +221,7 @@ public class PaintData : ScriptableObject
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** val = null;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr_Runtime_Common_IAdditiveModifier_get_Value_Private_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), val, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr_Runtime_Common_IAdditiveModifier_get_Value_Private_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), val, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -240,7 +240,7 @@ public class PaintData : ScriptableObject
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** val = null;
-			nint voidP = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr_get_Id_Public_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), val, ref exc);
+			nint voidP = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr_get_Id_Public_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), val, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(voidP);
 		}
@@ -255,7 +255,7 @@ public class PaintData : ScriptableObject
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** val = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr_get_Preview_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), val, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr_get_Preview_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), val, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The getter returns null when the native result is a zero pointer, even though the
 			// property is declared non-nullable.
@@ -272,7 +272,7 @@ public class PaintData : ScriptableObject
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Assignment runs the native setter, which is private in the game code, so any logic
 			// it has runs as well; writing _Preview_k__BackingField bypasses it.
-			nint num = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr_set_Preview_Private_set_Void_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr_set_Preview_Private_set_Void_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -285,7 +285,7 @@ public class PaintData : ScriptableObject
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** val = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr_get_Texture_Public_get_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), val, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr_get_Texture_Public_get_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), val, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero native result is returned as null despite the non-nullable declared type.
 			return num == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Texture2D>(num);
@@ -300,7 +300,7 @@ public class PaintData : ScriptableObject
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Goes through the native private setter, unlike a direct write to
 			// _Texture_k__BackingField.
-			nint num = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr_set_Texture_Private_set_Void_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr_set_Texture_Private_set_Void_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -341,7 +341,7 @@ public class PaintData : ScriptableObject
 	{
 		nint exc = default(nint);
 		void** val = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), val, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(PaintData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), val, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -83,7 +83,7 @@ namespace Runtime.Player.Building
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 198347, XrefRangeEnd = 198386, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void Awake()
+        protected override unsafe void Awake()
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Runtime.Data;
 using Runtime.Player.View;
-using Runtime.Service;
-using Runtime.Translations;
-using Runtime.Utilities.Extensions;
 using UnityEngine;
 
 namespace Runtime.Player.Interactions;

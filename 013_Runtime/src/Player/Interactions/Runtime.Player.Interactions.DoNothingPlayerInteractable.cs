@@ -86,7 +86,7 @@ public class DoNothingPlayerInteractable : BasePlayerInteractable
         IntPtr exception = default(IntPtr);
         // Invokes the native method with the single controller argument; a managed null controller
         // is passed as a zero pointer and left to the native side to handle.
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetViewData_Public_Virtual_Final_New_PlayerInteractableActionViewData_PlayerActionItemController_0, intPtr, (void**)arguments, ref exception);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetViewData_Public_Virtual_Final_New_PlayerInteractableActionViewData_PlayerActionItemController_0, intPtr, (void**)arguments, out exception);
         // Must run before the result is read: a native exception leaves resultPtr meaningless, and
         // this rethrows it as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -105,7 +105,7 @@ public class DoNothingPlayerInteractable : BasePlayerInteractable
     {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -1,8 +1,5 @@
-using Runtime.Double;
-using Runtime.Health;
 using Runtime.Item;
 using Runtime.Item.Loot;
-using Runtime.Player.Loot;
 using UnityEngine;
 
 namespace Runtime.Player.Interactions

@@ -1,7 +1,6 @@
 using System;
 using Runtime.Audio;
 using Runtime.Common;
-using Runtime.Player.Behaviours.Interactions;
 using Runtime.Player.View;
 using UnityEngine;
 

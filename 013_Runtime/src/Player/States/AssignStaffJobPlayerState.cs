@@ -1,18 +1,10 @@
 namespace Runtime.Player.States;
 
 using System;
-using Gameplay;
-using Gameplay.Camera;
 using Mob;
-using Mob.Components.Staff;
-using Mob.Object;
 using Mob.Staff;
-using Player.MonoTraits;
 using Settings;
-using Staff.Collision;
 using Staff.View;
-using UI.CursorManager;
-using UI.System.System.Property.Statemachine.Data;
 using Unity.Collections;
 using UnityEngine;
 using Input = Input.Input;

@@ -1,25 +1,13 @@
 using System;
 using Runtime.Audio;
-using Runtime.Buildables.Common;
 using Runtime.Common;
-using Runtime.Common.Observable;
-using Runtime.Dependencies;
-using Runtime.Equipments;
-using Runtime.Haptics;
-using Runtime.Inputs;
 using Runtime.Item;
 using Runtime.Item.Containers;
 using Runtime.Item.Shelving;
-using Runtime.Player.Data;
-using Runtime.Player.Idle;
 using Runtime.Player.Interactions;
 using Runtime.Player.Movement;
-using Runtime.Player.Raycasting;
 using Runtime.Player.View;
 using Runtime.UI;
-using Runtime.UI.HintSystem;
-using Runtime.UI.InputButtons;
-using Runtime.Waypoints;
 using UnityEngine;
 
 namespace Runtime.Player.States

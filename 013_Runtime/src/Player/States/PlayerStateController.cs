@@ -1,6 +1,5 @@
 using System;
 using Runtime.Combat;
-using Runtime.Environment;
 using UnityEngine;
 
 namespace Runtime.Player.States

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Runtime.Mob.Staff;
 using Runtime.Staff.View;
 using Runtime.UI;
-using Runtime.UI.CursorManager;
 
 namespace Runtime.Player.States
 {

@@ -3,7 +3,6 @@ using Runtime.Item;
 using Runtime.Overworld.Landmarks.Data;
 using Runtime.Shop;
 using Runtime.Shop.Views;
-using Runtime.Tutorial.Triggers;
 using UnityEngine;
 using Input = Rewired.Input;
 

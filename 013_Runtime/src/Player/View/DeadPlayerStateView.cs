@@ -5,19 +5,6 @@ using UnityEngine;
 using UnityEngine.UI;
 
 using Runtime.Audio;
-using Runtime.Builders;
-using Runtime.Data.ScriptableObjects;
-using Runtime.Environment;
-using Runtime.GameState;
-using Runtime.Input;
-using Runtime.Overlord.StateAutomation;
-using Runtime.Player.State;
-using Runtime.Player.StateMachine;
-using Runtime.Player.Viewport;
-using Runtime.RaidRoute;
-using Runtime.Services;
-using Runtime.Subsystems.UI;
-using Runtime.UI.Elements;
 using Runtime.Utilities;
 
 namespace Runtime.Player.View

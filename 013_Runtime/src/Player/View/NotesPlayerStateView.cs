@@ -7,7 +7,6 @@ using global::UnityEngine;
 using global::System.Collections;
 using global::System.Collections.Generic;
 using Runtime.Audio;
-using Runtime.Level;
 using Il2CppInterop.Common.Attributes;
 using Il2CppSystem;
 using global::Com.Torvotia.CoreMention;

@@ -4,7 +4,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Runtime.Player.Action;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

@@ -6,7 +6,6 @@ using UnityEngine.SceneManagement;
 using Cinemachine;
 
 using Runtime.Player.Movement;
-using Runtime.Scopes;
 
 using I2.Loc;
 

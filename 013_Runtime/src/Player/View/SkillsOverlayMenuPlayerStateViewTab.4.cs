@@ -20,7 +20,7 @@ public partial class SkillsOverlayMenuPlayerStateViewTab : BaseOverlayMenuPlayer
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* args = null;
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -4,28 +4,13 @@ using I2.Loc;
 using Microsoft.Win32.SafeHandles;
 using PathologicalGames;
 using Runtime.Game;
-using Runtime.Interactables;
-using Runtime.Interfaces;
-using Runtime.Overlays;
-using Runtime.Player.Case;
-using Runtime.Player.Inventory;
-using Runtime.Player.View.Inventory;
-using Runtime.Player.View.Stats;
 using Runtime.Player.View.Summary;
-using Runtime.Systems;
-using Runtime.Translations;
 using Runtime.Utilities;
-using Runtime.Wallets;
 using Rewired;
-using Runtime.SKOAwards;
-using Runtime.Sound;
-using Runtime.Systems.Management;
-using Runtime.Systems.Time;
 using Rewired.Internal;
 using UnityEngine;
 using UnityEngine.UI;
 using Runtime.Data;
-using Runtime.Dependencies;
 
 
 namespace Runtime.Player.View

@@ -42,7 +42,7 @@ public class UpgradeablePlayerInteractableActionViewDetails : PlayerInteractable
 		nint* ptr = null;
 		// Dispatches through the object's virtual method table, so a native subclass override runs
 		// rather than this class's own method.
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDetailsViewPrefab_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDetailsViewPrefab_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// A native exception is raised here as a managed one, so no value is returned from a
 		// failed call.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
