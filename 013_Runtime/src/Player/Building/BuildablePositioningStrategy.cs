@@ -4,6 +4,17 @@ namespace Runtime.Player.Building
 {
     public abstract class BuildablePositioningStrategy : ScriptableObject
     {
+        protected BuildablePositioningStrategy()
+        {
+        }
+
+        /// <summary>
+        /// Wraps an existing native object, for the wrapper strategies that derive from this base.
+        /// </summary>
+        protected BuildablePositioningStrategy(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// As a ScriptableObject, one strategy asset can be shared by many buildables.
         /// </summary>

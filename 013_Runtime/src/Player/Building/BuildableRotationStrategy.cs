@@ -4,6 +4,17 @@ namespace Runtime.Player.Building
 {
     public abstract class BuildableRotationStrategy : ScriptableObject
     {
+        protected BuildableRotationStrategy()
+        {
+        }
+
+        /// <summary>
+        /// Wraps an existing native object, for the wrapper strategies that derive from this base.
+        /// </summary>
+        protected BuildableRotationStrategy(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Static across all rotation strategies; only subclasses may set it.
         /// </summary>

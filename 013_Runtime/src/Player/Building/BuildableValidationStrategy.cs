@@ -7,6 +7,17 @@ namespace Runtime.Player.Building
     /// </summary>
     public abstract class BuildableValidationStrategy : MonoBehaviour
     {
+        protected BuildableValidationStrategy()
+        {
+        }
+
+        /// <summary>
+        /// Wraps an existing native object, for the wrapper strategies that derive from this base.
+        /// </summary>
+        protected BuildableValidationStrategy(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public abstract bool CanPlace(Buildable buildable);
     }
 }

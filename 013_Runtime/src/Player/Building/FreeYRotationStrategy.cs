@@ -128,4 +128,23 @@ public class FreeYRotationStrategy : BuildableRotationStrategy
         FreeYRotationStrategy.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FreeYRotationStrategy>.NativeClassPtr, 100669273);
     }
     
+    /// <summary>
+    /// Forwards to the native override, looked up on the object's actual class; the native
+    /// method writes the local degree through the by-reference slot.
+    /// </summary>
+    public override unsafe bool TryUpdateRotation(Buildable buildable, Transform toTransform, float localX, float localY, out float outLocalDegree)
+    {
+        float localDegree = 0f;
+        IntPtr* arguments = stackalloc IntPtr[5];
+        arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(buildable);
+        arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(toTransform);
+        arguments[2] = (IntPtr)(&localX);
+        arguments[3] = (IntPtr)(&localY);
+        arguments[4] = (IntPtr)(&localDegree);
+        IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FreeYRotationStrategy.NativeMethodInfoPtr_TryUpdateRotation_Public_Virtual_Boolean_Buildable_Transform_Single_Single_byref_Single_0);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        outLocalDegree = localDegree;
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
 }

@@ -46,4 +46,19 @@ public class LerpPositioningStrategy : BuildablePositioningStrategy
         LerpPositioningStrategy.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LerpPositioningStrategy>.NativeClassPtr, 100669275);
     }
     
+    /// <summary>
+    /// Forwards to the native override, looked up on the object's actual class.
+    /// </summary>
+    public override unsafe bool TryUpdatePosition(Buildable buildable, Transform toTransform, float localX, float localY)
+    {
+        IntPtr* arguments = stackalloc IntPtr[4];
+        arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(buildable);
+        arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(toTransform);
+        arguments[2] = (IntPtr)(&localX);
+        arguments[3] = (IntPtr)(&localY);
+        IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LerpPositioningStrategy.NativeMethodInfoPtr_TryUpdatePosition_Public_Virtual_Boolean_Buildable_Transform_Single_Single_0);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
 }

@@ -69,8 +69,6 @@ namespace Runtime.Player.Building
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WallBuildablePositioningStrategy>.NativeClassPtr);
             WallBuildablePositioningStrategy.NativeFieldInfoPtr__positionLerpSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WallBuildablePositioningStrategy>.NativeClassPtr, "_positionLerpSpeed");
             WallBuildablePositioningStrategy.NativeFieldInfoPtr__verticalSurfaceThreshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WallBuildablePositioningStrategy>.NativeClassPtr, "_verticalSurfaceThreshold");
-            // The TryUpdatePosition handle is resolved here but not exposed through a wrapper
-            // method in this class.
             WallBuildablePositioningStrategy.NativeMethodInfoPtr_TryUpdatePosition_Public_Virtual_Boolean_Buildable_Transform_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WallBuildablePositioningStrategy>.NativeClassPtr, 100669329);
             WallBuildablePositioningStrategy.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WallBuildablePositioningStrategy>.NativeClassPtr, 100669330);
         }
@@ -81,5 +79,20 @@ namespace Runtime.Player.Building
         public WallBuildablePositioningStrategy(IntPtr pointer) : base(pointer)
         {
         }
-    }
+            /// <summary>
+        /// Forwards to the native override, looked up on the object's actual class.
+        /// </summary>
+        public override unsafe bool TryUpdatePosition(Buildable buildable, Transform toTransform, float localX, float localY)
+        {
+            IntPtr* arguments = stackalloc IntPtr[4];
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(buildable);
+            arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(toTransform);
+            arguments[2] = (IntPtr)(&localX);
+            arguments[3] = (IntPtr)(&localY);
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WallBuildablePositioningStrategy.NativeMethodInfoPtr_TryUpdatePosition_Public_Virtual_Boolean_Buildable_Transform_Single_Single_0);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+}
 }

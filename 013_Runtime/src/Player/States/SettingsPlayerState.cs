@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Runtime.Player;
+using Runtime.Player.View;
 using Runtime.UI;
 using Runtime.Utilities;
 using UnityEngine;
@@ -92,12 +93,12 @@ public class SettingsPlayerState : BasePlayerState
         }
     }
 
-    public unsafe Camera _fpsCamera
+    public unsafe UnityEngine.Camera _fpsCamera
     {
         get
         {
             nint ptr = *(IntPtr*)((ulong)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(SettingsPlayerState.NativeFieldInfoPtr__fpsCamera));
-            return (ptr == 0) ? null : Il2CppObjectPool.Get<Camera>(ptr);
+            return (ptr == 0) ? null : Il2CppObjectPool.Get<UnityEngine.Camera>(ptr);
         }
         set
         {
