@@ -2,7 +2,6 @@ using System;
 using Cysharp.Threading.Tasks;
 using I2.Loc;
 using Microsoft.Win32.SafeHandles;
-using PathologicalGames;
 using Runtime.Game;
 using Runtime.Player.View.Summary;
 using Runtime.Utilities;

@@ -1,0 +1,7 @@
+// Stand-in for Cinemachine.ICinemachineCamera (Cinemachine): what the brain activates.
+namespace Cinemachine
+{
+    public interface ICinemachineCamera
+    {
+    }
+}
