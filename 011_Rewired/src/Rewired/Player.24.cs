@@ -13,6 +13,15 @@ namespace Rewired {
 
             public sealed partial class PollingHelper : CodeHelper {
                 public sealed partial class EnumeratorHolder : Il2CppSystem.Object {
+                    private static readonly IntPtr NativeFieldInfoPtr_ControllerIndex;
+                    private static readonly IntPtr NativeFieldInfoPtr_Controllers4;
+                    private static readonly IntPtr NativeFieldInfoPtr_Enumerator;
+                    private static readonly IntPtr NativeFieldInfoPtr_Owner;
+                    private static readonly IntPtr NativeFieldInfoPtr_Phase;
+                    private static readonly IntPtr NativeFieldInfoPtr_PollCounter;
+                    private static readonly IntPtr NativeFieldInfoPtr_PollInterval;
+                    private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
+                    private static readonly IntPtr NativeMethodInfoPtr_Finish_Private_Void_0;
                     /// <summary>
                     /// Resolves the native class, fields and methods once, before any member of
                     /// this wrapper can run. Every accessor below depends on these pointers. The
@@ -83,6 +92,15 @@ namespace Rewired {
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 =
                             IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EnumeratorHolder>
                                 .NativeClassPtr, 100668312);
+                        NativeFieldInfoPtr_thCHzABVkjrPpZqPGbBjyiNVHAcEA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "thCHzABVkjrPpZqPGbBjyiNVHAcEA");
+                        NativeFieldInfoPtr_PtvKpJuVatGhCrgfHlGsUgMQEsqCA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "PtvKpJuVatGhCrgfHlGsUgMQEsqCA");
+                        NativeFieldInfoPtr_HPLIYyZOajkttSQfVfXMwZBSBCmq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "HPLIYyZOajkttSQfVfXMwZBSBCmq");
+                        NativeFieldInfoPtr_ExlGaUaWZjAtSobCStFWKXHBIpuDA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "ExlGaUaWZjAtSobCStFWKXHBIpuDA");
+                        NativeFieldInfoPtr_uSxKuklVIIefrfImgGjJTeTAKrxn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "uSxKuklVIIefrfImgGjJTeTAKrxn");
+                        NativeFieldInfoPtr_YEKYpVBkNOBirYStmvZMEnQBwVnk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "YEKYpVBkNOBirYStmvZMEnQBwVnk");
+                        NativeFieldInfoPtr_jAmzoXIyruTpXDssSmEMTUnqocrc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "jAmzoXIyruTpXDssSmEMTUnqocrc");
+                        NativeFieldInfoPtr_RStaEZbFkUNPjERAUAHNPVtlyEAfA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, "RStaEZbFkUNPjERAUAHNPVtlyEAfA");
+                        NativeMethodInfoPtr_osReDNheAEvdjmNlxrgAMgKUXZdy_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumeratorHolder>.NativeClassPtr, false, "osReDNheAEvdjmNlxrgAMgKUXZdy", "System.Void");
                     }
 
                     [CallerCount(0)]
@@ -99,7 +117,7 @@ namespace Rewired {
                             IL2CPP.il2cpp_runtime_invoke(
                                 EnumeratorHolder
                                     .NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0,
-                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         // Turns a native exception captured in intPtr into a managed one. With no
                         // exception, nothing happens.
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -119,7 +137,7 @@ namespace Rewired {
                         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                             EnumeratorHolder
                                 .NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0,
-                            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         // The exception slot has to be checked before unboxing. When the native
                         // call throws, the returned pointer is not a boxed bool and must not be
                         // dereferenced.
@@ -139,7 +157,7 @@ namespace Rewired {
                             IL2CPP.il2cpp_runtime_invoke(
                                 EnumeratorHolder
                                     .NativeMethodInfoPtr_Finish_Private_Void_0,
-                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
 
@@ -152,7 +170,7 @@ namespace Rewired {
                                 IL2CPP.il2cpp_runtime_invoke(
                                     EnumeratorHolder
                                         .NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0,
-                                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                             Il2CppException.RaiseExceptionIfNecessary(intPtr);
                             // The returned pointer is wrapped as-is with no zero check, unlike the
                             // reference-returning members below.
@@ -170,7 +188,7 @@ namespace Rewired {
                             IL2CPP.il2cpp_runtime_invoke(
                                 EnumeratorHolder
                                     .NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0,
-                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
 
@@ -189,7 +207,7 @@ namespace Rewired {
                                 IL2CPP.il2cpp_runtime_invoke(
                                     EnumeratorHolder
                                         .NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0,
-                                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                             Il2CppException.RaiseExceptionIfNecessary(intPtr);
                             IntPtr intPtr2 = nativeClassStructPtr;
                             Il2CppSystem.Object @object;
@@ -219,7 +237,7 @@ namespace Rewired {
                             IL2CPP.il2cpp_runtime_invoke(
                                 EnumeratorHolder
                                     .NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0,
-                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         IntPtr intPtr2 = nativeClassStructPtr;
                         Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> enumerator;
@@ -243,7 +261,7 @@ namespace Rewired {
                             IL2CPP.il2cpp_runtime_invoke(
                                 EnumeratorHolder
                                     .NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0,
-                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         var intPtr2 = nativeClassStructPtr;
                         Il2CppSystem.Collections.IEnumerator enumerator;

@@ -11,7 +11,7 @@ public sealed partial class Player : Il2CppSystem.Object
 {
 	public sealed partial class ControllerHelper : Il2CppSystem.Object
 	{
-		public sealed partial class ControllerCollection<TController, TMap> : Il2CppSystem.Object where TController : Controller where TMap : ControllerMap
+		public sealed partial class ControllerCollection<TController, TControllerMap> : Il2CppSystem.Object where TController : Controller where TControllerMap : ControllerMap
 		{
 			public partial class ControllerEntry : Il2CppSystem.Object
 			{
@@ -26,7 +26,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						nint exc = default(nint);
-						nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_lastActiveTime_Private_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+						nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSetEntry_get_lastActiveTime_Private_Virtual_Final_New_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						return *(double*)IL2CPP.il2cpp_object_unbox(ptr);
 					}
@@ -38,21 +38,21 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						// The field's address, not its content, is passed, and
 						// PointerToValueGeneric reads the stored controller from there.
-						nint pointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fIrAjLWQaMaFdVoLxwyEgatzCIeK));
+						nint pointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BoundController));
 						return IL2CPP.PointerToValueGeneric<TController>(pointer, true, false);
 					}
 				}
 
-				public unsafe ControllerMapHandle<TMap> Map
+				public unsafe ControllerMapHandle<TControllerMap> Map
 				{
 					get
 					{
-						nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qoECNyCQSvSvuiuGAKWDOjDfErtp));
+						nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Map));
 						nint intPtr = *ptr;
-						ControllerMapHandle<TMap> result;
+						ControllerMapHandle<TControllerMap> result;
 						if (intPtr != 0)
 						{
-							ControllerMapHandle<TMap> obj = Il2CppObjectPool.Get<ControllerMapHandle<TMap>>(intPtr);
+							ControllerMapHandle<TControllerMap> obj = Il2CppObjectPool.Get<ControllerMapHandle<TControllerMap>>(intPtr);
 							result = obj;
 						}
 						else
@@ -66,7 +66,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// As with the other reference fields, the write goes through the GC
 						// barrier. Assigning null clears the map.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((nint)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qoECNyCQSvSvuiuGAKWDOjDfErtp)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((nint)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Map)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -76,12 +76,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						// A double is not a reference, so both accessors read and write it in
 						// place without a write barrier.
-						nint pointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_riLvhszxGlnrKCogmwSSWesQPFsK));
+						nint pointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HoldTime));
 						return *(double*)pointer;
 					}
 					set
 					{
-						*(double*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_riLvhszxGlnrKCogmwSSWesQPFsK)) = value;
+						*(double*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HoldTime)) = value;
 					}
 				}
 
@@ -94,7 +94,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint exc = default(nint);
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SPuBmGixsNGBOZoFPecxhqoNaeLOA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SPuBmGixsNGBOZoFPecxhqoNaeLOA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 

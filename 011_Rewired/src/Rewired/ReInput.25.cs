@@ -14,6 +14,25 @@ namespace Rewired
 			{
 				public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
 				{
+					private static readonly IntPtr NativeFieldInfoPtr_CKvtaZzqmpqnQHAjEZnZfeEbjulO;
+					private static readonly IntPtr NativeFieldInfoPtr_DNShsWQpqIqRqLpeLfjLEavidSDgA;
+					private static readonly IntPtr NativeFieldInfoPtr_DQTaqHmeUgNbaKFFoxVhonsRDFgcA;
+					private static readonly IntPtr NativeFieldInfoPtr_GdBvXazJPKtSFrvNAqKIgcxiRlMd;
+					private static readonly IntPtr NativeFieldInfoPtr_JgaKHINnAiGhdENHuoGzVczSFdDGA;
+					private static readonly IntPtr NativeFieldInfoPtr_NPUyritWSHnodVvVgiZvMBEpEAMFA;
+					private static readonly IntPtr NativeFieldInfoPtr_PCKxshHaBsiwbFFvOfGKgbIZMHoAb;
+					private static readonly IntPtr NativeFieldInfoPtr_XbJcYBsFpLAMAZOqBpqUcJYcqgNf;
+					private static readonly IntPtr NativeFieldInfoPtr_YswcbGacLFSHeIneiUmHFuRgofeIb;
+					private static readonly IntPtr NativeFieldInfoPtr_ZFigSAIGjEjXwnFlRoVNDJZvNuAl;
+					private static readonly IntPtr NativeFieldInfoPtr_gHmBWGzTewQhQxNWcGKNIkUbPRNsA;
+					private static readonly IntPtr NativeFieldInfoPtr_iAkhuUiKMNDIDpSiLxvIKPGERsElA;
+					private static readonly IntPtr NativeFieldInfoPtr_jCXFcMYaxFcrKSsKQbTGjZAsdZbQ;
+					private static readonly IntPtr NativeFieldInfoPtr_kteLEOTYYVRTFXHYsZUEEyIEGus;
+					private static readonly IntPtr NativeFieldInfoPtr_mkYVqJYvFMNNEGgJaXjHrfXtDfAQ;
+					private static readonly IntPtr NativeFieldInfoPtr_ncTdcYwyRdIIdvlcieNuKprDFInl;
+					private static readonly IntPtr NativeFieldInfoPtr_oBBQOHinHCjattLrjrReQvaLiGYu;
+					private static readonly IntPtr NativeFieldInfoPtr_zxQsOFEpkesPglrXSnVdtJkLGiXO;
+					private static readonly IntPtr NativeMethodInfoPtr_iiQgPhvveFBFgkUnKFqOMOCnCHiM_Private_Void_0;
 					[CallerCount(0)]
 					[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 68306, XrefRangeEnd = 68309, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 					public unsafe void System_IDisposable_Dispose()
@@ -25,7 +44,7 @@ namespace Rewired
 						void* ptr = null;
 						// The native call gets no arguments, so a null argument array is passed;
 						// any native exception is stored in intPtr and rethrown on the next line.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -38,7 +57,7 @@ namespace Rewired
 						void* ptr = null;
 						// Any native exception is captured in intPtr and raised before the result
 						// is unboxed, so a failed call never reads the return value.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// The native call returns the bool boxed, so the result is unboxed and
 						// read from the box's data rather than used as a pointer directly.
@@ -54,7 +73,7 @@ namespace Rewired
 						void* ptr = null;
 						// Calls a private native method with no arguments; a native exception is
 						// rethrown as a managed one.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_iiQgPhvveFBFgkUnKFqOMOCnCHiM_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_iiQgPhvveFBFgkUnKFqOMOCnCHiM_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -68,7 +87,7 @@ namespace Rewired
 							void* ptr = null;
 							// The exception check must run before unboxing, because a failed call
 							// leaves no valid boxed result to read.
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							// The native getter returns the struct boxed; unboxing yields a
 							// pointer to its data, which is copied out by value, so later changes
@@ -86,7 +105,7 @@ namespace Rewired
 						void* ptr = null;
 						// Resets the native enumerator's state; native exceptions surface as
 						// managed ones.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -99,7 +118,7 @@ namespace Rewired
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = default(IntPtr);
 							void* ptr = null;
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							// A zero pointer from native code becomes null; otherwise the pooled
 							// managed wrapper for that native object is returned.
@@ -114,7 +133,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						void* ptr = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// Returns null when the native call yields no enumerator, else the wrapper
 						// for the returned native object.
@@ -128,7 +147,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						void* ptr = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// Same null handling as the generic GetEnumerator: a zero pointer maps to
 						// null.
@@ -214,6 +233,11 @@ namespace Rewired
 						ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, 100669174);
 						ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, 100669175);
 						ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, 100669176);
+						ConflictInfoFieldInfoPtr6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "PrimaryElementMap");
+						ConflictInfoFieldInfoPtr7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "SecondaryElementMap");
+						ConflictInfoFieldInfoPtr8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "IsReplacing");
+						ConflictInfoFieldInfoPtr17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "ScanIndex");
+						NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, false, "Cleanup", "System.Void");
 					}
 				}
 			}

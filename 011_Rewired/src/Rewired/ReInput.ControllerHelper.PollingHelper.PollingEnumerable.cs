@@ -24,13 +24,13 @@ namespace Rewired{
                             // The field offset is looked up from the runtime on each access rather
                             // than cached, so the address is always this object's base plus the
                             // offset the native class reports.
-                            System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FPobuSEqRAecKWZCJyLWWVDBobNsA);
+                            System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PollIndexFieldInfo);
                             return *(int*) obj0;
                         }
                         set{
                             // Writes the raw int in place with no bounds check; any value,
                             // negative included, reaches the native field unchanged.
-                            System.IntPtr dest = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FPobuSEqRAecKWZCJyLWWVDBobNsA);
+                            System.IntPtr dest = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PollIndexFieldInfo);
                             *(int*) dest = value;
                         }
                     }
@@ -39,7 +39,7 @@ namespace Rewired{
                         get{
                             // The struct lives inline in the object, so the address of the field
                             // itself is what gets boxed.
-                            System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QEUOJAfXnLdjmYPoTfaBEJctprVFA);
+                            System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CurrentInfoFieldInfo);
                             // Boxing copies the struct into a new native object, so the returned
                             // wrapper is a snapshot and changes to it do not reach this field.
                             return new Rewired.ControllerPollingInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Rewired.ControllerPollingInfo>.NativeClassPtr, obj0));
@@ -61,7 +61,7 @@ namespace Rewired{
 
                     public Rewired.ReInput.ControllerHelper.PollingHelper Helper{
                         get{
-                            System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KwQjEoNdOQvfuaHoWQZndrzNGXsP);
+                            System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(HelperFieldInfo);
                             // The field holds a reference, so it is read as a pointer; zero maps
                             // to null instead of a wrapper.
                             System.IntPtr obj1 = *(System.IntPtr*) obj0;
@@ -74,13 +74,13 @@ namespace Rewired{
                             // Reference stores go through the write barrier so the native garbage
                             // collector sees the new reference; a plain pointer write would skip
                             // that.
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(obj0, (obj0 + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KwQjEoNdOQvfuaHoWQZndrzNGXsP)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(obj0, (obj0 + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(HelperFieldInfo)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
                     public Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo> Enumerator{
                         get{
-                            System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bWwnpjzPHBrjxpAFkXWrsrthTtAA);
+                            System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnumeratorFieldInfo);
                             // A zero pointer in the field is returned as null.
                             System.IntPtr obj1 = *(System.IntPtr*) obj0;
                             return (obj1 == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>>(obj1);
@@ -89,7 +89,7 @@ namespace Rewired{
                             System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Passing null stores a zero pointer, because Il2CppObjectBaseToPtr is
                             // used here rather than the NotNull form.
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(obj0, (obj0 + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bWwnpjzPHBrjxpAFkXWrsrthTtAA)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(obj0, (obj0 + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnumeratorFieldInfo)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -103,7 +103,7 @@ namespace Rewired{
                         // The native method takes no arguments, so a null argument array is
                         // passed.
                         System.IntPtr** param = null;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JSIPGHmtZIKwllVQyqJqrDnmmOGh_Private_Void_0, obj0, (void**) param    , ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JSIPGHmtZIKwllVQyqJqrDnmmOGh_Private_Void_0, obj0, (void**) param    , out exc);
                         // A managed exception is raised only after the native call returns, and
                         // only if it reported one through exc.
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -117,7 +117,7 @@ namespace Rewired{
                         System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr exc = default;
                         System.IntPtr** param = null;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VozNNZVccQWGZZqvFrAZxluDNVGF_Private_Void_0, obj0, (void**) param    , ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VozNNZVccQWGZZqvFrAZxluDNVGF_Private_Void_0, obj0, (void**) param    , out exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -129,7 +129,7 @@ namespace Rewired{
                             System.IntPtr** param = null;
                             // Calls the native current-item accessor of the generic enumerator
                             // interface, which returns ControllerPollingInfo.
-                            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, obj0, (void**) param    , ref exc);
+                            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, obj0, (void**) param    , out exc);
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                             // The result pointer is wrapped without a zero check, unlike the
                             // reference-returning members below.
@@ -145,7 +145,7 @@ namespace Rewired{
                         System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr exc = default;
                         System.IntPtr** param = null;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, obj0, (void**) param    , ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, obj0, (void**) param    , out exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -157,7 +157,7 @@ namespace Rewired{
                             System.IntPtr exc = default;
                             System.IntPtr** param = null;
                             // The untyped Current may return zero, which becomes null below.
-                            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, obj0, (void**) param    , ref exc);
+                            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, obj0, (void**) param    , out exc);
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                             System.IntPtr obj1 = result;
                             return (result == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(obj1);
@@ -172,7 +172,7 @@ namespace Rewired{
                         System.IntPtr** param = null;
                         // The native call may return this object or another one; the pool wrapper
                         // reflects whichever pointer comes back.
-                        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, obj0, (void**) param    , ref exc);
+                        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, obj0, (void**) param    , out exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                         System.IntPtr obj1 = result;
                         return (result == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>>(obj1);
@@ -184,7 +184,7 @@ namespace Rewired{
                         System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr exc = default;
                         System.IntPtr** param = null;
-                        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, obj0, (void**) param    , ref exc);
+                        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, obj0, (void**) param    , out exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                         System.IntPtr obj1 = result;
                         // A zero result becomes null, so callers must check before iterating.

@@ -11,6 +11,17 @@ namespace Rewired;
 
 public abstract partial class ReInput : Il2CppSystem.Object {
 	public partial class WatcherGroup : Il2CppSystem.Object {
+		private static readonly IntPtr NativeFieldInfoPtr_PWoHsStPoOXpmCKQccAdkfTdjTMwA;
+		private static readonly IntPtr NativeFieldInfoPtr_PXJAKobKXpAxQbKVZELjufOXBAJfA;
+		private static readonly IntPtr NativeFieldInfoPtr_XUucLehmMcuIQUNuXZTTjgXUzPFo;
+		private static readonly IntPtr NativeFieldInfoPtr_fmlFCKOAlEHmoaEIVOIroegHnvShA;
+		private static readonly IntPtr NativeFieldInfoPtr_jOjjwEmjPQTrWkUUCzeEKCbBKSuF;
+		private static readonly IntPtr NativeFieldInfoPtr_qUEoPcECtQvEaVSRpcMXhAABoLCxA;
+		private static readonly IntPtr NativeFieldInfoPtr_xRspaBdGywhJNzbeXDVXaLvmlKqW;
+		private static readonly IntPtr NativeMethodInfoPtr_NdnnAMCMhwfkvFSGZXEHmlNcluch_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_hluMEAcTvHRKUQUNFJapjuIFBYim_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_mAitmmpJJAakBQqtlfdlmJpXCroI_Public_Void_0;
 		public unsafe int WatcherCount {
 			[CallerCount(3)]
 			[CachedScanResults(RefRangeStart = 40079, RefRangeEnd = 40082, XrefRangeStart = 40079, XrefRangeEnd = 40082, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -22,7 +33,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
 				IntPtr* intPtr = null;
 				// The getter takes no arguments, so the argument array is null. The boxed int that
 				// comes back is unboxed and read directly.
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hluMEAcTvHRKUQUNFJapjuIFBYim_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref _);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hluMEAcTvHRKUQUNFJapjuIFBYim_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out _);
 				// Turns a managed exception thrown on the native side into a managed exception
 				// here. It has to come before the result is read, because a failed call returns no
 				// valid object to unbox.
@@ -37,7 +48,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WatcherGroup>.NativeClassPtr)) {
 			IntPtr _ = IntPtr.Zero;
 			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref _);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out _);
 			Il2CppException.RaiseExceptionIfNecessary(_);
 		}
 
@@ -51,7 +62,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr _ = IntPtr.Zero;
 			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NdnnAMCMhwfkvFSGZXEHmlNcluch_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref _);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NdnnAMCMhwfkvFSGZXEHmlNcluch_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out _);
 			Il2CppException.RaiseExceptionIfNecessary(_);
 		}
 
@@ -65,7 +76,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr _ = IntPtr.Zero;
 			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mAitmmpJJAakBQqtlfdlmJpXCroI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref _);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mAitmmpJJAakBQqtlfdlmJpXCroI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out _);
 			Il2CppException.RaiseExceptionIfNecessary(_);
 		}
 
@@ -106,6 +117,10 @@ public abstract partial class ReInput : Il2CppSystem.Object {
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WatcherGroup>.NativeClassPtr, 100669347);
 			NativeMethodInfoPtr_NdnnAMCMhwfkvFSGZXEHmlNcluch_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WatcherGroup>.NativeClassPtr, 100669348);
 			NativeMethodInfoPtr_mAitmmpJJAakBQqtlfdlmJpXCroI_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WatcherGroup>.NativeClassPtr, 100669349);
+			NativeMethodInfoPtr_GetCount_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WatcherGroup>.NativeClassPtr, false, "GetCount_0", "System.Void");
+			NativeMethodInfoPtr__ctor_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WatcherGroup>.NativeClassPtr, false, "_ctor_1", "System.Void");
+			NativeMethodInfoPtr_Method1_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WatcherGroup>.NativeClassPtr, false, "Method1_0", "System.Void");
+			NativeMethodInfoPtr_Method2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WatcherGroup>.NativeClassPtr, false, "Method2_0", "System.Void");
 		}
 
 		public unsafe ValueWatcher<bool> IsPressedWatcher {
