@@ -16,9 +16,10 @@ namespace Tests
         private static (CameraShake shake, CinemachineBrain brain, CinemachineVirtualCamera vcam, CinemachineBasicMultiChannelPerlin noise, GameObject[] all) CreateShakeRig()
         {
             var camera = new GameObject("main camera");
-            camera.AddComponent<Camera>();
-            camera.tag = "MainCamera";
-            var brain = camera.AddComponent<CinemachineBrain>();
+            camera.AddComponent<Camera>().tag = "MainCamera";
+            // The shake takes the brain of whichever camera is the main one.
+            var main = Camera.main.gameObject;
+            var brain = main.GetComponent<CinemachineBrain>() ?? main.AddComponent<CinemachineBrain>();
             var vcamObject = new GameObject("vcam");
             var vcam = vcamObject.AddComponent<CinemachineVirtualCamera>();
             var noise = vcamObject.AddComponent<CinemachineBasicMultiChannelPerlin>();
