@@ -17,6 +17,14 @@ namespace Runtime.Mob
     {
         private static readonly nint NativeMethodInfoPtr_IsAlive_Public_Static_Boolean_IEntityHoldable_0;
         private static readonly nint NativeMethodInfoPtr_IsDestroyed_Public_Static_Boolean_IEntityHoldable_0;
+
+        static EntityHoldableUnityExtensions()
+        {
+            nint classPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Mob", "EntityHoldableUnityExtensions");
+            NativeMethodInfoPtr_IsAlive_Public_Static_Boolean_IEntityHoldable_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsAlive", "System.Boolean", "Runtime.Mob.IEntityHoldable");
+            NativeMethodInfoPtr_IsDestroyed_Public_Static_Boolean_IEntityHoldable_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsDestroyed", "System.Boolean", "Runtime.Mob.IEntityHoldable");
+        }
+
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 203831, XrefRangeEnd = 203833, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe bool IsAlive(this IEntityHoldable h)

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Cinemachine.Utility;
 using Location.Core.Item;
 using Runtime.DebugCode.Utilities;
 using Runtime.Mob.Goals.MobGoalStates;

@@ -1,0 +1,47 @@
+using System;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+
+namespace Runtime.Mob
+{
+    /// <summary>
+    /// Wrapper of the native base of every mob (customers, zombies, labourers, gamblers): its name
+    /// and its despawn run in the game's native code.
+    /// </summary>
+    public class BaseMobObject : MonoBehaviour
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Despawn_Public_Virtual_Void_0;
+
+        static BaseMobObject()
+        {
+            Il2CppClassPointerStore<BaseMobObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Mob", "BaseMobObject");
+            NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMobObject>.NativeClassPtr, false, "get_Name", "System.String");
+            NativeMethodInfoPtr_Despawn_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMobObject>.NativeClassPtr, false, "Despawn", "System.Void");
+        }
+
+        public BaseMobObject(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public BaseMobObject()
+        {
+        }
+
+        public virtual unsafe string Name
+        {
+            get
+            {
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IL2CPP.Il2CppStringToManaged(result);
+            }
+        }
+
+        public virtual unsafe void Despawn()
+        {
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Despawn_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
+}
