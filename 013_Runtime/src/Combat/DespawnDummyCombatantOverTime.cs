@@ -1,4 +1,3 @@
-using Runtime.Services.Pooling;
 using UnityEngine;
 
 namespace Runtime.Combat;

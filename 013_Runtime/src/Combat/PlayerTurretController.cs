@@ -2,10 +2,6 @@ using System;
 using Rewired;
 using Runtime.Player;
 using Runtime.Player.Movement;
-using Runtime.Weapons.Serialization.Configs;
-using Runtime.Weapons.Serialization.Configs.Behaviors;
-using Runtime.Weapons.Serialization.Descriptors;
-using Runtime.Weapons.Serialization.Descriptors.Behaviors;
 using UnityEngine;
 
 namespace Runtime.Combat

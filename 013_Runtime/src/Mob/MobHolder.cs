@@ -10,11 +10,7 @@ using Il2CppSystem;
 using MelviTor.Signalling;
 using Runtime.Data;
 using Runtime.Game;
-using Runtime.Inventory.Traits;
-using Runtime.Map.Minimap;
-using Runtime.Shared.Serialization;
 using UnityEngine;
-using static Runtime.Mob.SerializableNPC;
 
 namespace Runtime.Mob
 {

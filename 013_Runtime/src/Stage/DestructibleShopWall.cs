@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Runtime.Level;
 using UnityEngine;
 using UnityEngine.AI;
 

@@ -6,7 +6,6 @@ using Newtonsoft.Json.Linq;
 using Runtime.Player;
 using Runtime.Player.Interactions;
 using Runtime.Player.View;
-using Runtime.Persistence;
 using Runtime.Common;
 using UnityEngine;
 using UnityEngine.Events;

@@ -5,17 +5,12 @@ using System.Runtime.CompilerServices;
 using Cinemachine;
 using I2.Loc;
 using Newtonsoft.Json.Linq;
-using Runtime.AI;
 using Runtime.Audio;
 using Runtime.Common;
-using Runtime.Mutations;
 using Runtime.Player;
-using Runtime.Player.Actions;
 using Runtime.Player.Interactions;
-using Runtime.State;
 using Runtime.Utilities;
 using UnityEngine;
-using UnityEngine.Assertions;
 #nullable enable
 
 namespace Runtime.Stage {

@@ -8,9 +8,6 @@ using Il2CppSystem;
 using MelviTor.Signalling;
 using Runtime;
 using Runtime.Combat;
-using Runtime.GameManagers;
-using Runtime.GameManagers.AreaManagers;
-using Runtime.Systems;
 using UnityEngine;
 using Object = UnityEngine.Object;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Runtime.Mob.Customers;
 using Runtime.Mob.Goals;
 
 namespace Runtime.Mob.Actions;

@@ -1,19 +1,12 @@
 using System;
 using System.Collections.Generic;
 using Rewired;
-using Runtime.DebugDev;
-using Runtime.Input;
-using Runtime.Input.Enums;
 using Runtime.Item;
-using Runtime.Map;
 using Runtime.Mob.Animation;
-using Runtime.Mob.Enums;
 using Runtime.Mob.Goals;
 using Runtime.Shop;
-using Runtime.Shop.Interfaces;
 using Runtime.Stage;
 using Runtime.Utilities;
-using Runtime.Utilities.Interfaces;
 using UnityEngine;
 
 namespace Runtime.Mob.Actions;

@@ -1,9 +1,5 @@
-using Runtime.Mob.Checkout;
-using Runtime.Notifications;
-using Runtime.Translators;
 using System;
 using UnityEngine;
-using UnityEngine.Pool;
 
 namespace Runtime.Mob.Actions
 {

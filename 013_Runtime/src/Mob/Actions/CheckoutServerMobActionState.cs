@@ -4,22 +4,10 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Newtonsoft.Json;
-using Runtime.Animation;
-using Runtime.Animation.Instance;
-using Runtime.Checkout;
-using Runtime.Checkout.Currencies;
-using Runtime.Checkout.Offers.TradeOffers;
 using Runtime.Common;
 using Runtime.Data;
-using Runtime.Environment;
-using Runtime.Environment.Interaction;
-using Runtime.Managers;
 using Runtime.Serialization;
-using Runtime.Serialization.Ids;
-using Runtime.Sirenix.OdinSerializer;
-using Runtime.Spawners;
 using Runtime.Staff;
-using Runtime.Staff.Drone;
 using UnityEngine;
 
 namespace Runtime.Mob.Actions

@@ -1,12 +1,9 @@
 using System.Collections;
 using System.Linq;
-using Runtime.Combat.Events;
 using Runtime.Combat.Weapons;
 using Runtime.Stage;
 using UnityEngine;
 using Runtime.Audio;
-using Runtime.Combat.Conditions;
-using Runtime.Extensions;
 
 namespace Runtime.Mob.Actions
 {

@@ -1,9 +1,7 @@
 using System;
 using Runtime.Audio;
 using Runtime.Item;
-using Runtime.Map;
 using Runtime.Mob.Behaviours;
-using Runtime.Utilities.Structures;
 using UnityEngine;
 using UnityEngine.AI;
 using Random = UnityEngine.Random;

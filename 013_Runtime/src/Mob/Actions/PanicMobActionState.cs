@@ -1,20 +1,13 @@
 using System;
 using Cysharp.Threading.Tasks;
-using Runtime.Map.Minimap;
 using Runtime.Combat;
-using Runtime.Configuration;
-using Runtime.DebugDrawer;
-using Runtime.Internal.Utils;
 using Runtime.Mob.Animation;
 using Runtime.Mob.View;
-using Runtime.Storylets;
 using Runtime.Utilities;
 using TMPro;
-using Unity.Mathematics;
 using UnityEngine;
 using Random = UnityEngine.Random;
 using Runtime.Audio;
-using UnityEngine.Assertions;
 
 namespace Runtime.Mob.Actions
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Rewired.Utils;
 using Runtime.Audio;
 using Runtime.Combat;
-using Runtime.DebugDev;
 using Runtime.Pooling;
 using UnityEngine;
 

@@ -1,12 +1,6 @@
 using Runtime.Combat;
 using Runtime.Common;
-using Runtime.Components.Player.MobDetection;
-using Runtime.DataLoading.Context;
-using Runtime.Dialogues.InGame.DialogueTrees;
-using Runtime.Enums;
 using Runtime.Mob.Combat;
-using Runtime.Mob.Customer.Data;
-using Runtime.Mob.Enums;
 using Runtime.Mob.Goals;
 using Runtime.Mob.View;
 using Runtime.Notification;

@@ -1,19 +1,11 @@
 using MelviTor.Signalling;
 using Runtime;
-using Runtime.LookDev.Outfits;
 using Runtime.Mob;
 using Runtime.Mob.Actions;
-using Runtime.Mob.Actions.Payloads;
-using Runtime.Mob.Categories;
 using Runtime.Mob.Goals;
-using Runtime.Mob.LifeState;
-using Runtime.Mob.Schedule;
 using Runtime.Mob.Speech;
 using Runtime.Mob.Staff;
 using Runtime.Navigation;
-using Runtime.Navigation.Logic;
-using Runtime.Navigation.Targeting;
-using Runtime.Playspace.Stores;
 using UnityEngine;
 
 namespace Runtime.Mob.Goals

@@ -8,15 +8,12 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Runtime;
 using Runtime.Economy;
-using Runtime.Interactions;
 using Runtime.Item;
 using Runtime.Item.Containers;
 using Runtime.Mob.Actions;
 using Runtime.Mob.Behaviours;
 using Runtime.Mob.Customer;
 using Runtime.Mob.Goals;
-using Runtime.StateManagement;
-using Runtime.TimeManagement;
 using UnityEngine;
 
 namespace Runtime.Mob.Goals;

@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Runtime.Combat;
 using Runtime.Mob.Actions;
 using Runtime.Mob.Animation;
-using Runtime.Mob.RuntimeData;
-using Runtime.Utils.StateMachine;
 using System;
 using UnityEngine;
 

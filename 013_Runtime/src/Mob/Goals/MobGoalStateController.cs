@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using Location.Core.Item;
-using Runtime.DebugCode.Utilities;
-using Runtime.Mob.Goals.MobGoalStates;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Serialization;

@@ -1,12 +1,8 @@
 using System;
 using System.Linq;
 using UnityEngine;
-using Runtime.Environment;
 using Runtime.Item;
 using Runtime.Mob.Actions;
-using Runtime.Character;
-using Runtime.DataManagement.Inventory;
-using Runtime.Economy.Item;
 
 namespace Runtime.Mob.Goals;
 

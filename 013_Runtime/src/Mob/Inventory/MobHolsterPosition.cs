@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Runtime.Mob.Movement;
-using Runtime.Scriptable;
 using UnityEngine;
 
 namespace Runtime.Mob.Inventory

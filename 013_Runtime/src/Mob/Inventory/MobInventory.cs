@@ -5,12 +5,8 @@ using I2.Loc;
 using Runtime.Combat;
 using Runtime.Combat.Weapons;
 using Runtime.Economy;
-using Runtime.Enums;
-using Runtime.Graphics.Bundling;
-using Runtime.InteractableHolder;
 using Runtime.Item;
 using Runtime.Item.Loot;
-using Runtime.Mob.Inventory.Weapons;
 using Runtime.Save.Staff;
 using UnityEngine;
 

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.AI;
-using Runtime.Mob.Scripts;
-using Runtime.Weapons.Scripts.Weapons;
 
 namespace Runtime.Mob.Navigation
 {
