@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    [Collection("Engine")]
+    [Collection("Engine frames")]
     public class LocalizationTests
     {
         [Fact]

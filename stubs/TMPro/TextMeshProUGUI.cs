@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace TMPro
 {
-    public class TextMeshProUGUI : UnityEngine.MonoBehaviour
+    public class TextMeshProUGUI : TMP_Text
     {
         static TextMeshProUGUI()
         {
@@ -18,5 +18,7 @@ namespace TMPro
         public TextMeshProUGUI()
         {
         }
+
+        public UnityEngine.Color color { get; set; } = UnityEngine.Color.white;
     }
 }

@@ -4,5 +4,6 @@ namespace UnityEngine.SceneManagement
     public struct Scene
     {
         public string name { get; internal set; }
+        public bool isLoaded { get; internal set; }
     }
 }

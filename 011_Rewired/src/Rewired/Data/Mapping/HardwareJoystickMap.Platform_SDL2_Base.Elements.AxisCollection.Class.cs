@@ -16,10 +16,6 @@ namespace Rewired.Data.Mapping
 		{
 			public sealed partial class Elements : Elements_Base
 			{
-				public Elements(IntPtr pointer) : base(pointer)
-				{
-				}
-
 				public sealed partial class AxisCollection : Il2CppSystem.Object
 				{
 					private static readonly IntPtr NativeFieldInfoPtr_LkKvWQozggAvptLHrCRfESHJvwKDA;
@@ -35,7 +31,7 @@ namespace Rewired.Data.Mapping
 					{
 						Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisCollection>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements>.NativeClassPtr, "AxisCollection");
 						IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisCollection>.NativeClassPtr);
-						NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_SDL2_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisCollection>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_SDL2_Base_Axis__GetEnumerator", "IEnumerator", "1", "Axis");
+						NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_SDL2_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisCollection>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_SDL2_Base_Axis__GetEnumerator", "IEnumerator`1[Axis]");
 						NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisCollection>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
 						NativeFieldInfoPtr_LkKvWQozggAvptLHrCRfESHJvwKDA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisCollection>.NativeClassPtr, "LkKvWQozggAvptLHrCRfESHJvwKDA");
 						NativeFieldInfoPtr_igDnnnLzjzxtkBkIuMZeGWsNjmaf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_SDL2_Base.Elements.AxisCollection>.NativeClassPtr, "igDnnnLzjzxtkBkIuMZeGWsNjmaf");

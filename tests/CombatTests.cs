@@ -1,0 +1,136 @@
+using System.Collections.Generic;
+using System.Reflection;
+using Cysharp.Threading.Tasks;
+using Runtime.Combat;
+using Runtime.Navigation;
+using UnityEngine;
+using UnityEngine.AI;
+using Xunit;
+
+namespace Tests
+{
+    [Collection("Engine frames")]
+    public class CombatTests
+    {
+        private class Hit : IDamager
+        {
+            public ICombatant Owner => null;
+            public Vector3 Position => Vector3.zero;
+            public float Damage => 0f;
+            public float Knockback => 0f;
+            public float KnockbackStunTime => 0f;
+            public Transform PanicSourceTransform => null;
+        }
+
+        private class Body : MonoBehaviour, IHittable
+        {
+            public bool CanBeHit => true;
+            public Damageable Damageable => GetComponent<Damageable>();
+            public Vector3 Position => transform.position;
+            public void Hit(IDamager damager, float damage, Vector3 position) { }
+        }
+
+        private static void Collide(DamageOnCollision damager, Collider other, float speed)
+        {
+            var collision = new Collision { collider = other, relativeVelocity = new Vector3(0f, speed, 0f) };
+            typeof(DamageOnCollision).GetMethod("OnCollisionEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(damager, new object[] { collision });
+        }
+
+        private static Damageable NewDamageable(float maxHealth)
+        {
+            var damageable = new GameObject("Target").AddComponent<Damageable>();
+            typeof(Damageable).GetField("_maxHealth", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(damageable, maxHealth);
+            damageable.Initialize(1f, 0f);
+            return damageable;
+        }
+
+        [Fact]
+        public void DamageHealAndDeathFollowTheHealthRules()
+        {
+            var damageable = NewDamageable(100f);
+            var damaged = new List<DamageEventArgs>();
+            var died = new List<DiedEventArgs>();
+            damageable.Damaged += damaged.Add;
+            damageable.Died += died.Add;
+            var hit = new Hit();
+
+            damageable.ApplyDamage(hit, Vector3.one, -30f);
+            Assert.Equal(70f, damageable.Health);
+            Assert.Same(hit, damaged[0].Damager);
+            Assert.Equal(30f, damaged[0].Damage);
+
+            // Healing is capped at the maximum and reports only what was gained.
+            damageable.Heal(50f);
+            Assert.Equal(100f, damageable.Health);
+            Assert.Equal(-30f, damaged[1].Damage);
+
+            damageable.SetHealth(500f);
+            damageable.SetHealth(40f);
+            Assert.Equal(40f, damageable.Health);
+
+            // A zero amount is a kill; the killing hit raises Died instead of Damaged, once.
+            damageable.Kill();
+            Assert.Equal(0f, damageable.Health);
+            Assert.Single(died);
+            Assert.Equal(3, damaged.Count);
+            damageable.ApplyDamage(hit, Vector3.zero, 10f);
+            damageable.Heal(10f);
+            Assert.Equal(0f, damageable.Health);
+            Assert.Single(died);
+        }
+
+        [Fact]
+        public void CollisionsDamageFiveTimesTheImpactSpeedAboveTheThresholdAndEachBodyOnce()
+        {
+            var target = NewDamageable(100f);
+            target.gameObject.AddComponent<Body>();
+            var collider = target.gameObject.AddComponent<Collider>();
+            var damager = new GameObject("Crate").AddComponent<DamageOnCollision>();
+
+            Collide(damager, collider, 0.5f);
+            damager.ResetHits();
+            Assert.Equal(100f, target.Health);
+            Collide(damager, collider, 2f);
+            Collide(damager, collider, 2f);
+            Assert.Equal(90f, target.Health);
+        }
+
+        [Fact]
+        public void PathRequestsRunThreePerFrameAndANewRequestReplacesTheOwnersOld()
+        {
+            var navigation = new GameObject("Navigation").AddComponent<NavigationManager>();
+            var replaced = navigation.CalculatePathAsync(Vector3.zero, Vector3.one, new object());
+            var owners = new object[5];
+            var paths = new UniTask<NavMeshPath>[5];
+            for (int i = 0; i < 5; i++)
+            {
+                owners[i] = new object();
+                paths[i] = navigation.CalculatePathAsync(Vector3.zero, new Vector3(i, 0f, 0f), owners[i]);
+            }
+            var again = navigation.CalculatePathAsync(Vector3.zero, Vector3.forward, owners[4]);
+
+            // The first request ran when it came in; the others wait their turn, three a frame.
+            Assert.Equal(UniTaskStatus.Succeeded, replaced.Status);
+            Assert.Equal(UniTaskStatus.Canceled, paths[4].Status);
+            EngineLoop.Step();
+            Assert.Equal(3, System.Linq.Enumerable.Count(paths, p => p.Status == UniTaskStatus.Succeeded));
+            EngineLoop.Step();
+            Assert.Equal(UniTaskStatus.Succeeded, again.Status);
+            var path = again.GetAwaiter().GetResult();
+            Assert.Equal(Vector3.forward, path.corners[1]);
+            Assert.True(navigation.IsPathValid(Vector3.zero, path));
+            Assert.False(navigation.IsPathValid(new Vector3(0.6f, 0f, 0f), path));
+        }
+
+        [Fact]
+        public void PathRequestsWaitingPastTheTimeoutAreCancelled()
+        {
+            var navigation = new GameObject("Navigation").AddComponent<NavigationManager>();
+            var paths = new UniTask<NavMeshPath>[4];
+            for (int i = 0; i < 4; i++) paths[i] = navigation.CalculatePathAsync(Vector3.zero, Vector3.one, new object());
+            EngineLoop.Step(11f);
+            EngineLoop.Step(11f);
+            Assert.Equal(UniTaskStatus.Canceled, paths[3].Status);
+        }
+    }
+}
