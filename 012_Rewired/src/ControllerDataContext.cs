@@ -323,7 +323,7 @@ public class ControllerDataContext : Il2CppSystem.Object
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 363341, XrefRangeEnd = 363345, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override void OnReleaseResources()
+    public unsafe virtual void OnReleaseResources()
     {
         nint exception = default;
         // The method handle is resolved against the actual object on each call, because the

@@ -920,7 +920,7 @@ public class WindowsMouseSource : Il2CppSystem.Object
 
 	[CallerCount(8)]
 	[CachedScanResults(RefRangeStart = 370103, RefRangeEnd = 370111, XrefRangeStart = 370100, XrefRangeEnd = 370103, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnReleaseUnmanaged()
+	public virtual unsafe void OnReleaseUnmanaged()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
