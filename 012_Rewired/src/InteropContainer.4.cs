@@ -118,7 +118,7 @@ public sealed partial class InteropContainer : Il2CppSystem.Object
         /// Wraps a managed function as a native delegate so native code can call it; the argument
         /// order is element, then integer.
         /// </summary>
-        public static implicit operator InteropContainer.ElementPredicate(Func<EioJkztOQcpYfeoEZOTQANjGdPgf, int, bool> ao)
+        public static implicit operator InteropContainer.ElementPredicate(Func<HidReport, int, bool> ao)
         {
             return DelegateSupport.ConvertDelegate<InteropContainer.ElementPredicate>(ao);
         }

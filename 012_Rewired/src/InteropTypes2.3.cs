@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using Rewired;
 using Rewired.Internal;
 using Rewired.Utils.Classes;
 using Rewired.Utils.Classes.Data;

@@ -49,20 +49,20 @@ public partial class NativeInputManager : PlatformInputManager
     /// Same pattern as ParentManager: offset from the field handle, null for a zero slot, and a
     /// barrier on store.
     /// </summary>
-    public unsafe uJUtrsQZxSsCrpNAcRkgacSfNDYE HardwareJoysticks
+    public unsafe WindowsMouseSource HardwareJoysticks
     {
         get
         {
             nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeInputManager.NativeFieldInfoPtr_BSjxGHaFfzEqrvVJKkGNAJdqXbHe));
             nint intPtr2 = *(nint*)intPtr;
-            uJUtrsQZxSsCrpNAcRkgacSfNDYE result;
+            WindowsMouseSource result;
             if (intPtr2 == 0)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<uJUtrsQZxSsCrpNAcRkgacSfNDYE>(intPtr2);
+                result = Il2CppObjectPool.Get<WindowsMouseSource>(intPtr2);
             }
             return result;
         }
