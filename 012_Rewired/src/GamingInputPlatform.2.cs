@@ -64,7 +64,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
             return value;
         }
     }
-    public override unsafe Rewired.Interfaces.IInputSource inputSource {
+    public override unsafe Rewired.IInputSource inputSource {
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(21)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 20209, RefRangeEnd = 20230, XrefRangeStart = 20209, XrefRangeEnd = 20230, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get {
@@ -74,13 +74,13 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
             nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             nint resultPtr=result;
-            Rewired.Interfaces.IInputSource value;
+            Rewired.IInputSource value;
             if(result==0) {
                 value=null;
             } else {
                 // A zero pointer gives null here too, so code reading inputSource must check
                 // before use.
-                value=Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Interfaces.IInputSource>(resultPtr);
+                value=Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.IInputSource>(resultPtr);
             }
             return value;
         }
@@ -158,38 +158,38 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager {
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-    public override unsafe Rewired.Interfaces.IUnifiedMouseSource GetUnifiedMouseSource() {
+    public override unsafe Rewired.IUnifiedMouseSource GetUnifiedMouseSource() {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         nint exception=default(nint);
         nint*args=null;
         nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         nint resultPtr=result;
-        Rewired.Interfaces.IUnifiedMouseSource value;
+        Rewired.IUnifiedMouseSource value;
         if(result==0) {
             value=null;
         } else {
             // A zero pointer gives null, so a missing unified mouse source reaches the caller as
             // null.
-            value=Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Interfaces.IUnifiedMouseSource>(resultPtr);
+            value=Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.IUnifiedMouseSource>(resultPtr);
         }
         return value;
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-    public override unsafe Rewired.Interfaces.IUnifiedKeyboardSource GetUnifiedKeyboardSource() {
+    public override unsafe Rewired.IUnifiedKeyboardSource GetUnifiedKeyboardSource() {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         nint exception=default(nint);
         nint*args=null;
         nint result=Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GamingInputPlatform.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         nint resultPtr=result;
-        Rewired.Interfaces.IUnifiedKeyboardSource value;
+        Rewired.IUnifiedKeyboardSource value;
         if(result==0) {
             value=null;
         } else {
             // A zero pointer gives null, so a missing unified keyboard source reaches the caller
             // as null.
-            value=Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Interfaces.IUnifiedKeyboardSource>(resultPtr);
+            value=Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.IUnifiedKeyboardSource>(resultPtr);
         }
         return value;
     }

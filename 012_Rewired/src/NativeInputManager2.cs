@@ -90,7 +90,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
         }
     }
 
-    public override unsafe global::Rewired.Interfaces.IInputSource inputSource
+    public override unsafe global::Rewired.IInputSource inputSource
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 361508, XrefRangeEnd = 361514, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -101,7 +101,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
             IntPtr* args = null;
             var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return ___result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Interfaces.IInputSource>(___result);
+            return ___result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.IInputSource>(___result);
         }
     }
 
@@ -184,7 +184,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
 
     [CallerCount(174)]
     [CachedScanResults(RefRangeStart = 19036, RefRangeEnd = 19210, XrefRangeStart = 19036, XrefRangeEnd = 19210, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe Rewired.Interfaces.IUnifiedMouseSource GetUnifiedMouseSource()
+    public override unsafe Rewired.IUnifiedMouseSource GetUnifiedMouseSource()
     {
         // The mouse and keyboard getters follow the same pattern. Each may return null when the
         // native side returns no source.
@@ -193,19 +193,19 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
         IntPtr* args = null;
         var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return ___result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Interfaces.IUnifiedMouseSource>(___result);
+        return ___result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.IUnifiedMouseSource>(___result);
     }
 
     [CallerCount(174)]
     [CachedScanResults(RefRangeStart = 19036, RefRangeEnd = 19210, XrefRangeStart = 19036, XrefRangeEnd = 19210, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe Rewired.Interfaces.IUnifiedKeyboardSource GetUnifiedKeyboardSource()
+    public override unsafe Rewired.IUnifiedKeyboardSource GetUnifiedKeyboardSource()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
         var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return ___result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Interfaces.IUnifiedKeyboardSource>(___result);
+        return ___result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.IUnifiedKeyboardSource>(___result);
     }
 
     /// <summary>
