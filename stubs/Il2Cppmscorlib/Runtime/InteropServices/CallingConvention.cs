@@ -1,0 +1,8 @@
+// Stand-in for Il2CppSystem.Runtime.InteropServices.CallingConvention of the runtime's mscorlib: read back
+// from native fields as the enum's int; no file names a value.
+namespace Il2CppSystem.Runtime.InteropServices
+{
+    public enum CallingConvention : int
+    {
+    }
+}
