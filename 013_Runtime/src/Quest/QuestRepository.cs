@@ -148,7 +148,7 @@ public class QuestRepository : Singleton<QuestRepository>
 
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 166556, XrefRangeEnd = 166601, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Awake()
+	protected override unsafe void Awake()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Awake is virtual on the native side, so the override for this object's actual native

@@ -71,7 +71,7 @@ namespace Runtime.Staff
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 146656, XrefRangeEnd = 146691, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override void Awake()
+        protected override void Awake()
         {
             // Resolves the override on the object's actual native class, so a subclass's Awake
             // runs instead of this base slot.

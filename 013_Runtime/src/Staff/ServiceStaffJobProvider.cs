@@ -77,7 +77,7 @@ public class ServiceStaffJobProvider : ScriptableObjectStaffJobProvider
 		void** intPtr2 = default(void**);
 		// Runs the native constructor on the freshly allocated object, after the pointer
 		// constructor has bound the proxy to it.
-		nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(ServiceStaffJobProvider.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr2, ref intPtr);
+		nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(ServiceStaffJobProvider.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -95,7 +95,7 @@ public class ServiceStaffJobProvider : ScriptableObjectStaffJobProvider
 		void** intPtr2 = default(void**);
 		// Resolves the override on the object's actual native class before invoking, so a
 		// subclass's GetJob runs instead of this class's.
-		nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ServiceStaffJobProvider.NativeMethodInfoPtr_GetJob_Public_Virtual_StaffJob_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr2, ref intPtr);
+		nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ServiceStaffJobProvider.NativeMethodInfoPtr_GetJob_Public_Virtual_StaffJob_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr2, out intPtr);
 		// Rethrows any exception raised natively as a managed exception before the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		nint intPtr4 = intPtr3;

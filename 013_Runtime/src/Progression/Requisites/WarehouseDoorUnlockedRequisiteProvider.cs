@@ -29,7 +29,7 @@ public class WarehouseDoorUnlockedRequisiteProvider : BaseRequisiteProvider
 			IntPtr exc = default(IntPtr);
 			// Resolving the virtual method on this object's pointer lets a native override run
 			// instead of the base slot.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_LocalizedDescription_Public_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, null, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_LocalizedDescription_Public_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
 			// A native exception arrives only through exc; this rethrows it on the managed side
 			// before the result pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -42,7 +42,7 @@ public class WarehouseDoorUnlockedRequisiteProvider : BaseRequisiteProvider
 	public unsafe override bool IsMet()
 	{
 		IntPtr intPtr2 = default(IntPtr);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_IsMet_Public_Virtual_Boolean_0), ((Il2CppObjectBase)this).Pointer, null, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_IsMet_Public_Virtual_Boolean_0), ((Il2CppObjectBase)this).Pointer, null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		// The native runtime returns the boolean boxed, so it must be unboxed and read as a bool;
 		// reading the pointer directly would give an address, not the value.
@@ -63,7 +63,7 @@ public class WarehouseDoorUnlockedRequisiteProvider : BaseRequisiteProvider
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WarehouseDoorUnlockedRequisiteProvider>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -25,7 +25,7 @@ public class ExoticMerchantItemOfferingSkillNode : SkillNode
             global::System.IntPtr zero = global::System.IntPtr.Zero;
             // The method is invoked directly, not through the virtual table, so a subclass
             // override of the native getter is not reached from here.
-            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ExoticMerchantItemOfferingSkillNode.NativeMethodInfoPtr_get_Value_Public_Virtual_Final_New_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ExoticMerchantItemOfferingSkillNode.NativeMethodInfoPtr_get_Value_Public_Virtual_Final_New_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
             // A native exception is reported through the out pointer; this turns it into a managed
             // exception before the result is touched.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -44,7 +44,7 @@ public class ExoticMerchantItemOfferingSkillNode : SkillNode
         global::System.IntPtr zero = global::System.IntPtr.Zero;
         // The virtual slot is resolved on the live object so a more derived native Unlock runs
         // instead of this class's own.
-        IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ExoticMerchantItemOfferingSkillNode.NativeMethodInfoPtr_Unlock_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+        IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ExoticMerchantItemOfferingSkillNode.NativeMethodInfoPtr_Unlock_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -56,7 +56,7 @@ public class ExoticMerchantItemOfferingSkillNode : SkillNode
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr zero = global::System.IntPtr.Zero;
         // Resolved virtually, like Unlock, so the most derived native Reset runs.
-        IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ExoticMerchantItemOfferingSkillNode.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+        IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ExoticMerchantItemOfferingSkillNode.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -66,7 +66,7 @@ public class ExoticMerchantItemOfferingSkillNode : SkillNode
         : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExoticMerchantItemOfferingSkillNode>.NativeClassPtr))
     {
         global::System.IntPtr zero = global::System.IntPtr.Zero;
-        IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ExoticMerchantItemOfferingSkillNode.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+        IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ExoticMerchantItemOfferingSkillNode.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 

@@ -23,7 +23,7 @@ public class GamblerCostMultiplierSkillNode : SkillNode
             // object.
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr zero = global::System.IntPtr.Zero;
-            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamblerCostMultiplierSkillNode.NativeMethodInfoPtr_get_Value_Public_Virtual_Final_New_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamblerCostMultiplierSkillNode.NativeMethodInfoPtr_get_Value_Public_Virtual_Final_New_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
             // The float comes back boxed; the exception check above must run first, since a failed
             // call leaves nothing valid to unbox.
@@ -38,7 +38,7 @@ public class GamblerCostMultiplierSkillNode : SkillNode
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr zero = global::System.IntPtr.Zero;
         // The virtual lookup picks the most derived native Unlock for this object.
-        IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), GamblerCostMultiplierSkillNode.NativeMethodInfoPtr_Unlock_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+        IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), GamblerCostMultiplierSkillNode.NativeMethodInfoPtr_Unlock_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -50,7 +50,7 @@ public class GamblerCostMultiplierSkillNode : SkillNode
         global::System.IntPtr zero = global::System.IntPtr.Zero;
         // Resolved virtually on the live object so an override of Reset in native code is
         // honoured.
-        IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), GamblerCostMultiplierSkillNode.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+        IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), GamblerCostMultiplierSkillNode.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -60,7 +60,7 @@ public class GamblerCostMultiplierSkillNode : SkillNode
         : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<GamblerCostMultiplierSkillNode>.NativeClassPtr))
     {
         global::System.IntPtr zero = global::System.IntPtr.Zero;
-        IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamblerCostMultiplierSkillNode.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+        IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GamblerCostMultiplierSkillNode.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 

@@ -36,7 +36,7 @@ public class ProjectileWeaponMaxSlotsSkillNode : SkillNode
 			nint exc = default;
 			// The getter is invoked directly rather than through a virtual lookup, since the
 			// native accessor is marked final and cannot be overridden.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ProjectileWeaponMaxSlotsSkillNode.NativeMethodInfoPtr_get_Value_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ProjectileWeaponMaxSlotsSkillNode.NativeMethodInfoPtr_get_Value_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			// A native exception is only reported through exc; this rethrows it as a managed
 			// exception before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -53,7 +53,7 @@ public class ProjectileWeaponMaxSlotsSkillNode : SkillNode
 		nint exc = default;
 		// Resolves the override on the object's actual native class first, so a native subclass's
 		// Unlock runs instead of this class's.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ProjectileWeaponMaxSlotsSkillNode.NativeMethodInfoPtr_Unlock_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ProjectileWeaponMaxSlotsSkillNode.NativeMethodInfoPtr_Unlock_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -63,7 +63,7 @@ public class ProjectileWeaponMaxSlotsSkillNode : SkillNode
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		// Same virtual lookup as Unlock, so a native subclass's Reset is the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ProjectileWeaponMaxSlotsSkillNode.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ProjectileWeaponMaxSlotsSkillNode.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -72,7 +72,7 @@ public class ProjectileWeaponMaxSlotsSkillNode : SkillNode
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ProjectileWeaponMaxSlotsSkillNode>.NativeClassPtr))
 	{
 		nint exc = default;
-		IL2CPP.il2cpp_runtime_invoke(ProjectileWeaponMaxSlotsSkillNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ProjectileWeaponMaxSlotsSkillNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

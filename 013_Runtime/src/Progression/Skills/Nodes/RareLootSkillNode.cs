@@ -27,7 +27,7 @@ public class RareLootSkillNode : SkillNode
 		nint exc = default;
 		// Dispatches through the object's native virtual table so a native override of Unlock is
 		// honored.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RareLootSkillNode.NativeMethodInfoPtr_Unlock_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RareLootSkillNode.NativeMethodInfoPtr_Unlock_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		// Turns a native exception reported through exc into a managed one; without it, failures
 		// would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -39,7 +39,7 @@ public class RareLootSkillNode : SkillNode
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		// Resolved virtually like Unlock, so the most derived native Reset runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RareLootSkillNode.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RareLootSkillNode.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -48,7 +48,7 @@ public class RareLootSkillNode : SkillNode
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RareLootSkillNode>.NativeClassPtr))
 	{
 		nint exc = default;
-		IL2CPP.il2cpp_runtime_invoke(RareLootSkillNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(RareLootSkillNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

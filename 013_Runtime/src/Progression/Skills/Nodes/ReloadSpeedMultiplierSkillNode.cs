@@ -34,7 +34,7 @@ public class ReloadSpeedMultiplierSkillNode : SkillNode
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
 			// Called without a virtual lookup because the native getter is final.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReloadSpeedMultiplierSkillNode.NativeMethodInfoPtr_get_Value_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReloadSpeedMultiplierSkillNode.NativeMethodInfoPtr_get_Value_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed result is unboxed and read as a 4-byte float; reading it as any other type
 			// would give garbage.
@@ -48,7 +48,7 @@ public class ReloadSpeedMultiplierSkillNode : SkillNode
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		// Resolves Unlock on the object's runtime native class so subclass overrides run.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReloadSpeedMultiplierSkillNode.NativeMethodInfoPtr_Unlock_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReloadSpeedMultiplierSkillNode.NativeMethodInfoPtr_Unlock_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		// Rethrows any native exception captured in exc as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -59,7 +59,7 @@ public class ReloadSpeedMultiplierSkillNode : SkillNode
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		// Same virtual dispatch as Unlock, applied to Reset.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReloadSpeedMultiplierSkillNode.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReloadSpeedMultiplierSkillNode.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -68,7 +68,7 @@ public class ReloadSpeedMultiplierSkillNode : SkillNode
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReloadSpeedMultiplierSkillNode>.NativeClassPtr))
 	{
 		nint exc = default;
-		IL2CPP.il2cpp_runtime_invoke(ReloadSpeedMultiplierSkillNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ReloadSpeedMultiplierSkillNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
