@@ -9,6 +9,14 @@ namespace Runtime.Quest;
 
 public class Quest : ScriptableObject
 {
+    public Quest(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public Quest()
+    {
+    }
+
     public event Action<Quest> Displayed;
 
     public event Action<Quest> ProgressChanged;
@@ -45,7 +53,7 @@ public class Quest : ScriptableObject
     [SerializeField]
     private int _requiredBatteries;
 
-    public Guid Id => _id;
+    public Guid Id => _id == null ? Guid.Empty : ToGuid(_id);
 
     public int Steps => _steps;
 
@@ -111,6 +119,9 @@ public class Quest : ScriptableObject
             Completed?.Invoke(this);
         }
     }
+
+    // The native Guid has the managed one's 16-byte layout.
+    private static Guid ToGuid(Il2CppSystem.Guid value) => System.Runtime.CompilerServices.Unsafe.As<Il2CppSystem.Guid, Guid>(ref value);
 
     public void Hide()
     {

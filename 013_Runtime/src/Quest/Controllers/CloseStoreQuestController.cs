@@ -4,7 +4,7 @@ namespace Runtime.Quest.Controllers
     /// Proxy for the native quest controller; enable and disable are dispatched virtually so
     /// overrides in native subclasses still run.
     /// </summary>
-    public class CloseStoreQuestController : global::Runtime.Quest.Controllers.BaseQuestController
+    public class CloseStoreQuestController : global::Runtime.Quest.BaseQuestController
     {
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 168405, XrefRangeEnd = 168424, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [Il2CppInterop.Common.Attributes.CallerCount(0)]

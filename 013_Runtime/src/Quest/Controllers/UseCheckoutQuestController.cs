@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Runtime.Quest.Controllers
 {
-    public class UseCheckoutQuestController : global::Runtime.Quest.Controllers.BaseQuestController
+    public class UseCheckoutQuestController : global::Runtime.Quest.BaseQuestController
     {
         private static readonly nint NativeFieldInfoPtr__checkout;
 
