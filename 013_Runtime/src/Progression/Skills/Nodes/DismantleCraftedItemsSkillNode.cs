@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Runtime;
-using Runtime.Progression.Skills.Utility;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;

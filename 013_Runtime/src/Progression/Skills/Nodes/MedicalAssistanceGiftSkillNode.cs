@@ -1,5 +1,4 @@
 using System;
-using Runtime.Progression.Skills.Models;
 using UnityEngine;
 
 namespace Runtime.Progression.Skills.Nodes

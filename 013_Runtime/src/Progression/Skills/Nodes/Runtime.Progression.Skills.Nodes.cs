@@ -11,7 +11,7 @@ using Il2CppInterop.Runtime.Attributes;
 namespace Runtime.Progression.Skills.Nodes
 {
     // Runtime.Progression.Skills.Nodes.DisplayStaffDilemmaPercentageSkillNode
-    public unsafe class DisplayStaffDilemmaPercentageSkillNode : Runtime.Progression.Skills.SkillNode
+    public unsafe class DisplayStaffDilemmaPercentageSkillNode : Runtime.Progression.Skills.Nodes.SkillNode
     {
         /// <summary>
         /// Wraps a game object that already exists. The game's constructor is not run again, so the
@@ -76,7 +76,7 @@ namespace Runtime.Progression.Skills.Nodes
         }
     }
     // Runtime.Progression.Skills.Nodes.EnableInteractThrowSkillNode
-    public unsafe class EnableInteractThrowSkillNode : Runtime.Progression.Skills.SkillNode
+    public unsafe class EnableInteractThrowSkillNode : Runtime.Progression.Skills.Nodes.SkillNode
     {
         public EnableInteractThrowSkillNode(System.IntPtr pointer) : base(pointer) { }
 
@@ -123,7 +123,7 @@ namespace Runtime.Progression.Skills.Nodes
         }
     }
     // Runtime.Progression.Skills.Nodes.EnableScavengeItemSelectionSkillNode
-    public unsafe class EnableScavengeItemSelectionSkillNode : Runtime.Progression.Skills.SkillNode
+    public unsafe class EnableScavengeItemSelectionSkillNode : Runtime.Progression.Skills.Nodes.SkillNode
     {
         public EnableScavengeItemSelectionSkillNode(System.IntPtr pointer) : base(pointer) { }
 
@@ -169,7 +169,7 @@ namespace Runtime.Progression.Skills.Nodes
         }
     }
     // Runtime.Progression.Skills.Nodes.ExoticMerchantFrequencySkillNode
-    public unsafe class ExoticMerchantFrequencySkillNode : Runtime.Progression.Skills.SkillNode
+    public unsafe class ExoticMerchantFrequencySkillNode : Runtime.Progression.Skills.Nodes.SkillNode
     {
         public ExoticMerchantFrequencySkillNode(System.IntPtr pointer) : base(pointer) { }
 

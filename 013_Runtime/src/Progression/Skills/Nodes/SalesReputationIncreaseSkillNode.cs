@@ -5,7 +5,7 @@ namespace Runtime.Progression.Skills.Nodes;
 /// calls through the native object pointer, so an instance is only usable while that native object
 /// exists.
 /// </summary>
-public class SalesReputationIncreaseSkillNode : Runtime.Progression.Skills.SkillNode
+public class SalesReputationIncreaseSkillNode : Runtime.Progression.Skills.Nodes.SkillNode
 {
     public virtual unsafe float Value
     {

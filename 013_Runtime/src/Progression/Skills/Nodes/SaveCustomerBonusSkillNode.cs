@@ -4,7 +4,7 @@ namespace Runtime.Progression.Skills.Nodes;
 /// Managed proxy for the customer-save bonus node. Its state lives in native fields that are
 /// reached by offset from the object pointer.
 /// </summary>
-public class SaveCustomerBonusSkillNode : Runtime.Progression.Skills.SkillNode
+public class SaveCustomerBonusSkillNode : Runtime.Progression.Skills.Nodes.SkillNode
 {
     public unsafe Runtime.Achievements.AchievementDefinition _savedCustomersStat
     {
