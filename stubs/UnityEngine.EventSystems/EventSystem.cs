@@ -25,6 +25,9 @@ namespace UnityEngine.EventSystems
 
         public void SetSelectedGameObject(GameObject selected) => currentSelectedGameObject = selected;
 
+        // No pointer device is attached, so the pointer is over no UI object.
+        public bool IsPointerOverGameObject() => false;
+
         private void OnEnable() => current = this;
     }
 }

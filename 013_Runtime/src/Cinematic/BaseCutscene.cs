@@ -10,6 +10,14 @@ namespace Runtime.Cinematic
         /// </summary>
         public bool IsSkippable { get; private set; }
 
+        protected BaseCutscene()
+        {
+        }
+
+        protected BaseCutscene(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public abstract Cysharp.Threading.Tasks.UniTask PlayAsync();
     }
 }

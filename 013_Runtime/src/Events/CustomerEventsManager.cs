@@ -283,7 +283,7 @@ public class CustomerEventsManager : Singleton<CustomerEventsManager>
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 240483, XrefRangeEnd = 240552, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public unsafe override void Awake()
+	protected unsafe override void Awake()
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;

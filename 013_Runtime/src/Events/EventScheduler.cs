@@ -3,9 +3,10 @@ using System.Collections.Generic;
 using MelviTor.Signalling;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Runtime.Core;
 using Runtime.Day;
-using Runtime.Systems.Save;
+using Runtime.Save;
+using Runtime.Save.Events;
+using Runtime.Serialization.Json.Shared;
 using UnityEngine;
 
 namespace Runtime.Events;
@@ -38,7 +39,7 @@ public class EventScheduler : Singleton<EventScheduler>
 
     public Il2CppSystem.Collections.Generic.List<ScheduledEvent> _events { get; set; } = new Il2CppSystem.Collections.Generic.List<ScheduledEvent>();
 
-	public override void Awake()
+	protected override void Awake()
 	{
 		base.Awake();
 	}
@@ -182,12 +183,11 @@ public class EventScheduler : Singleton<EventScheduler>
 		List<ScheduledEvent> list = new List<ScheduledEvent>();
 		TimeManager tm = Singleton<TimeManager>.Instance;
 		List<ScheduledEvent> due = new List<ScheduledEvent>();
-		// An entry is due only while the clock's day and hour both equal its own and its minute
-		// has been reached. Entries are gathered first so that _events is not changed while it is
-		// being enumerated.
+		// An entry is due once the clock has reached its day, hour and minute. Entries are gathered
+		// first so that _events is not changed while it is being enumerated.
 		foreach (ScheduledEvent e in _events)
 		{
-			if (e.Day == tm.DayCounter && e.Hour == tm.HourCounter && e.Minute <= tm.TimeCounter)
+			if (e.Day < tm.DayCounter || (e.Day == tm.DayCounter && (e.Hour < tm.HourCounter || (e.Hour == tm.HourCounter && e.Minute <= tm.TimeCounter))))
 			{
 				due.Add(e);
 			}
@@ -219,26 +219,25 @@ public class EventScheduler : Singleton<EventScheduler>
 
 	public virtual Il2CppSystem.Object CaptureState()
 	{
-		EventSchedulerState eventSchedulerState = new EventSchedulerState();
-		eventSchedulerState.Events = new List<EventSchedulerState.ScheduledEvent>();
+		EventsSaveV1 eventSchedulerState = new EventsSaveV1();
+		eventSchedulerState.Events = new Il2CppSystem.Collections.Generic.List<ScheduledEventRecordV1>();
 		if (_events != null)
 		{
 			foreach (ScheduledEvent item in _events)
 			{
-				List<EventSchedulerState.ScheduledEvent> events = eventSchedulerState.Events;
-				EventSchedulerState.ScheduledEvent item2 = new EventSchedulerState.ScheduledEvent();
+				Il2CppSystem.Collections.Generic.List<ScheduledEventRecordV1> events = eventSchedulerState.Events;
+				ScheduledEventRecordV1 item2 = new ScheduledEventRecordV1();
 				item2.Day = item.Day;
 				item2.Hour = item.Hour;
 				item2.Minute = item.Minute;
 				item2.EventId = item.EventId;
 				item2.PayloadJson = item.PayloadJson;
-				// The delegate itself is not saved, only whether one existed. After a load such an
-				// entry still fires and is removed, but nothing is called.
-				item2.HasCallback = item.Callback != null;
+				// The delegate itself is not saved. After a load such an entry still fires and is
+				// removed, but nothing is called.
 				events.Add(item2);
 			}
 		}
-		return JToken.FromObject(eventSchedulerState, new Il2CppJsonSerializer()).WrapToIl2Cpp();
+		return MoreSerialization.ToIl2Cpp(eventSchedulerState);
 	}
 
 	public virtual void RestoreState(JToken state)
@@ -247,7 +246,7 @@ public class EventScheduler : Singleton<EventScheduler>
 		{
 			return;
 		}
-		EventSchedulerState eventSchedulerState = state.ToObject<EventSchedulerState>(new Il2CppJsonSerializer());
+		EventsSaveV1 eventSchedulerState = Il2CppJson.ToObject<EventsSaveV1>(state);
 		if (eventSchedulerState == null)
 		{
 			return;
@@ -259,7 +258,7 @@ public class EventScheduler : Singleton<EventScheduler>
 		{
 			return;
 		}
-		foreach (EventSchedulerState.ScheduledEvent item in eventSchedulerState.Events)
+		foreach (ScheduledEventRecordV1 item in eventSchedulerState.Events)
 		{
 			_events.Add(new ScheduledEvent
 			{

@@ -82,7 +82,7 @@ namespace Runtime.Events
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 241313, XrefRangeEnd = 241328, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe void Awake()
+		protected override unsafe void Awake()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;

@@ -42,11 +42,7 @@ public struct ForgivenCustomerPayload
 /// </summary>
 public static class EventIds
 {
-    /// <summary>
-    /// These fields are neither readonly nor initialized here, so each starts as null and must be
-    /// assigned before publishers or subscribers read it.
-    /// </summary>
-    public static string MedicalAssistanceGift;
-    public static string DemolitionCrewArrival;
-    public static string ForgivenCustomer;
+    public static string MedicalAssistanceGift = nameof(MedicalAssistanceGift);
+    public static string DemolitionCrewArrival = nameof(DemolitionCrewArrival);
+    public static string ForgivenCustomer = nameof(ForgivenCustomer);
 }

@@ -71,7 +71,7 @@ namespace Runtime.Overworld
 
 		[CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 198627, XrefRangeEnd = 198651, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void Awake()
+        protected override unsafe void Awake()
 		{
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;

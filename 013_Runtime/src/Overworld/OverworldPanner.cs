@@ -28,7 +28,7 @@ namespace Runtime.Overworld
 
         public CinemachineConfiner _confiner;
 
-        public Player _player = null;
+        public Rewired.Player _player = null;
 
         public float _targetOrthoSize;
 

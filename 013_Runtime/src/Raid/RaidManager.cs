@@ -499,7 +499,7 @@ public unsafe class RaidManager : Singleton<RaidManager>
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 162393, XrefRangeEnd = 162592, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override void Awake()
+    protected override void Awake()
     {
         // Resolves the override for this object's actual native type before invoking. Calling the
         // base method pointer directly would skip subclass overrides.

@@ -74,6 +74,15 @@ public class BaseInfoState<T> : MonoBehaviour where T : BaseOverworldLandmark
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public virtual unsafe void Show(T landmark, Il2CppSystem.Object data = null)
+	{
+		var args = stackalloc System.IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(landmark);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseInfoState<T>.NativeMethodInfoPtr_Show_Public_Abstract_Virtual_New_Void_T_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public virtual unsafe void Hide()
 	{
 		// The method is resolved against the object's runtime class, so a native override of Hide

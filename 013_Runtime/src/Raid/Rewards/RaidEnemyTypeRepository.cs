@@ -57,7 +57,7 @@ namespace Runtime.Raid.Rewards
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        public override unsafe void Awake()
+        protected override unsafe void Awake()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;

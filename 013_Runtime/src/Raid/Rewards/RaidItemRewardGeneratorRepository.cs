@@ -56,7 +56,7 @@ namespace Runtime.Raid.Rewards
         /// Overrides the managed Singleton hook, but the work happens in whichever native Awake the
         /// object's class resolves to.
         /// </summary>
-        public override unsafe void Awake()
+        protected override unsafe void Awake()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;

@@ -31,5 +31,7 @@ namespace Il2CppSystem.Collections.Generic
         public void Insert(int index, T item) => Items.Insert(index, item);
 
         public int IndexOf(T item) => Items.IndexOf(item);
+
+        public void Sort(Comparison<T> comparison) => Items.Sort((x, y) => comparison.Invoke(x, y));
     }
 }

@@ -24,7 +24,7 @@ public class BarrierOverworldLandmarkData : BaseOverworldLandmarkData
 			IntPtr intPtr = default(IntPtr);
 			void** param = null;
 			// The getter returns the Guid boxed as a native object, so the result must be unboxed.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Copies the Guid value out of the boxed object; the result is a value copy with no
 			// tie to the native field.
@@ -66,7 +66,7 @@ public class BarrierOverworldLandmarkData : BaseOverworldLandmarkData
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** param = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

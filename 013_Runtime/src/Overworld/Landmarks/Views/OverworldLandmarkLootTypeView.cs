@@ -30,7 +30,7 @@ public class OverworldLandmarkLootTypeView : UnityEngine.MonoBehaviour
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202236, XrefRangeEnd = 202239, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void SetData(OverworldLootBucket lootTypeBucket)
+    public unsafe void SetData(OverworldLootBucketEntry lootTypeBucket)
     {
         nint this_ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         nint exc_198196;

@@ -102,7 +102,7 @@ public class ShopOverworldLandmarkView : MonoBehaviour
 		*param = IL2CPP.Il2CppObjectBaseToPtr(landmark);
 		// Any native exception comes back in intPtr instead of being thrown, so it must be checked
 		// right after the call.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Void_ShopOverworldLandmark_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Void_ShopOverworldLandmark_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 		// Rethrows the native exception as a managed one when intPtr is non-zero.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -141,7 +141,7 @@ public class ShopOverworldLandmarkView : MonoBehaviour
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** param = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

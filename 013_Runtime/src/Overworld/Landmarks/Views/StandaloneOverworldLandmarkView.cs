@@ -45,7 +45,7 @@ public class StandaloneOverworldLandmarkView : MonoBehaviour
 		IntPtr* param = stackalloc IntPtr[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr(landmark);
 		// The single argument is passed as an array of one native pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Void_BaseOverworldLandmark_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Void_BaseOverworldLandmark_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 		// Native exceptions surface only through intPtr and are rethrown here.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -73,7 +73,7 @@ public class StandaloneOverworldLandmarkView : MonoBehaviour
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** param = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }
