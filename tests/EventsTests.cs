@@ -58,9 +58,11 @@ namespace Tests
             clock.TimeCounter = 58;
             int fired = 0;
             scheduler.ScheduleAt(1, 8, 59, (System.Action)(() => fired++));
+            scheduler.ScheduleEventAt(1, 9, 0, EventIds.DemolitionCrewArrival, "{\"TargetRoomIndex\":2}");
 
             clock.AdvanceMinute();
             Assert.Equal(1, fired);
+            Assert.False(scheduler.HasPendingEvent(EventIds.DemolitionCrewArrival));
             Stop(host);
         }
 

@@ -197,11 +197,15 @@ public class EventScheduler : Singleton<EventScheduler>
 		foreach (ScheduledEvent e in due)
 		{
 			Debug.Log(string.Format("[EventScheduler] Firing event '{0}' at Day {1} {2:D2}:{3:D2}", e.EventId ?? "callback", tm.DayCounter, tm.HourCounter, tm.TimeCounter));
-			// Named entries are only logged here. Only Callback is invoked, and entries restored
-			// from a save always have a null Callback.
+			// A named entry runs the callback its registry builds from its id and payload, so
+			// entries restored from a save fire too.
 			if (e.Callback != null)
 			{
 				e.Callback.Invoke();
+			}
+			else if (e.EventId != null)
+			{
+				EventCallbackRegistry.Create(e.EventId, e.PayloadJson)?.Invoke();
 			}
 			list.Add(e);
 		}

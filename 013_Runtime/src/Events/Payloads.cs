@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
 
 namespace Runtime.Events;
 
@@ -11,6 +12,22 @@ namespace Runtime.Events;
 public struct MedicalAssistanceGiftPayload
 {
     public string GivenItemId;
+
+    private static readonly IntPtr NativeFieldInfoPtr_GivenItemId;
+
+    static MedicalAssistanceGiftPayload()
+    {
+        Il2CppClassPointerStore<MedicalAssistanceGiftPayload>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Events", "MedicalAssistanceGiftPayload");
+        NativeFieldInfoPtr_GivenItemId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MedicalAssistanceGiftPayload>.NativeClassPtr, "GivenItemId");
+    }
+
+    /// <summary>
+    /// Reads a payload that the native side hands over boxed.
+    /// </summary>
+    public unsafe MedicalAssistanceGiftPayload(IntPtr boxed)
+    {
+        GivenItemId = IL2CPP.Il2CppStringToManaged(*(IntPtr*)(boxed + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GivenItemId)));
+    }
 }
 
 /// <summary>
@@ -36,6 +53,25 @@ public struct ForgivenCustomerPayload
 {
     public int ForgivenAmount;
     public string AppearanceName;
+
+    private static readonly IntPtr NativeFieldInfoPtr_ForgivenAmount;
+    private static readonly IntPtr NativeFieldInfoPtr_AppearanceName;
+
+    static ForgivenCustomerPayload()
+    {
+        Il2CppClassPointerStore<ForgivenCustomerPayload>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Events", "ForgivenCustomerPayload");
+        NativeFieldInfoPtr_ForgivenAmount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ForgivenCustomerPayload>.NativeClassPtr, "ForgivenAmount");
+        NativeFieldInfoPtr_AppearanceName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ForgivenCustomerPayload>.NativeClassPtr, "AppearanceName");
+    }
+
+    /// <summary>
+    /// Reads a payload that the native side hands over boxed.
+    /// </summary>
+    public unsafe ForgivenCustomerPayload(IntPtr boxed)
+    {
+        ForgivenAmount = *(int*)(boxed + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ForgivenAmount));
+        AppearanceName = IL2CPP.Il2CppStringToManaged(*(IntPtr*)(boxed + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AppearanceName)));
+    }
 }
 /// <summary>
 /// Ids for mid-run events, shared by subscribers and publishers.
