@@ -226,12 +226,12 @@ namespace Runtime.Combat.Weapons
         /// <summary>
         /// Reference to a native component; null when the field holds a zero pointer.
         /// </summary>
-        public Runtime.Combat.Weapons.ExplodeOnCollide _explodeOnCollide
+        public Runtime.Combat.ExplodeOnCollide _explodeOnCollide
         {
             get
             {
                 var value = *(IntPtr*)(void*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__explodeOnCollide));
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Runtime.Combat.Weapons.ExplodeOnCollide>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Runtime.Combat.ExplodeOnCollide>(value);
             }
             set
             {
