@@ -3,7 +3,7 @@ namespace UnityEngine
 {
     public struct LayerMask
     {
-        private int m_Mask;
+        public int m_Mask;
 
         public int value
         {
