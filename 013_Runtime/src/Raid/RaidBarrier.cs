@@ -1,3 +1,4 @@
+using System;
 using Runtime.Common;
 using UnityEngine;
 
@@ -16,5 +17,13 @@ namespace Runtime.Raid {
         public Transform[] SpawnPoints { get; private set; }
         public RaidBarrierCollider BarrierCollider { get; private set; }
         public RaidBarrierView View { get; private set; }
+
+        public RaidBarrier()
+        {
+        }
+
+        public RaidBarrier(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

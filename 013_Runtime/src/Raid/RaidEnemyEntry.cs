@@ -9,7 +9,6 @@ using Il2CppInterop . Runtime . Injection ;
 using Il2CppInterop . Common ;
 using Il2CppInterop . Common . Attributes ;
 using Il2CppInterop . Runtime . Runtime ;
-using Il2CppInterop . Runtime . Runtime . VersionSpecific . Type ;
 using Il2CppInterop . Runtime . Runtime . VersionSpecific . MethodInfo ;
 using Il2CppInterop . Runtime . Runtime . VersionSpecific . FieldInfo ;
 using Il2CppInterop . Runtime . InteropTypes ;
@@ -63,7 +62,7 @@ namespace Runtime.Raid
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // A zero pointer means the native field holds no prefab; it maps to null instead
                 // of a wrapper.
-                if (value != 0)
+                if (value != IntPtr.Zero)
                 {
                     // Goes through the pool so repeated reads of the same native object can reuse
                     // one wrapper.
