@@ -41,6 +41,13 @@ namespace Runtime.Day
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(TimeView.NativeFieldInfoPtr__localizationParams), (value != null) ? value.Pointer : IntPtr.Zero);
             }
         }
+        public unsafe void SetTime(int time)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&time);
+            IL2CPP.il2cpp_runtime_invoke(TimeView.NativeMethodInfoPtr_SetTime_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
         [CallerCount(307)]
         [CachedScanResults(RefRangeStart = 90182, RefRangeEnd = 90489, XrefRangeStart = 90182, XrefRangeEnd = 90489, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe TimeView() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TimeView>.NativeClassPtr))

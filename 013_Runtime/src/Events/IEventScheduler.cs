@@ -6,8 +6,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 namespace Runtime.Events
 {
 	/// <summary>
-	/// Managed wrapper over a native scheduler object; only HasPendingEvent has a body here, the
-	/// other method pointers are resolved but never called from this class.
+	/// Managed wrapper over a native scheduler object; ScheduleAt and HasPendingEvent have bodies
+	/// here, the other method pointers are resolved but never called from this class.
 	/// </summary>
 	public class IEventScheduler : Il2CppObjectBase
 	{
@@ -40,6 +40,17 @@ namespace Runtime.Events
 
 		public IEventScheduler(IntPtr pointer) : base(pointer)
 		{
+		}
+
+		public virtual unsafe void ScheduleAt(int day, int hour, int minute, Il2CppSystem.Action action)
+		{
+			IntPtr* ptr = stackalloc IntPtr[4];
+			ptr[0] = (IntPtr)(&day);
+			ptr[1] = (IntPtr)(&hour);
+			ptr[2] = (IntPtr)(&minute);
+			ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(action);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IEventScheduler.NativeMethodInfoPtr_ScheduleAt_Public_Abstract_Virtual_New_Void_Int32_Int32_Int32_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]

@@ -34,7 +34,7 @@ namespace Runtime.Overworld.Landmarks
         protected override void Awake()
         {
             base.Awake();
-            Health = CombatBarrierData.MaxHealth;
+            Health = CombatBarrierData.Health;
         }
 
         private void OnDestroy()
@@ -60,7 +60,7 @@ namespace Runtime.Overworld.Landmarks
             Health = health;
             // Fill is the fraction of MaxHealth left; 87.5 of 100 gives 0.875, and health below
             // zero yields a negative fill.
-            _healthBar.fillAmount = Health / CombatBarrierData.MaxHealth;
+            _healthBar.fillAmount = Health / CombatBarrierData.Health;
 
             if (Health > 0)
                 return;

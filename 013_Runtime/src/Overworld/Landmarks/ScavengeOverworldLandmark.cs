@@ -35,9 +35,9 @@ namespace Runtime.Overworld.Landmarks
         public IEnumerable<LootItemChance> GetAvailableItemsWithChances()
         {
             var filtered = new Dictionary<ItemData, (int min,int max, float percent)>();
-            for (var i = 0; i < Data.LootTable.Items.Count; i++)
+            for (var i = 0; i < Data.Items.Count; i++)
             {
-                var lootTableItem = Data.LootTable.Items[i];
+                var lootTableItem = Data.Items[i];
                 // A requisite with no landmark of its own is checked against the controller's
                 // current location.
                 var canGetItem = lootTableItem.Requisites.All(r => r.IsMet(r.OverworldLandmark.IsUnityNull() ? Controller.Location : r.OverworldLandmark));
