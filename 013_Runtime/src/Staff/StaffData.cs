@@ -10,7 +10,7 @@ public class StaffData : Il2CppSystem.Object
     /// Assigned through serialization; the private setter blocks code outside this class from
     /// replacing the generator.
     /// </summary>
-    [SerializeField]
+    [field: SerializeField]
     public BaseStaffLevelGenerator LevelGenerator { private set; get; }
 
     public int ScavengerLevel { get; private set; }
@@ -23,31 +23,31 @@ public class StaffData : Il2CppSystem.Object
 
     public int BaseCombatPower { get; private set; }
 
-    [SerializeField]
+    [field: SerializeField]
     public Runtime.Staff.View.StaffViewTemplate ViewTemplate { private set; get; }
 
     /// <summary>
     /// Hidden from the inspector but still serialized, so its value persists without appearing as
     /// an editable field.
     /// </summary>
-    [HideInInspector]
-    [SerializeField]
+    [field: HideInInspector]
+    [field: SerializeField]
     public int WagePerLevel { get; private set; }
 
-    [HideInInspector]
-    [SerializeField]
+    [field: HideInInspector]
+    [field: SerializeField]
     public int WageOffset { get; private set; }
 
-    [HideInInspector]
-    [SerializeField]
+    [field: HideInInspector]
+    [field: SerializeField]
     public float WageVariancePercent { get; private set; }
 
-    [HideInInspector]
-    [SerializeField]
+    [field: HideInInspector]
+    [field: SerializeField]
     public int MinWage { get; private set; }
 
-    [HideInInspector]
-    [SerializeField]
+    [field: HideInInspector]
+    [field: SerializeField]
     public int MaxWage { get; private set; }
 
     public StaffData()

@@ -131,7 +131,7 @@ public class StaffJobTypeData : ScriptableObject
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			// A null native pointer maps to a managed null rather than to a wrapper around zero.
-			return (intPtr2 != 0) ? Il2CppObjectPool.Get<Sprite>(intPtr3) : null;
+			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Sprite>(intPtr3) : null;
 		}
 		[CallerCount(10)]
 		[CachedScanResults(RefRangeStart = 1313, RefRangeEnd = 1323, XrefRangeStart = 1313, XrefRangeEnd = 1323, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -198,7 +198,7 @@ public class StaffJobTypeData : ScriptableObject
 		get
 		{
 			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Icon_k__BackingField));
-			return (value != 0) ? Il2CppObjectPool.Get<Sprite>(value) : null;
+			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Sprite>(value) : null;
 		}
 		set
 		{
