@@ -12,6 +12,10 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
     {
         public partial class PositionData : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_vswLfbJeBSVrVRKBHkFRSzPjULYd;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_bGhvcnkOMWAxeXBMFhPQcBmQkoPzA_Internal_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_eHqciSCBllbYTLyucfubBKvJfvIHA_Internal_Void_0;
             /// <summary>
             /// Resolves the native class and caches its field and method handles once per process.
             /// The class pointer must be stored first, because every lookup below reads it.
@@ -29,6 +33,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
                 NativeMethodInfoPtr_eHqciSCBllbYTLyucfubBKvJfvIHA_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputActionWrapper.GlobalState.PositionData>.NativeClassPtr, 100665479);
                 NativeMethodInfoPtr_bGhvcnkOMWAxeXBMFhPQcBmQkoPzA_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputActionWrapper.GlobalState.PositionData>.NativeClassPtr, 100665480);
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputActionWrapper.GlobalState.PositionData>.NativeClassPtr, 100665481);
+                nativeMethodInfoPtrCtor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActionWrapper.GlobalState.PositionData>.NativeClassPtr, false, "NativeMethodInfoPtrCtor", "System.Void");
             }
             
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 35930, XrefRangeEnd = 35936, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -40,7 +45,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
                 IntPtr arg = default;
                 // A null argument array, since the native method takes no parameters.
                 IntPtr* intPtr = (IntPtr*) 0;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.PositionData.NativeMethodInfoPtr_eHqciSCBllbYTLyucfubBKvJfvIHA_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref arg);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.PositionData.NativeMethodInfoPtr_eHqciSCBllbYTLyucfubBKvJfvIHA_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out arg);
                 // arg receives any native exception, which is rethrown here as a managed
                 // exception.
                 Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -52,7 +57,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr arg = default;
                 IntPtr* intPtr = (IntPtr*) 0;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.PositionData.NativeMethodInfoPtr_bGhvcnkOMWAxeXBMFhPQcBmQkoPzA_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref arg);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.PositionData.NativeMethodInfoPtr_bGhvcnkOMWAxeXBMFhPQcBmQkoPzA_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
             }
             
@@ -62,7 +67,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             {
                 IntPtr arg = default;
                 IntPtr* intPtr = (IntPtr*) 0;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.PositionData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref arg);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.GlobalState.PositionData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
             }
             

@@ -98,13 +98,13 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					// The list is the live native list, so changes made through it are seen by the
 					// native runtime.
-					nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JELTWbmXfpswIRxFcbASGTQqPVsE));
+					nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeEntriesFieldPtr));
 					return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<MapEntry>>(num);
 				}
 				set
 				{
 					nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JELTWbmXfpswIRxFcbASGTQqPVsE)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeEntriesFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 				}
 			}
 
@@ -135,7 +135,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)entry);
 				// Any native exception is returned through the last argument rather than thrown.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(nativeApplyMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(nativeApplyMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
 				// Turns a native exception into a managed one; when the call succeeds, this does
 				// nothing.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -149,7 +149,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				// The method takes no arguments, so a null argument array is passed.
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yIwusGzwdnrEwYucsWGOtopTEKuCA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yIwusGzwdnrEwYucsWGOtopTEKuCA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -160,7 +160,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_udUTdThNaYWBUsLGWHxRFAkRUulDA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_udUTdThNaYWBUsLGWHxRFAkRUulDA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 

@@ -7,6 +7,24 @@ namespace Rewired
         {
             public partial class UpdateLoopTiming : Il2CppSystem.Object
             {
+                private static readonly IntPtr CapacityFieldInfoPtr;
+                private static readonly IntPtr NativeFieldInfoPtr_Counter;
+                private static readonly IntPtr NativeFieldInfoPtr_Field8;
+                private static readonly IntPtr NativeFieldInfoPtr_Field9;
+                private static readonly IntPtr NativeFieldInfoPtr_Time1;
+                private static readonly IntPtr NativeFieldInfoPtr_Time2;
+                private static readonly IntPtr NativeFieldInfoPtr_Time3;
+                private static readonly IntPtr NativeFieldInfoPtr_Time4;
+                private static readonly IntPtr NativeFieldInfoPtr_UpdateLoop;
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopType_0;
+                private static readonly IntPtr NativeMethodInfoPtr_get_DeadZone;
+                private static readonly IntPtr NativeMethodInfoPtr_get_FrameCount;
+                private static readonly IntPtr NativeMethodInfoPtr_get_HoldThreshold;
+                private static readonly IntPtr NativeMethodInfoPtr_get_InitialDelay;
+                private static readonly IntPtr NativeMethodInfoPtr_get_PollCount;
+                private static readonly IntPtr NativeMethodInfoPtr_get_RepeatDelay;
+                private static readonly IntPtr NativeMethodInfoPtr_get_Sensitivity;
+                private static readonly IntPtr RefreshMethodInfoPtr;
                 /// <summary>
                 /// Each getter below calls into the native runtime instead of reading a field, so
                 /// any logic in the native getter runs on every access.
@@ -22,7 +40,7 @@ namespace Rewired
                         // The null argument pointer matches a getter that takes no parameters; the
                         // NotNull conversion throws before any native call if this wrapper holds
                         // no object.
-                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitialDelay, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitialDelay, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                         // The invoke returns the double boxed, so it is unboxed and read as a
                         // double; the cast must match the native return type or the bits are
@@ -37,7 +55,7 @@ namespace Rewired
                     get
                     {
                         IntPtr exceptionPtr = default;
-                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RepeatDelay, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RepeatDelay, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                         return *(double*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
                     }
@@ -49,7 +67,7 @@ namespace Rewired
                     get
                     {
                         IntPtr exceptionPtr = default;
-                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HoldThreshold, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HoldThreshold, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                         return *(double*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
                     }
@@ -65,7 +83,7 @@ namespace Rewired
                     get
                     {
                         IntPtr exceptionPtr = default;
-                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PollCount, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PollCount, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                         // Read as uint to match the native type; reading it as a signed int would
                         // show values above 2147483647 as negative.
@@ -79,7 +97,7 @@ namespace Rewired
                     get
                     {
                         IntPtr exceptionPtr = default;
-                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FrameCount, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FrameCount, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                         return *(uint*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
                     }
@@ -95,7 +113,7 @@ namespace Rewired
                     get
                     {
                         IntPtr exceptionPtr = default;
-                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sensitivity, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sensitivity, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                         return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
                     }
@@ -107,7 +125,7 @@ namespace Rewired
                     get
                     {
                         IntPtr exceptionPtr = default;
-                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeadZone, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+                        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeadZone, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                         return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
                     }
@@ -121,7 +139,7 @@ namespace Rewired
                 public unsafe void Refresh()
                 {
                     IntPtr exceptionPtr = default;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RefreshMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RefreshMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
                     // A native failure during Refresh surfaces here as a managed exception, after
                     // any changes the native code made before failing.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

@@ -11,8 +11,33 @@ public partial class Controller
 	{
 		public partial class AxisCalibration : Controller.Element.ElementBinding
 		{
+			public AxisCalibration(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			public partial class CalibrationPoint : Controller.Element.ElementBinding.ElementBindingBase
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_GBJCdPwDDRBUJqnifTaSpkJNOgIg;
+				private static readonly IntPtr NativeFieldInfoPtr_HKVcrCWiyBpmgrGsdZNEUfKaMmlU;
+				private static readonly IntPtr NativeFieldInfoPtr_JQVXUHilgtUrIExOoaXNmocLNgIv;
+				private static readonly IntPtr NativeFieldInfoPtr_LBlRlpYavodHsgUtrdlTscHDNyXyA;
+				private static readonly IntPtr NativeFieldInfoPtr_MgbjwNKBRWkEjwcMFiJKEnMQICXhb;
+				private static readonly IntPtr NativeFieldInfoPtr_PRWSSsHiEjfpnhCqbSqeJqSccmgd;
+				private static readonly IntPtr NativeFieldInfoPtr_XgvtmjJbpQcqvKMeKGvKaececCKzA;
+				private static readonly IntPtr NativeFieldInfoPtr_byoDOVbZUyvTTAYEdsrDqPGuZNl;
+				private static readonly IntPtr NativeFieldInfoPtr_enfChEPVyqgSBbPYtjvfCEOREBzT;
+				private static readonly IntPtr NativeFieldInfoPtr_oeETDIKOWhfzTdZuHNcGSkWHxiML;
+				private static readonly IntPtr NativeFieldInfoPtr_ryybtnmulGWodVCHXJoKeJPWrJVU;
+				private static readonly IntPtr NativeFieldInfoPtr_sUiSvumeHGnwoazHNiNhZGNyulBm;
+				private static readonly IntPtr NativeFieldInfoPtr_vofFokevLTsxmOCbuQwRLcJWUBuO;
+				private static readonly IntPtr NativeMethodInfoPtr_IvlSQubjoENGZXHDgjjvfSrHmMon_Public_Void_Single_0;
+				private static readonly IntPtr NativeMethodInfoPtr_NchjqAhAngzqNUgYYBzwrDqbqJxuA_Public_get_Double_0;
+				private static readonly IntPtr NativeMethodInfoPtr_RyEXWSyTgekgAaWiLuvtTFfnnEDQ_Public_get_Double_0;
+				private static readonly IntPtr NativeMethodInfoPtr_TPxYprZfgTQMPdXjAHVBHMZawygl_Public_Virtual_Void_0;
+				private static readonly IntPtr NativeMethodInfoPtr_VbgpFLYOXoCgxRFVtguSkKofUtQD_Public_get_Double_0;
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+				private static readonly IntPtr NativeMethodInfoPtr_imzUgrsRotZOurwZXUNPvbnzmJlf_Public_Void_Boolean_0;
+				private static readonly IntPtr NativeMethodInfoPtr_zqgcAVjZyIgvUjYrIdnwZmoWLFlhA_Public_get_Double_0;
 				/// <summary>
 				/// Reads a static native field, so the value is shared by every calibration point
 				/// and needs no instance.
@@ -125,7 +150,7 @@ public partial class Controller
 						IntPtr exception = IntPtr.Zero;
 						void** arguments = null;
 						// A parameterless getter needs no argument array, so null is passed.
-						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VbgpFLYOXoCgxRFVtguSkKofUtQD_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, ref exception);
+						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VbgpFLYOXoCgxRFVtguSkKofUtQD_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
 						// Turns a native exception into a managed one before the result is used,
 						// since after a failure the result cannot be unboxed.
 						Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -144,7 +169,7 @@ public partial class Controller
 						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 						IntPtr exception = IntPtr.Zero;
 						void** arguments = null;
-						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RyEXWSyTgekgAaWiLuvtTFfnnEDQ_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, ref exception);
+						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RyEXWSyTgekgAaWiLuvtTFfnnEDQ_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						return *(double*)IL2CPP.il2cpp_object_unbox(result);
 					}
@@ -159,7 +184,7 @@ public partial class Controller
 						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 						IntPtr exception = IntPtr.Zero;
 						void** arguments = null;
-						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NchjqAhAngzqNUgYYBzwrDqbqJxuA_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, ref exception);
+						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NchjqAhAngzqNUgYYBzwrDqbqJxuA_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						return *(double*)IL2CPP.il2cpp_object_unbox(result);
 					}
@@ -174,7 +199,7 @@ public partial class Controller
 						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 						IntPtr exception = IntPtr.Zero;
 						void** arguments = null;
-						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zqgcAVjZyIgvUjYrIdnwZmoWLFlhA_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, ref exception);
+						IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zqgcAVjZyIgvUjYrIdnwZmoWLFlhA_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						return *(double*)IL2CPP.il2cpp_object_unbox(result);
 					}
@@ -191,7 +216,7 @@ public partial class Controller
 					void** arguments = null;
 					// Looking up the virtual method uses the unchecked pointer, but the check
 					// above has already thrown for a null object.
-					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_TPxYprZfgTQMPdXjAHVBHMZawygl_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_TPxYprZfgTQMPdXjAHVBHMZawygl_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 
@@ -208,7 +233,7 @@ public partial class Controller
 					// A native exception is raised as a managed one, so a failed constructor
 					// throws here and leaves the wrapper holding an object that was allocated but
 					// not constructed.
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 
