@@ -1,7 +1,14 @@
 using System.Collections.Generic;
 using System.Reflection;
+using I2.Loc;
+using Il2CppInterop.Runtime;
 using Runtime.Quest;
+using Runtime.Quest.Views;
+using Runtime.UI;
+using TMPro;
 using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.UI;
 using Xunit;
 
 namespace Tests
@@ -9,11 +16,15 @@ namespace Tests
     /// <summary>A quest's steps: progress shows it, the last step completes and hides it.</summary>
     public class QuestTests
     {
-        private static Quest MakeQuest(int steps)
+        // What a scene or asset would hold in a serialized private field.
+        private static void SetSerialized(object target, string field, object value) =>
+            target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
+
+        private static Quest MakeQuest(int steps, int priority = 0)
         {
             var quest = ScriptableObject.CreateInstance<Quest>();
-            // The asset's serialized step count.
-            typeof(Quest).GetField("_steps", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(quest, steps);
+            SetSerialized(quest, "_steps", steps);
+            SetSerialized(quest, "_priority", priority);
             return quest;
         }
 
@@ -37,6 +48,60 @@ namespace Tests
 
             quest.ResetQuest();
             Assert.False(quest.IsCompleted);
+        }
+
+        [Fact]
+        public void GroupShowsActiveQuestsByPriorityThenActivation()
+        {
+            // The quest view prefab, kept under an inactive root as an asset is.
+            var assets = new GameObject("Assets");
+            assets.SetActive(false);
+            var prefab = new GameObject("QuestView");
+            prefab.transform.SetParent(assets.transform);
+            var questView = prefab.AddComponent<QuestView>();
+            questView._questDescriptionTextMeshPro = prefab.AddComponent<TextMeshProUGUI>();
+            // A native component of the scene: the I2 wrapper has no managed constructor.
+            questView._localizationParamsManager = new LocalizationParamsManager(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LocalizationParamsManager>.NativeClassPtr));
+            questView._fader = prefab.AddComponent<FadeUIElement>();
+            questView._fader._canvasGroup = prefab.AddComponent<CanvasGroup>();
+            questView._onUpdated = new UnityEvent();
+
+            var groupObject = new GameObject("QuestGroup");
+            groupObject.SetActive(false);
+            var group = groupObject.AddComponent<QuestGroupView>();
+            var parent = new GameObject("Quests").transform;
+            parent.SetParent(groupObject.transform);
+            SetSerialized(group, "_questGroupNameTextMeshPro", groupObject.AddComponent<TextMeshProUGUI>());
+            SetSerialized(group, "_questGroupImage", groupObject.AddComponent<Image>());
+            SetSerialized(group, "_questDescriptionParent", parent);
+            SetSerialized(group, "_questDescriptionPrefab", questView);
+            groupObject.SetActive(true);
+            group.SetGroupData(new QuestGroup());
+            // The group asset's "display multiple quests" flag.
+            SetSerialized(group, "_displayMultipleQuests", true);
+
+            var low = MakeQuest(3, priority: 2);
+            var first = MakeQuest(3, priority: 1);
+            var second = MakeQuest(3, priority: 1);
+            var hidden = MakeQuest(3, priority: 0);
+            low.SetProgress(1);
+            first.SetProgress(1);
+            EngineLoop.Step();
+            second.SetProgress(1);
+            var changes = 0;
+            group.DisplayedQuestsChanged += _ => changes++;
+
+            group.EnqueueQuest(low);
+            group.EnqueueQuest(second);
+            group.EnqueueQuest(hidden);
+            group.EnqueueQuest(first);
+
+            var shown = new List<Quest>();
+            for (var i = 0; i < parent.childCount; i++) shown.Add(parent.GetChild(i).gameObject.GetComponent<QuestView>().Quest);
+            Assert.Equal(new[] { first, second, low }, shown);
+            Assert.True(parent.GetChild(0).gameObject.activeSelf);
+            // Each shown quest tells the listeners; so does the hidden one, dropped from the queue.
+            Assert.Equal(4, changes);
         }
     }
 }

@@ -82,6 +82,7 @@ namespace UnityEngine
 
         internal void Step()
         {
+            if (!_done && _routine.Current is WaitUntil until && until.KeepWaiting) return;
             if (_done) return;
             if (_routine.Current is Coroutine inner && !inner._done) return;
             if (_owner.IsDestroyed || !_routine.MoveNext()) Stop();

@@ -155,9 +155,16 @@ namespace UnityEngine
 
         public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
 
-        public Component AddComponent(Type componentType)
+        public Component AddComponent(Type componentType) => AddComponent(componentType, null);
+
+        // Instantiate's copy takes the original's serialized fields (public or [SerializeField])
+        // before its Awake, as Unity does.
+        private Component AddComponent(Type componentType, Component original)
         {
             var component = (Component)Activator.CreateInstance(componentType, true);
+            for (var type = componentType; original != null && type != null && type.Assembly != typeof(Object).Assembly; type = type.BaseType)
+                foreach (var field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    if (field.IsPublic || field.IsDefined(typeof(SerializeField))) field.SetValue(component, field.GetValue(original));
             component.Attach(this);
             Components.Add(component);
             if (component is Behaviour behaviour) behaviour.Awaken();
@@ -202,7 +209,7 @@ namespace UnityEngine
             copy._activeSelf = _activeSelf;
             copy.transform.CopyFrom(transform);
             if (parent != null) copy.transform.SetParent(parent);
-            foreach (var component in Components.Skip(1)) copy.AddComponent(component.GetType());
+            foreach (var component in Components.Skip(1)) copy.AddComponent(component.GetType(), component);
             foreach (var child in transform.Children.ToList()) child.gameObject.Clone(copy.transform);
             return copy;
         }

@@ -415,6 +415,11 @@ namespace Runtime.Audio
             InvokeNative(this, NativeMethodInfoPtr_PlayMusic_Public_Void_AudioClip_0, (void**)args);
         }
         
+        /// <summary>
+        /// Whether the controller can play now: a disabled or inactive audio source plays nothing.
+        /// </summary>
+        public bool CanPlay() => isActiveAndEnabled;
+
         // Method
         [CallerCount(16)]
         [CachedScanResults(RefRangeStart = 249679, RefRangeEnd = 249695, XrefRangeStart = 249666, XrefRangeEnd = 249679)]

@@ -84,6 +84,16 @@ public class Quest : ScriptableObject
         private set;
     }
 
+    /// <summary>
+    /// Game time at which the quest was last shown after being hidden; the quest HUD orders
+    /// quests of equal priority by it.
+    /// </summary>
+    public float ActivationTimeStamp
+    {
+        get;
+        private set;
+    }
+
     public HintsQuestLogDetailsProvider Hints => _hints;
 
     public RequiredItemsQuestLogDetailsProvider RequiredItems => _requiredItems;
@@ -130,6 +140,11 @@ public class Quest : ScriptableObject
 
     public void Display()
     {
+        if (!IsDisplayed)
+        {
+            ActivationTimeStamp = Time.time;
+        }
+
         IsDisplayed = true;
         Displayed?.Invoke(this);
     }

@@ -181,6 +181,27 @@ public class FadeUIElement : global::UnityEngine.MonoBehaviour
 	}
 
 	/// <summary>
+	/// True while a fade is under way (the native fade-out).
+	/// </summary>
+	public bool IsRunning => IsFadingOut;
+
+	/// <summary>
+	/// Shows the element at once, at full opacity.
+	/// </summary>
+	public void Show()
+	{
+		_canvasGroup.alpha = 1f;
+	}
+
+	/// <summary>
+	/// Hides the element at once, with no fade.
+	/// </summary>
+	public void HideImmediately()
+	{
+		_canvasGroup.alpha = 0f;
+	}
+
+	/// <summary>
 	/// Starts the native fade-out. The progress of the fade and the Completed callback are handled
 	/// in native code.
 	/// </summary>

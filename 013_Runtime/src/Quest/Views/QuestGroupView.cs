@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using DentedPixel;
 using I2.Loc;
 using Runtime.Data;
 using Runtime.UI;
@@ -56,7 +57,7 @@ namespace Runtime.Quest.Views
 		/// <summary>
 		/// Throws when no current quest is shown.
 		/// </summary>
-		public int DisplayedMinPriority => _currentQuest.PriorityRank;
+		public int DisplayedMinPriority => _currentQuest.Priority;
 
 
 		private void Awake()
@@ -75,14 +76,14 @@ namespace Runtime.Quest.Views
 		{
 			if (_questGroupNameText == null)
 			{
-				_questGroupNameTextMeshPro.text = group.PlaceholderName;
+				_questGroupNameTextMeshPro.text = group.NameTerm;
 			}
 			else
 			{
-				_questGroupNameText.Term = group.NameTermKey;	
+				_questGroupNameText.Term = group.NameTerm;	
 			}
 			
-			_questGroupImage.sprite = group.Sprite;
+			_questGroupImage.sprite = group.Icon;
 			
 			_displayMultipleQuests = group.DisplayMultipleQuests;
 
@@ -95,7 +96,7 @@ namespace Runtime.Quest.Views
 
 		public void DisplayQuest(Quest quest)
 		{
-			if (quest.IsActive)
+			if (quest.IsDisplayed)
 			{
 				ShowQuest(quest);
 			}
@@ -122,7 +123,7 @@ namespace Runtime.Quest.Views
 		{
 			if (_activeQuestViews.TryGetValue(quest, out QuestView view))
 			{
-				view.Setup(quest); // update visuals
+				view.SetData(quest); // update visuals
                 RefreshQuestHighlights();
             }
 		}
@@ -143,7 +144,7 @@ namespace Runtime.Quest.Views
 
             foreach (QuestView questView in _activeQuestViews.Values)
             {
-                Color indicatorColor = questView.GetPriorityIndicatorColor(_currentQuest.PriorityRank, _isTopPriorityGroup, _defaultIconColor);
+                Color indicatorColor = questView.GetPriorityIndicatorColor(_currentQuest.Priority, _isTopPriorityGroup, _defaultIconColor);
                 questView.ApplyHighlight(indicatorColor, _topPriorityColor);
             }
 		}
@@ -152,7 +153,7 @@ namespace Runtime.Quest.Views
 		{
 			// Inactive quests at the front of the queue are dropped, not kept for later; only the
 			// head is checked, so an inactive quest behind an active one stays queued.
-			while (_pendingQuests.Count > 0 && !_pendingQuests.Peek().IsActive)
+			while (_pendingQuests.Count > 0 && !_pendingQuests.Peek().IsDisplayed)
 			{
 				_pendingQuests.Dequeue();
 			}
@@ -183,23 +184,23 @@ namespace Runtime.Quest.Views
 			UnsubscribeCurrent();
 			_currentQuest = quest;
 			_currentQuestView = Instantiate(_questDescriptionPrefab, _questDescriptionParent);
-			_currentQuestView.Setup(quest);
+			_currentQuestView.SetData(quest);
 			_activeQuestViews[quest] = _currentQuestView;
 			
-			_currentQuest.QuestCompleted += OnQuestCompleted;
+			_currentQuest.Completed += OnQuestCompleted;
 		}
 		
 		void ShowQuestMulti(Quest quest)
 		{
 			QuestView questView = Instantiate(_questDescriptionPrefab, _questDescriptionParent);
-			questView.Setup(quest);
+			questView.SetData(quest);
 			// Store the new quest view in the dictionary
 			_activeQuestViews[quest] = questView;
 			// Drops any single-mode subscription on the current quest so one completion cannot
 			// trigger both handlers.
 			UnsubscribeCurrent();
 
-			quest.QuestCompleted += OnQuestCompletedMulti;
+			quest.Completed += OnQuestCompletedMulti;
 			
             NotifyDisplayedQuestsChanged();
         }
@@ -216,7 +217,7 @@ namespace Runtime.Quest.Views
 			// already point elsewhere.
 			Quest finishedQuest = _currentQuest;
 			QuestView finishedView = _currentQuestView;
-			finishedQuest.QuestCompleted -= OnQuestCompleted;
+			finishedQuest.Completed -= OnQuestCompleted;
 
 			// The completed view stays on screen for 0.3 s before it is destroyed; the next
 			// pending quest is only pulled once teardown runs, so a single-mode group never shows
@@ -235,7 +236,7 @@ namespace Runtime.Quest.Views
 			// through ShowQuestMulti.
 			QuestView questView = _activeQuestViews[quest];
 
-			quest.QuestCompleted -= OnQuestCompletedMulti;
+			quest.Completed -= OnQuestCompletedMulti;
 
 			LeanTween.delayedCall(0.3f, () =>
 			{
@@ -262,8 +263,8 @@ namespace Runtime.Quest.Views
         {
             if (_currentQuest == null)
                 return;
-            _currentQuest.QuestCompleted -= OnQuestCompleted;
-            _currentQuest.QuestCompleted -= OnQuestCompletedMulti;
+            _currentQuest.Completed -= OnQuestCompleted;
+            _currentQuest.Completed -= OnQuestCompletedMulti;
         }
         
         private void UnsubscribeAll()
@@ -274,8 +275,8 @@ namespace Runtime.Quest.Views
 
             foreach (var kvp in _activeQuestViews)
             {
-                kvp.Key.QuestCompleted -= OnQuestCompleted;
-                kvp.Key.QuestCompleted -= OnQuestCompletedMulti;
+                kvp.Key.Completed -= OnQuestCompleted;
+                kvp.Key.Completed -= OnQuestCompletedMulti;
                 if (kvp.Value != null)
                 {
                     Destroy(kvp.Value.gameObject);
@@ -288,7 +289,7 @@ namespace Runtime.Quest.Views
             var sortedPairs = new List<KeyValuePair<Quest, QuestView>>(_activeQuestViews);
             sortedPairs.Sort((a, b) =>
             {
-                int result = a.Key.PriorityRank.CompareTo(b.Key.PriorityRank);
+                int result = a.Key.Priority.CompareTo(b.Key.Priority);
                 return result != 0 ? result : a.Key.ActivationTimeStamp.CompareTo(b.Key.ActivationTimeStamp);
             });
 

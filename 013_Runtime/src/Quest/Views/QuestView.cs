@@ -57,7 +57,7 @@ namespace Runtime.Quest.Views
         {
             // Unsubscribes UpdateQuest; nothing shown here subscribes it.
             if (_quest is not null)
-                _quest.OnUpdated -= UpdateQuest;
+                _quest.ProgressChanged -= UpdateQuest;
         }
 
         private void UpdateQuest(Quest quest)
@@ -65,11 +65,11 @@ namespace Runtime.Quest.Views
             // Read before the assignment, because SetData has already set _quest to the incoming
             // quest; the completion branch then runs only when the quest moves from incomplete to
             // complete.
-            bool isOldQuestComplete = _quest != null && _quest.Complete;
+            bool isOldQuestComplete = _quest != null && _quest.IsCompleted;
 
             _quest = quest;
 
-            if (_quest.Complete)
+            if (_quest.IsCompleted)
             {
                 if (!isOldQuestComplete)
                 {
@@ -94,10 +94,28 @@ namespace Runtime.Quest.Views
                     gameObject.SetActive(true);
                 }
 
-                // Progress text such as "3 / 10", built from Progress and GoldRequired.
-                _localizationParamsManager.SetParameterValue(Config.PARAM_TARGET, $"{_quest.Progress} / {_quest.GoldRequired}");
+                // Progress text such as "3 / 10", built from CurrentStep and Steps.
+                _localizationParamsManager.SetParameterValue(Config.PARAM_TARGET, $"{_quest.CurrentStep} / {_quest.Steps}");
                 _onUpdated.Invoke();
             }
+        }
+
+        /// <summary>
+        /// The colour that marks this quest: the top-priority colour when its group is the
+        /// top-priority one and the quest holds the group's shown priority, else the default.
+        /// </summary>
+        public Color GetPriorityIndicatorColor(int displayedPriority, bool isTopPriorityGroup, Color defaultColor)
+        {
+            return isTopPriorityGroup && _quest.Priority == displayedPriority ? _topPriorityColor : defaultColor;
+        }
+
+        /// <summary>
+        /// Colours the description: the top-priority colour when the marker has it, the default
+        /// text colour otherwise.
+        /// </summary>
+        public void ApplyHighlight(Color indicatorColor, Color topPriorityColor)
+        {
+            _questDescriptionTextMeshPro.color = indicatorColor == topPriorityColor ? topPriorityColor : _defaultTextColor;
         }
 
         public void PlayCompletionAnimation(Il2CppSystem.Action onComplete)
