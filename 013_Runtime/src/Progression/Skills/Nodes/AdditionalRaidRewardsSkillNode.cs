@@ -7,13 +7,16 @@ namespace Runtime.Progression.Skills.Nodes
         /// <summary>
         /// Value can only be set inside this class, though subclasses may override the getter.
         /// </summary>
+        [field: SerializeField]
         public virtual int Value { get; private set; }
         
         public override void Unlock()
-        {
-        }
+	{
+		base.Unlock();
+	}
         public override void Reset()
-        {
-        }
+	{
+		base.Reset();
+	}
     }
 }

@@ -1,3 +1,5 @@
+using UnityEngine;
+
 namespace Runtime.Progression.Skills.Nodes;
 
 /// <summary>
@@ -5,13 +7,16 @@ namespace Runtime.Progression.Skills.Nodes;
 /// </summary>
 public class CleanerStaffLootMultiplierSkillNode : SkillNode
 {
+	[field: SerializeField]
 	public virtual float Value { get; private set; }
 
 	public override void Unlock()
 	{
+		base.Unlock();
 	}
 
 	public override void Reset()
 	{
+		base.Reset();
 	}
 }

@@ -10,6 +10,7 @@ namespace Runtime.Progression.Skills.Nodes
         /// Virtual so a subclass can report its own staff count; the private setter keeps other
         /// classes from assigning it.
         /// </summary>
+        [field: SerializeField]
         public virtual int Value
         {
             get;

@@ -10,6 +10,7 @@ namespace Runtime.Progression.Skills.Nodes
         /// A float because it multiplies melee damage; virtual for subclass overrides, while the
         /// private setter blocks outside assignment.
         /// </summary>
+        [field: SerializeField]
         public virtual float Value
         {
             get;
