@@ -53,7 +53,7 @@ public class Quest : ScriptableObject
     [SerializeField]
     private int _requiredBatteries;
 
-    public Guid Id => _id == null ? Guid.Empty : ToGuid(_id);
+    public Guid Id => _id is null ? Guid.Empty : ToGuid(_id);
 
     public int Steps => _steps;
 
