@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using I2.Loc;
 using Il2CppInterop.Runtime;
+using Runtime.Audio;
 using Runtime.Quest;
 using Runtime.Quest.Views;
 using Runtime.UI;
@@ -48,6 +49,37 @@ namespace Tests
 
             quest.ResetQuest();
             Assert.False(quest.IsCompleted);
+        }
+
+        [Fact]
+        public void ViewTellsCompletionOnce()
+        {
+            var viewObject = new GameObject("QuestView");
+            viewObject.SetActive(false);
+            var view = viewObject.AddComponent<QuestView>();
+            view._questDescriptionTextMeshPro = viewObject.AddComponent<TextMeshProUGUI>();
+            view._localizationParamsManager = new LocalizationParamsManager(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LocalizationParamsManager>.NativeClassPtr));
+            view._fader = viewObject.AddComponent<FadeUIElement>();
+            view._fader._canvasGroup = viewObject.AddComponent<CanvasGroup>();
+            view._audioSourceController = viewObject.AddComponent<AudioSourceController>();
+            view._onUpdated = new UnityEvent();
+            view._onComplete = new UnityEvent();
+            var updates = 0;
+            var completions = 0;
+            view._onUpdated.AddListener(() => updates++);
+            view._onComplete.AddListener(() => completions++);
+            viewObject.SetActive(true);
+
+            var quest = MakeQuest(2);
+            quest.SetProgress(1);
+            view.SetData(quest);
+            Assert.True(viewObject.activeSelf);
+            quest.SetProgress(2);
+            view.SetData(quest);
+            view.SetData(quest);
+
+            Assert.Equal(1, updates);
+            Assert.Equal(1, completions);
         }
 
         [Fact]

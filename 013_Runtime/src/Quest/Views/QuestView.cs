@@ -29,6 +29,10 @@ namespace Runtime.Quest.Views
 
         public Coroutine _coroutine;
 
+        // Whether the quest was complete when this view last showed it: the quest is one object
+        // that changes in place, so its old state can't be read from it again.
+        private bool _shownComplete;
+
         private void Awake()
         {
             gameObject.SetActive(false);
@@ -62,12 +66,11 @@ namespace Runtime.Quest.Views
 
         private void UpdateQuest(Quest quest)
         {
-            // Read before the assignment, because SetData has already set _quest to the incoming
-            // quest; the completion branch then runs only when the quest moves from incomplete to
-            // complete.
-            bool isOldQuestComplete = _quest != null && _quest.IsCompleted;
+            // The completion branch runs only when the quest moves from incomplete to complete.
+            bool isOldQuestComplete = _shownComplete;
 
             _quest = quest;
+            _shownComplete = _quest.IsCompleted;
 
             if (_quest.IsCompleted)
             {
