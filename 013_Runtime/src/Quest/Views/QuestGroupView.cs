@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using DentedPixel;
 using I2.Loc;
 using Runtime.Data;
 using Runtime.UI;
