@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using Cinemachine;
 using I2.Loc;
 using Runtime.Audio;
-using Runtime.CameraControl;
-using Runtime.Inventory.Inputs;
 using Runtime.Overworld;
 using Runtime.Overworld.Landmarks;
-using Runtime.Overworld.POI;
-using Runtime.SceneManagement;
 using UnityEngine;
 
 namespace Runtime.Quest;
@@ -18,8 +14,10 @@ public class LandmarkQuestDisplayer : MonoBehaviour
 	[Serializable]
 	public class LandmarkQuestDisplayData
 	{
+		[field: SerializeField]
 		public BaseOverworldLandmark Landmark { get; private set; }
 
+		[field: SerializeField]
 		public Quest Quest { get; private set; }
 	}
 
