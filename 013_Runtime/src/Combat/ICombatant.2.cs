@@ -17,6 +17,8 @@ public interface IDamager
     public  float     Damage             { get; }
     public  float     Knockback          { get; }
     public  float     KnockbackStunTime  { get; }
+    /// <summary>What a mob that panics at this hit flees from.</summary>
+    public  Transform PanicSourceTransform { get; }
 }
 
 /// <summary>
@@ -24,6 +26,9 @@ public interface IDamager
 /// </summary>
 public interface IHittable
 {
+    bool       CanBeHit   { get; }
+    Damageable Damageable { get; }
+    Vector3    Position   { get; }
     void Hit(IDamager damager, float damage, Vector3 position);
 }
 

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using Runtime.Common;
 using Runtime.Combat;
-using Runtime.Core;
-using Runtime.Enums;
-using Runtime.Item.Inventory;
-using Runtime.Manager;
 using Runtime.Player;
 using UnityEngine;
 
@@ -74,7 +70,7 @@ namespace Runtime.Item.Containers
             {
                 var itemData = lootEntry.ItemData;
                 var totalQuantity = lootEntry.Quantity;
-                var maxStack = itemData.StackSize;
+                var maxStack = itemData.MaxStack;
                 var safety = 0;
                 // This caps the stacks spawned for one entry. During a save load the cap drops to
                 // 100.
