@@ -6,6 +6,39 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
 {
     public partial class NativeCollectionView : NativeObjectBase3
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetCapacity_Public_Virtual_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetFlagMask_Public_Virtual_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetIndex_Public_Virtual_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetName_Public_Virtual_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetNativePointer_Public_Virtual_IntPtr_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetVersion_Public_Virtual_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method08_Public_Virtual_Boolean_Int32_byref_UInt32_byref_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method09_Public_Virtual_Boolean_Int32_IntPtr_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method10_Public_Virtual_Boolean_byref_UInt32_byref_Char_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method11_Public_Virtual_Byte_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method12_Public_Virtual_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method13_Public_Virtual_Void_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method14_Public_Virtual_Boolean_UInt64_byref_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method15_Public_Virtual_Int32_UInt64_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method16_Public_Virtual_Boolean_UInt64_IntPtr_Int32_Int32_byref_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method17_Public_Virtual_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method18_Public_Virtual_Void_IntPtr_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method19_Public_Virtual_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method20_Public_Virtual_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method21_Public_Virtual_UInt64_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method22_Public_Virtual_Boolean_Int32_Int32_String_UInt32_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method23_Public_Virtual_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method24_Public_Virtual_Boolean_String_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method25_Public_Virtual_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method26_Public_Virtual_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method27_Public_Virtual_Void_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method28_Public_Virtual_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method29_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method30_Public_Virtual_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method31_Public_Virtual_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ReleaseNative_Private_Void_0;
+        private static readonly System.IntPtr nativeValueFieldPtr;
+
         /// <summary>
         /// All native lookups happen once in this static constructor. Every wrapper below relies on
         /// these pointers being set before its first call.
@@ -81,7 +114,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             // The slot is resolved against the runtime object rather than this class, so a native
             // subclass that overrides the method gets its own override called. Calling the stored
             // method pointer directly would bypass that override.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetNativePointer_Public_Virtual_IntPtr_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ptrToReturnValue);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetNativePointer_Public_Virtual_IntPtr_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptrToReturnValue);
             // A native exception comes back through the out-pointer rather than being thrown. It
             // must be checked before the result is read, because after a failure the returned
             // object cannot be relied on to be valid to unbox.
@@ -100,7 +133,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             // This method is private and not virtual, so its stored method pointer is invoked
             // directly with no per-object slot lookup. Callers can't redirect it through an
             // override.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeCollectionView.NativeMethodInfoPtr_ReleaseNative_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ptrToReturnValue);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeCollectionView.NativeMethodInfoPtr_ReleaseNative_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptrToReturnValue);
             Il2CppException.RaiseExceptionIfNecessary(ptrToReturnValue);
         }
 
@@ -120,7 +153,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             var __args = (System.IntPtr*) null;
             // This uses the same virtual dispatch as the native-handle getter, so an override in a
             // native subclass decides the mask that is returned.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetFlagMask_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ptrToReturnValue);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetFlagMask_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptrToReturnValue);
             Il2CppException.RaiseExceptionIfNecessary(ptrToReturnValue);
             // The boxed payload is read as a 32-bit unsigned value. The type in this cast must
             // match the native return type, or the wrong width is read.
@@ -143,7 +176,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             var __args = (System.IntPtr*) null;
             // This also dispatches through the object's own slot, so the capacity returned comes
             // from the runtime type's implementation.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetCapacity_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ptrToReturnValue);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetCapacity_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptrToReturnValue);
             Il2CppException.RaiseExceptionIfNecessary(ptrToReturnValue);
             return *(uint*) IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -162,7 +195,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ptrToReturnValue = global::System.IntPtr.Zero;
             var __args = (System.IntPtr*) null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetIndex_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ptrToReturnValue);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetIndex_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptrToReturnValue);
             Il2CppException.RaiseExceptionIfNecessary(ptrToReturnValue);
             // The payload is read as a signed 32-bit value, so a negative index passes through
             // unchanged instead of wrapping to a large unsigned number.
@@ -185,7 +218,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             var __args = (System.IntPtr*) null;
             // Dispatch here follows the runtime type as well. The version number is passed back
             // unchanged, with no range check on this side.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetVersion_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ptrToReturnValue);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetVersion_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptrToReturnValue);
             Il2CppException.RaiseExceptionIfNecessary(ptrToReturnValue);
             return *(uint*) IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -205,7 +238,7 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             var ptrToReturnValue = global::System.IntPtr.Zero;
             var __args = (System.IntPtr*) null;
             // A null native string result becomes a null managed string rather than an empty one.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ptrToReturnValue);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeCollectionView.NativeMethodInfoPtr_GetName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ptrToReturnValue);
             Il2CppException.RaiseExceptionIfNecessary(ptrToReturnValue);
             // A reference-type result is not unboxed. The native string is converted into a new
             // managed string, so later changes on the native side do not reach the returned value.

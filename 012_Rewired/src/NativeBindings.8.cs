@@ -13,6 +13,16 @@ public partial class NativeBindings : Il2CppSystem.Object
 {
 	public partial struct PipeHandle
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_lyodpwkWDWwBfwRIROqddQHCjmXNA_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_lyodpwkWDWwBfwRIROqddQHCjmXNA_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_XEMuNLWECdDcJgBmpdsxBtPJAiPFA_Public_Static_Boolean_lyodpwkWDWwBfwRIROqddQHCjmXNA_lyodpwkWDWwBfwRIROqddQHCjmXNA_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_hSfKkkvAbPnBebCdiNsZZoBnWpol_Public_Static_UInt32_lyodpwkWDWwBfwRIROqddQHCjmXNA_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ixDpfzDfLmUtZmiLprlLuFmJLhDO_Public_Virtual_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_jJKarhgGhZyiJKyectkiKQGeKrXhA_Public_Virtual_Boolean_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_qXsrjBJyazpcmJdslwpkuAtvRaFi_Public_Static_Boolean_lyodpwkWDWwBfwRIROqddQHCjmXNA_lyodpwkWDWwBfwRIROqddQHCjmXNA_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_rRlfkcbOUCpQAyUnRlZhHmDXBQLS_Public_Virtual_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_urduXBHSXjxbfTzHCNBHPhkQtzqB_Public_Static_lyodpwkWDWwBfwRIROqddQHCjmXNA_UInt32_0;
+
 		static PipeHandle()
 		{
 			// The nested type is looked up by its runtime name inside the outer class, so the
@@ -93,7 +103,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			IntPtr exc = default;
 			// Allocation happens in the chained constructor; this call then runs the native
 			// constructor body on that object.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Rethrows any native exception as a managed one, so a failed constructor never
 			// returns silently.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -106,7 +116,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 			// Throws before the native call if this wrapper has no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OsXZwbocqxwUjHRUhftiHbQrjyNB_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OsXZwbocqxwUjHRUhftiHbQrjyNB_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed bool; it is unboxed and read here, so a null return
 			// would fault rather than yield false.

@@ -15,6 +15,15 @@ using Rewired.Platforms.Windows;
 public partial class NativeInputManager : PlatformInputManager {
 	public partial class JoystickRecordCollection : Il2CppSystem.Object {
 		public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object {
+			private static readonly System.IntPtr currentMethodPtr;
+			private static readonly System.IntPtr currentObjectMethodPtr;
+			private static readonly System.IntPtr deviceFieldPtr;
+			private static readonly System.IntPtr genericGetEnumeratorMethodPtr;
+			private static readonly System.IntPtr indexFieldPtr;
+			private static readonly System.IntPtr modeFieldPtr;
+			private static readonly System.IntPtr parentFieldPtr;
+			private static readonly System.IntPtr revisionFieldPtr;
+
 			/// <summary>
 			/// Runs once before first use of the type; it resolves every native handle below, so no
 			/// property or method here works until this has succeeded.
@@ -59,7 +68,7 @@ public partial class NativeInputManager : PlatformInputManager {
 				void** args = null;
 				// A native exception is not thrown here; it is written into exc and turned into a
 				// managed exception on the next line, so that check must always follow the invoke.
-				IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.disposeMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.disposeMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			
@@ -69,7 +78,7 @@ public partial class NativeInputManager : PlatformInputManager {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
 				void** args = null;
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.moveNextMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.moveNextMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The runtime returns the bool boxed, so the result has to be unboxed and read
 				// through a pointer rather than cast from ret.
@@ -83,7 +92,7 @@ public partial class NativeInputManager : PlatformInputManager {
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = IntPtr.Zero;
 					void** args = null;
-					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.currentMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.currentMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// A zero return means the native enumerator holds no record, which maps to
 					// null; otherwise the pool hands back a wrapper for that native object.
@@ -97,7 +106,7 @@ public partial class NativeInputManager : PlatformInputManager {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
 				void** args = null;
-				IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.resetMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.resetMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			
@@ -112,7 +121,7 @@ public partial class NativeInputManager : PlatformInputManager {
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = IntPtr.Zero;
 					void** args = null;
-					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.currentObjectMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.currentObjectMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return ret != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Object>(ret) : null;
 				}
@@ -128,7 +137,7 @@ public partial class NativeInputManager : PlatformInputManager {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
 				void** args = null;
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.genericGetEnumeratorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.genericGetEnumeratorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return ret != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<JoystickRecord>>(ret) : null;
 			}
@@ -139,7 +148,7 @@ public partial class NativeInputManager : PlatformInputManager {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
 				void** args = null;
-				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.getEnumeratorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(JoystickRecordCollection.JoystickRecordEnumerator.getEnumeratorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return ret != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ret) : null;
 			}
