@@ -19,7 +19,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
 				IntPtr exc = default(IntPtr);
 				// The native method takes no arguments, so a null argument array is passed.
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_iiQWpQWNNMFvAjpcgDNJbLlEKbMvA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_iiQWpQWNNMFvAjpcgDNJbLlEKbMvA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				// A native exception is rethrown as a managed one before the return pointer is
 				// used, so a failed call never yields a half-built enumerator.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -41,7 +41,7 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr ptr2 = intPtr2;
 				return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr2) : null;
@@ -62,11 +62,11 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
 			{
 				get
 				{
-					return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nAlxcrQeBJdczppRsPLftodNBGyD)));
+					return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(stateFieldPtr)));
 				}
 				set
 				{
-					*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nAlxcrQeBJdczppRsPLftodNBGyD))) = value;
+					*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(stateFieldPtr))) = value;
 				}
 			}
 
@@ -92,11 +92,11 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
 			{
 				get
 				{
-					return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TfxBzCVTswtMaeNKXCdpbQCtUJXiA)));
+					return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(threadIdFieldPtr)));
 				}
 				set
 				{
-					*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TfxBzCVTswtMaeNKXCdpbQCtUJXiA))) = value;
+					*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(threadIdFieldPtr))) = value;
 				}
 			}
 
@@ -104,13 +104,13 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yfvFZTQacDfejDblDMAVjAroNoZE)));
+					IntPtr intPtr = *(IntPtr*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(sourceFieldPtr)));
 					return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<GamingInputPlatform.JoystickRecords>(intPtr) : null;
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yfvFZTQacDfejDblDMAVjAroNoZE)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(sourceFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -148,11 +148,11 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
 				{
 					// Bound fields hold the enum by value, so they are read and written directly
 					// at the field offset, with no barrier and no wrapper lookup.
-					return *(GamingInputPlatform.JoystickRecords.RecordSnapshot*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HiFeFKGwDiBARQpokgWxBVAhmHOF)));
+					return *(GamingInputPlatform.JoystickRecords.RecordSnapshot*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(lowerBoundFieldPtr)));
 				}
 				set
 				{
-					*(GamingInputPlatform.JoystickRecords.RecordSnapshot*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HiFeFKGwDiBARQpokgWxBVAhmHOF))) = value;
+					*(GamingInputPlatform.JoystickRecords.RecordSnapshot*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(lowerBoundFieldPtr))) = value;
 				}
 			}
 
@@ -160,11 +160,11 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
 			{
 				get
 				{
-					return *(GamingInputPlatform.JoystickRecords.RecordSnapshot*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qcGCdQiESmLAqnUmhZXOTBNXpSdlA)));
+					return *(GamingInputPlatform.JoystickRecords.RecordSnapshot*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(upperBoundFieldPtr)));
 				}
 				set
 				{
-					*(GamingInputPlatform.JoystickRecords.RecordSnapshot*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qcGCdQiESmLAqnUmhZXOTBNXpSdlA))) = value;
+					*(GamingInputPlatform.JoystickRecords.RecordSnapshot*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(upperBoundFieldPtr))) = value;
 				}
 			}
 
@@ -172,11 +172,11 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
 			{
 				get
 				{
-					return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qvuYrKnnHJTRlaqjoKAsHTwBKdPD)));
+					return *(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(countFieldPtr)));
 				}
 				set
 				{
-					*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qvuYrKnnHJTRlaqjoKAsHTwBKdPD))) = value;
+					*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(countFieldPtr))) = value;
 				}
 			}
 

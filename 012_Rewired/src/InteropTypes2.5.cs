@@ -10,7 +10,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 {
     public partial class HidDeviceConnection : Il2CppSystem.Object
     {
-        public unsafe virtual Rewired.HID.Drivers.HIDDeviceDriver.HIDProperties properties
+        public unsafe virtual Rewired.HID.HIDDeviceDriver.HIDProperties properties
         {
             [CallerCount(0)]
             get
@@ -19,13 +19,20 @@ public partial class InteropTypes2 : Il2CppSystem.Object
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
                 // The getter takes no arguments, so a null argument array is passed.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_properties_Public_Virtual_Final_New_get_HIDProperties_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_properties_Public_Virtual_Final_New_get_HIDProperties_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The result is wrapped as-is; a zero pointer is not checked here, unlike the
                 // field getters below.
-                return new Rewired.HID.Drivers.HIDDeviceDriver.HIDProperties(result);
+                return new Rewired.HID.HIDDeviceDriver.HIDProperties(result);
             }
         }
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_REERNIjbcxEyTwjoREDpzpkrDaXl;
+        private static readonly System.IntPtr NativeFieldInfoPtr_UvoQOQipqbxgynUFjqfNAsyOLINN;
+        private static readonly System.IntPtr NativeFieldInfoPtr_rhKzjwpMbBATYBDjTiPOHvQigLtwA;
+        private static readonly System.IntPtr NativeMethodInfoPtr_WriteAsync_Public_Virtual_Final_New_Void_vrJvsGtyLkiBezOmtKxMvdWmEgGKA_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_WriteSync_Public_Virtual_Final_New_Boolean_vrJvsGtyLkiBezOmtKxMvdWmEgGKA_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_rkKkCSLQzcDzakYrDBpHxlFPjDUcA_YkvgjrKlVMLXhrToYPZnFUQyXiLFA_0;
 
         static HidDeviceConnection()
         {
@@ -63,7 +70,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             *(nint*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(controller);
             // The managed object was allocated by the chained constructor but its fields are unset
             // until this native constructor runs.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_rkKkCSLQzcDzakYrDBpHxlFPjDUcA_YkvgjrKlVMLXhrToYPZnFUQyXiLFA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_rkKkCSLQzcDzakYrDBpHxlFPjDUcA_YkvgjrKlVMLXhrToYPZnFUQyXiLFA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // Turns a native exception into a managed one; without it a failed constructor would
             // return a half-built wrapper silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -110,14 +117,14 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             }
         }
 
-        public unsafe Rewired.HID.Drivers.HIDDeviceDriver.HIDProperties BoxedProperties
+        public unsafe Rewired.HID.HIDDeviceDriver.HIDProperties BoxedProperties
         {
             get
             {
                 IntPtr ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rhKzjwpMbBATYBDjTiPOHvQigLtwA));
                 // The field holds a struct inline, so it is boxed into a new native object; the
                 // wrapper sees a copy, and changes to it do not reach this connection's field.
-                return new Rewired.HID.Drivers.HIDDeviceDriver.HIDProperties(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Rewired.HID.Drivers.HIDDeviceDriver.HIDProperties>.NativeClassPtr, ptr));
+                return new Rewired.HID.HIDDeviceDriver.HIDProperties(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Rewired.HID.HIDDeviceDriver.HIDProperties>.NativeClassPtr, ptr));
             }
         }
 
@@ -258,7 +265,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
             // A parameterless native constructor, so no argument array is needed.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -273,7 +280,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(state);
             // Calls the native lambda body on this instance; a native exception is raised in
             // managed code on the next line.
-            IL2CPP.il2cpp_runtime_invoke(onCallbackMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(onCallbackMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
