@@ -7,13 +7,24 @@ namespace Runtime.Staff
 {
     public class StaffTemplate : ScriptableObject
     {
+        public StaffTemplate(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public StaffTemplate()
+        {
+        }
+
         [SerializeField] private SerializableGuid _id;
 
         /// <summary>
         /// Id is read from the serialized GUID, so it stays stable across loads and renames of the
         /// asset.
         /// </summary>
-        public Guid Id => _id.Value;
+        public Guid Id => ToGuid(_id.Value);
+
+        // The native Guid has the managed one's 16-byte layout.
+        private static Guid ToGuid(Il2CppSystem.Guid value) => System.Runtime.CompilerServices.Unsafe.As<Il2CppSystem.Guid, Guid>(ref value);
 
         [field: SerializeField] public StaffMobObject Prefab { get; private set; }
         [field: SerializeField] public StaffData Data { get; private set; }
