@@ -26,6 +26,19 @@ public class LeanTween : Il2CppSystem.Object
 		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<LTDescr>(result);
 	}
 
+	/// <summary>
+	/// Calls the callback once the delay (in seconds) has passed.
+	/// </summary>
+	public unsafe static LTDescr delayedCall(float delayTime, Action callback)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&delayTime);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(callback));
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_delayedCall_Public_Static_LTDescr_Single_Action_0, IntPtr.Zero, (void**)args, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<LTDescr>(result);
+	}
+
 	public LeanTween(IntPtr pointer) : base(pointer)
 	{
 	}
@@ -36,7 +49,10 @@ public class LeanTween : Il2CppSystem.Object
 		IntPtr klass = Il2CppClassPointerStore<LeanTween>.NativeClassPtr;
 		IL2CPP.il2cpp_runtime_class_init(klass);
 		NativeMethodInfoPtr_value_Public_Static_LTDescr_GameObject_Action_1_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(klass, false, "value", "DentedPixel.LTDescr", "UnityEngine.GameObject", "System.Action<System.Single>", "System.Single", "System.Single", "System.Single");
+		NativeMethodInfoPtr_delayedCall_Public_Static_LTDescr_Single_Action_0 = IL2CPP.GetIl2CppMethod(klass, false, "delayedCall", "DentedPixel.LTDescr", "System.Single", "System.Action");
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_value_Public_Static_LTDescr_GameObject_Action_1_Single_Single_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_delayedCall_Public_Static_LTDescr_Single_Action_0;
 }

@@ -9,9 +9,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerUnion;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
 using UnityEngine;
 
 public partial class InteropTypes2 : Il2CppSystem.Object
@@ -27,7 +24,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			// Native exceptions are not thrown through il2cpp_runtime_invoke; they come back in
 			// this out pointer, and RaiseExceptionIfNecessary turns a non-zero value into a
 			// managed throw.
-			IL2CPP.il2cpp_runtime_invoke(InteropTypes2.JoystickOptions.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(InteropTypes2.JoystickOptions.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -37,7 +34,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(InteropTypes2.JoystickOptions.NativeMethodInfoPtr_waqZMfzLwLjYVCXcsgZURSxZcFNm_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(InteropTypes2.JoystickOptions.NativeMethodInfoPtr_waqZMfzLwLjYVCXcsgZURSxZcFNm_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -100,7 +97,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InteropTypes2.JoystickBinding>.NativeClassPtr))
 		{
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(InteropTypes2.JoystickBinding.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(InteropTypes2.JoystickBinding.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -110,7 +107,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(InteropTypes2.JoystickBinding.refreshMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(InteropTypes2.JoystickBinding.refreshMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 

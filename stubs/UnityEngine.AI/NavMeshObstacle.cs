@@ -1,6 +1,7 @@
-// Stand-in for UnityEngine.AI.NavMeshObstacle (a navigation obstacle): it keeps the values it is given and does nothing else.
+// Stand-in for UnityEngine.AI.NavMeshObstacle (a navigation-mesh obstacle): it keeps the values it is given and does nothing else.
 using System;
 using Il2CppInterop.Runtime;
+using UnityEngine;
 
 namespace UnityEngine.AI
 {

@@ -53,7 +53,7 @@ public class Quest : ScriptableObject
     [SerializeField]
     private int _requiredBatteries;
 
-    public Guid Id => _id == null ? Guid.Empty : ToGuid(_id);
+    public Guid Id => _id is null ? Guid.Empty : ToGuid(_id);
 
     public int Steps => _steps;
 
@@ -79,6 +79,16 @@ public class Quest : ScriptableObject
     }
 
     public bool IsDisplayed
+    {
+        get;
+        private set;
+    }
+
+    /// <summary>
+    /// Game time at which the quest was last shown after being hidden; the quest HUD orders
+    /// quests of equal priority by it.
+    /// </summary>
+    public float ActivationTimeStamp
     {
         get;
         private set;
@@ -130,6 +140,11 @@ public class Quest : ScriptableObject
 
     public void Display()
     {
+        if (!IsDisplayed)
+        {
+            ActivationTimeStamp = Time.time;
+        }
+
         IsDisplayed = true;
         Displayed?.Invoke(this);
     }
