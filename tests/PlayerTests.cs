@@ -1,5 +1,9 @@
+using System.Collections.Generic;
 using System.Reflection;
 using Cinemachine;
+using Runtime.Combat;
+using Runtime.Day;
+using Runtime.Player.States;
 using Runtime.Player.View;
 using UnityEngine;
 using Xunit;
@@ -11,6 +15,81 @@ namespace Tests
     {
         private static void SetField(object target, string name, object value) =>
             target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
+
+        /// <summary>A state that logs what the controller calls on it.</summary>
+        private class LoggingState : BasePlayerState
+        {
+            public List<string> Log;
+
+            public override void Enter(Il2CppSystem.Object data) => Log.Add(name + " enter");
+
+            public override void Exit() => Log.Add(name + " exit");
+
+            public override void Tick(float deltaTime) => Log.Add(name + " tick");
+
+            public void Request(BasePlayerState next) => RequestStateTransition(next);
+        }
+
+        private static (PlayerStateController controller, Damageable damageable, TimeManager clock, Dictionary<string, LoggingState> states, List<string> log) CreatePlayer()
+        {
+            var log = new List<string>();
+            var player = new GameObject("player");
+            var damageable = player.AddComponent<Damageable>();
+            SetField(damageable, "_maxHealth", 100f);
+            damageable.Initialize(1f, 0f);
+            var states = new Dictionary<string, LoggingState>();
+            foreach (var name in new[] { "initial", "default", "dead", "sleep", "other" })
+            {
+                var state = new GameObject(name).AddComponent<LoggingState>();
+                state.Log = log;
+                states[name] = state;
+            }
+            var clock = new GameObject("clock").AddComponent<TimeManager>();
+            var controller = player.AddComponent<PlayerStateController>();
+            SetField(controller, "_initialState", states["initial"]);
+            SetField(controller, "_defaultState", states["default"]);
+            SetField(controller, "_deadState", states["dead"]);
+            SetField(controller, "_sleepState", states["sleep"]);
+            SetField(controller, "_damageable", damageable);
+            return (controller, damageable, clock, states, log);
+        }
+
+        [Fact]
+        public void StateSwitchExitsTheOldStateThenEntersTheNewOne()
+        {
+            var (controller, _, clock, states, log) = CreatePlayer();
+            EngineLoop.Step();
+            Assert.Equal(new[] { "initial enter", "initial tick" }, log);
+
+            log.Clear();
+            controller.SetState(states["other"]);
+            // A state asks for its successor; the controller carries it out.
+            states["other"].Request(states["initial"]);
+            Assert.Equal(new[] { "initial exit", "other enter", "other exit", "initial enter" }, log);
+            Assert.Same(states["initial"], controller.CurrentState);
+            controller.gameObject.SetActive(false);
+            clock.gameObject.SetActive(false);
+        }
+
+        [Fact]
+        public void EachHourResetsToTheDefaultStateExceptWhileAsleep()
+        {
+            var (controller, damageable, clock, states, _) = CreatePlayer();
+            EngineLoop.Step();
+
+            damageable.Kill();
+            Assert.Same(states["dead"], controller.CurrentState);
+            // An hour of game minutes passes: even the dead state is replaced.
+            EngineLoop.Step(60f);
+            Assert.Same(states["default"], controller.CurrentState);
+            Assert.Equal(1, clock.HourCounter);
+
+            controller.SetState(states["sleep"]);
+            EngineLoop.Step(60f);
+            Assert.Same(states["sleep"], controller.CurrentState);
+            controller.gameObject.SetActive(false);
+            clock.gameObject.SetActive(false);
+        }
 
         /// <summary>A main camera with a brain, a virtual camera with noise, and the shake, started.</summary>
         private static (CameraShake shake, CinemachineBrain brain, CinemachineVirtualCamera vcam, CinemachineBasicMultiChannelPerlin noise, GameObject[] all) CreateShakeRig()

@@ -1,5 +1,6 @@
 using System;
 using Runtime.Combat;
+using Runtime.Day;
 using UnityEngine;
 
 namespace Runtime.Player.States
@@ -28,6 +29,7 @@ namespace Runtime.Player.States
         private void Start()
         {
             SetState(_initialState);
+            _damageable.Died += OnDied;
             var time = TimeManager.Instance;
             if (time)
                 time.HourPassed += OnHourPassed;
@@ -36,12 +38,13 @@ namespace Runtime.Player.States
         private void OnDestroy()
         {
             // Unsubscribing here stops the time manager from calling into a destroyed controller.
+            _damageable.Died -= OnDied;
             var time = TimeManager.Instance;
             if (time)
                 time.HourPassed -= OnHourPassed;
         }
 
-        public void SetState(BasePlayerState state, System.Object data = null)
+        public void SetState(BasePlayerState state, Il2CppSystem.Object data = null)
         {
             // The old state exits before the new one is stored, so its Exit runs while it is still
             // current. On the first call nothing is current and no Exit runs.
@@ -50,24 +53,24 @@ namespace Runtime.Player.States
             _currentState = state;
             // The callback is rebound on every entry, so a state only requests transitions through
             // the controller that entered it last.
-            state.TransitionRequested = OnStateTransitionRequested;
+            state.TransitionRequested = (Action<BasePlayerState, Il2CppSystem.Object>)OnStateTransitionRequested;
             state.Initialise(gameObject, gameObject.transform);
             _currentState.Enter(data);
         }
 
-        private void OnStateTransitionRequested(BasePlayerState state, System.Object data)
+        private void OnStateTransitionRequested(BasePlayerState state, Il2CppSystem.Object data)
         {
             SetState(state, data);
         }
 
         private void Update()
         {
-            _currentState.UpdateLogic();
+            _currentState.Tick(Time.deltaTime);
         }
 
         private void FixedUpdate()
         {
-            _currentState.UpdatePhysics();
+            _currentState.FixedUpdateTick(Time.fixedDeltaTime);
         }
 
         private void OnDamaged(DamageEventArgs args)
@@ -76,9 +79,12 @@ namespace Runtime.Player.States
             if (CurrentState == _deadState)
                 return;
             
-            if (_damageable.CurrentHealth == 0)
+            if (_damageable.Health == 0)
                 SetState(_deadState);
         }
+
+        // The killing hit raises Died rather than Damaged.
+        private void OnDied(DiedEventArgs args) => OnDamaged(args.FinalDamageEventArgs);
 
         private void OnHourPassed()
         {
