@@ -3,6 +3,7 @@ using System.Reflection;
 using Cinemachine;
 using Runtime.Combat;
 using Runtime.Day;
+using Runtime.Player.Movement;
 using Runtime.Player.States;
 using Runtime.Player.View;
 using UnityEngine;
@@ -89,6 +90,39 @@ namespace Tests
             Assert.Same(states["sleep"], controller.CurrentState);
             controller.gameObject.SetActive(false);
             clock.gameObject.SetActive(false);
+        }
+
+        private static T GetField<T>(object target, string name) =>
+            (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+
+        [Fact]
+        public void LookPitchIsReadBackAsASignedAngle()
+        {
+            var mover = new GameObject("mover").AddComponent<DefaultPlayerMovementProvider>();
+            var camera = new GameObject("camera").transform;
+            SetField(mover, "_cameraTransform", camera);
+
+            camera.localEulerAngles = new Vector3(350f, 0f, 0f);
+            mover.SyncLookToCurrent();
+            Assert.Equal(-10f, GetField<float>(mover, "_verticalLookRotation"), 3);
+            mover.gameObject.SetActive(false);
+        }
+
+        [Fact]
+        public void LadderIsLeftOnlyWhenTheLastContactEnds()
+        {
+            var mover = new GameObject("mover").AddComponent<DefaultPlayerMovementProvider>();
+            mover.EnterLadder();
+            mover.EnterLadder();
+            mover.ExitLadder();
+            Assert.True(GetField<bool>(mover, "_onLadder"));
+            mover.ExitLadder();
+            Assert.False(GetField<bool>(mover, "_onLadder"));
+            // An exit with no matching enter leaves the count at zero.
+            mover.ExitLadder();
+            mover.EnterLadder();
+            Assert.Equal(1, GetField<int>(mover, "_ladderContacts"));
+            mover.gameObject.SetActive(false);
         }
 
         /// <summary>A main camera with a brain, a virtual camera with noise, and the shake, started.</summary>

@@ -4,5 +4,22 @@ namespace UnityEngine
     public struct LayerMask
     {
         public int m_Mask;
+
+        public int value
+        {
+            get => m_Mask;
+            set => m_Mask = value;
+        }
+
+        /// <summary>The engine's built-in layer names; the project's own layers are project settings, not held here.</summary>
+        public static string LayerToName(int layer) => layer switch
+        {
+            0 => "Default",
+            1 => "TransparentFX",
+            2 => "Ignore Raycast",
+            4 => "Water",
+            5 => "UI",
+            _ => "",
+        };
     }
 }

@@ -173,6 +173,11 @@ namespace UnityEngine
         public static float Sqrt(float f) => MathF.Sqrt(f);
         public static float Log10(float f) => MathF.Log10(f);
         public static float Pow(float f, float p) => MathF.Pow(f, p);
+        public static float DeltaAngle(float current, float target)
+        {
+            float delta = Repeat(target - current, 360f);
+            return delta > 180f ? delta - 360f : delta;
+        }
         public static float Sin(float f) => MathF.Sin(f);
         public static float Cos(float f) => MathF.Cos(f);
         public static float Floor(float f) => MathF.Floor(f);

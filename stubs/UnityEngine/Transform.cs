@@ -35,6 +35,12 @@ namespace UnityEngine
             set => localRotation = value;
         }
 
+        public Vector3 localEulerAngles
+        {
+            get => localRotation.eulerAngles;
+            set => localRotation = Quaternion.Euler(value);
+        }
+
         public Vector3 eulerAngles
         {
             get => rotation.eulerAngles;

@@ -78,6 +78,14 @@ using Runtime.Common;
                 // box rather than from the returned pointer itself.
                 return *(float*)IL2CPP.il2cpp_object_unbox(returnVal);
             }
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var args = stackalloc IntPtr[1];
+                args[0] = (IntPtr)(&value);
+                var returnVal = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_AimMultiplier_Public_Abstract_Virtual_New_set_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
         }
 
         [CallerCount(0)]

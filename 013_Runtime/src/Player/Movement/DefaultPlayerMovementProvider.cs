@@ -16,7 +16,7 @@ public class DefaultPlayerMovementProvider : BasePlayerMovementProvider
     private const float MinXAngle = -90f;
     private const float MaxXAngle = 90f;
 
-    public override ModifiableFloat SpeedMultiplier { get; } = new();
+    public override ModifiableFloat SpeedMultiplier { get; } = new(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ModifiableFloat>.NativeClassPtr));
 
     public override float AimMultiplier { get; set; } = 1.0f;
     [field: NonSerialized]
@@ -222,5 +222,6 @@ public class DefaultPlayerMovementProvider : BasePlayerMovementProvider
     {
         // Floored at zero so an exit without a matching enter can't push the count negative.
         _ladderContacts = Mathf.Max(0, _ladderContacts - 1);
+        _onLadder = _ladderContacts > 0;
     }
 }

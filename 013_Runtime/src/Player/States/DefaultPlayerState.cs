@@ -15,7 +15,6 @@ using Runtime.UI;
 using Runtime.Utilities;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Playables;
 using UnityEngine.UI;
 
 namespace Runtime.Player.States
