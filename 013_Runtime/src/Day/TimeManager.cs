@@ -5,8 +5,10 @@ using UnityEngine;
 namespace Runtime.Day
 {
     /// <summary>
-    /// The game clock: the current day, hour and minute. Each minute that passes raises the minute
-    /// events, and rolling over an hour or a day raises those too, here and on TimeSignals.
+    /// The game clock: day, hour and minute counters that advance one minute every
+    /// <see cref="_secondsPerMinute"/> seconds of game time. Each minute raises the minute events,
+    /// and rolling over an hour or a day raises those too, here and on TimeSignals. The player's
+    /// states, the event scheduler, the raid sky and the store read it.
     /// </summary>
     public class TimeManager : Singleton<TimeManager>
     {
@@ -29,14 +31,21 @@ namespace Runtime.Day
         public event Action HourPassed;
         public event Action OnDayPassed;
 
-        public int DayCounter { get; set; } = 1;
+        [SerializeField] private float _secondsPerMinute = 1f;
+
+        public int DayCounter { get; set; }
         public int HourCounter { get; set; }
         public int TimeCounter { get; set; }
+
+        private float _elapsed;
 
         public TimeManager()
         {
         }
 
+        /// <summary>
+        /// Wraps the native clock that the store holds.
+        /// </summary>
         public TimeManager(IntPtr pointer) : base(pointer)
         {
         }
@@ -47,6 +56,16 @@ namespace Runtime.Day
         }
 
         public static int GetCurrentDay() => Instance != null ? Instance.DayCounter : 0;
+
+        private void Update()
+        {
+            _elapsed += Time.deltaTime;
+            while (_secondsPerMinute > 0f && _elapsed >= _secondsPerMinute)
+            {
+                _elapsed -= _secondsPerMinute;
+                AdvanceMinute();
+            }
+        }
 
         /// <summary>
         /// Moves the clock on one minute; 60 minutes make an hour and 24 hours a day.
