@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using Cysharp.Threading.Tasks;
 using Runtime.Combat;
+using Runtime.Combat.Fire;
 using Runtime.Navigation;
 using UnityEngine;
 using UnityEngine.AI;
@@ -93,6 +94,32 @@ namespace Tests
             Collide(damager, collider, 2f);
             Collide(damager, collider, 2f);
             Assert.Equal(90f, target.Health);
+        }
+
+        [Fact]
+        public void AFireBlobSticksByTheTargetAndReenablesItsColliderASecondAfterImpact()
+        {
+            var go = new GameObject("Fire");
+            var view = go.AddComponent<FireExplosionViewComponent>();
+            view._rb = go.AddComponent<Rigidbody>();
+            view._stickCollider = go.AddComponent<Collider>();
+            view._particleSystem = go.AddComponent<ParticleSystem>();
+            var target = new GameObject("Target").transform;
+            go.transform.position = new Vector3(2f, 0f, 0f);
+
+            view.Initialize(Vector3.right, 4f);
+            view.StickToTarget(target);
+            Assert.Equal(Vector3.zero, view._rb.velocity);
+            Assert.Equal(0.3f, Vector3.Distance(go.transform.position, target.position), 3);
+            Assert.Same(target, go.transform.parent);
+
+            typeof(FireExplosionViewComponent).GetMethod("OnCollisionEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { new Collision() });
+            Assert.False(view._stickCollider.enabled);
+            Assert.True(view.IsComplete);
+            for (int i = 0; i < 3; i++) EngineLoop.Step(0.25f);
+            Assert.False(view._stickCollider.enabled);
+            EngineLoop.Step(0.5f);
+            Assert.True(view._stickCollider.enabled);
         }
 
         [Fact]

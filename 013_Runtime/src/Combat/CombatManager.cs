@@ -33,8 +33,8 @@ namespace Runtime.Combat
             _activeDamageables.Add(damageable);
             
             // Subscribe to incase it dies and we need to remove from the hashset
-            damageable.DeathOccured += OnDamageableDied;
-            damageable.DamageOccured += OnDamageableDamaged;
+            damageable.Died += OnDamageableDied;
+            damageable.Damaged += OnDamageableDamaged;
 
         }
 
@@ -51,8 +51,8 @@ namespace Runtime.Combat
             _activeSharedPoolDamageables.Add(damageable);
             
             // Subscribe to incase it dies and we need to remove from the hashset
-            damageable.DeathOccured += OnSharedPoolDamageableDied;
-            damageable.DamageOccured += OnSharedPoolDamageableDamaged;
+            damageable.Died += OnSharedPoolDamageableDied;
+            damageable.Damaged += OnSharedPoolDamageableDamaged;
 
         }
 
@@ -66,10 +66,16 @@ namespace Runtime.Combat
 
         void OnDamageableDied(DiedEventArgs diedEventArgs)
         {
+            var damageable = diedEventArgs.FinalDamageEventArgs.Damageable;
+            damageable.Died -= OnDamageableDied;
+            damageable.Damaged -= OnDamageableDamaged;
+            RemoveActiveDamageable(damageable);
+            DeathOccured?.Invoke(diedEventArgs);
         }
 
         void OnDamageableDamaged(DamageEventArgs damageEventArgs)
         {
+            DamageOccured?.Invoke(damageEventArgs);
         }
 
         /// <summary>
@@ -87,10 +93,16 @@ namespace Runtime.Combat
 
         void OnSharedPoolDamageableDied(DiedEventArgs diedEventArgs)
         {
+            var damageable = (SharedPoolDamageable)diedEventArgs.FinalDamageEventArgs.Damageable;
+            damageable.Died -= OnSharedPoolDamageableDied;
+            damageable.Damaged -= OnSharedPoolDamageableDamaged;
+            RemoveActiveSharedPoolDamageable(damageable);
+            DeathOccured?.Invoke(diedEventArgs);
         }
 
         void OnSharedPoolDamageableDamaged(DamageEventArgs damageEventArgs)
         {
+            DamageOccured?.Invoke(damageEventArgs);
         }
 
         /// <summary>
