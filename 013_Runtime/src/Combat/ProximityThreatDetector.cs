@@ -1,3 +1,4 @@
+using Unity.Mathematics;
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Common.Attributes;

@@ -11,6 +11,7 @@ using Runtime.Player;
 using Runtime.Player.Interactions;
 using Runtime.Utilities;
 using UnityEngine;
+using UnityEngine.Assertions;
 #nullable enable
 
 namespace Runtime.Stage {

@@ -1,4 +1,5 @@
 using System;
+using Combat.Weapons.Data;
 using DentedPixel;
 using Runtime.Audio;
 using UnityEngine;

@@ -1,5 +1,6 @@
 using System;
 using Cinemachine;
+using EPOOutline;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -5,9 +5,11 @@ using Runtime.Mob.Animation;
 using Runtime.Mob.View;
 using Runtime.Utilities;
 using TMPro;
+using Unity.Mathematics;
 using UnityEngine;
 using Random = UnityEngine.Random;
 using Runtime.Audio;
+using UnityEngine.Assertions;
 
 namespace Runtime.Mob.Actions
 {

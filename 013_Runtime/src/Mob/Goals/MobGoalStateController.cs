@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Location.Core.Item;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Serialization;

@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using EPOOutline;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
