@@ -1,11 +1,10 @@
-// Stand-in for EPOOutline.Outlinable (EPO Outline: an outlined object): it keeps the values it is given and does nothing else.
+// Stand-in for EPOOutline.Outlinable (EPO Outline): an object's outline; nothing is drawn.
 using System;
 using Il2CppInterop.Runtime;
-using UnityEngine;
 
 namespace EPOOutline
 {
-    public class Outlinable : MonoBehaviour
+    public class Outlinable : UnityEngine.MonoBehaviour
     {
         static Outlinable()
         {

@@ -24,5 +24,10 @@ namespace UnityEngine.EventSystems
         public GameObject currentSelectedGameObject { get; private set; }
 
         public void SetSelectedGameObject(GameObject selected) => currentSelectedGameObject = selected;
+
+        // No pointer device is attached, so the pointer is over no UI object.
+        public bool IsPointerOverGameObject() => false;
+
+        private void OnEnable() => current = this;
     }
 }

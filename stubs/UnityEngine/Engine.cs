@@ -11,6 +11,7 @@ namespace UnityEngine
     {
         public static void Log(object message) => Console.WriteLine(message);
         public static void Log(object message, Object context) => Log(message);
+        public static void LogFormat(string format, params object[] args) => Log(string.Format(format, args));
         public static void LogWarning(object message) => Console.WriteLine("Warning: " + message);
         public static void LogWarning(object message, Object context) => LogWarning(message);
         public static void LogError(object message) => Console.Error.WriteLine("Error: " + message);
@@ -81,6 +82,7 @@ namespace UnityEngine
 
         internal void Step()
         {
+            if (!_done && _routine.Current is WaitUntil until && until.KeepWaiting) return;
             if (_done) return;
             if (_routine.Current is Coroutine inner && !inner._done) return;
             if (_routine.Current is WaitForSeconds wait && wait.KeepWaiting) return;

@@ -1,3 +1,4 @@
+using IntPtr = System.IntPtr;
 namespace Rewired {
   public sealed partial class Player : Il2CppSystem.Object {
     public sealed partial class ControllerHelper : Il2CppSystem.Object {
@@ -16,14 +17,14 @@ namespace Rewired {
           // A null argument array is passed because the native method takes no parameters.
           nint* d0 = null;
           // d1 receives a native exception object, or stays zero when the call completes normally.
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gHTOrwgWSWWdyJjRkXRVSorQOSWh_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gHTOrwgWSWWdyJjRkXRVSorQOSWh_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           // This must run before d2 is read, because d2 is not meaningful when the native call
           // threw.
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
           // A zero pointer becomes null instead of a wrapper around address zero. The object pool
           // hands back a managed wrapper for the native collection.
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Same call pattern as the method above, against a different native method handle; a
@@ -35,10 +36,10 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_acPkvYgVOvZRqkPSuZzycAPrBQbI_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_acPkvYgVOvZRqkPSuZzycAPrBQbI_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Same call pattern; a native null result comes back as null.
@@ -49,10 +50,10 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vJXXBALHfqxSZKClfMBxviQVqVGx_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vJXXBALHfqxSZKClfMBxviQVqVGx_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Same call pattern; a native null result comes back as null.
@@ -63,10 +64,10 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GTjcyjwYFtLEXBPYEcAWlstLFtzFA_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GTjcyjwYFtLEXBPYEcAWlstLFtzFA_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Same call pattern; a native null result comes back as null.
@@ -77,10 +78,10 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VydVJwfLodHPjiaaFvteNujrWyTD_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VydVJwfLodHPjiaaFvteNujrWyTD_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Returns a single record rather than a collection. The native result is wrapped without a
@@ -92,7 +93,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gNUwtiGEYbuMVZRMRfkmroHysIcV_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gNUwtiGEYbuMVZRMRfkmroHysIcV_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           // `new` always yields an object, so callers cannot use null to detect an absent record.
           return new(d2);
@@ -106,7 +107,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WijYKOcLaKqOhQVjwgEEibBluuyo_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WijYKOcLaKqOhQVjwgEEibBluuyo_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           return new(d2);
         }
@@ -119,7 +120,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HHCIiIFXHSqPTNeOoYAGzZGIJOHD_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HHCIiIFXHSqPTNeOoYAGzZGIJOHD_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           return new(d2);
         }
@@ -132,7 +133,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eSoiFIgCPQyEgJWwGBkkxdJTFneh_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eSoiFIgCPQyEgJWwGBkkxdJTFneh_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           return new(d2);
         }
@@ -145,7 +146,7 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zaePPxHecxasNdfjzRlWkNeHNKetA_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zaePPxHecxasNdfjzRlWkNeHNKetA_Private_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           return new(d2);
         }
@@ -158,10 +159,10 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cBpkKFRIdReXIHJlOWoLPSDJLYyU_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cBpkKFRIdReXIHJlOWoLPSDJLYyU_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Collection pattern; a native null result comes back as null.
@@ -172,10 +173,10 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iwQCFcdyfovqqsPiDUfGLVXOvRCTA_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iwQCFcdyfovqqsPiDUfGLVXOvRCTA_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Collection pattern; a native null result comes back as null.
@@ -186,10 +187,10 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZlmdiFJplIPCfotsZAJKpNAxDGwAA_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZlmdiFJplIPCfotsZAJKpNAxDGwAA_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Collection pattern; a native null result comes back as null.
@@ -200,10 +201,10 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_maKhcQCjvSRQjhkPnoMGzAtjBgsEb_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_maKhcQCjvSRQjhkPnoMGzAtjBgsEb_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Collection pattern; a native null result comes back as null.
@@ -214,10 +215,10 @@ namespace Rewired {
           Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           nint d1 = default;
           nint* d0 = null;
-          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sbppJYEJtqYtDQuOvMDkpSvlZxod_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, ref d1);
+          var d2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sbppJYEJtqYtDQuOvMDkpSvlZxod_Private_IEnumerable_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)d0, out d1);
           Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d1);
           nint d3 = d2;
-          return d2 == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
+          return d2 == IntPtr.Zero ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(d3);
         }
         /// <summary>
         /// Wraps an existing native object by its pointer. The object pool calls this when it needs

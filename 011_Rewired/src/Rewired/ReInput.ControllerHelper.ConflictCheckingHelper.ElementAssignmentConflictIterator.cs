@@ -1,3 +1,4 @@
+using System;
 using global::System;
 using global::System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
@@ -14,6 +15,29 @@ namespace Rewired
             {
                 public sealed unsafe partial class ElementAssignmentConflictIterator : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_CoBllxBAKnCfurtiaHBhNTFvauTk;
+                    private static readonly IntPtr NativeFieldInfoPtr_EbsUkVBjXzqkYGOFJeiDzJEnRPxS;
+                    private static readonly IntPtr NativeFieldInfoPtr_MzgaAVaJvPCkhaUqBZtwaTmdczbH;
+                    private static readonly IntPtr NativeFieldInfoPtr_QbxbJLoXjPbourUdGCxIkKLlmuyW;
+                    private static readonly IntPtr NativeFieldInfoPtr_QxpYLgyTWoixVUaLBmODvHwPiFMm;
+                    private static readonly IntPtr NativeFieldInfoPtr_ZLFIRJaJnSWQynndEYGcviiTINrD;
+                    private static readonly IntPtr NativeFieldInfoPtr_cXhqvWFbWUwOGdaDFGYZwEEmGEcr;
+                    private static readonly IntPtr NativeFieldInfoPtr_efVBisfOoEBLspQkLDRWHlMqHqkMA;
+                    private static readonly IntPtr NativeFieldInfoPtr_hQIaKqsqIIdzWqkAhUqgYHqZXnCc;
+                    private static readonly IntPtr NativeFieldInfoPtr_kdYyLXanCnwRUTzArsWjxziWOIPA;
+                    private static readonly IntPtr NativeFieldInfoPtr_pUzTkHVkDzzmkOUVCoguIHptTWLq;
+                    private static readonly IntPtr NativeFieldInfoPtr_sZiKZfLJklsMyLUiYufLtxaCfJDv;
+                    private static readonly IntPtr NativeFieldInfoPtr_uAqAAUkoRastYwcsBGDBPyLRqFFx;
+                    private static readonly IntPtr NativeFieldInfoPtr_uXzbvgtjwEYXTpCwgDfQyIVjCnGy;
+                    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_rXpLxxJqluuSQRROoWydgPQDcweo_Private_Void_0;
                     static ElementAssignmentConflictIterator()
                     {
                         // The class handle is looked up as a nested type of ConflictCheckingHelper
@@ -69,7 +93,7 @@ namespace Rewired
                         // A null argument array is passed because the native method takes no
                         // parameters.
                         nint* intPtr2 = null;
-                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ptr, (void**)intPtr2, ref intPtr);
+                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ptr, (void**)intPtr2, out intPtr);
                         // A native exception is rethrown on the managed side here; it is not
                         // swallowed, and the return value is never read after a failure.
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -85,7 +109,7 @@ namespace Rewired
                         nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint intPtr = 0;
                         nint* intPtr2 = null;
-                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ptr, (void**)intPtr2, ref intPtr);
+                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ptr, (void**)intPtr2, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // The native call returns a boxed bool, so the result is unboxed and read
                         // directly from the box's memory.
@@ -103,7 +127,7 @@ namespace Rewired
                         nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint intPtr = 0;
                         nint* intPtr2 = null;
-                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rXpLxxJqluuSQRROoWydgPQDcweo_Private_Void_0, ptr, (void**)intPtr2, ref intPtr);
+                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rXpLxxJqluuSQRROoWydgPQDcweo_Private_Void_0, ptr, (void**)intPtr2, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
 
@@ -120,7 +144,7 @@ namespace Rewired
                             nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             nint intPtr = 0;
                             nint* intPtr2 = null;
-                            nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, ptr, (void**)intPtr2, ref intPtr);
+                            nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, ptr, (void**)intPtr2, out intPtr);
                             Il2CppException.RaiseExceptionIfNecessary(intPtr);
                             // The conflict info is a value type, so it is copied out of the
                             // returned box; changing the copy leaves the iterator unaffected.
@@ -139,7 +163,7 @@ namespace Rewired
                         nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint intPtr = 0;
                         nint* intPtr2 = null;
-                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ptr, (void**)intPtr2, ref intPtr);
+                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ptr, (void**)intPtr2, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
 
@@ -156,7 +180,7 @@ namespace Rewired
                             nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             nint intPtr = 0;
                             nint* intPtr2 = null;
-                            nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ptr, (void**)intPtr2, ref intPtr);
+                            nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ptr, (void**)intPtr2, out intPtr);
                             Il2CppException.RaiseExceptionIfNecessary(intPtr);
                             // A zero pointer is mapped to null; otherwise the pool supplies the
                             // managed wrapper for that native object.
@@ -175,7 +199,7 @@ namespace Rewired
                         nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint intPtr = 0;
                         nint* intPtr2 = null;
-                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, ptr, (void**)intPtr2, ref intPtr);
+                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, ptr, (void**)intPtr2, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // A zero native result is turned into null rather than wrapped.
                         return intPtr3 == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(intPtr3);
@@ -188,7 +212,7 @@ namespace Rewired
                         nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint intPtr = 0;
                         nint* intPtr2 = null;
-                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ptr, (void**)intPtr2, ref intPtr);
+                        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ptr, (void**)intPtr2, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // As with the generic version, a zero pointer comes back as null and is
                         // never wrapped.

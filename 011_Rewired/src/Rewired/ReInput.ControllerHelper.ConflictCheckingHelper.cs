@@ -202,7 +202,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     // exception comes back through intPtr, not as a managed throw.
                     var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     // Turns a native exception reported through intPtr into a managed one;
                     // skipping this would let the call look successful.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -222,7 +222,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     var intPtr2 = (void*)null;
                     var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The runtime hands back a boxed bool, so the result must be unboxed; reading
                     // intPtr3 as a bool directly would read the box pointer.
@@ -243,7 +243,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     var intPtr2 = (void*)null;
                     var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_ResetEnumerator_Private_Void_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
             }
@@ -264,7 +264,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     // Static call, so the instance argument is IntPtr.Zero.
                     var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_dEORerRyvTAgDPJqJIQYZmYvCHlDA_Internal_Static_get_ConflictCheckingHelper_0,
-                        IntPtr.Zero, (void**)intPtr2, ref intPtr);
+                        IntPtr.Zero, (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     var intPtr4 = intPtr3;
                     // A null native result maps to null; otherwise the object pool reuses the
@@ -284,7 +284,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     // The static value is a raw object pointer written into this local, so it must
                     // be pointer sized and start at zero.
                     var intPtr = default(IntPtr);
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_sdGYLoVgYCGrycFtEMVHOYnQzmqRA,
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Shared,
                         &intPtr);
                     var intPtr2 = intPtr;
                     return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ConflictCheckingHelper>(intPtr2) : null;
@@ -292,7 +292,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 set
                 {
                     // Assigning null stores a zero pointer, which clears the native field.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_sdGYLoVgYCGrycFtEMVHOYnQzmqRA,
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Shared,
                         (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -310,7 +310,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 var intPtr = (IntPtr)0;
                 var intPtr2 = (void*)null;
                 var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 // If the native constructor throws, the allocated native object is left behind
                 // without being constructed, and the exception surfaces here.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -330,7 +330,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 var intPtr2 = (void*)null;
                 var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Same boxed-bool return as MoveNext, so the result is unboxed the same way.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);

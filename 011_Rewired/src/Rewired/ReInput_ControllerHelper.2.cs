@@ -29,13 +29,13 @@ namespace Rewired
 						{
 							// The field offset is looked up on every access and added to this
 							// object's native address; the int is then read in place.
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.NativeFieldInfoPtr_DjhEInlUSjHUEbGuDCdHYGdZkGUe);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.IndexFieldInfo);
 							return *(int*)intPtr;
 						}
 						set
 						{
 							// Writes the native int directly with no range check against Count.
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.NativeFieldInfoPtr_DjhEInlUSjHUEbGuDCdHYGdZkGUe);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.IndexFieldInfo);
 							*(int*)intPtr = value;
 						}
 					}
@@ -59,14 +59,14 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.NativeFieldInfoPtr_UDBIdEFoYFAXIFVTJUhgqnOVJEkY);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.CountFieldInfo);
 							return *(int*)intPtr;
 						}
 						set
 						{
 							// Writes the native int directly, with no check against Index or the
 							// real number of items.
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.NativeFieldInfoPtr_UDBIdEFoYFAXIFVTJUhgqnOVJEkY);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.CountFieldInfo);
 							*(int*)intPtr = value;
 						}
 					}
@@ -75,7 +75,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.NativeFieldInfoPtr_qafIVzOEIMHZItERpToojDQcsESV);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.HelperFieldInfo);
 							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							PollingHelper result;
 							// A zero native reference maps to null; otherwise the object pool
@@ -94,7 +94,7 @@ namespace Rewired
 							// collector sees the new reference; a raw pointer write would bypass
 							// it. Only this object is checked for null; value is converted without
 							// that check.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.NativeFieldInfoPtr_qafIVzOEIMHZItERpToojDQcsESV), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.HelperFieldInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -102,7 +102,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.NativeFieldInfoPtr_kMYoqlycSwyHnXRrDahjAdHBZzuP);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.EnumeratorFieldInfo);
 							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
 							// A zero pointer in the enumerator field yields null rather than a
@@ -119,7 +119,7 @@ namespace Rewired
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							// Same barrier rule as the Helper setter: reference fields are never
 							// written with a plain pointer store.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.NativeFieldInfoPtr_kMYoqlycSwyHnXRrDahjAdHBZzuP), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)PollingHelper.PollingIterator.EnumeratorFieldInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -140,7 +140,7 @@ namespace Rewired
 						// The native method takes no arguments, so a null argument array is
 						// passed.
 						IntPtr* ptr = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						// A native exception arrives as a pointer in intPtr and is raised here as
 						// a managed exception; when it is zero, the call returns normally.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -153,7 +153,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = IntPtr.Zero;
 						IntPtr* ptr = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// The bool result comes back boxed, so it must be unboxed before reading;
 						// the read happens only after any native exception has been rethrown.
@@ -169,7 +169,7 @@ namespace Rewired
 						IntPtr* ptr = null;
 						// Forwards to a parameterless native method; its result pointer is ignored
 						// and only exceptions are surfaced.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_GPcIAzJrcHCNVHytzlkbTceFceLbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_GPcIAzJrcHCNVHytzlkbTceFceLbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -182,7 +182,7 @@ namespace Rewired
 						IntPtr* ptr = null;
 						// Forwards to a parameterless native method; any native exception is
 						// rethrown.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_rCCimQhzXlbpqCiosuldyKFrZOjm_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_rCCimQhzXlbpqCiosuldyKFrZOjm_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -195,7 +195,7 @@ namespace Rewired
 						IntPtr* ptr = null;
 						// Forwards to a parameterless native method; any native exception is
 						// rethrown.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_vhzcnGxfQKNjCRAhaqGeGjzFUxZL_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_vhzcnGxfQKNjCRAhaqGeGjzFUxZL_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -208,7 +208,7 @@ namespace Rewired
 						IntPtr* ptr = null;
 						// Forwards to a parameterless native method; any native exception is
 						// rethrown.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_pJAgrnvzFzbvcQfSyAiKFbWKGmMH_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_pJAgrnvzFzbvcQfSyAiKFbWKGmMH_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -220,7 +220,7 @@ namespace Rewired
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = IntPtr.Zero;
 							IntPtr* ptr = null;
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							// The native call returns the struct already boxed, so the result
 							// pointer is wrapped as is; compare Current, which boxes from the raw
@@ -237,7 +237,7 @@ namespace Rewired
 						IntPtr intPtr = IntPtr.Zero;
 						IntPtr* ptr = null;
 						// Forwards the non-generic Reset to native code; exceptions surface here.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -254,7 +254,7 @@ namespace Rewired
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = IntPtr.Zero;
 							IntPtr* ptr = null;
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							IntPtr pointer = intPtr2;
 							Il2CppSystem.Object result;
@@ -276,7 +276,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = IntPtr.Zero;
 						IntPtr* ptr = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr pointer = intPtr2;
 						Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
@@ -296,7 +296,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = IntPtr.Zero;
 						IntPtr* ptr = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingIterator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr pointer = intPtr2;
 						Il2CppSystem.Collections.IEnumerator result;

@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace Runtime.Audio;
 
-public class PooledPersistentAudioSource : MonoBehaviour
+public class PooledPersistentAudioSource : MonoBehaviour, IPoolable<PooledPersistentAudioSource>
 {
     private static readonly nint NativeFieldInfoPtr__audioSource;
 
@@ -143,6 +143,19 @@ public class PooledPersistentAudioSource : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPooled_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void ConfigureAndPlay(AudioClip clip, float volume, float spatialBlend, AudioSource originParent, Transform customParent)
+    {
+        IntPtr* ptr = stackalloc IntPtr[5];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(clip);
+        ptr[1] = (IntPtr)(&volume);
+        ptr[2] = (IntPtr)(&spatialBlend);
+        ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(originParent);
+        ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(customParent);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfigureAndPlay_Public_Void_AudioClip_Single_Single_AudioSource_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -11,6 +12,11 @@ public sealed partial class UserData : Il2CppSystem.Object
 	{
 		public sealed partial class ControllerMapSlot : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_DvtXyxmAUyLXZEbuSEsIOBlHvsBW;
+			private static readonly IntPtr NativeFieldInfoPtr_gckjVhhtIwcSGcKujELZuxhaBzzfA;
+			private static readonly IntPtr NativeMethodInfoPtr_XLmTEShBCXbvkVzSEwONbekFglZD_Internal_Boolean_MKZgRxlrwninNfcKyokwbuPEJCSh_0;
+			private static readonly IntPtr NativeMethodInfoPtr_ZlZfMtxCtzrZgtJWhhVXrNGuCpGl_Internal_Boolean_MKZgRxlrwninNfcKyokwbuPEJCSh_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 			static ControllerMapSlot()
 			{
 				// The class pointer must be stored first: every lookup below resolves fields and
@@ -37,7 +43,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				nint exception = default;
 				// The managed wrapper is allocated first via the pointer constructor, then the
 				// native parameterless constructor runs on that same object.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				// Turns a native exception raised by the constructor into a managed one; without
 				// it a failed construction would go unnoticed.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -55,7 +61,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// A null entry is passed as a zero pointer rather than rejected, so the native
 				// check decides what null means.
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(entry);
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XLmTEShBCXbvkVzSEwONbekFglZD_Internal_Boolean_MKZgRxlrwninNfcKyokwbuPEJCSh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XLmTEShBCXbvkVzSEwONbekFglZD_Internal_Boolean_MKZgRxlrwninNfcKyokwbuPEJCSh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The runtime hands back a boxed bool; unboxing reads the value out of the native
 				// heap, so the result must not be null when no exception was raised.
@@ -70,7 +76,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				nint exception = default;
 				nint* args = stackalloc nint[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(entry);
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZlZfMtxCtzrZgtJWhhVXrNGuCpGl_Internal_Boolean_MKZgRxlrwninNfcKyokwbuPEJCSh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZlZfMtxCtzrZgtJWhhVXrNGuCpGl_Internal_Boolean_MKZgRxlrwninNfcKyokwbuPEJCSh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -152,7 +158,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ActionElementBinding>.NativeClassPtr))
 			{
 				nint exception = default;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -166,7 +172,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(entry);
 				// Same call pattern as MatchesTarget: one pointer argument, native exception
 				// rethrown, boxed bool unboxed.
-				nint result = IL2CPP.il2cpp_runtime_invoke(CheckTargetMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(CheckTargetMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -213,6 +219,8 @@ public sealed partial class UserData : Il2CppSystem.Object
 
 		public sealed partial class ControllerMapCollection2 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeMethodInfoPtr_DAMmpAZblcVUOzMwWtuurGksRivh_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0;
+			private static readonly IntPtr NativeMethodInfoPtr_desYKiYAdlXbVpGyfiQnHNZLGPSu_Internal_ControllerMap_Editor_CHUdMmXfmQOgaxhstvUBLLdAAwwI_ControllerMap_Editor_0;
 			private static readonly nint EntriesFieldPtr;
 
 			private static readonly nint SettingsFieldPtr;
@@ -236,6 +244,8 @@ public sealed partial class UserData : Il2CppSystem.Object
 				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapCollection2>.NativeClassPtr, 100670846);
 				FindIndexMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapCollection2>.NativeClassPtr, 100670847);
 				GetMapMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapCollection2>.NativeClassPtr, 100670848);
+				NativeMethodInfoPtr_DAMmpAZblcVUOzMwWtuurGksRivh_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapCollection2>.NativeClassPtr, false, "DAMmpAZblcVUOzMwWtuurGksRivh", "System.Int32", "ControllerMap", "Editor", "IList`1[ControllerMap]", "Editor");
+				NativeMethodInfoPtr_desYKiYAdlXbVpGyfiQnHNZLGPSu_Internal_ControllerMap_Editor_CHUdMmXfmQOgaxhstvUBLLdAAwwI_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapCollection2>.NativeClassPtr, false, "desYKiYAdlXbVpGyfiQnHNZLGPSu", "ControllerMap", "Editor", "CHUdMmXfmQOgaxhstvUBLLdAAwwI", "ControllerMap", "Editor");
 			}
 
 			[CallerCount(2343)]
@@ -244,7 +254,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerMapCollection2>.NativeClassPtr))
 			{
 				nint exception = default;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}

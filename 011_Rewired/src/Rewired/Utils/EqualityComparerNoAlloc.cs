@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 using System;
 using System.Collections.Generic;
 using IntPtr = System.IntPtr;
@@ -27,7 +28,7 @@ namespace Rewired.Utils
 				// The getter is static and takes no arguments, so a null argument array is passed
 				// along with a null instance below.
 				IntPtr* args = null;
-				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.NativeMethodInfoPtr_get_Default_Public_Static_get_IEqualityComparer_1_T_0, IntPtr.Zero, (void**)args, ref zero);
+				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.NativeMethodInfoPtr_get_Default_Public_Static_get_IEqualityComparer_1_T_0, IntPtr.Zero, (void**)args, out zero);
 				// The native exception must be turned into a managed one before the result is
 				// used. Otherwise the code would go on with a return pointer that means nothing.
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -67,6 +68,7 @@ namespace Rewired.Utils
 			// The method is looked up by metadata token on the closed class. The token only
 			// matches the exact build of the native assembly it was taken from.
 			global::Rewired.Utils.EqualityComparerNoAlloc<T>.NativeMethodInfoPtr_get_Default_Public_Static_get_IEqualityComparer_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>>.NativeClassPtr, 100675684);
+			NativeMethodInfoPtr_get_Default_Public_Static_get_IEqualityComparer_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>>.NativeClassPtr, false, "get_Default", "IEqualityComparer`1[T]");
 		}
 
 		/// <summary>
@@ -93,7 +95,7 @@ namespace Rewired.Utils
 					// is taken to mean the call threw.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_UInt64Comparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_UInt64Comparer_0, IntPtr.Zero, (void**)args, out zero);
 					// Raises the native exception as a managed one before the return pointer is
 					// read.
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -125,7 +127,7 @@ namespace Rewired.Utils
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
 				// The instance is passed as the native this pointer, and the result comes back as
 				// a boxed boolean.
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// Reads the boolean out of the boxed result. This is only valid after the
 				// exception check, since a call that threw leaves no result to read.
@@ -143,7 +145,7 @@ namespace Rewired.Utils
 				// The native method takes a single argument, so the stack block holds one slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native method returns a boxed int, and this reads the value out of it.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -161,7 +163,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// The native constructor takes no arguments, so the argument array is null.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				// When the native constructor throws, the exception surfaces here, even though the
 				// allocated object is already wrapped.
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -194,6 +196,13 @@ namespace Rewired.Utils
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer>.NativeClassPtr, 100675694);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer>.NativeClassPtr, 100675695);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer>.NativeClassPtr, 100675696);
+				NativeMethodInfoPtr_get_Instance_Public_Static_get_UInt64Comparer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer>.NativeClassPtr, false, "get_Instance", "UInt64Comparer");
+				NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_UInt64_UInt64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer>.NativeClassPtr, false, "Equals", "System.Boolean", "System.UInt64", "System.UInt64");
+				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_UInt64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "System.UInt64");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer>.NativeClassPtr, "CachedInstance");
 			}
 
 			/// <summary>
@@ -257,7 +266,7 @@ namespace Rewired.Utils
 					// the native code threw.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_Int32Comparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_Int32Comparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer>(intPtr);
 				}
@@ -283,7 +292,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boxed boolean is only read once the exception check has passed.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -299,7 +308,7 @@ namespace Rewired.Utils
 				// One pointer slot holds the single object argument.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// Reads the int out of the boxed result that the native call returns.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -316,7 +325,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* intPtr = null;
 				// The constructor is invoked on the object that was just allocated, with no
 				// arguments.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -345,6 +354,13 @@ namespace Rewired.Utils
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer>.NativeClassPtr, 100675688);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer>.NativeClassPtr, 100675689);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer>.NativeClassPtr, 100675690);
+				NativeMethodInfoPtr_get_Instance_Public_Static_get_Int32Comparer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer>.NativeClassPtr, false, "get_Instance", "Int32Comparer");
+				NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer>.NativeClassPtr, false, "Equals", "System.Boolean", "System.Int32", "System.Int32");
+				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "System.Int32");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer>.NativeClassPtr, "CachedInstance");
 			}
 
 			/// <summary>
@@ -407,7 +423,7 @@ namespace Rewired.Utils
 					// The exception slot must start at zero.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_DoubleComparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_DoubleComparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer>(intPtr);
 				}
@@ -433,7 +449,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boolean is read from the box only after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -449,7 +465,7 @@ namespace Rewired.Utils
 				// A single-slot argument block.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The int is unboxed from the native result.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -464,7 +480,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// The native constructor is parameterless, so the argument pointer is null.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -491,6 +507,13 @@ namespace Rewired.Utils
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer>.NativeClassPtr, 100675718);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer>.NativeClassPtr, 100675719);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer>.NativeClassPtr, 100675720);
+				NativeMethodInfoPtr_get_Instance_Public_Static_get_DoubleComparer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer>.NativeClassPtr, false, "get_Instance", "DoubleComparer");
+				NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Double_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer>.NativeClassPtr, false, "Equals", "System.Boolean", "System.Double", "System.Double");
+				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "System.Double");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer>.NativeClassPtr, "CachedInstance");
 			}
 
 			/// <summary>
@@ -550,7 +573,7 @@ namespace Rewired.Utils
 					// The exception slot is cleared before the call.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_SingleComparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_SingleComparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer>(intPtr);
 				}
@@ -575,7 +598,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The box is read only after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -591,7 +614,7 @@ namespace Rewired.Utils
 				// One argument slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The int is unboxed from the native result.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -606,7 +629,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// The parameterless native constructor is invoked on the new object.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -632,6 +655,13 @@ namespace Rewired.Utils
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer>.NativeClassPtr, 100675712);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer>.NativeClassPtr, 100675713);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer>.NativeClassPtr, 100675714);
+				NativeMethodInfoPtr_get_Instance_Public_Static_get_SingleComparer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer>.NativeClassPtr, false, "get_Instance", "SingleComparer");
+				NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer>.NativeClassPtr, false, "Equals", "System.Boolean", "System.Single", "System.Single");
+				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "System.Single");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer>.NativeClassPtr, "CachedInstance");
 			}
 
 			/// <summary>
@@ -691,7 +721,7 @@ namespace Rewired.Utils
 					// The exception slot must start at zero.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_UInt32Comparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_UInt32Comparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer>(intPtr);
 				}
@@ -716,7 +746,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boolean is unboxed after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -732,7 +762,7 @@ namespace Rewired.Utils
 				// One slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native int is unboxed.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -747,7 +777,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// The native constructor takes no arguments.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -773,6 +803,13 @@ namespace Rewired.Utils
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer>.NativeClassPtr, 100675700);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer>.NativeClassPtr, 100675701);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer>.NativeClassPtr, 100675702);
+				NativeMethodInfoPtr_get_Instance_Public_Static_get_UInt32Comparer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer>.NativeClassPtr, false, "get_Instance", "UInt32Comparer");
+				NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_UInt32_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer>.NativeClassPtr, false, "Equals", "System.Boolean", "System.UInt32", "System.UInt32");
+				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "System.UInt32");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer>.NativeClassPtr, "CachedInstance");
 			}
 
 			/// <summary>
@@ -834,7 +871,7 @@ namespace Rewired.Utils
 					// The exception slot must start at zero.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_UInt64AltComparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_UInt64AltComparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer>(intPtr);
 				}
@@ -860,7 +897,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boolean is unboxed after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -877,7 +914,7 @@ namespace Rewired.Utils
 				// One slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native int is unboxed.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -892,7 +929,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// Parameterless native constructor.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -917,6 +954,13 @@ namespace Rewired.Utils
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer>.NativeClassPtr, 100675706);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer>.NativeClassPtr, 100675707);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer>.NativeClassPtr, 100675708);
+				NativeMethodInfoPtr_get_Instance_Public_Static_get_UInt64AltComparer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer>.NativeClassPtr, false, "get_Instance", "UInt64AltComparer");
+				NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_UInt64_UInt64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer>.NativeClassPtr, false, "Equals", "System.Boolean", "System.UInt64", "System.UInt64");
+				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_UInt64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "System.UInt64");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer>.NativeClassPtr, "CachedInstance");
 			}
 
 			/// <summary>
@@ -976,7 +1020,7 @@ namespace Rewired.Utils
 					// The exception slot must start at zero.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_ByteComparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_ByteComparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer>(intPtr);
 				}
@@ -1001,7 +1045,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boolean is unboxed after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1017,7 +1061,7 @@ namespace Rewired.Utils
 				// One slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native int is unboxed.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1032,7 +1076,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// Parameterless native constructor.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -1057,6 +1101,13 @@ namespace Rewired.Utils
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer>.NativeClassPtr, 100675724);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer>.NativeClassPtr, 100675725);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer>.NativeClassPtr, 100675726);
+				NativeMethodInfoPtr_get_Instance_Public_Static_get_ByteComparer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer>.NativeClassPtr, false, "get_Instance", "ByteComparer");
+				NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Byte_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer>.NativeClassPtr, false, "Equals", "System.Boolean", "System.Byte", "System.Byte");
+				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "System.Byte");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer>.NativeClassPtr, "CachedInstance");
 			}
 
 			/// <summary>
@@ -1116,7 +1167,7 @@ namespace Rewired.Utils
 					// The exception slot must start at zero.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_SByteComparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_SByteComparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer>(intPtr);
 				}
@@ -1141,7 +1192,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boolean is unboxed after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1157,7 +1208,7 @@ namespace Rewired.Utils
 				// One slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native int is unboxed.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1172,7 +1223,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// Parameterless native constructor.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -1197,6 +1248,13 @@ namespace Rewired.Utils
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer>.NativeClassPtr, 100675730);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer>.NativeClassPtr, 100675731);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer>.NativeClassPtr, 100675732);
+				NativeMethodInfoPtr_get_Instance_Public_Static_get_SByteComparer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer>.NativeClassPtr, false, "get_Instance", "SByteComparer");
+				NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_SByte_SByte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer>.NativeClassPtr, false, "Equals", "System.Boolean", "SByte", "SByte");
+				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_SByte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "SByte");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer>.NativeClassPtr, "CachedInstance");
 			}
 
 			/// <summary>
@@ -1256,7 +1314,7 @@ namespace Rewired.Utils
 					// The exception slot must start at zero.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_BooleanComparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_BooleanComparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer>(intPtr);
 				}
@@ -1281,7 +1339,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boolean is unboxed after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1297,7 +1355,7 @@ namespace Rewired.Utils
 				// One slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native int is unboxed.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1312,7 +1370,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// Parameterless native constructor.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -1337,6 +1395,13 @@ namespace Rewired.Utils
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer>.NativeClassPtr, 100675736);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer>.NativeClassPtr, 100675737);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer>.NativeClassPtr, 100675738);
+				NativeMethodInfoPtr_get_Instance_Public_Static_get_BooleanComparer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer>.NativeClassPtr, false, "get_Instance", "BooleanComparer");
+				NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer>.NativeClassPtr, false, "Equals", "System.Boolean", "System.Boolean", "System.Boolean");
+				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "System.Boolean");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer>.NativeClassPtr, "CachedInstance");
 			}
 
 			/// <summary>
@@ -1397,7 +1462,7 @@ namespace Rewired.Utils
 					// The exception slot must start at zero.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_IntPtrComparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_IntPtrComparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer>(intPtr);
 				}
@@ -1422,7 +1487,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boolean is unboxed after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1438,7 +1503,7 @@ namespace Rewired.Utils
 				// One slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native int is unboxed.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1453,7 +1518,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// Parameterless native constructor.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -1478,6 +1543,13 @@ namespace Rewired.Utils
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer>.NativeClassPtr, 100675742);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer>.NativeClassPtr, 100675743);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer>.NativeClassPtr, 100675744);
+				NativeMethodInfoPtr_get_Instance_Public_Static_get_IntPtrComparer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer>.NativeClassPtr, false, "get_Instance", "IntPtrComparer");
+				NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_IntPtr_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer>.NativeClassPtr, false, "Equals", "System.Boolean", "IntPtr", "IntPtr");
+				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "IntPtr");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer>.NativeClassPtr, "CachedInstance");
 			}
 
 			/// <summary>
@@ -1537,7 +1609,7 @@ namespace Rewired.Utils
 					// The exception slot must start at zero.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_GuidComparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_GuidComparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer>(intPtr);
 				}
@@ -1562,7 +1634,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boolean is unboxed after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1578,7 +1650,7 @@ namespace Rewired.Utils
 				// One slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native int is unboxed.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1593,7 +1665,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// Parameterless native constructor.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -1618,6 +1690,13 @@ namespace Rewired.Utils
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer>.NativeClassPtr, 100675748);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer>.NativeClassPtr, 100675749);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer>.NativeClassPtr, 100675750);
+				NativeMethodInfoPtr_get_Instance_Public_Static_get_GuidComparer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer>.NativeClassPtr, false, "get_Instance", "GuidComparer");
+				NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Guid_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer>.NativeClassPtr, false, "Equals", "System.Boolean", "Guid", "Guid");
+				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "Guid");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer>.NativeClassPtr, "CachedInstance");
 			}
 
 			/// <summary>
@@ -1677,7 +1756,7 @@ namespace Rewired.Utils
 					// The exception slot must start at zero.
 					IntPtr zero = IntPtr.Zero;
 					IntPtr* args = null;
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_Bytes20Comparer_0, IntPtr.Zero, (void**)args, ref zero);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr_get_Instance_Public_Static_get_Bytes20Comparer_0, IntPtr.Zero, (void**)args, out zero);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer>(intPtr);
 				}
@@ -1703,7 +1782,7 @@ namespace Rewired.Utils
 				global::System.IntPtr* obj = stackalloc global::System.IntPtr[2];
 				*(IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 				obj[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(y);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boolean is unboxed after the exception check.
 				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1719,7 +1798,7 @@ namespace Rewired.Utils
 				// One slot.
 				global::System.IntPtr* obj2 = stackalloc global::System.IntPtr[1];
 				*(IntPtr*)obj2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, ref zero);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj2, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native int is unboxed.
 				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1734,7 +1813,7 @@ namespace Rewired.Utils
 				global::System.IntPtr zero = global::System.IntPtr.Zero;
 				global::System.IntPtr* intPtr = null;
 				// Parameterless native constructor.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -1759,6 +1838,13 @@ namespace Rewired.Utils
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer>.NativeClassPtr, 100675754);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer>.NativeClassPtr, 100675755);
 				global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer>.NativeClassPtr, 100675756);
+				NativeMethodInfoPtr_get_Instance_Public_Static_get_Bytes20Comparer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer>.NativeClassPtr, false, "get_Instance", "Bytes20Comparer");
+				NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Bytes20_Bytes20_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer>.NativeClassPtr, false, "Equals", "System.Boolean", "Bytes20", "Bytes20");
+				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Bytes20_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "Bytes20");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
+				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer>.NativeClassPtr, "CachedInstance");
 			}
 
 			/// <summary>
