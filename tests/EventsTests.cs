@@ -2,6 +2,7 @@ using Newtonsoft.Json.Linq;
 using Runtime;
 using Runtime.Day;
 using Runtime.Events;
+using Runtime.GameManagement;
 using Runtime.Save;
 using UnityEngine;
 using Xunit;
@@ -36,7 +37,9 @@ namespace Tests
             clock.DayCounter = 2;
             clock.HourCounter = 23;
             clock.TimeCounter = 30;
-            int fired = 0;
+            int fired = 0, days = 0;
+            System.Action dayChanged = () => days++;
+            GameStates.OnDayChanged += dayChanged;
             scheduler.ScheduleAt(3, 0, 10, (System.Action)(() => fired++));
 
             for (int i = 0; i < 39; i++) clock.AdvanceMinute();
@@ -46,6 +49,8 @@ namespace Tests
             for (int i = 0; i < 5; i++) clock.AdvanceMinute();
             Assert.Equal(1, fired);
             Assert.False(scheduler.HasPendingEvent(null));
+            Assert.Equal(1, days);
+            GameStates.OnDayChanged -= dayChanged;
             Stop(host);
         }
 

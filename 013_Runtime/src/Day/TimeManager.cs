@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using Runtime.GameManagement;
 using UnityEngine;
 
 namespace Runtime.Day
@@ -98,6 +99,7 @@ namespace Runtime.Day
             {
                 OnDayPassed?.Invoke();
                 signals?.DayPassedSignal.Dispatch();
+                GameStates.DayChanged();
             }
         }
     }

@@ -11,5 +11,10 @@ namespace Runtime.GameManagement
         /// Raised when a new in-game day begins.
         /// </summary>
         public static event Action OnDayChanged;
+
+        /// <summary>
+        /// Called by the day clock when its day rolls over.
+        /// </summary>
+        public static void DayChanged() => OnDayChanged?.Invoke();
     }
 }
