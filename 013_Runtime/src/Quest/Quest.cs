@@ -9,6 +9,14 @@ namespace Runtime.Quest;
 
 public class Quest : ScriptableObject
 {
+    public Quest(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public Quest()
+    {
+    }
+
     public event Action<Quest> Displayed;
 
     public event Action<Quest> ProgressChanged;
@@ -45,7 +53,7 @@ public class Quest : ScriptableObject
     [SerializeField]
     private int _requiredBatteries;
 
-    public Guid Id => _id;
+    public Guid Id => _id is null ? Guid.Empty : ToGuid(_id);
 
     public int Steps => _steps;
 
@@ -71,6 +79,16 @@ public class Quest : ScriptableObject
     }
 
     public bool IsDisplayed
+    {
+        get;
+        private set;
+    }
+
+    /// <summary>
+    /// Game time at which the quest was last shown after being hidden; the quest HUD orders
+    /// quests of equal priority by it.
+    /// </summary>
+    public float ActivationTimeStamp
     {
         get;
         private set;
@@ -112,6 +130,9 @@ public class Quest : ScriptableObject
         }
     }
 
+    // The native Guid has the managed one's 16-byte layout.
+    private static Guid ToGuid(Il2CppSystem.Guid value) => System.Runtime.CompilerServices.Unsafe.As<Il2CppSystem.Guid, Guid>(ref value);
+
     public void Hide()
     {
         IsDisplayed = false;
@@ -119,6 +140,11 @@ public class Quest : ScriptableObject
 
     public void Display()
     {
+        if (!IsDisplayed)
+        {
+            ActivationTimeStamp = Time.time;
+        }
+
         IsDisplayed = true;
         Displayed?.Invoke(this);
     }

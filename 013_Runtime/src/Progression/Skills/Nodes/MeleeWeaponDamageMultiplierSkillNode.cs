@@ -1,5 +1,4 @@
 using System;
-using Runtime.Progression.Skills.Models;
 using UnityEngine;
 
 namespace Runtime.Progression.Skills.Nodes
@@ -11,6 +10,7 @@ namespace Runtime.Progression.Skills.Nodes
         /// A float because it multiplies melee damage; virtual for subclass overrides, while the
         /// private setter blocks outside assignment.
         /// </summary>
+        [field: SerializeField]
         public virtual float Value
         {
             get;
