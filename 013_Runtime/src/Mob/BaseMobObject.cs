@@ -38,6 +38,11 @@ namespace Runtime.Mob
             }
         }
 
+        /// <summary>What the mob does when its health runs out; subclasses add their own.</summary>
+        protected virtual void OnDied(Runtime.Combat.DiedEventArgs diedEventArgs)
+        {
+        }
+
         public virtual unsafe void Despawn()
         {
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Despawn_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Location.Core.Item;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Serialization;
