@@ -20,5 +20,7 @@ namespace UnityEngine
         }
 
         public Vector3 velocity { get; set; }
+
+        public bool useGravity { get; set; } = true;
     }
 }

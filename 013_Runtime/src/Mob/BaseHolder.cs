@@ -17,6 +17,19 @@ namespace Runtime.Mob;
 /// </summary>
 public class BaseHolder : MonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Collider_Public_get_Collider_0;
+
+	/// <summary>The holder's own collider, which a carried body stops colliding with.</summary>
+	public unsafe UnityEngine.Collider Collider
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Collider_Public_get_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Collider>(result);
+		}
+	}
+
 	/// <summary>
 	/// Subscribes a handler to Grabbed through the native add accessor, so the native combine logic
 	/// applies.
@@ -308,6 +321,7 @@ public class BaseHolder : MonoBehaviour
 		// The class pointer must be resolved and the class initialized before any field or method
 		// lookup below, because every later lookup uses it.
 		Il2CppClassPointerStore<BaseHolder>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Mob", "BaseHolder");
+		NativeMethodInfoPtr_get_Collider_Public_get_Collider_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseHolder>.NativeClassPtr, false, "get_Collider", "UnityEngine.Collider");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseHolder>.NativeClassPtr);
 		NativeFieldInfoPtr_Grabbed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseHolder>.NativeClassPtr, "Grabbed");
 		NativeFieldInfoPtr_Dropped = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseHolder>.NativeClassPtr, "Dropped");

@@ -1,0 +1,17 @@
+// Stand-in for UnityEngine.Physics (the physics scene): no bodies are simulated; it keeps which
+// collider pairs are set to ignore each other.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public static class Physics
+    {
+        private static readonly HashSet<(Collider, Collider)> Ignored = new HashSet<(Collider, Collider)>();
+
+        public static void IgnoreCollision(Collider collider1, Collider collider2, bool ignore = true)
+        {
+            if (ignore) Ignored.Add((collider1, collider2));
+            else Ignored.Remove((collider1, collider2));
+        }
+    }
+}
