@@ -4,6 +4,7 @@ using Cysharp.Threading.Tasks;
 using Runtime.Combat;
 using Runtime.Combat.Fire;
 using Runtime.Navigation;
+using Runtime.Stage;
 using UnityEngine;
 using UnityEngine.AI;
 using Xunit;
@@ -120,6 +121,22 @@ namespace Tests
             Assert.False(view._stickCollider.enabled);
             EngineLoop.Step(0.5f);
             Assert.True(view._stickCollider.enabled);
+        }
+
+        [Fact]
+        public void APrefabSpawnsAtThePointWithinItsRandomOffset()
+        {
+            var instantiator = new GameObject("Spawner").AddComponent<PrefabInstantiator>();
+            instantiator._prefab = new GameObject("PrefabToSpawn");
+            instantiator._spawnTransform = new GameObject("Point").transform;
+            instantiator._spawnTransform.position = new Vector3(1f, 2f, 3f);
+            instantiator._randomOffset = new Vector3(0.5f, 0f, 0f);
+
+            instantiator.SpawnPrefab();
+            var spawned = System.Linq.Enumerable.Where(Object.FindObjectsOfType<Transform>(), t => t.name.StartsWith("PrefabToSpawn") && t.gameObject != instantiator._prefab);
+            var position = Assert.Single(spawned).position;
+            Assert.InRange(position.x, 0.5f, 1.5f);
+            Assert.Equal(new Vector3(0f, 2f, 3f), new Vector3(0f, position.y, position.z));
         }
 
         [Fact]

@@ -20,9 +20,17 @@ namespace Runtime.Stage
 
         public Vector3 _randomOffset;
 
+        /// <summary>
+        /// Places a copy of the prefab at the spawn point, moved by up to the offset along each axis.
+        /// </summary>
         public void SpawnPrefab()
         {
-
+            var offset = new Vector3(
+                UnityEngine.Random.Range(-_randomOffset.x, _randomOffset.x),
+                UnityEngine.Random.Range(-_randomOffset.y, _randomOffset.y),
+                UnityEngine.Random.Range(-_randomOffset.z, _randomOffset.z));
+            var spawned = Instantiate(_prefab);
+            spawned.transform.position = _spawnTransform.position + offset;
         }
     }
 }
