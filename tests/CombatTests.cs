@@ -140,6 +140,23 @@ namespace Tests
         }
 
         [Fact]
+        public void ADummyIsDeactivatedOrDestroyedWhenItsTimeRunsOut()
+        {
+            var kept = new GameObject("Dummy").AddComponent<DespawnDummyCombatantOverTime>();
+            var destroyed = new GameObject("Dummy").AddComponent<DespawnDummyCombatantOverTime>();
+            kept._despawnTime = destroyed._despawnTime = 1f;
+            kept.enabled = destroyed.enabled = false;
+            kept.enabled = destroyed.enabled = true;
+            destroyed._destroyOnDespawn = true;
+
+            EngineLoop.Step(0.5f);
+            Assert.True(kept.gameObject.activeSelf);
+            EngineLoop.Step(0.6f);
+            Assert.False(kept.gameObject.activeSelf);
+            Assert.True(destroyed == null);
+        }
+
+        [Fact]
         public void PathRequestsRunThreePerFrameAndANewRequestReplacesTheOwnersOld()
         {
             var navigation = new GameObject("Navigation").AddComponent<NavigationManager>();

@@ -1,3 +1,4 @@
+using Runtime.Services.Pooling;
 using UnityEngine;
 
 namespace Runtime.Combat;

@@ -50,7 +50,7 @@ namespace Runtime.Mob.Customer
         /// <summary>
         /// The dead default emoji is set before the panels are shown so that the panels show it.
         /// </summary>
-        public override void OnDied(DiedEventArgs diedEventArgs)
+        protected override void OnDied(DiedEventArgs diedEventArgs)
         {
             _customerMobData.CurrentDefaultEmoji = MobDefaultEmoji.Dead;
             ShowIconAndEmojiPanels();
