@@ -1,5 +1,5 @@
-// Stand-in for UnityEngine.Physics (the physics scene): no bodies are simulated; it keeps which
-// collider pairs are set to ignore each other.
+// Stand-in for UnityEngine.Physics (the physics scene's queries): no physics world is simulated, so a
+// cast hits nothing; it keeps which collider pairs are set to ignore each other.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -7,6 +7,12 @@ namespace UnityEngine
     public static class Physics
     {
         private static readonly HashSet<(Collider, Collider)> Ignored = new HashSet<(Collider, Collider)>();
+
+        public static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask)
+        {
+            hitInfo = default;
+            return false;
+        }
 
         public static void IgnoreCollision(Collider collider1, Collider collider2, bool ignore = true)
         {
