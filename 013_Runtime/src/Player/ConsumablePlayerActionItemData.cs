@@ -84,7 +84,7 @@ public class ConsumablePlayerActionItemData : PlayerActionItemData
 			PlayerInteractionData result;
 			// A zero pointer means the native property is null. It maps to null rather than to a
 			// wrapper around address zero.
-			if (intPtr2 != 0)
+			if (intPtr2 != IntPtr.Zero)
 			{
 				// Gets a wrapper for the native object from the pool.
 				result = Il2CppObjectPool.Get<PlayerInteractionData>(pointer);
@@ -124,7 +124,7 @@ public class ConsumablePlayerActionItemData : PlayerActionItemData
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr pointer = intPtr2;
 			PlayerInteractionData result;
-			if (intPtr2 != 0)
+			if (intPtr2 != IntPtr.Zero)
 			{
 				result = Il2CppObjectPool.Get<PlayerInteractionData>(pointer);
 			}
@@ -161,7 +161,7 @@ public class ConsumablePlayerActionItemData : PlayerActionItemData
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr pointer = intPtr2;
 			PlayerInteractionData result;
-			if (intPtr2 != 0)
+			if (intPtr2 != IntPtr.Zero)
 			{
 				result = Il2CppObjectPool.Get<PlayerInteractionData>(pointer);
 			}
@@ -262,7 +262,7 @@ public class ConsumablePlayerActionItemData : PlayerActionItemData
 			// The field holds the object's raw pointer, and zero means null.
 			IntPtr intPtr = *(nint*)(void*)value;
 			PlayerInteractionData result;
-			if (intPtr != 0)
+			if (intPtr != IntPtr.Zero)
 			{
 				result = Il2CppObjectPool.Get<PlayerInteractionData>(intPtr);
 			}
@@ -289,7 +289,7 @@ public class ConsumablePlayerActionItemData : PlayerActionItemData
 			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConsumablePlayerActionItemData.NativeFieldInfoPtr__CycleSlotInteractionData_k__BackingField));
 			IntPtr intPtr = *(nint*)(void*)value;
 			PlayerInteractionData result;
-			if (intPtr != 0)
+			if (intPtr != IntPtr.Zero)
 			{
 				result = Il2CppObjectPool.Get<PlayerInteractionData>(intPtr);
 			}
@@ -314,7 +314,7 @@ public class ConsumablePlayerActionItemData : PlayerActionItemData
 			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConsumablePlayerActionItemData.NativeFieldInfoPtr__DropItemInteractionData_k__BackingField));
 			IntPtr intPtr = *(nint*)(void*)value;
 			PlayerInteractionData result;
-			if (intPtr != 0)
+			if (intPtr != IntPtr.Zero)
 			{
 				result = Il2CppObjectPool.Get<PlayerInteractionData>(intPtr);
 			}

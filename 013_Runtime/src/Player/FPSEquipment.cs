@@ -7,13 +7,23 @@ public class FPSEquipment : MonoBehaviour {
     private Animator _animator;
 
     /// <summary>
-    /// Uses the cached animator if set; otherwise looks up the animator on a CommanderMountedWeapon
-    /// child each call, throwing if that child is absent.
+    /// Uses the cached animator if set; otherwise looks up the animator in the children each call.
     /// </summary>
-    public Animator Animator => _animator ?? GetComponentInChildren<Vehicles.Weapons.CommanderMountedWeapon>().GetComponent<Animator>();
+    public Animator Animator => _animator ?? GetComponentInChildren<Animator>();
     public Transform ADSAnchor { get; private set; }
     public AudioClip[] EquipAudioClips { get; private set; }
     public AudioClip[] UnequipAudioClips { get; private set; }
+
+    public FPSEquipment()
+    {
+    }
+
+    /// <summary>
+    /// Wraps an existing native object, for the wrapper equipments that derive from this base.
+    /// </summary>
+    public FPSEquipment(System.IntPtr pointer) : base(pointer)
+    {
+    }
 
 
     /// <summary>

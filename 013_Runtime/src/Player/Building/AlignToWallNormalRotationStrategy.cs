@@ -31,7 +31,7 @@ namespace Runtime.Player.Building {
         /// <summary>
         /// Runs the native constructor after allocation and throws if it raised an exception.
         /// </summary>
-        public AlignToWallNormalRotationStrategy() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AlignToWallNormalRotationStrategy>.NativeClassPtr)) {
+        public unsafe AlignToWallNormalRotationStrategy() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AlignToWallNormalRotationStrategy>.NativeClassPtr)) {
             nint exception;
             IL2CPP.il2cpp_runtime_invoke(ConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);

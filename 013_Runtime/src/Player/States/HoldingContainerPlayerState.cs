@@ -33,7 +33,7 @@ namespace Runtime.Player.States
         public event Action<ContainableItem> ItemAdded;
         public event System.Action ItemShelved;
 
-        public override void Enter(object data)
+        public override void Enter(Il2CppSystem.Object data)
         {
             _container = data as HoldableContainerObject;
             CurrentlyHeldContainer = _container;

@@ -17,7 +17,7 @@ public class MountGunPlayerState : BasePlayerState
     private ITurretController _controller;
     private IMountableWeaponOperator _operator;
 
-    public override void Enter(object data)
+    public override void Enter(Il2CppSystem.Object data)
     {
         PlayerController.SwitchTargetAim(false, withBlend:true);
         // Enter expects a MountableFiringWeapon as data; any other non-null type throws

@@ -89,7 +89,7 @@ namespace Runtime.Player.States
         /// <summary>
         /// Only forwards to the base state, so any setup on entry comes from BasePlayerState.
         /// </summary>
-        public override void Enter(Object data)
+        public override void Enter(Il2CppSystem.Object data)
         {
             base.Enter(data);
         }
