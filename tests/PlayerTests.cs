@@ -125,6 +125,34 @@ namespace Tests
             mover.gameObject.SetActive(false);
         }
 
+        [Fact]
+        public void SprintBarShowsTheStaminaLeftAndFadesOutWhenFull()
+        {
+            var mover = new GameObject("mover").AddComponent<DefaultPlayerMovementProvider>();
+            var view = new GameObject("sprint view").AddComponent<PlayerSprintView>();
+            view._movementProvider = mover;
+            view._fillImage = view.gameObject.AddComponent<UnityEngine.UI.Image>();
+            view._canvasGroup = view.gameObject.AddComponent<CanvasGroup>();
+            view._canvasGroup.alpha = 0.5f;
+            SetField(mover, "_maxStamina", 120f);
+            SetField(mover, "_currentStamina", 30f);
+            SetField(mover, "_isSprintDepleted", true);
+
+            view.Update();
+            Assert.Equal(0.25f, view._fillImage.fillAmount);
+            Assert.Equal(view._depletedColor, view._fillImage.color);
+            Assert.True(view._canvasGroup.alpha > 0.5f);
+
+            SetField(mover, "_currentStamina", 120f);
+            SetField(mover, "_isSprintDepleted", false);
+            view.Update();
+            view.Update();
+            Assert.Equal(view._normalColor, view._fillImage.color);
+            Assert.True(view._canvasGroup.alpha < 0.5f);
+            mover.gameObject.SetActive(false);
+            view.gameObject.SetActive(false);
+        }
+
         /// <summary>A main camera with a brain, a virtual camera with noise, and the shake, started.</summary>
         private static (CameraShake shake, CinemachineBrain brain, CinemachineVirtualCamera vcam, CinemachineBasicMultiChannelPerlin noise, GameObject[] all) CreateShakeRig()
         {

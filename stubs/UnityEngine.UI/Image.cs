@@ -20,5 +20,7 @@ namespace UnityEngine.UI
         }
 
         public Color color { get; set; } = Color.white;
+
+        public float fillAmount { get; set; } = 1f;
     }
 }

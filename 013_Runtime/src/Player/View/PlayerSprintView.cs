@@ -40,7 +40,8 @@ namespace Runtime.Player.View
             _fillImage.fillAmount = staminaPercent;
 
             
-            _shouldBeVisible = true;
+            // Shown while sprinting or recharging; a full bar fades out.
+            _shouldBeVisible = _movementProvider.IsSprinting || staminaPercent < 1f;
 
             
             if (_movementProvider.IsStaminaDepleted)
