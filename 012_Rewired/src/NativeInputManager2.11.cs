@@ -5,6 +5,17 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager {
 	{
 		public partial class JoystickRecord : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_aiBtUApbbsfeLOZGNHBNdfQCBmJk;
+			private static readonly System.IntPtr NativeFieldInfoPtr_bcTPNBikbZfsuDiaoqooTXHgGDas;
+			private static readonly System.IntPtr NativeFieldInfoPtr_fGGOfynneWpRtBhQUdXSDbzAQwhV;
+			private static readonly System.IntPtr NativeFieldInfoPtr_rbkcmIaKncPaCSPceKZuEnmbeOYCb;
+			private static readonly System.IntPtr NativeFieldInfoPtr_veMPHTCjmJPIwbHdxAiktqzcGaRe;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_dMJbjPmsTWoGFEMisaENEMjvHyEz_Public_Virtual_String_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_uWXCocHOOoLpMaCaBtkIorIHYnFaA_Public_Boolean_bJSvlStoicpOUdecHdXJUAQQVdEh_nlRYudPqBSZfgIrHCFRlLHFKmsBl_0;
+			private static readonly System.IntPtr povCountFieldPtr;
+			private static readonly System.IntPtr sliderCountFieldPtr;
+
 			static JoystickRecord()
 			{
 				// Resolves the native class as a nested type of BindingTypes, so BindingTypes' own
@@ -41,7 +52,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager {
 				// Dispatches through the object's virtual table, so an override on a native
 				// subclass is the one that runs; the argument array is null because the method
 				// takes no parameters.
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputManager2.BindingTypes.JoystickRecord.NativeMethodInfoPtr_dMJbjPmsTWoGFEMisaENEMjvHyEz_Public_Virtual_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputManager2.BindingTypes.JoystickRecord.NativeMethodInfoPtr_dMJbjPmsTWoGFEMisaENEMjvHyEz_Public_Virtual_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				// A native exception is written into intPtr rather than thrown, so it must be
 				// checked before the returned string pointer is used.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -55,7 +66,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager {
 			{
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BindingTypes.JoystickRecord.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeInputManager2.BindingTypes.JoystickRecord.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				// If the native constructor throws, the allocated object is left without its
 				// constructor having finished.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);

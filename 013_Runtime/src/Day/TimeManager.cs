@@ -1,22 +1,42 @@
 using System;
+using Il2CppInterop.Runtime;
+using Runtime.GameManagement;
 using UnityEngine;
 
 namespace Runtime.Day
 {
     /// <summary>
     /// The game clock: day, hour and minute counters that advance one minute every
-    /// <see cref="_secondsPerMinute"/> seconds of game time, raising <see cref="HourPassed"/> on each
-    /// full hour. The player's states, the event scheduler and the store read it.
+    /// <see cref="_secondsPerMinute"/> seconds of game time. Each minute raises the minute events,
+    /// and rolling over an hour or a day raises those too, here and on TimeSignals. The player's
+    /// states, the event scheduler, the raid sky and the store read it.
     /// </summary>
     public class TimeManager : Singleton<TimeManager>
     {
+        /// <summary>
+        /// A point of game time as the native raid code passes it (start time, time to next wave).
+        /// </summary>
+        public class GameTime : Il2CppSystem.Object
+        {
+            public GameTime(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            static GameTime()
+            {
+                Il2CppClassPointerStore<GameTime>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TimeManager>.NativeClassPtr, "GameTime");
+            }
+        }
+
+        public event Action MinutePassed;
         public event Action HourPassed;
+        public event Action OnDayPassed;
 
         [SerializeField] private float _secondsPerMinute = 1f;
 
-        public int DayCounter { get; private set; }
-        public int HourCounter { get; private set; }
-        public int TimeCounter { get; private set; }
+        public int DayCounter { get; set; }
+        public int HourCounter { get; set; }
+        public int TimeCounter { get; set; }
 
         private float _elapsed;
 
@@ -31,6 +51,11 @@ namespace Runtime.Day
         {
         }
 
+        static TimeManager()
+        {
+            Il2CppClassPointerStore<TimeManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Day", "TimeManager");
+        }
+
         public static int GetCurrentDay() => Instance != null ? Instance.DayCounter : 0;
 
         private void Update()
@@ -39,20 +64,43 @@ namespace Runtime.Day
             while (_secondsPerMinute > 0f && _elapsed >= _secondsPerMinute)
             {
                 _elapsed -= _secondsPerMinute;
-                PassMinute();
+                AdvanceMinute();
             }
         }
 
-        private void PassMinute()
+        /// <summary>
+        /// Moves the clock on one minute; 60 minutes make an hour and 24 hours a day.
+        /// </summary>
+        public void AdvanceMinute()
         {
-            if (++TimeCounter < 60) return;
-            TimeCounter = 0;
-            if (++HourCounter == 24)
+            TimeCounter++;
+            bool hourPassed = TimeCounter >= 60;
+            bool dayPassed = false;
+            if (hourPassed)
             {
-                HourCounter = 0;
-                DayCounter++;
+                TimeCounter = 0;
+                HourCounter++;
+                if (HourCounter >= 24)
+                {
+                    HourCounter = 0;
+                    DayCounter++;
+                    dayPassed = true;
+                }
             }
-            HourPassed?.Invoke();
+            TimeSignals signals = TimeSignals.Instance;
+            MinutePassed?.Invoke();
+            signals?.MinutePassedSignal.Dispatch();
+            if (hourPassed)
+            {
+                HourPassed?.Invoke();
+                signals?.HourPassedSignal.Dispatch();
+            }
+            if (dayPassed)
+            {
+                OnDayPassed?.Invoke();
+                signals?.DayPassedSignal.Dispatch();
+                GameStates.DayChanged();
+            }
         }
     }
 }

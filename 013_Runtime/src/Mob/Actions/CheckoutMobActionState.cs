@@ -1,6 +1,3 @@
-using Runtime.Mob.Checkout;
-using Runtime.Notifications;
-using Runtime.Translators;
 using System;
 using UnityEngine;
 using UnityEngine.Pool;

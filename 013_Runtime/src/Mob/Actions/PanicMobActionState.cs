@@ -1,13 +1,8 @@
 using System;
 using Cysharp.Threading.Tasks;
-using Runtime.Map.Minimap;
 using Runtime.Combat;
-using Runtime.Configuration;
-using Runtime.DebugDrawer;
-using Runtime.Internal.Utils;
 using Runtime.Mob.Animation;
 using Runtime.Mob.View;
-using Runtime.Storylets;
 using Runtime.Utilities;
 using TMPro;
 using Unity.Mathematics;
