@@ -5,9 +5,7 @@ using Mob;
 using Mob.Staff;
 using Settings;
 using Staff.View;
-using Unity.Collections;
 using UnityEngine;
-using Input = Input.Input;
 
 /// <summary>
 /// Player mode for giving a staff member a job.
@@ -18,7 +16,7 @@ public class AssignStaffJobPlayerState : BasePlayerState
     private BasePlayerState _defaultState = null!;
 
     private StaffMobObject _staff = null!;
-    private OverrideHandle _cursorHandle = null!;
+    private UI.CursorManager.OverrideHandle _cursorHandle = null!;
 
     public override void Enter(Il2CppSystem.Object data)
     {

@@ -173,12 +173,12 @@ namespace Runtime.Player.States
         /// <summary>
         /// The cursor override held while this mode is active; null when no override is stored.
         /// </summary>
-        public unsafe OverrideHandle _cursorHandle
+        public unsafe CursorManager.OverrideHandle _cursorHandle
         {
             get
             {
                 IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReviewStaffPlayerState.NativeFieldInfoPtr__cursorHandle));
-                return num == IntPtr.Zero ? null : Il2CppObjectPool.Get<OverrideHandle>(num);
+                return num == IntPtr.Zero ? null : Il2CppObjectPool.Get<CursorManager.OverrideHandle>(num);
             }
             set
             {
