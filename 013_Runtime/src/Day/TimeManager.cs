@@ -33,6 +33,10 @@ namespace Runtime.Day
         public int HourCounter { get; set; }
         public int TimeCounter { get; set; }
 
+        [SerializeField] private float _secondsPerMinute = 1f;
+
+        private float _elapsed;
+
         public TimeManager()
         {
         }
@@ -47,6 +51,16 @@ namespace Runtime.Day
         }
 
         public static int GetCurrentDay() => Instance != null ? Instance.DayCounter : 0;
+
+        private void Update()
+        {
+            _elapsed += Time.deltaTime;
+            while (_secondsPerMinute > 0f && _elapsed >= _secondsPerMinute)
+            {
+                _elapsed -= _secondsPerMinute;
+                AdvanceMinute();
+            }
+        }
 
         /// <summary>
         /// Moves the clock on one minute; 60 minutes make an hour and 24 hours a day.
