@@ -1,5 +1,6 @@
 // Stand-in for EPOOutline.Outlinable (EPO Outline): an object's outline; nothing is drawn.
 using System;
+using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 
 namespace EPOOutline
@@ -18,5 +19,11 @@ namespace EPOOutline
         public Outlinable()
         {
         }
+
+        private readonly List<OutlineTarget> _targets = new List<OutlineTarget>();
+
+        public void AddTarget(OutlineTarget target) => _targets.Add(target);
+
+        public void RemoveTarget(OutlineTarget target) => _targets.Remove(target);
     }
 }

@@ -18,5 +18,7 @@ namespace UnityEngine
         public RectTransform()
         {
         }
+
+        public Vector2 sizeDelta { get; set; }
     }
 }

@@ -65,11 +65,13 @@ namespace UnityEngine
 
         public int GetSiblingIndex() => _parent == null ? 0 : _parent.Children.IndexOf(this);
 
-        public void SetAsFirstSibling()
+        public void SetAsFirstSibling() => SetSiblingIndex(0);
+
+        public void SetSiblingIndex(int index)
         {
             if (_parent == null) return;
             _parent.Children.Remove(this);
-            _parent.Children.Insert(0, this);
+            _parent.Children.Insert(System.Math.Clamp(index, 0, _parent.Children.Count), this);
         }
 
         public void SetParent(Transform parent) => SetParent(parent, true);

@@ -1,5 +1,5 @@
 using System;
-using GamblingWheel;
+using static Runtime.Gambling.GamblingWheel;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

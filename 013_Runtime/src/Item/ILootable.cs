@@ -68,5 +68,16 @@ namespace Runtime.Item
 				return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Sprite>(__result);
 			}
 		}
+
+		/// <summary>
+		/// Makes the pickup listing that shows this lootable, with its name and icon.
+		/// </summary>
+		public LootListingView CreateListingView()
+		{
+			var view = new UnityEngine.GameObject(NameTerm, typeof(UnityEngine.RectTransform)).AddComponent<LootListingView>();
+			view.SetData(NameTerm, 0, Icon, UnityEngine.Color.white);
+			view.Item = this;
+			return view;
+		}
 	}
 }

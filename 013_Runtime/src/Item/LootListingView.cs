@@ -49,6 +49,55 @@ public class LootListingView : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 231871, XrefRangeEnd = 231878, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnFadeOutCompleted() { InvokeNative(NativeMethodInfoPtr_OnFadeOutCompleted_Private_Void_0, null); }
+    // SetData, AddQuantity, SetQuantity and RestartFadeTimer: their handles are resolved below.
+    public unsafe void SetData(string nameTerm, int quantity, UnityEngine.Sprite icon, UnityEngine.Color color)
+    {
+        nint* arguments = stackalloc nint[4];
+        arguments[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(nameTerm);
+        arguments[1] = (nint)(&quantity);
+        arguments[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(icon);
+        arguments[3] = (nint)(&color);
+        InvokeNative(NativeMethodInfoPtr_SetData_Public_Void_String_Int32_Sprite_Color_0, (void**)arguments);
+    }
+    public unsafe void AddQuantity(int amount)
+    {
+        nint* arguments = stackalloc nint[1];
+        arguments[0] = (nint)(&amount);
+        InvokeNative(NativeMethodInfoPtr_AddQuantity_Public_Void_Int32_0, (void**)arguments);
+    }
+    public unsafe void SetQuantity(int quantity)
+    {
+        nint* arguments = stackalloc nint[1];
+        arguments[0] = (nint)(&quantity);
+        InvokeNative(NativeMethodInfoPtr_SetQuantity_Public_Void_Int32_0, (void**)arguments);
+    }
+    public unsafe void RestartFadeTimer(float delay)
+    {
+        nint* arguments = stackalloc nint[1];
+        arguments[0] = (nint)(&delay);
+        InvokeNative(NativeMethodInfoPtr_RestartFadeTimer_Public_Void_Single_0, (void**)arguments);
+    }
+    /// <summary>
+    /// The lootable this listing shows; LootListingLayout merges the listings of one lootable.
+    /// </summary>
+    public Runtime.Item.ILootable Item { get; internal set; }
+    public UnityEngine.RectTransform RectTransform => GetComponent<UnityEngine.RectTransform>();
+    /// <summary>
+    /// Whether this listing shows its merged quantity (only the listing on top does).
+    /// </summary>
+    public bool GroupingActive { get; private set; }
+    public void Init(int quantity) => SetQuantity(quantity);
+    public void SetGroupedDisplay(int quantity) => SetQuantity(quantity);
+    public void SetGroupingActive(bool active) => GroupingActive = active;
+    private readonly System.Collections.Generic.Dictionary<System.Action<LootListingView>, Il2CppSystem.Action<LootListingView>> _completedHandlers = new();
+    /// <summary>
+    /// The native Completed event, raised once the listing has faded out.
+    /// </summary>
+    public event System.Action<LootListingView> OnCompleted
+    {
+        add { Il2CppSystem.Action<LootListingView> handler = value; _completedHandlers[value] = handler; add_Completed(handler); }
+        remove { if (_completedHandlers.Remove(value, out var handler)) remove_Completed(handler); }
+    }
     [Il2CppInterop.Common.Attributes.CallerCount(307)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 90182, RefRangeEnd = 90489, XrefRangeStart = 90182, XrefRangeEnd = 90489, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe LootListingView() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<LootListingView>.NativeClassPtr))

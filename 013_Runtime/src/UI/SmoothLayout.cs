@@ -36,6 +36,42 @@ namespace Runtime.UI
         }
 
         /// <summary>
+        /// Raised with the first element under this layout (null when there is none) each time it changes.
+        /// </summary>
+        public event Action<SmoothLayoutElement> OnFirstChildChanged;
+
+        private SmoothLayoutElement _firstChild;
+
+        /// <summary>
+        /// Moves an element under this layout to the given place.
+        /// </summary>
+        public void MoveChild(Transform child, int index)
+        {
+            child.SetSiblingIndex(index);
+            RefreshFirstChild();
+        }
+
+        /// <summary>
+        /// Takes an element out of this layout; its owner ends it.
+        /// </summary>
+        public void Remove(Transform child)
+        {
+            if (child.parent == transform) child.SetParent(null, false);
+            RefreshFirstChild();
+        }
+
+        // Elements are also made straight under the layout, so the first one is checked each frame.
+        private void LateUpdate() => RefreshFirstChild();
+
+        private void RefreshFirstChild()
+        {
+            var first = transform.childCount > 0 ? transform.GetChild(0).GetComponent<SmoothLayoutElement>() : null;
+            if (first == _firstChild) return;
+            _firstChild = first;
+            OnFirstChildChanged?.Invoke(first);
+        }
+
+        /// <summary>
         /// Removes an element of this layout; its view is left as it is.
         /// </summary>
         public void RemoveElement(SmoothLayoutElement element)

@@ -326,6 +326,11 @@ namespace Runtime.UI
 
 		public RectTransform RectTransform => GetComponent<RectTransform>();
 
+		/// <summary>
+		/// Ends the element once the view it held has finished.
+		/// </summary>
+		public void OnCompleted() => Destroy(gameObject);
+
 		public void Bind(RectTransform view)
 		{
 			BoundView = view;

@@ -198,7 +198,7 @@ public class ExoticMerchantSpawner : MonoBehaviour
         // There is a single argument slot, and it holds the native pointer of the state token. The
         // call passes a pointer to this array rather than the value itself.
         nint* args = stackalloc nint[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr(state);
+        *args = global::Runtime.Save.MoreSerialization.ToIl2CppPointer(state);
         InvokeNative(NativeMethodInfoPtr_RestoreState_Public_Virtual_Final_New_Void_JToken_0, (void**)args);
     }
 

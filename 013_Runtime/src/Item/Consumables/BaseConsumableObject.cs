@@ -83,7 +83,7 @@ public class BaseConsumableObject : MonoBehaviour
             IntPtr intPtr = ptr;
             // A zero pointer maps to null. Any other pointer goes through the object pool, so
             // repeated reads of the same native object can share a wrapper.
-            return (intPtr != 0) ? Il2CppObjectPool.Get<ConsumableItemData>(intPtr) : null;
+            return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ConsumableItemData>(intPtr) : null;
         }
 
         [CallerCount(2)]

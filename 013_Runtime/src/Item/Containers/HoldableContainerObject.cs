@@ -8,9 +8,7 @@ using Runtime.Mob;
 using Runtime.Player;
 using Runtime.Player.Interactions;
 using Runtime.Player.View;
-using Runtime.Translations;
 using Runtime.Utilities;
-using Runtime.View;
 using UnityEngine.Events;
 
 namespace Runtime.Item.Containers
@@ -87,7 +85,7 @@ namespace Runtime.Item.Containers
         /// <summary>Index in the stack: 0 = bottom, 1 = second, etc. 0 if not stacked.</summary>
         public int StackIndex => _stackRoot == null ? 0 : _stackRoot._stackChildren?.IndexOf(this) is int i and >= 0 ? i + 1 : 0;
 
-        protected override void OnValidate()
+        public override void OnValidate()
         {
             if (!TryGetComponent(out _interactableCollider))
             {
@@ -133,7 +131,7 @@ namespace Runtime.Item.Containers
             }
         }
 
-        public override void Interact(PlayerActionItemController controller, IEnumerable<PlayerActionItemInputEntry> inputs)
+        public override void Interact(PlayerActionItemController controller, Il2CppSystem.Collections.Generic.IEnumerable<PlayerActionItemInputEntry> inputs)
         {
             foreach (var input in inputs)
             {
@@ -206,7 +204,7 @@ namespace Runtime.Item.Containers
         /// Try to add an item to this container.
         /// Returns true if the insertion is successful.
         /// </summary>
-        public bool TryAddItem(ContainableItem item, ContainedItemPhysicsMode physicsMode)
+        public bool TryAddItem(ContainableItem item, ContainableItem.ContainedItemPhysicsMode physicsMode)
         {
             if (item == null || item.IsPickedUp || _currentSpaceTaken + item.Volume > 1) return false;
             // A stack root does not register item visuals at the spawn point. The item is still
