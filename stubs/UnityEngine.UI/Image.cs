@@ -22,5 +22,7 @@ namespace UnityEngine.UI
         public Color color { get; set; } = Color.white;
 
         public Sprite sprite { get; set; }
+
+        public float fillAmount { get; set; } = 1f;
     }
 }
