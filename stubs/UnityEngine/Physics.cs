@@ -1,13 +1,23 @@
-// Stand-in for UnityEngine.Physics (the physics scene's queries): no physics world is simulated, so a
-// cast hits nothing.
+// Stand-in for UnityEngine.Physics (the physics scene and its queries): no bodies are simulated, so a
+// cast hits nothing; it keeps which collider pairs are set to ignore each other.
+using System.Collections.Generic;
+
 namespace UnityEngine
 {
     public static class Physics
     {
+        private static readonly HashSet<(Collider, Collider)> Ignored = new HashSet<(Collider, Collider)>();
+
         public static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask)
         {
             hitInfo = default;
             return false;
+        }
+
+        public static void IgnoreCollision(Collider collider1, Collider collider2, bool ignore = true)
+        {
+            if (ignore) Ignored.Add((collider1, collider2));
+            else Ignored.Remove((collider1, collider2));
         }
     }
 }
