@@ -1,5 +1,8 @@
 using System.Reflection;
+using Runtime;
+using Runtime.Day;
 using Runtime.Economy;
+using Runtime.GameManagement;
 using UnityEngine;
 using Xunit;
 
@@ -29,5 +32,36 @@ namespace Tests
             Assert.Equal(4, manager.Expenses[repairs]);
             Object.Destroy(host);
         }
+    
+        [Fact]
+        public void TheClocksNewDayChargesTheDailyUpkeep()
+        {
+            var host = new GameObject("Economy");
+            host.SetActive(false);
+            var manager = host.AddComponent<BatteryManager>();
+            var batteries = new CurrencyData { Amount = 20 };
+            var upkeepCategory = new TransactionCategory();
+            SetField(manager, "_batteryCurrency", batteries);
+            SetField(manager, "_defaultCategory", upkeepCategory);
+            SetField(host.AddComponent<UpkeepingManager>(), "_dailyUpkeep", 5);
+            var clock = host.AddComponent<TimeManager>();
+            // Only this test's own calls move the clock.
+            SetField(clock, "_secondsPerMinute", 0f);
+            host.SetActive(true);
+
+            for (int i = 0; i < 24 * 60 - 1; i++) clock.AdvanceMinute();
+            Assert.Equal(20, batteries.Amount);
+            clock.AdvanceMinute();
+            Assert.Equal(15, batteries.Amount);
+            Assert.Equal(5, manager.Expenses[upkeepCategory]);
+
+            Object.Destroy(host);
+            Singleton<TimeManager>._instance = null;
+            Singleton<UpkeepingManager>._instance = null;
+            Singleton<BatteryManager>._instance = null;
+        }
+
+        private static void SetField(object target, string name, object value) =>
+            target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
     }
 }

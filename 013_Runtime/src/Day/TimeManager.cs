@@ -93,6 +93,7 @@ namespace Runtime.Day
             {
                 OnDayPassed?.Invoke();
                 signals?.DayPassedSignal.Dispatch();
+                Runtime.GameManagement.GameStates.RaiseDayChanged();
             }
         }
     }

@@ -11,5 +11,10 @@ namespace Runtime.GameManagement
         /// Raised when a new in-game day begins.
         /// </summary>
         public static event Action OnDayChanged;
+
+        /// <summary>
+        /// Called by the game clock (Runtime.Day.TimeManager) as a new day begins.
+        /// </summary>
+        internal static void RaiseDayChanged() => OnDayChanged?.Invoke();
     }
 }
