@@ -13,8 +13,8 @@ namespace Runtime.GameManagement
         public static event Action OnDayChanged;
 
         /// <summary>
-        /// Called by the game clock (Runtime.Day.TimeManager) as a new day begins.
+        /// Called by the day clock when its day rolls over.
         /// </summary>
-        internal static void RaiseDayChanged() => OnDayChanged?.Invoke();
+        public static void DayChanged() => OnDayChanged?.Invoke();
     }
 }
