@@ -29,6 +29,17 @@ namespace Runtime.Shop
         public Transform _itemSpawnPosition;
         public AudioSourceController _purchaseSuccessAudioSource;
 
+        public Shop()
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native shop, for the wrapper subclasses (ExoticMerchantShop).
+        /// </summary>
+        public Shop(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         void OnEnable()
         {
         }
@@ -67,7 +78,7 @@ namespace Runtime.Shop
             return true;
         }
 
-        public override void Interact(PlayerActionItemController controller, IEnumerable<PlayerActionItemInputEntry> inputs)
+        public override void Interact(PlayerActionItemController controller, Il2CppSystem.Collections.Generic.IEnumerable<PlayerActionItemInputEntry> inputs)
         {
         }
 
