@@ -15,5 +15,14 @@ namespace Il2CppSystem.Collections.Generic
         public HashSet(IntPtr pointer) : base(pointer) { }
 
         public HashSet() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HashSet<T>>.NativeClassPtr)) { }
+
+        public bool Add(T item)
+        {
+            if (Items.Contains(item)) return false;
+            Items.Add(item);
+            return true;
+        }
+
+        public bool Remove(T item) => Items.Remove(item);
     }
 }
