@@ -21,9 +21,5 @@ namespace UnityEngine
             5 => "UI",
             _ => "",
         };
-
-        public static implicit operator int(LayerMask mask) => mask.m_Mask;
-
-        public static implicit operator LayerMask(int mask) => new LayerMask { m_Mask = mask };
     }
 }

@@ -1,12 +1,15 @@
 using System;
 using Il2CppInterop.Runtime;
+using Runtime.GameManagement;
 using UnityEngine;
 
 namespace Runtime.Day
 {
     /// <summary>
-    /// The game clock: the current day, hour and minute. Each minute that passes raises the minute
-    /// events, and rolling over an hour or a day raises those too, here and on TimeSignals.
+    /// The game clock: day, hour and minute counters that advance one minute every
+    /// <see cref="_secondsPerMinute"/> seconds of game time. Each minute raises the minute events,
+    /// and rolling over an hour or a day raises those too, here and on TimeSignals. The player's
+    /// states, the event scheduler, the raid sky and the store read it.
     /// </summary>
     public class TimeManager : Singleton<TimeManager>
     {
@@ -29,11 +32,11 @@ namespace Runtime.Day
         public event Action HourPassed;
         public event Action OnDayPassed;
 
-        public int DayCounter { get; set; } = 1;
+        [SerializeField] private float _secondsPerMinute = 1f;
+
+        public int DayCounter { get; set; }
         public int HourCounter { get; set; }
         public int TimeCounter { get; set; }
-
-        [SerializeField] private float _secondsPerMinute = 1f;
 
         private float _elapsed;
 
@@ -41,6 +44,9 @@ namespace Runtime.Day
         {
         }
 
+        /// <summary>
+        /// Wraps the native clock that the store holds.
+        /// </summary>
         public TimeManager(IntPtr pointer) : base(pointer)
         {
         }
@@ -93,6 +99,7 @@ namespace Runtime.Day
             {
                 OnDayPassed?.Invoke();
                 signals?.DayPassedSignal.Dispatch();
+                GameStates.DayChanged();
             }
         }
     }
