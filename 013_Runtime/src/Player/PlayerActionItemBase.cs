@@ -375,6 +375,38 @@ public class PlayerActionItemBase<TData> : Il2CppSystem.Object where TData : Pla
 	}
 
 	/// <summary>
+	/// The managed action items take the inputs as a managed sequence; the native items take the
+	/// native enumerable above.
+	/// </summary>
+	public virtual void Interact(System.Collections.Generic.IEnumerable<PlayerActionItemInputEntry> inputs)
+	{
+	}
+
+	/// <summary>
+	/// Abstract on the native side, so it is resolved on the runtime class; no input passes a
+	/// default one.
+	/// </summary>
+	public unsafe virtual void Tick(float deltaTime, PlayerActionItemInput? input)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		PlayerActionItemInput value = input.GetValueOrDefault();
+		void** ptr = stackalloc void*[2];
+		ptr[0] = &deltaTime;
+		ptr[1] = &value;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Tick_Public_Abstract_Virtual_New_Void_Single_PlayerActionItemInput_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe virtual void FixedUpdateTick(float fixedDeltaTime)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr = stackalloc void*[1];
+		ptr[0] = &fixedDeltaTime;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixedUpdateTick_Public_Abstract_Virtual_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
 	/// Final native method, so it is invoked directly. It raises the native OnItemChanged delegate,
 	/// not any managed handler.
 	/// </summary>
@@ -412,6 +444,18 @@ public class PlayerActionItemBase<TData> : Il2CppSystem.Object where TData : Pla
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// The managed action items hand their data in; it is stored through the native setter.
+	/// </summary>
+	protected unsafe PlayerActionItemBase(TData data)
+		: this()
+	{
+		void** ptr = stackalloc void*[1];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Data_Protected_set_Void_TData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
