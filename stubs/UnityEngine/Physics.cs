@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Physics (the physics scene and its queries): no bodies are simulated, so a
+// Stand-in for UnityEngine.Physics (the physics scene's queries): no physics world is simulated, so a
 // cast hits nothing; it keeps which collider pairs are set to ignore each other.
 using System.Collections.Generic;
 
