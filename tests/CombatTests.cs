@@ -157,6 +157,28 @@ namespace Tests
         }
 
         [Fact]
+        public void TheRegistryRelaysADeathAndDropsTheDeadOneFrameLater()
+        {
+            var manager = new GameObject("Combat").AddComponent<CombatManager>();
+            var damageable = NewDamageable(10f);
+            manager.AddActiveDamageable(damageable);
+            var deaths = new List<DiedEventArgs>();
+            var hits = new List<DamageEventArgs>();
+            manager.DeathOccured += deaths.Add;
+            manager.DamageOccured += hits.Add;
+
+            damageable.ApplyDamage(new Hit(), Vector3.zero, 4f);
+            damageable.Kill();
+            Assert.Single(hits);
+            Assert.Same(damageable, Assert.Single(deaths).FinalDamageEventArgs.Damageable);
+            Assert.Contains(damageable, manager._activeDamageables);
+            Assert.Contains(damageable, manager._awaitingRemovalDamageables);
+            EngineLoop.Step();
+            Assert.Empty(manager._activeDamageables);
+            Assert.Empty(manager._awaitingRemovalDamageables);
+        }
+
+        [Fact]
         public void PathRequestsRunThreePerFrameAndANewRequestReplacesTheOwnersOld()
         {
             var navigation = new GameObject("Navigation").AddComponent<NavigationManager>();

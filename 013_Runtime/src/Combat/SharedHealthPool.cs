@@ -445,9 +445,9 @@ namespace Runtime.Combat
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** __args = stackalloc void*[1];
-            // DamageEventArgs is a value type on the native side. The wrapper must be non-null,
-            // and a pointer to its unboxed data is passed rather than the box itself.
-            __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lastDamageArgs));
+            // DamageEventArgs is a value type on the native side: a pointer to its data is passed
+            // rather than a box.
+            __args[0] = (void*)(IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref lastDamageArgs);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Die_Private_Void_DamageEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
             if (__exception != System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(__exception);
             return;
@@ -478,7 +478,7 @@ namespace Runtime.Combat
             void** __args = stackalloc void*[2];
             // Passed unboxed for the same value-type reason as in Die. A null poolArgs throws
             // here, before the native call.
-            __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(poolArgs));
+            __args[0] = (void*)(IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref poolArgs);
             // hitMember is a reference and may be null. It is passed as a plain object pointer.
             __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(hitMember);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BroadcastDamage_Private_Void_DamageEventArgs_SharedPoolDamageable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);

@@ -266,7 +266,7 @@ namespace Runtime.Combat
             IntPtr intPtr;
             // One argument slot is used. It holds a pointer to the event data, not to a box.
             IntPtr* intPtr2 = stackalloc IntPtr[1];
-            *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+            *intPtr2 = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
             // Called non-virtually, because this method is not virtual on the native side.
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReceivePoolDamaged_Public_Void_DamageEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -279,7 +279,7 @@ namespace Runtime.Combat
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             IntPtr* intPtr2 = stackalloc IntPtr[1];
-            *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+            *intPtr2 = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
             // A direct, non-virtual call to this class's handler.
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReceivePoolDied_Public_Void_DiedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -116,9 +116,9 @@ namespace Runtime.Combat.View
         {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* arguments = stackalloc nint[1];
-            // The event args are a value type. The native method expects a pointer to the unboxed
-            // data, not to the boxed object, so null args throw here.
-            arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+            // The event args are a value type. The native method expects a pointer to the data, not
+            // to a boxed object.
+            arguments[0] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBossDamaged_Private_Void_DamageEventArgs_0, self, (void**)arguments, out nint exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -129,7 +129,7 @@ namespace Runtime.Combat.View
         {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* arguments = stackalloc nint[1];
-            arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+            arguments[0] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBossDied_Private_Void_DiedEventArgs_0, self, (void**)arguments, out nint exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
