@@ -27,7 +27,7 @@ namespace Runtime.Mob.Goals
             *param_ = IL2CPP.Il2CppObjectBaseToPtr(job);
             // Static method, so the instance argument is zero; the job is passed as its native
             // object pointer.
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(StaffJobToGoal.NativeMethodInfoPtr_GetGoal_Public_Static_BaseMobGoal_StaffJob_0, nint.Zero, (void**)param_, out num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(StaffJobToGoal.NativeMethodInfoPtr_GetGoal_Public_Static_BaseMobGoal_StaffJob_0, IntPtr.Zero, (void**)param_, out num);
             // Rethrows any native exception as a managed one before the return value is used.
             Il2CppException.RaiseExceptionIfNecessary(num);
             nint num3 = num2;

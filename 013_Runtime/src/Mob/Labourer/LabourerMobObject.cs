@@ -135,11 +135,11 @@ namespace Runtime.Mob.Labourer
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 207912, XrefRangeEnd = 207938)]
-		public unsafe override void OnDied(DiedEventArgs diedEventArgs)
+		protected unsafe override void OnDied(DiedEventArgs diedEventArgs)
 		{
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(diedEventArgs));
+			*ptr = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref diedEventArgs);
 			// Like Despawn, this resolves the native override for the object's actual runtime
 			// type.
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, LabourerMobObject.NativeMethodInfoPtr_OnDied_Protected_Virtual_Void_DiedEventArgs_0), base.Pointer, (void**)ptr, out intPtr);
