@@ -21,6 +21,8 @@ namespace UnityEngine.UI
 
         public Color color { get; set; } = Color.white;
 
+        public float fillAmount { get; set; } = 1f;
+
         public Sprite sprite { get; set; }
     }
 }
