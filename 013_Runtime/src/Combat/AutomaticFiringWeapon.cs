@@ -329,7 +329,7 @@ public unsafe class AutomaticFiringWeapon : Runtime.Player.Interactions.BasePlay
 	public IDamager _damager
 	{
 		get { return GetReferenceField<IDamager>(NativeFieldInfoPtr__damager); }
-		set { SetReferenceField(NativeFieldInfoPtr__damager, value); }
+		set { SetReferenceField(NativeFieldInfoPtr__damager, value as Il2CppObjectBase); }
 	}
 
 	/// <summary>
@@ -463,13 +463,13 @@ public unsafe class AutomaticFiringWeapon : Runtime.Player.Interactions.BasePlay
 		return (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo));
 	}
 
-	private T GetReferenceField<T>(nint fieldInfo) where T : Il2CppObjectBase
+	private T GetReferenceField<T>(nint fieldInfo)
 	{
 		// A stored zero means the native reference is null, and it maps to a managed null instead
 		// of going to the object pool; otherwise the pool hands back the managed wrapper for that
 		// native pointer.
 		nint value = *(nint*)FieldAddress(fieldInfo);
-		return value == 0 ? null : Il2CppObjectPool.Get<T>(value);
+		return value == 0 ? default : Il2CppObjectPool.Get<T>(value);
 	}
 
 	private void SetReferenceField(nint fieldInfo, Il2CppObjectBase value)
@@ -690,7 +690,7 @@ public unsafe class AutomaticFiringWeapon : Runtime.Player.Interactions.BasePlay
 		// only its native pointer is passed on.
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(payload);
+		ptr[1] = Runtime.Save.MoreSerialization.ToIl2CppPointer(payload);
 		InvokeMethod(NativeMethodInfoPtr_RestoreComponentState_Public_Virtual_Final_New_Void_ItemObject_JToken_0, (void**)ptr);
 	}
 

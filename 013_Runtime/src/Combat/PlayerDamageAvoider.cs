@@ -14,7 +14,7 @@ namespace Runtime.Combat
         public Vector3 AvoidancePosition => _avoidancePoints[Random.Range(0, _avoidancePoints.Length)].position;
         
         public Transform[] _avoidancePoints;
-        public virtual ICombatant Combatant => _combatant;
+        public virtual ICombatant Combatant => _combatant?.Cast<ICombatant>();
         public Runtime.Player.PlayerCombatant _combatant;
     }
 }

@@ -9,7 +9,7 @@ using Runtime.Extensions;
 
 namespace Runtime.Common {
     [Serializable]
-    public class ModifiableInt {
+    public class ModifiableInt : Il2CppSystem.Object {
         private int _baseValue;
         private SignalProperty<int> _signalProperty;
 
@@ -18,6 +18,12 @@ namespace Runtime.Common {
         
         private List<IAdditiveIntModifier> _additiveModifiers;
         private List<IMultiplicativeIntModifier> _multiplicativeModifiers;
+
+        /// <summary>
+        /// Wraps the native stat that the action items' and the gambling wheel's static fields hold.
+        /// </summary>
+        public ModifiableInt(IntPtr pointer) : base(pointer) {
+        }
 
         public ModifiableInt(int baseValue, 
                              IEnumerable<IAdditiveIntModifier> additiveModifiers,

@@ -118,10 +118,10 @@ public class CheckoutNextCustomerBell : BaseCheckoutInteractable
 		NativeFieldInfoPtr__bellAnimator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CheckoutNextCustomerBell>.NativeClassPtr, "_bellAnimator");
 		// Methods are resolved by metadata token, so these numbers must match the native assembly
 		// this wrapper was generated against; a mismatch resolves the wrong method or none.
-		NativeMethodInfoPtr_add_Pressed_Public_add_Void_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CheckoutNextCustomerBell>.NativeClassPtr, 100667646u);
-		NativeMethodInfoPtr_remove_Pressed_Public_rem_Void_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CheckoutNextCustomerBell>.NativeClassPtr, 100667647u);
-		NativeMethodInfoPtr_Press_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CheckoutNextCustomerBell>.NativeClassPtr, 100667648u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CheckoutNextCustomerBell>.NativeClassPtr, 100667649u);
+		NativeMethodInfoPtr_add_Pressed_Public_add_Void_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CheckoutNextCustomerBell>.NativeClassPtr, 100667646);
+		NativeMethodInfoPtr_remove_Pressed_Public_rem_Void_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CheckoutNextCustomerBell>.NativeClassPtr, 100667647);
+		NativeMethodInfoPtr_Press_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CheckoutNextCustomerBell>.NativeClassPtr, 100667648);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CheckoutNextCustomerBell>.NativeClassPtr, 100667649);
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]

@@ -257,7 +257,7 @@ public class PlayerActionItemBase<TData> : Il2CppSystem.Object where TData : Pla
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The invoke return is boxed for value types, hence valueTypeWasBoxed is true.
 			// Reference types are wrapped through the generic path.
-			return IL2CPP.PointerToValueGeneric<TData>(intPtr, isFieldPointer: false, valueTypeWasBoxed: true);
+			return IL2CPP.PointerToValueGeneric<TData>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 		}
 	}
 
@@ -519,7 +519,7 @@ public class PlayerActionItemBase<TData> : Il2CppSystem.Object where TData : Pla
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Data_k__BackingField));
 			// The field is read in place, so isFieldPointer is true and nothing was boxed. A
 			// value-type TData is copied out of the object's memory.
-			return IL2CPP.PointerToValueGeneric<TData>(intPtr, isFieldPointer: true, valueTypeWasBoxed: false);
+			return IL2CPP.PointerToValueGeneric<TData>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 }

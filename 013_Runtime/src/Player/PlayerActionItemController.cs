@@ -47,7 +47,7 @@ namespace Runtime.Player
         public PlayerCombatant Combatant { get; private set; }
         public PlayerAmmoBank AmmoBank { get; private set; }
         public BasePlayerMovementProvider MovementProvider { get; private set; }
-        public IWeaponThrowService ThrowService => _throwService;
+        public IWeaponThrowService ThrowService => _throwService?.Cast<IWeaponThrowService>();
 
         [SerializeField]
         public InteractPlayerActionItemView _interactPlayerActionItemView;

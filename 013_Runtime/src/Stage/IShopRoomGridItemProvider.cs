@@ -28,7 +28,7 @@ public class IShopRoomGridItemProvider : Il2CppInterop.Runtime.InteropTypes.Il2C
         Il2CppSystem.Collections.Generic.IReadOnlyDictionary<Runtime.Item.ItemType, int> __result3;
         // A zero native pointer means the provider returned null; callers must handle a null
         // dictionary.
-        if (__result == 0)
+        if (__result == System.IntPtr.Zero)
         {
             __result3 = null;
         }
@@ -55,7 +55,7 @@ public class IShopRoomGridItemProvider : Il2CppInterop.Runtime.InteropTypes.Il2C
         var __result2 = __result;
         Il2CppSystem.Collections.Generic.IEnumerable<Runtime.Item.ItemObject> __result3;
         // A null enumerable comes back as null, not as an empty sequence.
-        if (__result == 0)
+        if (__result == System.IntPtr.Zero)
         {
             __result3 = null;
         }

@@ -619,7 +619,7 @@ public class ShopRoom : MonoBehaviour
 		// Here the argument buffer is filled before the exception slot is declared. The order has
 		// no effect on the call.
 		System.IntPtr* ptr = stackalloc System.IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(state);
+		*ptr = Runtime.Save.MoreSerialization.ToIl2CppPointer(state);
 		System.IntPtr asIl2Cpp;
 		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopRoom.NativeMethodInfoPtr_RestoreState_Public_Virtual_Final_New_Void_JToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out asIl2Cpp);
 		Il2CppException.RaiseExceptionIfNecessary(asIl2Cpp);

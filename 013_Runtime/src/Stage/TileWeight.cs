@@ -47,7 +47,7 @@ public sealed class TileWeight : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg1);
             var __result2 = __result;
             ShopRoomGridTile __result3;
-            if (__result == 0)
+            if (__result == System.IntPtr.Zero)
             {
                 __result3 = null;
             }

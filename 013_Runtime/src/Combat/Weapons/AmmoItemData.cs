@@ -91,7 +91,7 @@ namespace Runtime.Combat.Weapons
 			get
 			{
 				// Reads the stored reference directly, skipping any logic in the native getter.
-				IntPtr intPtr2 = *(IntPtr*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AmmoType_k__BackingField)));
+				IntPtr intPtr2 = *(IntPtr*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AmmoType_k__BackingField)));
 				AmmoTypeData result;
 				if (!(intPtr2 == IntPtr.Zero))
 				{

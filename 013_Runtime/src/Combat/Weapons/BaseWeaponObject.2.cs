@@ -63,7 +63,7 @@ public unsafe class BaseWeaponObject<T> : BaseWeaponObject
 		{
 			// Reads the field in place at the object's address plus the field offset; the offset
 			// is looked up by name on every read.
-			return IL2CPP.PointerToValueGeneric<T>((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__data)), isFieldPointer: true, valueTypeWrappedPointer: false);
+			return IL2CPP.PointerToValueGeneric<T>((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__data)), isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 

@@ -101,7 +101,7 @@ public class FiredProjectileInfo : Il2CppSystem.Object
 		// Argument array for the native constructor, in declared order: data first, then damager.
 		IntPtr* ptr2 = stackalloc IntPtr[2];
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(data);
-		ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(damager);
+		ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(damager as Il2CppObjectBase);
 		// Only the native constructor sets the fields; allocating the object alone leaves them
 		// empty.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ProjectileData_IDamager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
@@ -142,7 +142,7 @@ public class FiredProjectileInfo : Il2CppSystem.Object
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Damager_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Damager_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase));
 		}
 	}
 

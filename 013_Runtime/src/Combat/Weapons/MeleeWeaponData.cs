@@ -118,7 +118,7 @@ namespace Runtime.Combat.Weapons
             // The native setter is private, and this is the only way to reach it from managed
             // code.
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
-            [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 247839UL, XrefRangeEnd = 247840UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+            [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247839, XrefRangeEnd = 247840, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             set
             {
                 // This call throws if the wrapper is detached, before the argument block is built.
@@ -359,7 +359,7 @@ namespace Runtime.Combat.Weapons
             // Passes the array pointer to the private native setter. Null clears the native
             // property.
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
-            [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 247840UL, XrefRangeEnd = 247841UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+            [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247840, XrefRangeEnd = 247841, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             set
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -395,7 +395,7 @@ namespace Runtime.Combat.Weapons
         public virtual unsafe ThrowSpawnMode SpawnMode
         {
             [Il2CppInterop.Common.Attributes.CallerCount(174)]
-            [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 19036UL, RefRangeEnd = 19210UL, XrefRangeStart = 19036UL, XrefRangeEnd = 19210UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+            [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 19036, RefRangeEnd = 19210, XrefRangeStart = 19036, XrefRangeEnd = 19210, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -414,7 +414,7 @@ namespace Runtime.Combat.Weapons
         public virtual unsafe BaseThrowableObject ThrowableObjectPrefab
         {
             [Il2CppInterop.Common.Attributes.CallerCount(174)]
-            [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 19036UL, RefRangeEnd = 19210UL, XrefRangeStart = 19036UL, XrefRangeEnd = 19210UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+            [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 19036, RefRangeEnd = 19210, XrefRangeStart = 19036, XrefRangeEnd = 19210, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -438,7 +438,7 @@ namespace Runtime.Combat.Weapons
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 247841UL, XrefRangeEnd = 247842UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247841, XrefRangeEnd = 247842, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe void OnValidate()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -451,7 +451,7 @@ namespace Runtime.Combat.Weapons
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 247842UL, XrefRangeEnd = 247843UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247842, XrefRangeEnd = 247843, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe MeleeWeaponData()
             : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<MeleeWeaponData>.NativeClassPtr))
         {

@@ -1,5 +1,4 @@
 using System;
-using Combat.Weapons.Data;
 using DentedPixel;
 using Runtime.Audio;
 using UnityEngine;

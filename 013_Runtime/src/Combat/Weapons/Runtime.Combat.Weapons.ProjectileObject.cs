@@ -161,7 +161,7 @@ namespace Runtime.Combat.Weapons
             var __params = stackalloc IntPtr[1];
             // A null target is passed as a zero pointer; how native code handles that is decided
             // on the native side.
-            __params[0] = IL2CPP.Il2CppObjectBaseToPtr(hittable);
+            __params[0] = IL2CPP.Il2CppObjectBaseToPtr(hittable as Il2CppObjectBase);
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryHit_Private_Boolean_IHittable_0, this.Pointer, (void**)__params, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed bool, which is unboxed here. This assumes the call

@@ -229,7 +229,7 @@ public class PaintBucket : BasePlayerBuildModeInteractable
         IntPtr* ptr = stackalloc IntPtr[2]
         {
             IL2CPP.Il2CppObjectBaseToPtr(owner),
-            IL2CPP.Il2CppObjectBaseToPtr(payload),
+            Runtime.Save.MoreSerialization.ToIl2CppPointer(payload),
         };
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreComponentState_Public_Virtual_Final_New_Void_ItemObject_JToken_0, intPtr, (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -90,10 +90,8 @@ namespace Runtime.Player.Components
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __args = stackalloc IntPtr[1];
-            // The native method takes DamageEventArgs by value, so the address of the boxed
-            // object's data is passed rather than the object pointer. A null damageInfo throws
-            // here before any native call.
-            __args[0] = IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(damageInfo));
+            // The native method takes DamageEventArgs by value, so the address of its data is passed.
+            __args[0] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref damageInfo);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDamaged_Private_Void_DamageEventArgs_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }

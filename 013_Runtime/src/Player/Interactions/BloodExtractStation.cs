@@ -513,7 +513,7 @@ namespace Runtime.Player.Interactions
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __args = stackalloc IntPtr[1];
-            __args[0] = ((state) == null) ? System.IntPtr.Zero : ((Il2CppObjectBase) state).Pointer;
+            __args[0] = Runtime.Save.MoreSerialization.ToIl2CppPointer(state);
             System.IntPtr returnedException;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreState_Public_Virtual_Final_New_Void_JToken_0, this.Pointer, (void**) __args, out returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);

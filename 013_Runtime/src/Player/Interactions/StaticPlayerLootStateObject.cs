@@ -50,7 +50,7 @@ namespace Runtime.Player.Interactions {
             get => new RefreshConfig(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<RefreshConfig>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr__refreshConfig)));
             set {
                 uint align = 0;
-                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<RefreshConfig>.NativeClassPtr, ref align);
+                int size = (int)IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<RefreshConfig>.NativeClassPtr, ref align);
                 // Copies exactly the native value size of RefreshConfig, as reported by the
                 // runtime, from the unboxed argument into the field's storage, so the struct is
                 // overwritten in place rather than replaced by a reference. A null value makes the

@@ -25,7 +25,7 @@ namespace Runtime.Player.View
 
         private void Start()
         {
-            _cinemachineBrain = Camera.main.GetComponent<CinemachineBrain>();
+            _cinemachineBrain = UnityEngine.Camera.main.GetComponent<CinemachineBrain>();
             _cinemachineBrain.m_CameraActivatedEvent.AddListener(OnCameraActivated);
         }
 
@@ -100,7 +100,7 @@ namespace Runtime.Player.View
         {
             // With no tracked camera yet, the brain's active virtual camera is used.
             if (_currentVCam == null)
-                _currentVCam = (CinemachineVirtualCamera)Camera.main.GetComponent<CinemachineBrain>().ActiveVirtualCamera;
+                _currentVCam = (CinemachineVirtualCamera)UnityEngine.Camera.main.GetComponent<CinemachineBrain>().ActiveVirtualCamera;
 
             CacheDefaultsIfPossible();
 

@@ -61,7 +61,7 @@ public class PlayerHealthPresentationView : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		IntPtr* array = stackalloc IntPtr[1];
-		*array = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+		*array = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
 		// DamageEventArgs is passed to the native method as a value type. The native call receives
 		// a pointer to the unboxed data, not the boxed object. Passing the object pointer itself
 		// would make the native side read the object header as field data.

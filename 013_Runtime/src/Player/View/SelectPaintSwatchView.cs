@@ -24,8 +24,8 @@ namespace Runtime.Player.View
                 _icon.enabled = true;
             
             // A paint with no preview sprite keeps whatever sprite the icon already had.
-            if (_paintData.PreviewSprite != null)
-                _icon.sprite = _paintData.PreviewSprite;
+            if (_paintData.Preview != null)
+                _icon.sprite = _paintData.Preview;
         }
 
         public void Press()

@@ -28,8 +28,8 @@ public class UpgradeablePlayerInteractableActionViewDetails : PlayerInteractable
 		NativeFieldInfoPtr__text = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UpgradeablePlayerInteractableActionViewDetails>.NativeClassPtr, "_text");
 		NativeFieldInfoPtr__currentLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UpgradeablePlayerInteractableActionViewDetails>.NativeClassPtr, "_currentLevel");
 		NativeFieldInfoPtr__prefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UpgradeablePlayerInteractableActionViewDetails>.NativeClassPtr, "_prefab");
-		NativeMethodInfoPtr__ctor_Public_Void_GameObject_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpgradeablePlayerInteractableActionViewDetails>.NativeClassPtr, 100668136u);
-		NativeMethodInfoPtr_GetDetailsViewPrefab_Public_Virtual_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpgradeablePlayerInteractableActionViewDetails>.NativeClassPtr, 100668137u);
+		NativeMethodInfoPtr__ctor_Public_Void_GameObject_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpgradeablePlayerInteractableActionViewDetails>.NativeClassPtr, 100668136);
+		NativeMethodInfoPtr_GetDetailsViewPrefab_Public_Virtual_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpgradeablePlayerInteractableActionViewDetails>.NativeClassPtr, 100668137);
 	}
 
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 187015L, XrefRangeEnd = 187027L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
