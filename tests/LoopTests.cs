@@ -1,14 +1,18 @@
 using System.Collections.Generic;
+using System.Reflection;
 using Il2CppInterop.Runtime;
 using Runtime.Common;
 using Runtime.Item;
 using Runtime.Item.Shelving;
+using Runtime.Player;
+using UnityEngine;
 using Xunit;
 
 namespace Tests
 {
     /// <summary>
-    /// The managed logic that came in with the Player/Item/Combat ring: shelf stocking inference and the int stat.
+    /// The managed logic that came in with the Player/Item/Combat ring: shelf stocking inference, the int stat and
+    /// a held prop's orientation presets.
     /// </summary>
     public class LoopTests
     {
@@ -43,6 +47,32 @@ namespace Tests
 
             Assert.True(stat.Add(bonus));
             Assert.False(stat.Add(bonus));
+        }
+
+        [Fact]
+        public void HoldableCyclesThroughItsAllowedOrientationsOnly()
+        {
+            var holdable = new GameObject("Crate").AddComponent<RigidbodyPlayerHoldable>();
+            var flags = typeof(RigidbodyPlayerHoldable).GetField("_allowedOrientations", BindingFlags.NonPublic | BindingFlags.Instance);
+            typeof(RigidbodyPlayerHoldable).GetField("_orientationPresets", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(holdable, new[]
+            {
+                new RigidbodyPlayerHoldable.OrientationPreset { Flag = RigidbodyPlayerHoldable.OrientationFlags.Vertical, RotationEuler = new Vector3(90, 0, 0) },
+                new RigidbodyPlayerHoldable.OrientationPreset { Flag = RigidbodyPlayerHoldable.OrientationFlags.Default },
+            });
+            var rebuild = typeof(RigidbodyPlayerHoldable).GetMethod("RebuildActivePresets", BindingFlags.NonPublic | BindingFlags.Instance);
+
+            flags.SetValue(holdable, RigidbodyPlayerHoldable.OrientationFlags.Default);
+            rebuild.Invoke(holdable, null);
+            Assert.False(holdable.CanOrient);
+            Assert.False(holdable.TrySetOrientation(RigidbodyPlayerHoldable.OrientationFlags.Vertical));
+
+            flags.SetValue(holdable, RigidbodyPlayerHoldable.OrientationFlags.Default | RigidbodyPlayerHoldable.OrientationFlags.Vertical);
+            rebuild.Invoke(holdable, null);
+            Assert.Equal(RigidbodyPlayerHoldable.OrientationFlags.Default, holdable.CurrentOrientationPreset.Flag); // the default comes first
+            holdable.CycleOrientation();
+            Assert.Equal(new Vector3(90, 0, 0), holdable.CurrentOrientationPreset.RotationEuler);
+            holdable.CycleOrientation();
+            Assert.Equal(RigidbodyPlayerHoldable.OrientationFlags.Default, holdable.CurrentOrientationPreset.Flag);
         }
     }
 }

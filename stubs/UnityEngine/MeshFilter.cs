@@ -18,5 +18,7 @@ namespace UnityEngine
         public MeshFilter()
         {
         }
+
+        public Mesh sharedMesh { get; set; }
     }
 }

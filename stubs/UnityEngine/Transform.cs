@@ -123,5 +123,12 @@ namespace UnityEngine
             foreach (var child in Children.ToArray())
                 if (child.gameObject.activeSelf) child.NotifyActive(active);
         }
+
+        public bool IsChildOf(Transform parent)
+        {
+            for (var t = this; t != null; t = t._parent)
+                if (t == parent) return true;
+            return false;
+        }
     }
 }

@@ -40,6 +40,13 @@ namespace Runtime.Player
         {
         }
 
+        /// <summary>
+        /// Wraps a native holdable (a native subclass reached from a pointer).
+        /// </summary>
+        protected BasePlayerHoldable(IntPtr pointer) : base(pointer)
+        {
+        }
+
         // Methods
         public virtual void OnPickUp() { }
         public virtual void OnDrop() { }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Cinemachine;
-using DG.Tweening;
 using Sirenix.OdinInspector;
 using UnityEngine;
 
@@ -88,6 +87,17 @@ namespace Runtime.Player
         /// <summary>
         /// Called when the script instance is being loaded.
         /// </summary>
+        public RigidbodyPlayerHoldable()
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native holdable (TextRigidbodyPlayerHoldable, reached from a pointer).
+        /// </summary>
+        public RigidbodyPlayerHoldable(IntPtr pointer) : base(pointer)
+        {
+        }
+
         private void Awake()
         {
             _rigidbody = GetComponent<Rigidbody>();
@@ -104,7 +114,7 @@ namespace Runtime.Player
 
             // Collider and preset caching happens only in play mode. In the editor, OnValidate
             // refreshes the colliders and radius instead.
-            if (Application.isPlaying)
+            if (UnityEngine.Application.isPlaying)
             {
                 CacheComponents();
                 RebuildActivePresets();
