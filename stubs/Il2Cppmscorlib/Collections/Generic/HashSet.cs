@@ -1,5 +1,5 @@
 // Stand-in for Il2CppSystem.Collections.Generic.HashSet<T>: a native set whose items are kept in
-// memory under its pointer, each once.
+// memory under its pointer, each once; its enumerator is only held.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -15,5 +15,18 @@ namespace Il2CppSystem.Collections.Generic
         public HashSet(IntPtr pointer) : base(pointer) { }
 
         public HashSet() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HashSet<T>>.NativeClassPtr)) { }
+
+        /// <summary>
+        /// A boxed copy of a native set enumerator (an async loot state machine holds one), only held.
+        /// </summary>
+        public sealed class Enumerator : ValueType
+        {
+            static Enumerator()
+            {
+                Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HashSet<T>>.NativeClassPtr, "Enumerator");
+            }
+
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
     }
 }
