@@ -64,6 +64,9 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
 
    private static readonly nint NativeMethodInfoPtr_ProcessEvent_Public_Static_Void_InputBinding_Double_LowLevelInputEvent_0;
 
+   private static readonly System.IntPtr NativeMethodInfoPtr_RsMZVHELauWZohnnjIQdpGTfGwHhA_Public_Void_0;
+   private static readonly System.IntPtr NativeMethodInfoPtr_xdvenmHZIUSAgxlEimuzuPpxuurk_Public_Void_VNVfRDgEmTNdnjNoOkmOqlORnyjT_0;
+
    /// <summary>
    /// Runs once, before first use of AxisData, and resolves every native handle the wrapper needs.
    /// Any field or method name that is not found leaves its handle unresolved, so later reads or
@@ -120,6 +123,8 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
     NativeMethodInfoPtr_CopyFrom_Public_Void_AxisData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisData>.NativeClassPtr, 100663489);
     NativeMethodInfoPtr_ApplyEvent_Public_Void_byref_LowLevelInputEvent_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisData>.NativeClassPtr, 100663490);
     NativeMethodInfoPtr_ProcessEvent_Public_Static_Void_InputBinding_Double_LowLevelInputEvent_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisData>.NativeClassPtr, 100663491);
+   	NativeMethodInfoPtr_RsMZVHELauWZohnnjIQdpGTfGwHhA_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.InputBindingSet.AxisData>.NativeClassPtr, false, "RsMZVHELauWZohnnjIQdpGTfGwHhA", "Void");
+   	NativeMethodInfoPtr_xdvenmHZIUSAgxlEimuzuPpxuurk_Public_Void_VNVfRDgEmTNdnjNoOkmOqlORnyjT_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.InputBindingSet.AxisData>.NativeClassPtr, false, "xdvenmHZIUSAgxlEimuzuPpxuurk", "Void", "VNVfRDgEmTNdnjNoOkmOqlORnyjT");
    }
 
    /// <summary>

@@ -68,6 +68,22 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0;
 
+	private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_Platforms_Windows_ISecondaryInputSourceProvider_get_secondaryInputSourceType_Private_Virtual_Final_New_get_DeviceState_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsPlatformActive_Private_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ReleaseNativeResources_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ResetInputState_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PollDevices_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateDeviceStates_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ClearDeviceBuffers_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_HasPendingInput_Private_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetFlagArray_Private_Il2CppStructArray_1_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetFlagArray_Private_Void_Il2CppStructArray_1_Boolean_0;
+	private static readonly System.IntPtr NativeFieldInfoPtr_MaxDeviceCount;
+	private static readonly System.IntPtr NativeFieldInfoPtr_InputBufferSize;
+	private static readonly System.IntPtr NativeFieldInfoPtr_RetryLimit;
+	private static readonly System.IntPtr NativeFieldInfoPtr_TimeoutMs;
+	private static readonly System.IntPtr NativeFieldInfoPtr_DefaultPriority;
+
 	/// <summary>
 	/// Runs once before any member of this wrapper is used, and binds the wrapper to the native
 	/// class and to every native field and method it reaches. Every lookup below depends on the
@@ -146,6 +162,21 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		// This token skips one value after the one above it, so a row that sits between them is
 		// not bound here.
 		BridgedPlatformInputManager.NativeMethodInfoPtr_Helper12_Public_Static_Boolean_String_String_String_Guid_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BridgedPlatformInputManager>.NativeClassPtr, 100663767);
+		NativeMethodInfoPtr_Rewired_Platforms_Windows_ISecondaryInputSourceProvider_get_secondaryInputSourceType_Private_Virtual_Final_New_get_DeviceState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, false, "Rewired_Platforms_Windows_ISecondaryInputSourceProvider_get_secondaryInputSourceType", "DeviceState");
+		NativeMethodInfoPtr_IsPlatformActive_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, false, "IsPlatformActive", "Boolean");
+		NativeMethodInfoPtr_ReleaseNativeResources_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, false, "ReleaseNativeResources", "Void");
+		NativeMethodInfoPtr_ResetInputState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, false, "ResetInputState", "Void");
+		NativeMethodInfoPtr_PollDevices_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, false, "PollDevices", "Void");
+		NativeMethodInfoPtr_UpdateDeviceStates_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, false, "UpdateDeviceStates", "Void");
+		NativeMethodInfoPtr_ClearDeviceBuffers_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, false, "ClearDeviceBuffers", "Void");
+		NativeMethodInfoPtr_HasPendingInput_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, false, "HasPendingInput", "Boolean");
+		NativeMethodInfoPtr_GetFlagArray_Private_Il2CppStructArray_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, false, "GetFlagArray", "Il2CppStructArray", "1", "Boolean");
+		NativeMethodInfoPtr_SetFlagArray_Private_Void_Il2CppStructArray_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, false, "SetFlagArray", "Void", "Il2CppStructArray", "1", "Boolean");
+		NativeFieldInfoPtr_MaxDeviceCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "MaxDeviceCount");
+		NativeFieldInfoPtr_InputBufferSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "InputBufferSize");
+		NativeFieldInfoPtr_RetryLimit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "RetryLimit");
+		NativeFieldInfoPtr_TimeoutMs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "TimeoutMs");
+		NativeFieldInfoPtr_DefaultPriority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "DefaultPriority");
 	}
 	/// <summary>
 	/// The count is read by calling the native getter on each access. Nothing is cached, so the

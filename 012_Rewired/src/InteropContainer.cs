@@ -106,6 +106,45 @@ public sealed partial class InteropContainer : Il2CppSystem.Object
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Internal_Void_String_String_String_String_Int32_Int32_Boolean_String_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
 
+    private static readonly System.IntPtr NativeMethodInfoPtr_IztEfVCslVVuVppLACEfHrPtLzMrA_Public_Virtual_Final_New_add_Void_cXBFbBTRAqjjgiyBDFFFSzNperoSA_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BioIFqutAqdvvwiiawZnncyZDtC_Public_Virtual_Final_New_rem_Void_cXBFbBTRAqjjgiyBDFFFSzNperoSA_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BFGZWJWWBhBFcgCeRbmtmPjQhyrb_Public_Virtual_Final_New_add_Void_bRfChHepJfbkHEicqPLWiLNkxDiV_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_wDrGdfedhifTDvwpmtxjLcLPyxmr_Public_Virtual_Final_New_rem_Void_bRfChHepJfbkHEicqPLWiLNkxDiV_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UygkaifdUbjNDsaFYedSKkXVkDeDA_Public_Virtual_Final_New_get_IntPtr_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_cNhplJmXcCMVWikdIUlQAipYKkiW_Public_Virtual_Final_New_get_IntPtr_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_rWSdQtILSEyQJzdSHpCdLTYRkTUP_Public_Virtual_Final_New_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_sLyafCCXUznUbrcVAhkOsVtOiMCO_Public_Virtual_Final_New_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CEgmFIvlPHRChcOdhfgyKfaEaibKA_Public_Virtual_Final_New_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_qrkGSgMmEEBSpBBmryIIsmWCtjcS_Public_Virtual_Final_New_get_ucizsYoGCKVYcrnGkDGKBCUsBhho_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_LOmqrMVpwgCRDSnsqroBumQILUDA_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_DqCEOjGmGBJzgAIsjaVFMyYYwixc_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SZfSJSItAwVIyiHSuWtyzBdUtTQB_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_aOUNOYsRFYOFPLiaJgfEWmZrgbLcA_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_cLFlamaAUKVpUXDAXfRRDcLkxXmh_Public_Virtual_Final_New_get_QbEoFNlQHWdtDycGKJLxjBkztnAk_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_lSUSlACKFFwHHYqDIIPXDqdlysKoA_Public_Virtual_Final_New_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PMemNcosAkFYLLMjXcarRrlwGQlGA_Public_Virtual_Final_New_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_pweMNGdaimFYjDZanHkHCjAwaRXOA_Public_Virtual_Final_New_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_LTOZhWZyFzYNLOBzadTzcNcgzdzS_Public_Virtual_Final_New_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_dnfdiQsrAGOEzsOcmAEqhLaUMzHeA_Public_Virtual_Final_New_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeDgsBMbMhAuGBncDwIhoqpMSqYUA_Public_Virtual_Final_New_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BunxcjZhtBGNMXgsDfiprWdUBXVB_Public_Virtual_Final_New_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IxNiXREcdDPBaicCmlrYlIzTPHUS_Public_Virtual_Final_New_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CGkVhUjexAAGMdISzghdbwMVrKzjA_Public_Virtual_Final_New_get_Boolean_0;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Label;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Name2;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Target2;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Tag;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Priority;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Path;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Flags;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Parent2;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Items;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Position;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Size;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Bounds;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Context;
+    private static readonly System.IntPtr NativeFieldInfoPtr_IsVisible2;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Entries2;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Lookup;
+
     /// <summary>
     /// Static constructor: it runs once per AppDomain, before the first access to any static member
     /// of this type, so every handle below is resolved lazily and only on first use. If any lookup
@@ -247,5 +286,43 @@ public sealed partial class InteropContainer : Il2CppSystem.Object
         // after this point should continue from 100667099 and be checked against the native
         // metadata, since nothing here confirms that such a method exists.
         MethodHandle72 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, 100667098);
+    	NativeMethodInfoPtr_IztEfVCslVVuVppLACEfHrPtLzMrA_Public_Virtual_Final_New_add_Void_cXBFbBTRAqjjgiyBDFFFSzNperoSA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "IztEfVCslVVuVppLACEfHrPtLzMrA", "Void", "cXBFbBTRAqjjgiyBDFFFSzNperoSA");
+    	NativeMethodInfoPtr_BioIFqutAqdvvwiiawZnncyZDtC_Public_Virtual_Final_New_rem_Void_cXBFbBTRAqjjgiyBDFFFSzNperoSA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "BioIFqutAqdvvwiiawZnncyZDtC", "rem", "Void", "cXBFbBTRAqjjgiyBDFFFSzNperoSA");
+    	NativeMethodInfoPtr_BFGZWJWWBhBFcgCeRbmtmPjQhyrb_Public_Virtual_Final_New_add_Void_bRfChHepJfbkHEicqPLWiLNkxDiV_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "BFGZWJWWBhBFcgCeRbmtmPjQhyrb", "Void", "bRfChHepJfbkHEicqPLWiLNkxDiV");
+    	NativeMethodInfoPtr_wDrGdfedhifTDvwpmtxjLcLPyxmr_Public_Virtual_Final_New_rem_Void_bRfChHepJfbkHEicqPLWiLNkxDiV_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "wDrGdfedhifTDvwpmtxjLcLPyxmr", "rem", "Void", "bRfChHepJfbkHEicqPLWiLNkxDiV");
+    	NativeMethodInfoPtr_UygkaifdUbjNDsaFYedSKkXVkDeDA_Public_Virtual_Final_New_get_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "UygkaifdUbjNDsaFYedSKkXVkDeDA", "IntPtr");
+    	NativeMethodInfoPtr_cNhplJmXcCMVWikdIUlQAipYKkiW_Public_Virtual_Final_New_get_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "cNhplJmXcCMVWikdIUlQAipYKkiW", "IntPtr");
+    	NativeMethodInfoPtr_rWSdQtILSEyQJzdSHpCdLTYRkTUP_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "rWSdQtILSEyQJzdSHpCdLTYRkTUP", "Boolean");
+    	NativeMethodInfoPtr_sLyafCCXUznUbrcVAhkOsVtOiMCO_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "sLyafCCXUznUbrcVAhkOsVtOiMCO", "Boolean");
+    	NativeMethodInfoPtr_CEgmFIvlPHRChcOdhfgyKfaEaibKA_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "CEgmFIvlPHRChcOdhfgyKfaEaibKA", "String");
+    	NativeMethodInfoPtr_qrkGSgMmEEBSpBBmryIIsmWCtjcS_Public_Virtual_Final_New_get_ucizsYoGCKVYcrnGkDGKBCUsBhho_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "qrkGSgMmEEBSpBBmryIIsmWCtjcS", "ucizsYoGCKVYcrnGkDGKBCUsBhho");
+    	NativeMethodInfoPtr_LOmqrMVpwgCRDSnsqroBumQILUDA_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_DqCEOjGmGBJzgAIsjaVFMyYYwixc_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "LOmqrMVpwgCRDSnsqroBumQILUDA", "Il2CppReferenceArray", "1", "DqCEOjGmGBJzgAIsjaVFMyYYwixc");
+    	NativeMethodInfoPtr_SZfSJSItAwVIyiHSuWtyzBdUtTQB_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_aOUNOYsRFYOFPLiaJgfEWmZrgbLcA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "SZfSJSItAwVIyiHSuWtyzBdUtTQB", "Il2CppReferenceArray", "1", "aOUNOYsRFYOFPLiaJgfEWmZrgbLcA");
+    	NativeMethodInfoPtr_cLFlamaAUKVpUXDAXfRRDcLkxXmh_Public_Virtual_Final_New_get_QbEoFNlQHWdtDycGKJLxjBkztnAk_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "cLFlamaAUKVpUXDAXfRRDcLkxXmh", "QbEoFNlQHWdtDycGKJLxjBkztnAk");
+    	NativeMethodInfoPtr_lSUSlACKFFwHHYqDIIPXDqdlysKoA_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "lSUSlACKFFwHHYqDIIPXDqdlysKoA", "String");
+    	NativeMethodInfoPtr_PMemNcosAkFYLLMjXcarRrlwGQlGA_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "PMemNcosAkFYLLMjXcarRrlwGQlGA", "String");
+    	NativeMethodInfoPtr_pweMNGdaimFYjDZanHkHCjAwaRXOA_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "pweMNGdaimFYjDZanHkHCjAwaRXOA", "String");
+    	NativeMethodInfoPtr_LTOZhWZyFzYNLOBzadTzcNcgzdzS_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "LTOZhWZyFzYNLOBzadTzcNcgzdzS", "String");
+    	NativeMethodInfoPtr_dnfdiQsrAGOEzsOcmAEqhLaUMzHeA_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "dnfdiQsrAGOEzsOcmAEqhLaUMzHeA", "Int32");
+    	NativeMethodInfoPtr_BeDgsBMbMhAuGBncDwIhoqpMSqYUA_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "BeDgsBMbMhAuGBncDwIhoqpMSqYUA", "Int32");
+    	NativeMethodInfoPtr_BunxcjZhtBGNMXgsDfiprWdUBXVB_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "BunxcjZhtBGNMXgsDfiprWdUBXVB", "Boolean");
+    	NativeMethodInfoPtr_IxNiXREcdDPBaicCmlrYlIzTPHUS_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "IxNiXREcdDPBaicCmlrYlIzTPHUS", "String");
+    	NativeMethodInfoPtr_CGkVhUjexAAGMdISzghdbwMVrKzjA_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, false, "CGkVhUjexAAGMdISzghdbwMVrKzjA", "Boolean");
+    	NativeFieldInfoPtr_Label = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, "Label");
+    	NativeFieldInfoPtr_Name2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, "Name2");
+    	NativeFieldInfoPtr_Target2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, "Target2");
+    	NativeFieldInfoPtr_Tag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, "Tag");
+    	NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, "Priority");
+    	NativeFieldInfoPtr_Path = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, "Path");
+    	NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, "Flags");
+    	NativeFieldInfoPtr_Parent2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, "Parent2");
+    	NativeFieldInfoPtr_Items = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, "Items");
+    	NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, "Position");
+    	NativeFieldInfoPtr_Size = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, "Size");
+    	NativeFieldInfoPtr_Bounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, "Bounds");
+    	NativeFieldInfoPtr_Context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, "Context");
+    	NativeFieldInfoPtr_IsVisible2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, "IsVisible2");
+    	NativeFieldInfoPtr_Entries2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, "Entries2");
+    	NativeFieldInfoPtr_Lookup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropContainer>.NativeClassPtr, "Lookup");
     }
 }

@@ -306,6 +306,8 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 
         private static readonly nint matchMethodPtr;
 
+        private static readonly System.IntPtr NativeMethodInfoPtr_oUvRWOCHgjpcHbaLiqLXSHAAOrnm_Internal_Boolean_String_0;
+
         static DeviceFilter()
         {
             // Only the lookups run here; no accessor or constructor wrapper uses these pointers in
@@ -318,6 +320,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             // Tokens must match the loaded assembly, as for the other wrappers.
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceFilter>.NativeClassPtr, 100664409);
             matchMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceFilter>.NativeClassPtr, 100664410);
+        	NativeMethodInfoPtr_oUvRWOCHgjpcHbaLiqLXSHAAOrnm_Internal_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.DeviceFilter>.NativeClassPtr, false, "oUvRWOCHgjpcHbaLiqLXSHAAOrnm", "Boolean", "String");
         }
     }
 }

@@ -335,6 +335,8 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 
         private static readonly IntPtr invokeMethodPtr;
 
+        private static readonly System.IntPtr NativeMethodInfoPtr_QQkXDGZlsIGSCEycUZbJUlBkQflwA_Internal_Void_0;
+
         /// <summary>
         /// TaskHandle caches a flag field handle and an invoke method handle here; no member in
         /// this part reads them.
@@ -346,6 +348,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             enabledFlagFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TaskHandle>.NativeClassPtr, "nGJgiMUpDwGGDkjDyOuArtWzikOaA");
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TaskHandle>.NativeClassPtr, 100664415);
             invokeMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TaskHandle>.NativeClassPtr, 100664416);
+        	NativeMethodInfoPtr_QQkXDGZlsIGSCEycUZbJUlBkQflwA_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.TaskHandle>.NativeClassPtr, false, "QQkXDGZlsIGSCEycUZbJUlBkQflwA", "Void");
         }
 
         [CallerCount(2343)]

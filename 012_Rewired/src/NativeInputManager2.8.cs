@@ -145,6 +145,11 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
         private static readonly System.IntPtr NativeMethodInfoPtr_get_ActiveFlags;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_CurrentMap;
 
+        private static readonly System.IntPtr NativeMethodInfoPtr_jCxUBhVqNgEmOfyQdVeAUDFCKxgd_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_QtoxITwAMkDzCbatjwNyEGJHaYyD_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_nCpAyQxAQgWrcWDIczcayYFQBWok_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_jfvgbgyTPsBMxXiTbwEUjjbSQsTj_Protected_Virtual_Void_0;
+
         static InputBindingSet()
         {
             // The nested class is looked up by its runtime name on the outer class, so this must
@@ -193,6 +198,10 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
             NativeMethodInfoPtr_OnDispose = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBindingSet>.NativeClassPtr, 100663484);
             NativeMethodInfoPtr_Dispose_Boolean = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBindingSet>.NativeClassPtr, 100663485);
             NativeMethodInfoPtr_GetAxisValue = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBindingSet>.NativeClassPtr, 100663486);
+        	NativeMethodInfoPtr_jCxUBhVqNgEmOfyQdVeAUDFCKxgd_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.InputBindingSet>.NativeClassPtr, false, "jCxUBhVqNgEmOfyQdVeAUDFCKxgd", "Void");
+        	NativeMethodInfoPtr_QtoxITwAMkDzCbatjwNyEGJHaYyD_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.InputBindingSet>.NativeClassPtr, false, "QtoxITwAMkDzCbatjwNyEGJHaYyD", "Void");
+        	NativeMethodInfoPtr_nCpAyQxAQgWrcWDIczcayYFQBWok_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.InputBindingSet>.NativeClassPtr, false, "nCpAyQxAQgWrcWDIczcayYFQBWok", "Void");
+        	NativeMethodInfoPtr_jfvgbgyTPsBMxXiTbwEUjjbSQsTj_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.InputBindingSet>.NativeClassPtr, false, "jfvgbgyTPsBMxXiTbwEUjjbSQsTj", "Void");
         }
     }
 }
