@@ -685,7 +685,7 @@ public class NativeInputHandler : NativeLoopBase
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 366798, XrefRangeEnd = 366803)]
-	public unsafe override void Refresh()
+	public unsafe virtual void Refresh()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -701,7 +701,7 @@ public class NativeInputHandler : NativeLoopBase
 	/// </summary>
 	[CallerCount(13282)]
 	[CachedScanResults(RefRangeStart = 1386, RefRangeEnd = 14668, XrefRangeStart = 1386, XrefRangeEnd = 14668)]
-	public unsafe override void Initialize()
+	public unsafe virtual void Initialize()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -714,7 +714,7 @@ public class NativeInputHandler : NativeLoopBase
 	/// </summary>
 	[CallerCount(13282)]
 	[CachedScanResults(RefRangeStart = 1386, RefRangeEnd = 14668, XrefRangeStart = 1386, XrefRangeEnd = 14668)]
-	public unsafe override void Release2()
+	public unsafe virtual void Release2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -727,7 +727,7 @@ public class NativeInputHandler : NativeLoopBase
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 366803, XrefRangeEnd = 366809)]
-	public unsafe override bool IsReady()
+	public unsafe virtual bool IsReady()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

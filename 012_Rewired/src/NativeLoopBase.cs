@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using static Rewired.Controller;
+using Rewired.HID;
 using Rewired.HID.Drivers;
 using Rewired.Platforms.Windows.RawInput;
 
