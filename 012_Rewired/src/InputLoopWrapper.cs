@@ -343,7 +343,7 @@ public class InputLoopWrapper : NativeLoopBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 366351, XrefRangeEnd = 366356, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Process()
+	public virtual unsafe void Process()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ao = default(IntPtr);
@@ -356,7 +356,7 @@ public class InputLoopWrapper : NativeLoopBase
 
 	[CallerCount(13282)]
 	[CachedScanResults(RefRangeStart = 1386, RefRangeEnd = 14668, XrefRangeStart = 1386, XrefRangeEnd = 14668, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Reset()
+	public virtual unsafe void Reset()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ao = default(IntPtr);
@@ -369,7 +369,7 @@ public class InputLoopWrapper : NativeLoopBase
 
 	[CallerCount(13282)]
 	[CachedScanResults(RefRangeStart = 1386, RefRangeEnd = 14668, XrefRangeStart = 1386, XrefRangeEnd = 14668, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Flush()
+	public virtual unsafe void Flush()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ao = default(IntPtr);
@@ -381,7 +381,7 @@ public class InputLoopWrapper : NativeLoopBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 366358, XrefRangeEnd = 366362, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe bool HasPending()
+	public virtual unsafe bool HasPending()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ao = default(IntPtr);
