@@ -151,7 +151,7 @@ namespace Runtime.Audio
 			// DamageEventArgs value itself, not a boxed reference; the one-slot stackalloc is the
 			// argument array for runtime_invoke.
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+			*ptr = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
 			IntPtr exception;
 			// The method is resolved against this object's runtime class before invoking, so a
 			// native override of OnDamage runs instead of this base implementation.
@@ -186,10 +186,10 @@ namespace Runtime.Audio
 			AudioOnDamage.NativeFieldInfoPtr_LastDamageTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AudioOnDamage>.NativeClassPtr, "LastDamageTime");
 			// Methods are looked up by metadata token rather than by name; the tokens must match
 			// the loaded game assembly exactly.
-			AudioOnDamage.NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioOnDamage>.NativeClassPtr, 100674830U);
-			AudioOnDamage.NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioOnDamage>.NativeClassPtr, 100674831U);
-			AudioOnDamage.NativeMethodInfoPtr_OnDamage_Protected_Virtual_New_Void_DamageEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioOnDamage>.NativeClassPtr, 100674832U);
-			AudioOnDamage.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioOnDamage>.NativeClassPtr, 100674833U);
+			AudioOnDamage.NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioOnDamage>.NativeClassPtr, 100674830);
+			AudioOnDamage.NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioOnDamage>.NativeClassPtr, 100674831);
+			AudioOnDamage.NativeMethodInfoPtr_OnDamage_Protected_Virtual_New_Void_DamageEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioOnDamage>.NativeClassPtr, 100674832);
+			AudioOnDamage.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioOnDamage>.NativeClassPtr, 100674833);
 		}
 
 		private static readonly IntPtr NativeFieldInfoPtr__damageSounds;
