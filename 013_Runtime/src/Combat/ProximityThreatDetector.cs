@@ -1,4 +1,3 @@
-using Unity.Mathematics;
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Common.Attributes;

@@ -292,6 +292,16 @@ public class BaseNavigator : UnityEngine.MonoBehaviour
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        set
+        {
+            nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&value);
+            nint method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_set_Speed_Public_Abstract_Virtual_New_set_Void_Single_0);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out nint exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
 
     public virtual unsafe float DefaultSpeed
@@ -321,6 +331,16 @@ public class BaseNavigator : UnityEngine.MonoBehaviour
             nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, self, null, out nint exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+        }
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        set
+        {
+            nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&value);
+            nint method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_set_StoppingDistance_Public_Abstract_Virtual_New_set_Void_Single_0);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out nint exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 
@@ -461,6 +481,53 @@ public class BaseNavigator : UnityEngine.MonoBehaviour
         nint method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_Stop_Public_Abstract_Virtual_New_Void_0);
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, self, null, out nint exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>
+    /// Dispatches to the subclass override on the native object.
+    /// </summary>
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public virtual unsafe void Teleport(UnityEngine.Vector3 position)
+    {
+        nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint* args = stackalloc nint[1];
+        args[0] = (nint)(&position);
+        nint method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_Teleport_Public_Abstract_Virtual_New_Void_Vector3_0);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out nint exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public virtual unsafe Cysharp.Threading.Tasks.UniTask<bool> SetDestination(bool onlyProcessPath, UnityEngine.Vector3 destination)
+    {
+        nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint* args = stackalloc nint[2];
+        args[0] = (nint)(&onlyProcessPath);
+        args[1] = (nint)(&destination);
+        nint method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_SetDestination_Public_Abstract_Virtual_New_UniTask_1_Boolean_Vector3_0);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out nint exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        return new Cysharp.Threading.Tasks.UniTask<bool>(result);
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public virtual unsafe void ApplyKnockback(UnityEngine.Vector3 knockbackForce, float knockbackDuration = 1)
+    {
+        nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint* args = stackalloc nint[2];
+        args[0] = (nint)(&knockbackForce);
+        args[1] = (nint)(&knockbackDuration);
+        nint method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_ApplyKnockback_Public_Abstract_Virtual_New_Void_Vector3_Single_0);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out nint exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>
+    /// How much a navigator's debug log prints: a message of level n prints at verbosity n or above.
+    /// </summary>
+    public enum DebugVerbosity
+    {
+        Normal = 1
     }
 
     /// <summary>

@@ -72,6 +72,17 @@ namespace Runtime.Mob.Navigation
             }
         }
 
+        // System.Void Runtime.Mob.Navigation.BaseRotator::SetTargetDirection(UnityEngine.Vector3)
+        [CallerCount(0)]
+        public virtual unsafe void SetTargetDirection(Vector3 direction)
+        {
+            System.IntPtr __exception;
+            System.IntPtr* __args = stackalloc System.IntPtr[1];
+            __args[0] = (System.IntPtr)(&direction);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_SetTargetDirection_Public_Abstract_Virtual_New_Void_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)__args, out __exception);
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
+        }
+
         // System.Void Runtime.Mob.Navigation.BaseRotator::ClearTargetRotation()
         [CallerCount(0)]
         public virtual unsafe void ClearTargetRotation()

@@ -41,7 +41,7 @@ namespace Runtime.Mob.Navigation
 
         public override Vector3 Direction => _currentDirection;
 
-        public override IReadOnlyList<Vector3> CurrentPath => _currentPath;
+        public new IReadOnlyList<Vector3> CurrentPath => _currentPath;
 
         public override bool IsCalculatingPath => _isPathCalculationInProgress;
 
@@ -50,7 +50,7 @@ namespace Runtime.Mob.Navigation
         public override float StuckTime => _stuckTimer;
 
         [SerializeField] private Rigidbody _rigidbody;
-        [SerializeField] private Rotator _rotator;
+        [SerializeField] private BaseRotator _rotator;
         
         [Header("Navigation Settings")] [SerializeField]
         private float _defaultSpeed;
@@ -243,7 +243,7 @@ namespace Runtime.Mob.Navigation
                         }
                         else
                         {
-                            SetDestination(false, Destination);
+                            SetDestination(false, _targetDestination);
                             D(3, $"FixedUpdate CheckWaypointProgress: refreshing destination");
                         }
                     }
@@ -293,7 +293,7 @@ namespace Runtime.Mob.Navigation
                     bool obstacleAhead = Physics.Raycast(transform.position + Vector3.up * 0.5f, (_currentPath[_currentPathIndex] - transform.position).normalized, out var probe, 4f, _avoidanceLayerMask, QueryTriggerInteraction.Ignore);
                     if (obstacleAhead)
                     {
-                        SetDestination(false, Destination);
+                        SetDestination(false, _targetDestination);
                         D(1, $"FixedUpdate repath due to detected obstacle (type: {(probe.collider != null ? probe.collider.name : "unknown")})");
 
                     }
@@ -303,7 +303,7 @@ namespace Runtime.Mob.Navigation
                 if (_idleNoPathTimer >= _idleRepathDelay)
                 {
                     D(3, $"FixedUpdate Idle repath triggered after {_idleNoPathTimer:F2}s with no path");
-                    SetDestination(false, Destination);
+                    SetDestination(false, _targetDestination);
                     _idleNoPathTimer = 0f;
                 }
                 
@@ -327,7 +327,7 @@ namespace Runtime.Mob.Navigation
             // Standard layer-mask test: bit N of the mask set means layer N is included.
             if ((_worldTriggerLayerMask.value & 1 << other.gameObject.layer) != 0)
             {
-                SetDestination(false, Destination);
+                SetDestination(false, _targetDestination);
             }
         }
 
@@ -457,7 +457,7 @@ namespace Runtime.Mob.Navigation
     
             // Destination becomes the last corner of the accepted route, not the raw requested
             // point. HasReachedDestination measures against this corner.
-            Destination = path.Count > 0 ? path[path.Count - 1] : Destination;
+            _targetDestination = path.Count > 0 ? path[path.Count - 1] : _targetDestination;
             _currentPath = path;
             // Index 1 skips the first corner, which is the start position. A one-point route keeps
             // index 0, so the body targets where it already stands.
@@ -538,7 +538,7 @@ namespace Runtime.Mob.Navigation
             yield return new WaitForSeconds(knockbackDuration);
             UniTask.Void(async () =>
             {
-                await SetDestination(false, Destination);
+                await SetDestination(false, _targetDestination);
             });
         }
 
@@ -546,8 +546,8 @@ namespace Runtime.Mob.Navigation
         {
             // Arrival counts when either distance is satisfied, so the larger of
             // _waypointHitDistance and StoppingDistance decides.
-            return Vector3.Distance(transform.position, Destination) < _waypointHitDistance ||
-                   Vector3.Distance(transform.position, Destination) < StoppingDistance;
+            return Vector3.Distance(transform.position, _targetDestination) < _waypointHitDistance ||
+                   Vector3.Distance(transform.position, _targetDestination) < StoppingDistance;
         }
 
         private void MoveAlongPath()
@@ -614,7 +614,7 @@ namespace Runtime.Mob.Navigation
              {
                  Vector3 _replaceVariable = direction - _rigidbody.transform.position;
                  
-                 _rotator.SetRotation(_replaceVariable, Vector3.one * 90);
+                 _rotator.SetTargetDirection(_replaceVariable);
 
             }
 
