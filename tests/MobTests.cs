@@ -1,5 +1,6 @@
 using System.Reflection;
 using Runtime.Mob;
+using Runtime.Mob.Navigation;
 using UnityEngine;
 using Xunit;
 
@@ -32,6 +33,26 @@ namespace Tests
             Assert.Null(holdable.Holder);
             Assert.True(body.GetComponent<Rigidbody>().useGravity);
             Assert.Equal((1, 1), (grabbed, dropped));
+        }
+        [Fact]
+        public void AKnockedBackNavigatorIgnoresDestinationsForFourTenthsOfASecond()
+        {
+            var body = new GameObject("Zombie");
+            body.SetActive(false);
+            var rigidbody = body.AddComponent<Rigidbody>();
+            var navigator = body.AddComponent<RigidbodyNavigator>();
+            typeof(RigidbodyNavigator).GetField("_rigidbody", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(navigator, rigidbody);
+            body.SetActive(true);
+            EngineLoop.Step(1f);
+
+            navigator.ApplyKnockback(new Vector3(1, 0, 0), 1f);
+            Assert.Equal(new Vector3(5, 0, 0), rigidbody.linearVelocity);
+            Assert.False(navigator.SetDestination(false, new Vector3(3, 0, 0)).GetAwaiter().GetResult());
+            Assert.Equal(Vector3.zero, navigator.DestinationPosition);
+
+            EngineLoop.Step(0.5f);
+            navigator.SetDestination(false, new Vector3(3, 0, 0));
+            Assert.Equal(new Vector3(3, 0, 0), navigator.DestinationPosition);
         }
     }
 }

@@ -20,5 +20,10 @@ namespace UnityEngine.AI
             path.corners = new[] { sourcePosition, targetPosition };
             return true;
         }
+
+        public static bool CalculatePath(Vector3 sourcePosition, Vector3 targetPosition, NavMeshQueryFilter filter, NavMeshPath path)
+        {
+            return CalculatePath(sourcePosition, targetPosition, filter.areaMask, path);
+        }
     }
 }

@@ -20,5 +20,7 @@ namespace UnityEngine
         }
 
         public bool enabled { get; set; } = true;
+
+        public Bounds bounds { get; set; }
     }
 }

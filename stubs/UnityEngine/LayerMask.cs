@@ -5,6 +5,8 @@ namespace UnityEngine
     {
         public int m_Mask;
 
+        public static implicit operator int(LayerMask mask) => mask.m_Mask;
+
         public int value
         {
             get => m_Mask;

@@ -43,6 +43,8 @@ namespace UnityEngine
 
         public int GetInstanceID() => _instanceId;
 
+        internal static Object FindByInstanceId(int instanceId) => Alive.Find(o => o._instanceId == instanceId);
+
         public HideFlags hideFlags { get; set; }
 
         internal bool IsDestroyed => _destroyed;

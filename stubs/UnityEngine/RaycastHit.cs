@@ -9,5 +9,9 @@ namespace UnityEngine
         public float m_Distance;
         public Vector2 m_UV;
         public int m_Collider;
+
+        public Vector3 point => m_Point;
+
+        public Collider collider => Object.FindByInstanceId(m_Collider) as Collider;
     }
 }

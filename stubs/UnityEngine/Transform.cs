@@ -48,6 +48,13 @@ namespace UnityEngine
         }
 
         public Vector3 forward => rotation * Vector3.forward;
+
+        public Vector3 InverseTransformPoint(Vector3 position)
+        {
+            Quaternion r = rotation;
+            Vector3 local = new Quaternion(-r.x, -r.y, -r.z, r.w) * (position - this.position);
+            return new Vector3(local.x / localScale.x, local.y / localScale.y, local.z / localScale.z);
+        }
         public Vector3 right => rotation * Vector3.right;
         public Vector3 up => rotation * Vector3.up;
 

@@ -66,6 +66,14 @@ namespace Runtime.Combat
         [SerializeField]
         private float _knockbackStunTimeMultiplier = 1.0f;
 
+        /// <summary>
+        /// Off for a body that knockback never stuns (its navigator keeps moving).
+        /// </summary>
+        [SerializeField]
+        private bool _canBeStaggered = true;
+
+        public bool CanBeStaggered => _canBeStaggered;
+
         [SerializeField]
         protected EffectObject _hitEffectPrefab;
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.AI;
+using Runtime.Combat;
 
 namespace Runtime.Mob.Navigation
 {
@@ -124,6 +125,8 @@ namespace Runtime.Mob.Navigation
         private float _idleNoPathTimer;
         private float _lastJumpTime;
         
+        private Damageable Health => GetComponent<Damageable>();
+
         private bool _isStunned
         {
             get
@@ -1135,7 +1138,46 @@ namespace Runtime.Mob.Navigation
             D(1, $"OnReachedDestination");
 
             // The base notification fires after movement has been stopped.
-            DestinationReached();
+            InvokeDestinationReachedEvent();
+        }
+
+        /// <summary>
+        /// True while a floor lies within the grounded check distance below the body.
+        /// </summary>
+        private bool IsGrounded()
+        {
+            return Physics.SphereCast(transform.position + Vector3.up * _groundedCheckRadius, _groundedCheckRadius, Vector3.down, out RaycastHit _, _groundedCheckDistance, _floorLayerMask);
+        }
+
+        /// <summary>
+        /// A straight route from one point to another, when nothing to avoid stands between them.
+        /// </summary>
+        private bool FindClearTrajectory(Vector3 from, Vector3 to, out List<Vector3> path, out int pathIndex)
+        {
+            pathIndex = 0;
+            if (!CheckPathForObstacles(from, to))
+            {
+                path = null;
+                return false;
+            }
+
+            path = new List<Vector3> { from, to };
+            return true;
+        }
+
+        private bool CheckPathForObstacles(Vector3 from, Vector3 to)
+        {
+            return !Physics.Linecast(from, to, out RaycastHit _, _avoidanceLayerMask, QueryTriggerInteraction.Ignore);
+        }
+
+        /// <summary>
+        /// Forward toward the obstacle and up, at 45 degrees.
+        /// </summary>
+        private Vector3 CalculateJumpDirection(RaycastHit hit)
+        {
+            Vector3 horizontal = hit.point - transform.position;
+            horizontal.y = 0f;
+            return horizontal.normalized + Vector3.up;
         }
 
         /// <summary>
