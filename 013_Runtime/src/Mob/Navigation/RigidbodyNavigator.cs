@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.AI;
+using Runtime.Combat;
 
 namespace Runtime.Mob.Navigation
 {
@@ -41,7 +42,7 @@ namespace Runtime.Mob.Navigation
 
         public override Vector3 Direction => _currentDirection;
 
-        public override IReadOnlyList<Vector3> CurrentPath => _currentPath;
+        public new IReadOnlyList<Vector3> CurrentPath => _currentPath;
 
         public override bool IsCalculatingPath => _isPathCalculationInProgress;
 
@@ -50,7 +51,7 @@ namespace Runtime.Mob.Navigation
         public override float StuckTime => _stuckTimer;
 
         [SerializeField] private Rigidbody _rigidbody;
-        [SerializeField] private Rotator _rotator;
+        [SerializeField] private BaseRotator _rotator;
         
         [Header("Navigation Settings")] [SerializeField]
         private float _defaultSpeed;
@@ -124,6 +125,8 @@ namespace Runtime.Mob.Navigation
         private float _idleNoPathTimer;
         private float _lastJumpTime;
         
+        private Damageable Health => GetComponent<Damageable>();
+
         private bool _isStunned
         {
             get
@@ -243,7 +246,7 @@ namespace Runtime.Mob.Navigation
                         }
                         else
                         {
-                            SetDestination(false, Destination);
+                            SetDestination(false, _targetDestination);
                             D(3, $"FixedUpdate CheckWaypointProgress: refreshing destination");
                         }
                     }
@@ -293,7 +296,7 @@ namespace Runtime.Mob.Navigation
                     bool obstacleAhead = Physics.Raycast(transform.position + Vector3.up * 0.5f, (_currentPath[_currentPathIndex] - transform.position).normalized, out var probe, 4f, _avoidanceLayerMask, QueryTriggerInteraction.Ignore);
                     if (obstacleAhead)
                     {
-                        SetDestination(false, Destination);
+                        SetDestination(false, _targetDestination);
                         D(1, $"FixedUpdate repath due to detected obstacle (type: {(probe.collider != null ? probe.collider.name : "unknown")})");
 
                     }
@@ -303,7 +306,7 @@ namespace Runtime.Mob.Navigation
                 if (_idleNoPathTimer >= _idleRepathDelay)
                 {
                     D(3, $"FixedUpdate Idle repath triggered after {_idleNoPathTimer:F2}s with no path");
-                    SetDestination(false, Destination);
+                    SetDestination(false, _targetDestination);
                     _idleNoPathTimer = 0f;
                 }
                 
@@ -327,7 +330,7 @@ namespace Runtime.Mob.Navigation
             // Standard layer-mask test: bit N of the mask set means layer N is included.
             if ((_worldTriggerLayerMask.value & 1 << other.gameObject.layer) != 0)
             {
-                SetDestination(false, Destination);
+                SetDestination(false, _targetDestination);
             }
         }
 
@@ -457,7 +460,7 @@ namespace Runtime.Mob.Navigation
     
             // Destination becomes the last corner of the accepted route, not the raw requested
             // point. HasReachedDestination measures against this corner.
-            Destination = path.Count > 0 ? path[path.Count - 1] : Destination;
+            _targetDestination = path.Count > 0 ? path[path.Count - 1] : _targetDestination;
             _currentPath = path;
             // Index 1 skips the first corner, which is the start position. A one-point route keeps
             // index 0, so the body targets where it already stands.
@@ -538,7 +541,7 @@ namespace Runtime.Mob.Navigation
             yield return new WaitForSeconds(knockbackDuration);
             UniTask.Void(async () =>
             {
-                await SetDestination(false, Destination);
+                await SetDestination(false, _targetDestination);
             });
         }
 
@@ -546,8 +549,8 @@ namespace Runtime.Mob.Navigation
         {
             // Arrival counts when either distance is satisfied, so the larger of
             // _waypointHitDistance and StoppingDistance decides.
-            return Vector3.Distance(transform.position, Destination) < _waypointHitDistance ||
-                   Vector3.Distance(transform.position, Destination) < StoppingDistance;
+            return Vector3.Distance(transform.position, _targetDestination) < _waypointHitDistance ||
+                   Vector3.Distance(transform.position, _targetDestination) < StoppingDistance;
         }
 
         private void MoveAlongPath()
@@ -614,7 +617,7 @@ namespace Runtime.Mob.Navigation
              {
                  Vector3 _replaceVariable = direction - _rigidbody.transform.position;
                  
-                 _rotator.SetRotation(_replaceVariable, Vector3.one * 90);
+                 _rotator.SetTargetDirection(_replaceVariable);
 
             }
 
@@ -1135,7 +1138,46 @@ namespace Runtime.Mob.Navigation
             D(1, $"OnReachedDestination");
 
             // The base notification fires after movement has been stopped.
-            DestinationReached();
+            InvokeDestinationReachedEvent();
+        }
+
+        /// <summary>
+        /// True while a floor lies within the grounded check distance below the body.
+        /// </summary>
+        private bool IsGrounded()
+        {
+            return Physics.SphereCast(transform.position + Vector3.up * _groundedCheckRadius, _groundedCheckRadius, Vector3.down, out RaycastHit _, _groundedCheckDistance, _floorLayerMask);
+        }
+
+        /// <summary>
+        /// A straight route from one point to another, when nothing to avoid stands between them.
+        /// </summary>
+        private bool FindClearTrajectory(Vector3 from, Vector3 to, out List<Vector3> path, out int pathIndex)
+        {
+            pathIndex = 0;
+            if (!CheckPathForObstacles(from, to))
+            {
+                path = null;
+                return false;
+            }
+
+            path = new List<Vector3> { from, to };
+            return true;
+        }
+
+        private bool CheckPathForObstacles(Vector3 from, Vector3 to)
+        {
+            return !Physics.Linecast(from, to, out RaycastHit _, _avoidanceLayerMask, QueryTriggerInteraction.Ignore);
+        }
+
+        /// <summary>
+        /// Forward toward the obstacle and up, at 45 degrees.
+        /// </summary>
+        private Vector3 CalculateJumpDirection(RaycastHit hit)
+        {
+            Vector3 horizontal = hit.point - transform.position;
+            horizontal.y = 0f;
+            return horizontal.normalized + Vector3.up;
         }
 
         /// <summary>
