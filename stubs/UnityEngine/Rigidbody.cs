@@ -44,7 +44,5 @@ namespace UnityEngine
         }
 
         public bool useGravity { get; set; } = true;
-
-        public bool isKinematic { get; set; }
     }
 }
