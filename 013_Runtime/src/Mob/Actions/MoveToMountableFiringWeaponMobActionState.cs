@@ -33,7 +33,7 @@ public class MoveToMountableFiringWeaponMobActionState : BaseMobActionState
 		get
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetWeapon);
+			IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetWeapon);
 			// Reads the raw object reference stored at the field's offset inside the native
 			// instance.
 			IntPtr intPtr2 = *(nint*)((byte*)num + (int)intPtr);
@@ -53,7 +53,7 @@ public class MoveToMountableFiringWeaponMobActionState : BaseMobActionState
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetWeapon);
+			IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetWeapon);
 			// The write goes through the garbage collector's write barrier. A plain pointer store
 			// here could let the collector miss the new reference.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)intPtr), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));

@@ -178,7 +178,7 @@ public class SniperTowerSecurityMobActionState : BaseMobActionState
 				nint num = intPtr;
 				Il2CppSystem.Object result;
 				// A zero pointer maps to null instead of going through the object pool.
-				if (intPtr == 0)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -212,7 +212,7 @@ public class SniperTowerSecurityMobActionState : BaseMobActionState
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				nint num = intPtr;
 				Il2CppSystem.Object result;
-				if (intPtr == 0)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}

@@ -59,10 +59,10 @@ namespace Runtime.Mob.Combat
                     // address.
                     var __pointer = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass69_0.NativeFieldInfoPtr_args));
                     // The field holds the struct inline, so __pointer points at the struct bytes
-                    // inside this object, not at a reference. il2cpp_value_box copies those bytes
-                    // into a new boxed object. The returned DamageEventArgs is therefore a
-                    // snapshot, and changing it does not write back into the field.
-                    return new Runtime.Combat.DamageEventArgs(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Runtime.Combat.DamageEventArgs>.NativeClassPtr, __pointer));
+                    // inside this object, not at a reference. Reading copies those bytes out, so
+                    // the returned DamageEventArgs is a snapshot, and changing it does not write
+                    // back into the field.
+                    return System.Runtime.CompilerServices.Unsafe.Read<Runtime.Combat.DamageEventArgs>((void*)__pointer);
                 }
             }
 
@@ -1094,7 +1094,7 @@ namespace Runtime.Mob.Combat
             // struct data, not to a boxed object. il2cpp_object_unbox turns the wrapper's boxed
             // object into a pointer to its payload. Il2CppObjectBaseToPtrNotNull throws when args
             // is null, so a null event argument never reaches native code as a zero struct.
-            __args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+            __args[0] = (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
             // OnDamaged is resolved through the runtime class, so a subclass override receives the
             // damage, not only the base handler.
             var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), BaseMobCombatant.NativeMethodInfoPtr_OnDamaged_Protected_Virtual_New_Void_DamageEventArgs_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out var __exception);
@@ -1109,7 +1109,7 @@ namespace Runtime.Mob.Combat
             IntPtr* __args = stackalloc IntPtr[1];
             // Same value-type rule as OnDamaged: the argument is the unboxed payload of the boxed
             // DiedEventArgs. A null wrapper throws here, before anything is invoked.
-            __args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+            __args[0] = (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
             var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BaseMobCombatant.NativeMethodInfoPtr_OnDied_Private_Void_DiedEventArgs_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out var __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -1124,7 +1124,7 @@ namespace Runtime.Mob.Combat
             // The ally's DamageEventArgs goes in as an unboxed struct pointer, like OnDamaged.
             // Passing the boxed pointer itself would make the native side read the object header
             // as struct fields.
-            __args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+            __args[0] = (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
             var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BaseMobCombatant.NativeMethodInfoPtr_OnAllyHealthChanged_Private_Void_DamageEventArgs_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out var __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -1151,7 +1151,7 @@ namespace Runtime.Mob.Combat
             IntPtr* __args = stackalloc IntPtr[1];
             // The args struct is unboxed before the call, so the native handler reads the same
             // field layout it would get from a direct call. Null args throw before invocation.
-            __args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+            __args[0] = (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
             var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BaseMobCombatant.NativeMethodInfoPtr_InvokeHealthChanged_Protected_Void_DamageEventArgs_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out var __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }

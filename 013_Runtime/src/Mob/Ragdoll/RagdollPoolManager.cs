@@ -20,8 +20,8 @@ namespace Runtime.Mob.Ragdoll
 
         public List<RagdollPoolEntry> _entries;
 
-        private Dictionary<Guid, ObjectPool<MobRagdoll>> _pools;
-        private Dictionary<Guid, MobRagdoll> _byInstance;
+        private Dictionary<Guid, ObjectPool<MobRagdoll>> _pools = new Dictionary<Guid, ObjectPool<MobRagdoll>>();
+        private Dictionary<Guid, MobRagdoll> _byInstance = new Dictionary<Guid, MobRagdoll>();
 
         protected override void Awake()
         {

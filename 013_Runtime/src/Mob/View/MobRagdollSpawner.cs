@@ -120,7 +120,7 @@ namespace Runtime.Mob.View
             // DamageEventArgs is passed unboxed: the native method takes it by value, so the
             // pointer to its data is sent, not the boxed object. A null damageEvent throws here,
             // while loot and race may be null and reach native code as zero.
-            arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(damageEvent));
+            arguments[0] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref damageEvent);
             arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(loot);
             arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(race);
             nint result = InvokeNative(NativeMethodInfoPtr_SpawnRagdoll_Public_MobRagdoll_DamageEventArgs_IEnumerable_1_LootEntry_CombatantRace_0, arguments);
