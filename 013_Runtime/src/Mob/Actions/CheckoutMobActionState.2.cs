@@ -14,6 +14,80 @@ namespace Runtime.Mob.Actions
 {
     public partial class CheckoutMobActionState : BaseMobActionState
     {
+        private static readonly IntPtr NativeFieldInfoPtr__isAtFrontOfQueue;
+        private static readonly IntPtr NativeFieldInfoPtr__timeSinceLastStuckCheck;
+        private static readonly IntPtr NativeFieldInfoPtr__isPleadingAtCheckout;
+        private static readonly IntPtr NativeFieldInfoPtr__owedCurrency;
+        private static readonly IntPtr NativeFieldInfoPtr__pleaResolvedPendingExit;
+        private static readonly IntPtr NativeMethodInfoPtr_DWarn_Private_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DErr_Private_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_D_SetPhase_Private_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_D_Event_Private_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_D_UpdateLive_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_add_CustomerSatisfied_Public_Virtual_Final_New_add_Void_Action_1_ICustomerEntity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_remove_CustomerSatisfied_Public_Virtual_Final_New_rem_Void_Action_1_ICustomerEntity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Enabled_Public_Virtual_Final_New_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Transform_Public_Virtual_Final_New_get_Transform_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_NameTerm_Public_Virtual_Final_New_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_AwaitingCurrencyTotal_Public_Virtual_Final_New_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_CurrencyDepot_Public_Virtual_Final_New_get_CustomerCurrencyDepot_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_AdditionalSpace_Public_Virtual_Final_New_get_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Root_Public_Virtual_Final_New_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsPleadingAtCheckout_Public_Virtual_Final_New_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_OwedCurrency_Public_Virtual_Final_New_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TradeAccepted_Public_Virtual_Final_New_IEnumerable_1_CheckoutCurrencyObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TradeDeclined_Public_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetNewQueuePosition_Public_Virtual_Final_New_Void_QueuePosition_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnServerLeft_Public_Virtual_Final_New_Void_0;
+
+        /// <summary>
+        /// No token is given for these members, so each handle is resolved by name (and, for
+        /// methods, by return and parameter types) on the class stored first.
+        /// </summary>
+        static CheckoutMobActionState()
+        {
+            Il2CppClassPointerStore<CheckoutMobActionState>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Mob.Actions", "CheckoutMobActionState");
+            IntPtr classPtr = Il2CppClassPointerStore<CheckoutMobActionState>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeFieldInfoPtr__isAtFrontOfQueue = IL2CPP.GetIl2CppField(classPtr, "_isAtFrontOfQueue");
+            NativeFieldInfoPtr__timeSinceLastStuckCheck = IL2CPP.GetIl2CppField(classPtr, "_timeSinceLastStuckCheck");
+            NativeFieldInfoPtr__isPleadingAtCheckout = IL2CPP.GetIl2CppField(classPtr, "_isPleadingAtCheckout");
+            NativeFieldInfoPtr__owedCurrency = IL2CPP.GetIl2CppField(classPtr, "_owedCurrency");
+            NativeFieldInfoPtr__pleaResolvedPendingExit = IL2CPP.GetIl2CppField(classPtr, "_pleaResolvedPendingExit");
+            NativeMethodInfoPtr_DWarn_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DWarn", "System.Void", "System.String");
+            NativeMethodInfoPtr_DErr_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DErr", "System.Void", "System.String");
+            NativeMethodInfoPtr_D_SetPhase_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "D_SetPhase", "System.Void", "System.String");
+            NativeMethodInfoPtr_D_Event_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "D_Event", "System.Void", "System.String");
+            NativeMethodInfoPtr_D_UpdateLive_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "D_UpdateLive", "System.Void");
+            NativeMethodInfoPtr_add_CustomerSatisfied_Public_Virtual_Final_New_add_Void_Action_1_ICustomerEntity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "add_CustomerSatisfied", "System.Void", "System.Action<Runtime.Mob.Customer.ICustomerEntity>");
+            NativeMethodInfoPtr_remove_CustomerSatisfied_Public_Virtual_Final_New_rem_Void_Action_1_ICustomerEntity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_CustomerSatisfied", "System.Void", "System.Action<Runtime.Mob.Customer.ICustomerEntity>");
+            NativeMethodInfoPtr_get_Enabled_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Enabled", "System.Boolean");
+            NativeMethodInfoPtr_get_Transform_Public_Virtual_Final_New_get_Transform_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Transform", "UnityEngine.Transform");
+            NativeMethodInfoPtr_get_NameTerm_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NameTerm", "System.String");
+            NativeMethodInfoPtr_get_AwaitingCurrencyTotal_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_AwaitingCurrencyTotal", "System.Int32");
+            NativeMethodInfoPtr_get_CurrencyDepot_Public_Virtual_Final_New_get_CustomerCurrencyDepot_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_CurrencyDepot", "Runtime.Player.CustomerCurrencyDepot");
+            NativeMethodInfoPtr_get_AdditionalSpace_Public_Virtual_Final_New_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_AdditionalSpace", "System.Single");
+            NativeMethodInfoPtr_get_Root_Public_Virtual_Final_New_get_GameObject_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Root", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_get_IsPleadingAtCheckout_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_IsPleadingAtCheckout", "System.Boolean");
+            NativeMethodInfoPtr_get_OwedCurrency_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_OwedCurrency", "System.Int32");
+            NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnEnable", "System.Void");
+            NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnDisable", "System.Void");
+            NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnEnter", "System.Void", "System.Object");
+            NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnExit", "System.Void");
+            NativeMethodInfoPtr_TradeAccepted_Public_Virtual_Final_New_IEnumerable_1_CheckoutCurrencyObject_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TradeAccepted", "System.Collections.Generic.IEnumerable<Runtime.Player.CheckoutCurrencyObject>");
+            NativeMethodInfoPtr_TradeDeclined_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TradeDeclined", "System.Void");
+            NativeMethodInfoPtr_SetNewQueuePosition_Public_Virtual_Final_New_Void_QueuePosition_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetNewQueuePosition", "System.Void", "Runtime.Item.QueuePosition");
+            NativeMethodInfoPtr_OnServerLeft_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnServerLeft", "System.Void");
+        }
+
+        public CheckoutMobActionState(IntPtr pointer) : base(pointer)
+        {
+        }
+
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 220241, XrefRangeEnd = 220254, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void DWarn(string msg)
         {
