@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Runtime.Common;
-using Runtime.Inventory.Specific;
 using Runtime.Progression.Requisites;
 using Runtime.Raid.Rewards;
 using UnityEngine;
@@ -86,10 +85,8 @@ public class AuthoredRaidDefinition : ScriptableObject
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = IL2CPP.il2cpp_runtime_invoke(AuthoredRaidDefinition.NativeMethodInfoPtr_set_Id_Private_set_Void_SerializableGuid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc nint[1]
-			{
-				IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))
-			}, out var exc);
+			nint* args = stackalloc nint[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)) };
+			nint num = IL2CPP.il2cpp_runtime_invoke(AuthoredRaidDefinition.NativeMethodInfoPtr_set_Id_Private_set_Void_SerializableGuid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -117,10 +114,8 @@ public class AuthoredRaidDefinition : ScriptableObject
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = IL2CPP.il2cpp_runtime_invoke(AuthoredRaidDefinition.NativeMethodInfoPtr_set_UnlockRequirements_Private_set_Void_Il2CppReferenceArray_1_BaseRequisiteProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc nint[1]
-			{
-				IL2CPP.Il2CppObjectBaseToPtr(value)
-			}, out var exc);
+			nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
+			nint num = IL2CPP.il2cpp_runtime_invoke(AuthoredRaidDefinition.NativeMethodInfoPtr_set_UnlockRequirements_Private_set_Void_Il2CppReferenceArray_1_BaseRequisiteProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -145,10 +140,8 @@ public class AuthoredRaidDefinition : ScriptableObject
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = IL2CPP.il2cpp_runtime_invoke(AuthoredRaidDefinition.NativeMethodInfoPtr_set_Waves_Private_set_Void_Il2CppReferenceArray_1_AuthoredRaidWaveDefinition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc nint[1]
-			{
-				IL2CPP.Il2CppObjectBaseToPtr(value)
-			}, out var exc);
+			nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
+			nint num = IL2CPP.il2cpp_runtime_invoke(AuthoredRaidDefinition.NativeMethodInfoPtr_set_Waves_Private_set_Void_Il2CppReferenceArray_1_AuthoredRaidWaveDefinition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -174,10 +167,8 @@ public class AuthoredRaidDefinition : ScriptableObject
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = IL2CPP.il2cpp_runtime_invoke(AuthoredRaidDefinition.NativeMethodInfoPtr_set_CompletionItemRewardGenerator_Private_set_Void_BaseRaidItemRewardGenerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc nint[1]
-			{
-				IL2CPP.Il2CppObjectBaseToPtr(value)
-			}, out var exc);
+			nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
+			nint num = IL2CPP.il2cpp_runtime_invoke(AuthoredRaidDefinition.NativeMethodInfoPtr_set_CompletionItemRewardGenerator_Private_set_Void_BaseRaidItemRewardGenerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -202,10 +193,8 @@ public class AuthoredRaidDefinition : ScriptableObject
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = IL2CPP.il2cpp_runtime_invoke(AuthoredRaidDefinition.NativeMethodInfoPtr_set_CompletionCurrencyRewardGenerator_Private_set_Void_BaseRaidCurrencyRewardGenerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc nint[1]
-			{
-				IL2CPP.Il2CppObjectBaseToPtr(value)
-			}, out var exc);
+			nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
+			nint num = IL2CPP.il2cpp_runtime_invoke(AuthoredRaidDefinition.NativeMethodInfoPtr_set_CompletionCurrencyRewardGenerator_Private_set_Void_BaseRaidCurrencyRewardGenerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace Runtime.Raid
 {
     [Serializable]
-    public class RaidWaveTemplate
+    public class RaidWaveTemplate : Il2CppSystem.Object
     {
         /// <summary>
         /// Every setter is private, so code outside this class can read these settings but cannot
@@ -16,5 +16,13 @@ namespace Runtime.Raid
         public int PostWaveDelay { get; private set; }
         public float WaveBudget { get; private set; }
         public bool PrioritiseHigherDifficultyEnemies { get; private set; }
+
+        public RaidWaveTemplate()
+        {
+        }
+
+        public RaidWaveTemplate(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }
