@@ -2,12 +2,7 @@ using System;
 using System.Linq;
 using Runtime.Mob.Staff;
 using Runtime.Notification;
-using Runtime.Notification.Requesting;
-using Runtime.Overworld.Landmark;
 using Runtime.Overworld.Landmarks.Data;
-using Runtime.TheTree.Landmark;
-using Runtime.Treasure;
-using Runtime.Utility;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
-using Runtime.Base;
-using Runtime.Enums;
 using Runtime.Extensions;
 using Runtime.Item;
 using Runtime.Overworld.Landmarks.Data;
@@ -38,16 +36,14 @@ namespace Runtime.Overworld.Landmarks
             for (var i = 0; i < Data.Items.Count; i++)
             {
                 var lootTableItem = Data.Items[i];
-                // A requisite with no landmark of its own is checked against the controller's
-                // current location.
-                var canGetItem = lootTableItem.Requisites.All(r => r.IsMet(r.OverworldLandmark.IsUnityNull() ? Controller.Location : r.OverworldLandmark));
+                var canGetItem = lootTableItem.Prerequisites.All(r => r.IsMet());
                 if(!canGetItem) 
                     continue;
                     
                 // On a duplicate item, the first qualifying entry's amounts and percent are kept
                 // and later ones are only logged.
-                if(!filtered.TryAdd(lootTableItem.Item, (lootTableItem.MinAmount, lootTableItem.MaxAmount, lootTableItem.Percent)))
-                    Debug.Log($"{lootItemsName} attempt to add duplicate item {lootTableItem.Item.Name}", controller);
+                if(!filtered.TryAdd(lootTableItem.Item, (lootTableItem.MinAmount, lootTableItem.MaxAmount, lootTableItem.SelectionWeight)))
+                    Debug.Log($"{name} attempt to add duplicate item {lootTableItem.Item._displayName}", this);
             }
 
             var sum = filtered.Values.Sum(v => v.percent);

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Runtime.Mob;
-using Runtime.Raid.Save;
 using Runtime.Services;
-using Runtime.Services.Raid;
 using UnityEngine;
 
 namespace Runtime.Raid.Intel
