@@ -1,9 +1,7 @@
 using System;
 using Cysharp.Threading.Tasks;
 using Runtime.Item;
-using Shared.StreamableAssets;
 using UnityEngine;
-using Plugins.DebugTools;
 
 namespace Runtime.Combat.Remote
 {
