@@ -916,8 +916,7 @@ public class UpgradeableObject : BasePlayerBuildModeInteractable
 	}
 
 	/// <summary>
-	/// Restores saved state from a JSON token. The token must be a native-backed wrapper, because
-	/// it is passed by its native pointer.
+	/// Restores saved state from a JSON token, passed to native code as its JSON text.
 	/// </summary>
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 171219, XrefRangeEnd = 171223, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
@@ -926,7 +925,7 @@ public class UpgradeableObject : BasePlayerBuildModeInteractable
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)state);
+		*ptr = global::Runtime.Save.MoreSerialization.ToIl2CppPointer(state);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreState_Public_Virtual_Final_New_Void_JToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}

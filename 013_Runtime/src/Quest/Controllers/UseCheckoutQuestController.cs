@@ -318,7 +318,7 @@ namespace Runtime.Quest.Controllers
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 170853, XrefRangeEnd = 170884, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         
         
-        public unsafe void OnQuestCompleted(global::Quest quest)
+        public unsafe void OnQuestCompleted(global::Runtime.Quest.Quest quest)
         {
             // The result is discarded. The call only makes a wrapper without a native object throw
             // before the argument is built.
