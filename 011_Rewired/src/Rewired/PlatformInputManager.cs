@@ -12,6 +12,11 @@ namespace Rewired
 		private static readonly IntPtr NativeMethodInfoPtr_get_inputSourceType_0;
 		private static readonly IntPtr NativeMethodInfoPtr_Initialize_0;
 		private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetInputDataUpdateDelegate_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SystemDeviceConnected_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SystemDeviceDisconnected_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetUnifiedMouseSource_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetUnifiedKeyboardSource_0;
 		static PlatformInputManager()
 		{
 			Il2CppClassPointerStore<PlatformInputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "PlatformInputManager");
@@ -22,6 +27,11 @@ namespace Rewired
 			NativeMethodInfoPtr_get_inputSourceType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManager>.NativeClassPtr, false, "get_inputSourceType", "Rewired.InputSource");
 			NativeMethodInfoPtr_Initialize_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManager>.NativeClassPtr, false, "Initialize", "System.Void");
 			NativeMethodInfoPtr_OnDestroy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManager>.NativeClassPtr, false, "OnDestroy", "System.Void");
+			NativeMethodInfoPtr_GetInputDataUpdateDelegate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManager>.NativeClassPtr, false, "GetInputDataUpdateDelegate", "System.Action<System.Int32,Rewired.ControllerDataUpdater>");
+			NativeMethodInfoPtr_SystemDeviceConnected_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManager>.NativeClassPtr, false, "SystemDeviceConnected", "System.Void");
+			NativeMethodInfoPtr_SystemDeviceDisconnected_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManager>.NativeClassPtr, false, "SystemDeviceDisconnected", "System.Void");
+			NativeMethodInfoPtr_GetUnifiedMouseSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManager>.NativeClassPtr, false, "GetUnifiedMouseSource", "Rewired.IUnifiedMouseSource");
+			NativeMethodInfoPtr_GetUnifiedKeyboardSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManager>.NativeClassPtr, false, "GetUnifiedKeyboardSource", "Rewired.IUnifiedKeyboardSource");
 		}
 
 		public PlatformInputManager(IntPtr pointer) : base(pointer)
@@ -78,6 +88,39 @@ namespace Rewired
 		{
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public virtual unsafe Il2CppSystem.Action<int, ControllerDataUpdater> GetInputDataUpdateDelegate()
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInputDataUpdateDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<int, ControllerDataUpdater>>(result);
+		}
+
+		public virtual unsafe void SystemDeviceConnected()
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SystemDeviceConnected_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public virtual unsafe void SystemDeviceDisconnected()
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SystemDeviceDisconnected_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public virtual unsafe IUnifiedMouseSource GetUnifiedMouseSource()
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnifiedMouseSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<IUnifiedMouseSource>(result);
+		}
+
+		public virtual unsafe IUnifiedKeyboardSource GetUnifiedKeyboardSource()
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnifiedKeyboardSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<IUnifiedKeyboardSource>(result);
 		}
 	}
 }
