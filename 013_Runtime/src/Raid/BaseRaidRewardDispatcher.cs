@@ -13,9 +13,13 @@ namespace Runtime.Raid
         /// <summary>
         /// Implementations define how incoming rewards merge into QueuedRewards.
         /// </summary>
-        public abstract void AddRewards(HashSet<LootEntry> rewards);
+        public abstract void AddRewards(Il2CppSystem.Collections.Generic.HashSet<LootEntry> rewards);
 
         protected BaseRaidRewardDispatcher()
+        {
+        }
+
+        protected BaseRaidRewardDispatcher(System.IntPtr pointer) : base(pointer)
         {
         }
     }

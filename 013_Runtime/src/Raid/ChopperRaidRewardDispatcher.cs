@@ -8,10 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Runtime.Dependencies;
-using Runtime.Environment;
 using Runtime.Item.Loot;
-using Runtime.Player.Animations;
 using Runtime.Player.Interactions;
 using Runtime.Utilities;
 using UnityEngine.Rendering;
@@ -168,7 +165,7 @@ namespace Runtime.Raid
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lootableObject);
 				IntPtr intPtr = *(IntPtr*)(void*)ptr;
 				InstantLootableObject result;
-				if (!(intPtr == 0L))
+				if (!(intPtr == IntPtr.Zero))
 				{
 					result = Il2CppObjectPool.Get<InstantLootableObject>(intPtr);
 					return result;
@@ -193,7 +190,7 @@ namespace Runtime.Raid
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__chopperView);
 				IntPtr intPtr = *(IntPtr*)(void*)ptr;
 				GameObject result;
-				if (!(intPtr == 0L))
+				if (!(intPtr == IntPtr.Zero))
 				{
 					result = Il2CppObjectPool.Get<GameObject>(intPtr);
 					return result;
@@ -220,7 +217,7 @@ namespace Runtime.Raid
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dispatchZones);
 				IntPtr intPtr = *(IntPtr*)(void*)ptr;
 				Il2CppReferenceArray<SphereCollider> result;
-				if (!(intPtr == 0L))
+				if (!(intPtr == IntPtr.Zero))
 				{
 					result = Il2CppObjectPool.Get<Il2CppReferenceArray<SphereCollider>>(intPtr);
 					return result;
@@ -242,7 +239,7 @@ namespace Runtime.Raid
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__spotlightTransform);
 				IntPtr intPtr = *(IntPtr*)(void*)ptr;
 				Transform result;
-				if (!(intPtr == 0L))
+				if (!(intPtr == IntPtr.Zero))
 				{
 					result = Il2CppObjectPool.Get<Transform>(intPtr);
 					return result;
@@ -264,7 +261,7 @@ namespace Runtime.Raid
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__spotlightAimTransform);
 				IntPtr intPtr = *(IntPtr*)(void*)ptr;
 				Transform result;
-				if (!(intPtr == 0L))
+				if (!(intPtr == IntPtr.Zero))
 				{
 					result = Il2CppObjectPool.Get<Transform>(intPtr);
 					return result;
@@ -286,7 +283,7 @@ namespace Runtime.Raid
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__spawnPoints);
 				IntPtr intPtr = *(IntPtr*)(void*)ptr;
 				Il2CppReferenceArray<Transform> result;
-				if (!(intPtr == 0L))
+				if (!(intPtr == IntPtr.Zero))
 				{
 					result = Il2CppObjectPool.Get<Il2CppReferenceArray<Transform>>(intPtr);
 					return result;
@@ -308,7 +305,7 @@ namespace Runtime.Raid
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lootSpawnPoint);
 				IntPtr intPtr = *(IntPtr*)(void*)ptr;
 				Transform result;
-				if (!(intPtr == 0L))
+				if (!(intPtr == IntPtr.Zero))
 				{
 					result = Il2CppObjectPool.Get<Transform>(intPtr);
 					return result;
@@ -330,7 +327,7 @@ namespace Runtime.Raid
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animator);
 				IntPtr intPtr = *(IntPtr*)(void*)ptr;
 				Animator result;
-				if (!(intPtr == 0L))
+				if (!(intPtr == IntPtr.Zero))
 				{
 					result = Il2CppObjectPool.Get<Animator>(intPtr);
 					return result;
@@ -395,7 +392,7 @@ namespace Runtime.Raid
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dispatchRoutine);
 				IntPtr intPtr = *(IntPtr*)(void*)ptr;
 				Coroutine result;
-				if (!(intPtr == 0L))
+				if (!(intPtr == IntPtr.Zero))
 				{
 					result = Il2CppObjectPool.Get<Coroutine>(intPtr);
 					return result;
@@ -451,7 +448,7 @@ namespace Runtime.Raid
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentDispatchZone);
 				IntPtr intPtr = *(IntPtr*)(void*)ptr;
 				Transform result;
-				if (!(intPtr == 0L))
+				if (!(intPtr == IntPtr.Zero))
 				{
 					result = Il2CppObjectPool.Get<Transform>(intPtr);
 					return result;
@@ -473,7 +470,7 @@ namespace Runtime.Raid
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentSpawnPoint);
 				IntPtr intPtr = *(IntPtr*)(void*)ptr;
 				Transform result;
-				if (!(intPtr == 0L))
+				if (!(intPtr == IntPtr.Zero))
 				{
 					result = Il2CppObjectPool.Get<Transform>(intPtr);
 					return result;
@@ -566,17 +563,17 @@ namespace Runtime.Raid
 			NativeFieldInfoPtr__isHovering = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, "_isHovering");
 			// Methods are looked up by metadata token rather than by name. The tokens must match
 			// the native binary exactly, and a mismatch binds a wrapper to a different method.
-			NativeMethodInfoPtr_AddRewards_Public_Virtual_Void_HashSet_1_LootEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, 100665497u);
-			NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, 100665498u);
-			NativeMethodInfoPtr_DispatchCycle_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, 100665499u);
-			NativeMethodInfoPtr_ChooseNextZone_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, 100665500u);
-			NativeMethodInfoPtr_FindClosestSpawn_Private_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, 100665501u);
-			NativeMethodInfoPtr_MoveToPosition_Private_IEnumerator_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, 100665502u);
-			NativeMethodInfoPtr_FaceTargetInstant_Private_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, 100665503u);
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, 100665504u);
+			NativeMethodInfoPtr_AddRewards_Public_Virtual_Void_HashSet_1_LootEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, 100665497);
+			NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, 100665498);
+			NativeMethodInfoPtr_DispatchCycle_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, 100665499);
+			NativeMethodInfoPtr_ChooseNextZone_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, 100665500);
+			NativeMethodInfoPtr_FindClosestSpawn_Private_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, 100665501);
+			NativeMethodInfoPtr_MoveToPosition_Private_IEnumerator_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, 100665502);
+			NativeMethodInfoPtr_FaceTargetInstant_Private_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, 100665503);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, 100665504);
 			// The compiler-generated lambda used inside FindClosestSpawn is bound here so it can
 			// be invoked directly from managed code.
-			NativeMethodInfoPtr__FindClosestSpawn_b__30_0_Private_Single_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, 100665505u);
+			NativeMethodInfoPtr__FindClosestSpawn_b__30_0_Private_Single_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChopperRaidRewardDispatcher>.NativeClassPtr, 100665505);
 		}
 
 		[CallerCount(0)]
@@ -613,7 +610,7 @@ namespace Runtime.Raid
 			// to null.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DispatchCycle_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return (intPtr == 0L) ? null : Il2CppObjectPool.Get<IEnumerator>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator>(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -632,7 +629,7 @@ namespace Runtime.Raid
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// This may return null when the native method returns no transform, for example when
 			// there are no spawn points to choose from.
-			return (intPtr == 0L) ? null : Il2CppObjectPool.Get<Transform>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Transform>(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -734,7 +731,7 @@ namespace Runtime.Raid
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 					IntPtr intPtr = *(IntPtr*)(void*)ptr;
 					Il2CppSystem.Object result;
-					if (!(intPtr == 0L))
+					if (!(intPtr == IntPtr.Zero))
 					{
 						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 						return result;
@@ -756,7 +753,7 @@ namespace Runtime.Raid
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 					IntPtr intPtr = *(IntPtr*)(void*)ptr;
 					ChopperRaidRewardDispatcher result;
-					if (!(intPtr == 0L))
+					if (!(intPtr == IntPtr.Zero))
 					{
 						result = Il2CppObjectPool.Get<ChopperRaidRewardDispatcher>(intPtr);
 						return result;
@@ -780,12 +777,12 @@ namespace Runtime.Raid
 				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DispatchCycle_d__28>.NativeClassPtr, "<>1__state");
 				NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DispatchCycle_d__28>.NativeClassPtr, "<>2__current");
 				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DispatchCycle_d__28>.NativeClassPtr, "<>4__this");
-				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DispatchCycle_d__28>.NativeClassPtr, 100665506u);
-				NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DispatchCycle_d__28>.NativeClassPtr, 100665507u);
-				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DispatchCycle_d__28>.NativeClassPtr, 100665508u);
-				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DispatchCycle_d__28>.NativeClassPtr, 100665509u);
-				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DispatchCycle_d__28>.NativeClassPtr, 100665510u);
-				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DispatchCycle_d__28>.NativeClassPtr, 100665511u);
+				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DispatchCycle_d__28>.NativeClassPtr, 100665506);
+				NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DispatchCycle_d__28>.NativeClassPtr, 100665507);
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DispatchCycle_d__28>.NativeClassPtr, 100665508);
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DispatchCycle_d__28>.NativeClassPtr, 100665509);
+				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DispatchCycle_d__28>.NativeClassPtr, 100665510);
+				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DispatchCycle_d__28>.NativeClassPtr, 100665511);
 			}
 
 			[CallerCount(13282)]
@@ -817,7 +814,7 @@ namespace Runtime.Raid
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr = ret;
 					Il2CppSystem.Object result;
-					if (!(ret == 0L))
+					if (!(ret == IntPtr.Zero))
 					{
 						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 						return result;
@@ -845,7 +842,7 @@ namespace Runtime.Raid
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr = ret;
 					Il2CppSystem.Object result;
-					if (!(ret == 0L))
+					if (!(ret == IntPtr.Zero))
 					{
 						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 						return result;
@@ -910,7 +907,7 @@ namespace Runtime.Raid
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 					IntPtr intPtr = *(IntPtr*)(void*)ptr;
 					Il2CppSystem.Object result;
-					if (!(intPtr == 0L))
+					if (!(intPtr == IntPtr.Zero))
 					{
 						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 						return result;
@@ -932,7 +929,7 @@ namespace Runtime.Raid
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 					IntPtr intPtr = *(IntPtr*)(void*)ptr;
 					ChopperRaidRewardDispatcher result;
-					if (!(intPtr == 0L))
+					if (!(intPtr == IntPtr.Zero))
 					{
 						result = Il2CppObjectPool.Get<ChopperRaidRewardDispatcher>(intPtr);
 						return result;
@@ -992,12 +989,12 @@ namespace Runtime.Raid
 				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveToPosition_d__31>.NativeClassPtr, "<>4__this");
 				NativeFieldInfoPtr_dest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveToPosition_d__31>.NativeClassPtr, "dest");
 				NativeFieldInfoPtr__currentSpeed_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveToPosition_d__31>.NativeClassPtr, "<currentSpeed>5__2");
-				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_MoveToPosition_d__31>.NativeClassPtr, 100665512u);
-				NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_MoveToPosition_d__31>.NativeClassPtr, 100665513u);
-				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_MoveToPosition_d__31>.NativeClassPtr, 100665514u);
-				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_MoveToPosition_d__31>.NativeClassPtr, 100665515u);
-				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_MoveToPosition_d__31>.NativeClassPtr, 100665516u);
-				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_MoveToPosition_d__31>.NativeClassPtr, 100665517u);
+				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_MoveToPosition_d__31>.NativeClassPtr, 100665512);
+				NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_MoveToPosition_d__31>.NativeClassPtr, 100665513);
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_MoveToPosition_d__31>.NativeClassPtr, 100665514);
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_MoveToPosition_d__31>.NativeClassPtr, 100665515);
+				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_MoveToPosition_d__31>.NativeClassPtr, 100665516);
+				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_MoveToPosition_d__31>.NativeClassPtr, 100665517);
 			}
 
 			[CallerCount(13282)]
@@ -1027,7 +1024,7 @@ namespace Runtime.Raid
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr = ret;
 					Il2CppSystem.Object result;
-					if (!(ret == 0L))
+					if (!(ret == IntPtr.Zero))
 					{
 						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 						return result;
@@ -1055,7 +1052,7 @@ namespace Runtime.Raid
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr = ret;
 					Il2CppSystem.Object result;
-					if (!(ret == 0L))
+					if (!(ret == IntPtr.Zero))
 					{
 						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 						return result;
