@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Runtime.Events;
 using Runtime.Mob;
-using Runtime.Objects.Event_Listeners;
-using Runtime.Objects.Listeners;
 using UnityEngine;
 using UnityEngine.Serialization;
 using Object = UnityEngine.Object;

@@ -49,7 +49,7 @@ public sealed class ScavengeInfoState : BaseInfoState<ScavengeOverworldLandmark>
             IntPtr num = default(IntPtr);
             // One slot, because the native method takes exactly one argument.
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(i));
+            *ptr = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref i);
             // LootItemChance is a value type, so the slot holds a pointer to its unboxed data
             // rather than to a boxed object. Passing the box itself would make the callee read the
             // object header as field data.
@@ -68,7 +68,7 @@ public sealed class ScavengeInfoState : BaseInfoState<ScavengeOverworldLandmark>
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(i));
+            *ptr = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref i);
             IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Show_b__15_1_Internal_Single_LootItemChance_0, base.Pointer, (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // Float result read from the boxed return value, valid only after the exception check
@@ -83,7 +83,7 @@ public sealed class ScavengeInfoState : BaseInfoState<ScavengeOverworldLandmark>
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(i));
+            *ptr = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref i);
             IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Show_b__15_2_Internal_Single_LootItemChance_0, base.Pointer, (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // Float read from the boxed result, after the exception check.
