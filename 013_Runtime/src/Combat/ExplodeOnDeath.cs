@@ -29,7 +29,7 @@ public class ExplodeOnDeath : MonoBehaviour
 		{
 			// Builds a new damager on every read, sampling the spawn point's current position, so
 			// the blast origin is wherever the spawn point is at death.
-			return new ExplosionDamager(_damageable, _damage, _spawnPoint.position, _knockback, _knockbackStunTime);
+			return new ExplosionDamager(_damageable.Owner, _damage, _spawnPoint.position, _knockback, _knockbackStunTime);
 		}
 	}
 
