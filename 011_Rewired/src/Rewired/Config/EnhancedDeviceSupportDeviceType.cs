@@ -1,6 +1,6 @@
 using System;
 
-namespace Rewired
+namespace Rewired.Config
 {
 	public enum EnhancedDeviceSupportDeviceType : int
 	{
