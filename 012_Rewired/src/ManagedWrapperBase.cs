@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 
 // Native base of the loop, element and HID info wrappers (ElementButton, ElementKey, LoopItem, UpdateLoopHolder, HidDeviceInfo). No file gives its native name, so it is looked up under this one.
-public class ManagedWrapperBase : Il2CppSystem.Object
+public partial class ManagedWrapperBase : Il2CppSystem.Object
 {
 	static ManagedWrapperBase()
 	{
