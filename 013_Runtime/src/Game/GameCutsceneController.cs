@@ -8,7 +8,6 @@ using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
 using Runtime.Cinematic;
-using UIModule;
 
 namespace Runtime.Game;
 

@@ -109,8 +109,8 @@ public class StoreManager : Singleton<StoreManager>
 			NativeFieldInfoPtr___9__28_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__28_0");
 			// Methods are found by metadata token, so these numbers must match the loaded native
 			// assembly exactly or the handles will not point at the intended methods.
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100673574u);
-			NativeMethodInfoPtr__SimulateRaid_b__28_0_Internal_Boolean_ItemObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100673575u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100673574);
+			NativeMethodInfoPtr__SimulateRaid_b__28_0_Internal_Boolean_ItemObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100673575);
 		}
 	}
 
@@ -344,19 +344,19 @@ public class StoreManager : Singleton<StoreManager>
 		NativeFieldInfoPtr__totalTimeOpenInMinutes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, "_totalTimeOpenInMinutes");
 		// Method tokens are consecutive here; each one must match the native metadata, and a
 		// mismatch makes the call target a different method.
-		NativeMethodInfoPtr_get_TooLateToOpenHour_Public_Static_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673560u);
-		NativeMethodInfoPtr_add_OnStoreOpenChanged_Public_add_Void_Action_2_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673561u);
-		NativeMethodInfoPtr_remove_OnStoreOpenChanged_Public_rem_Void_Action_2_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673562u);
-		NativeMethodInfoPtr_get_IsOpen_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673563u);
-		NativeMethodInfoPtr_get_Level_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673564u);
-		NativeMethodInfoPtr_get_NormalizedReputation_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673565u);
-		NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673566u);
-		NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673567u);
-		NativeMethodInfoPtr_TryToggleStoreOpen_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673568u);
-		NativeMethodInfoPtr_CloseStore_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673569u);
-		NativeMethodInfoPtr_SimulateRaid_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673570u);
-		NativeMethodInfoPtr_OnMinutePassed_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673571u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673572u);
+		NativeMethodInfoPtr_get_TooLateToOpenHour_Public_Static_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673560);
+		NativeMethodInfoPtr_add_OnStoreOpenChanged_Public_add_Void_Action_2_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673561);
+		NativeMethodInfoPtr_remove_OnStoreOpenChanged_Public_rem_Void_Action_2_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673562);
+		NativeMethodInfoPtr_get_IsOpen_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673563);
+		NativeMethodInfoPtr_get_Level_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673564);
+		NativeMethodInfoPtr_get_NormalizedReputation_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673565);
+		NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673566);
+		NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673567);
+		NativeMethodInfoPtr_TryToggleStoreOpen_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673568);
+		NativeMethodInfoPtr_CloseStore_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673569);
+		NativeMethodInfoPtr_SimulateRaid_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673570);
+		NativeMethodInfoPtr_OnMinutePassed_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673571);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreManager>.NativeClassPtr, 100673572);
 	}
 
 	/// <summary>
