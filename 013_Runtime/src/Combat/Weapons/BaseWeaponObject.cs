@@ -291,6 +291,15 @@ public class BaseWeaponObject : UnityEngine.MonoBehaviour
         }
     }
     
+    public unsafe void SetDurability(float durability)
+    {
+        System.IntPtr exception;
+        void** args = stackalloc void*[1];
+        args[0] = &durability;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDurability_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     public unsafe float Durability
     {
         [CallerCount(0)]
@@ -715,8 +724,6 @@ public class BaseWeaponObject : UnityEngine.MonoBehaviour
         NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674473);
         NativeMethodInfoPtr_Equip_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674474);
         NativeMethodInfoPtr_Unequip_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674475);
-        // The pointer for SetDurability is resolved here, but this class exposes no wrapper that
-        // invokes it; Durability is read-only through this binding.
         NativeMethodInfoPtr_SetDurability_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674476);
         NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674477);
     }
