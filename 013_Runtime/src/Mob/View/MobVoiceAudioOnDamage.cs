@@ -50,7 +50,7 @@ namespace Runtime.Mob.View
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+            *ptr = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
             // OnDamage is resolved through the object's virtual method table, so a native subclass
             // override runs instead of this class's body; Initialize calls its method directly.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDamage_Protected_Virtual_Void_DamageEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
