@@ -200,6 +200,29 @@ public sealed class SerializableGuid : ValueType
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	/// <summary>
+	/// A fresh identifier: a new System.Guid stored in the identifier field, with its text form
+	/// and the converted flag set beside it.
+	/// </summary>
+	public static unsafe SerializableGuid NewGuid()
+	{
+		System.Guid guid = System.Guid.NewGuid();
+		SerializableGuid result = new SerializableGuid();
+		result._guid = *(Guid*)&guid;
+		result._value = guid.ToString(GuidStringFormat);
+		result._converted = true;
+		return result;
+	}
+
+	/// <summary>
+	/// Managed callers key by System.Guid: the stored identifier field, read as one.
+	/// </summary>
+	public static unsafe implicit operator System.Guid(SerializableGuid from)
+	{
+		Guid guid = from._guid;
+		return *(System.Guid*)&guid;
+	}
+
 	public SerializableGuid(IntPtr pointer) : base(pointer)
 	{
 	}
