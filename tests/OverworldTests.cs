@@ -1,4 +1,9 @@
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Runtime.Item;
+using Runtime.Item.Generation;
 using Runtime.Overworld;
+using Runtime.Raid.Rewards;
 using UnityEngine;
 using Xunit;
 
@@ -19,6 +24,22 @@ namespace Tests
 
             Assert.Equal(new Vector3(10f, -5f, -20f), host.transform.position);
             Object.Destroy(host);
+        }
+
+        [Fact]
+        public unsafe void ARaidItemRewardRollSpendsItsBudgetAndNoMore()
+        {
+            var item = new ItemData();
+            var entry = new ItemGeneratorEntry { Chance = 1f, MinAmount = 30, MaxAmount = 30 };
+            var tradeable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseTradeableGeneratorEntry<ItemData>>.NativeClassPtr, "Tradeable");
+            *(System.IntPtr*)((byte*)entry.Pointer + (int)IL2CPP.il2cpp_field_get_offset(tradeable)) = item.Pointer;
+            var generator = new RandomRaidItemRewardGenerator();
+            generator._entries = new[] { entry };
+            generator._startingBudget = 50f;
+
+            Dictionary<ItemData, int> rewards = generator.Generate();
+
+            Assert.Equal(50, rewards[item]);
         }
     }
 }

@@ -22,15 +22,15 @@ public class RandomCurrencyRaidRewardGenerator : BaseRaidCurrencyRewardGenerator
 		while (_candidates.Count > 0)
 		{
 			CurrencyGeneratorEntry currencyGeneratorEntry = ItemGeneratorHelper.PickRandomWeighted(_candidates);
-			CurrencyData data = currencyGeneratorEntry.Data;
+			CurrencyData data = currencyGeneratorEntry.Tradeable;
 			// Entries are keyed by CurrencyData, so an existing key is kept and the amount below
 			// is added to it.
 			dictionary.TryAdd(data, 0);
-			int amount = currencyGeneratorEntry.Random.GetRandomWeightedValue();
+			int amount = UnityEngine.Random.Range(currencyGeneratorEntry.MinAmount, currencyGeneratorEntry.MaxAmount + 1);
 			dictionary[data] += amount;
 			// Removing every entry with this currency's ID means each currency is rolled at most
 			// once, and the loop ends after one pass over the distinct currencies.
-			_candidates.RemoveAll((CurrencyGeneratorEntry e) => e.Data.ID == data.ID);
+			_candidates.RemoveAll((CurrencyGeneratorEntry e) => e.Tradeable.Id.Equals(data.Id));
 		}
 		return dictionary;
 	}

@@ -11,6 +11,8 @@ public class RandomRaidItemRewardGenerator : BaseRaidItemRewardGenerator
 
 	public float _startingBudget;
 
+	public float _currentBudget;
+
 	public List<ItemGeneratorEntry> _candidates;
 
 	public override Dictionary<ItemData, int> Generate()
@@ -28,9 +30,9 @@ public class RandomRaidItemRewardGenerator : BaseRaidItemRewardGenerator
 		while (_candidates.Count > 0 && (!(_currentBudget < _startingBudget * 0.05f) || !(_currentBudget > 0f)))
 		{
 			ItemGeneratorEntry itemGeneratorEntry = ItemGeneratorHelper.PickRandomWeighted(_candidates);
-			ItemData data = itemGeneratorEntry.Data;
+			ItemData data = itemGeneratorEntry.Tradeable;
 			dictionary.TryAdd(data, 0);
-			int num = itemGeneratorEntry.Random.GetRandomWeightedValue();
+			int num = UnityEngine.Random.Range(itemGeneratorEntry.MinAmount, itemGeneratorEntry.MaxAmount + 1);
 			if ((float)num > _currentBudget)
 			{
 				// A pick is cut to the whole budget left. For example, a roll of 30 against 20
@@ -43,7 +45,7 @@ public class RandomRaidItemRewardGenerator : BaseRaidItemRewardGenerator
 			{
 				// Once the budget is spent, each later pick adds nothing and removes its own
 				// entry, which drains the list.
-				_candidates.RemoveAll((ItemGeneratorEntry e) => e.Data.ID == data.ID);
+				_candidates.RemoveAll((ItemGeneratorEntry e) => e.Tradeable.Id.Equals(data.Id));
 			}
 		}
 		return dictionary;
