@@ -44,9 +44,8 @@ public class FightPlayerTutorialMobGoalState : BaseMobGoalState<FightPlayerTutor
         // One stack slot per native parameter. It is freed on return, so the native call must not
         // keep it.
         IntPtr* arguments = stackalloc IntPtr[1];
-        // The NotNull conversion rejects a null args before the native call is made. Unboxing
-        // passes a pointer to the object's data rather than the object reference.
-        arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+        // DamageEventArgs is passed by value, so the address of its data is passed.
+        arguments[0] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDamaged_Private_Void_DamageEventArgs_0, this.Pointer, (void**) arguments, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

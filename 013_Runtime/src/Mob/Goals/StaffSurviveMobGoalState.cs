@@ -576,7 +576,7 @@ public class StaffSurviveMobGoalState : BaseSurviveMobGoalState
 		// Called when the mob takes damage.
 		nint intPtr = ((Il2CppObjectBase)this).Pointer;
 		System.IntPtr* ptr = stackalloc System.IntPtr[1];
-		*ptr = IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)args).Pointer);
+		*ptr = (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDamaged_Private_Void_DamageEventArgs_0, intPtr, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

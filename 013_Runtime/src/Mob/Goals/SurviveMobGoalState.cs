@@ -682,10 +682,8 @@ public class SurviveMobGoalState : BaseSurviveMobGoalState
 	[CachedScanResults(RefRangeStart = 1386, RefRangeEnd = 14668, XrefRangeStart = 1386, XrefRangeEnd = 14668, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnDamaged(DamageEventArgs args)
 	{
-		// DamageEventArgs is passed to the native method as unboxed struct data, not as an object
-		// reference. Passing the boxed pointer instead would make the native side read the object
-		// header as the struct's fields. A null args throws here before any native call is made.
-		nint value = IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(args));
+		// DamageEventArgs is passed to the native method by value, so the address of its data is passed.
+		nint value = (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDamaged_Private_Void_DamageEventArgs_0, Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
