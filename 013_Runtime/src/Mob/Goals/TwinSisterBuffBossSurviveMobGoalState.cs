@@ -261,15 +261,15 @@ namespace Runtime.Mob.Goals
         /// <summary>
         /// Follows the same read and write rules as _mobObject, including the write barrier on set.
         /// </summary>
-        public unsafe TwinSisterBuffBossCombatMobActionState _combatMobActionState
+        public unsafe Runtime.Mob.Actions.TwinSisterBuffBossCombatMobActionState _combatMobActionState
         {
             get
             {
                 System.IntPtr fieldAddress = System.IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Runtime.Mob.Goals.TwinSisterBuffBossSurviveMobGoalState.NativeFieldInfoPtr__combatMobActionState));
                 System.IntPtr valuePointer = *(System.IntPtr*)fieldAddress;
-                TwinSisterBuffBossCombatMobActionState combatMobActionState;
+                Runtime.Mob.Actions.TwinSisterBuffBossCombatMobActionState combatMobActionState;
                 if (valuePointer == System.IntPtr.Zero) combatMobActionState = null;
-                else combatMobActionState = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TwinSisterBuffBossCombatMobActionState>(valuePointer);
+                else combatMobActionState = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Runtime.Mob.Actions.TwinSisterBuffBossCombatMobActionState>(valuePointer);
                 return combatMobActionState;
             }
             set
