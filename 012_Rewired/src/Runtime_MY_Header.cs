@@ -80,7 +80,7 @@ public struct PackedInputState
     }
 }
 
-public unsafe class InputMapCollection : CollectionBase<FujFtzBnJOSAmCoUcwtJlfKvIzHsA, fleAObCgtRDLebMomwlelwSpMMax, RawDeviceState>
+public unsafe class InputMapCollection : CollectionBase<NativeWrapper2, NativeFormatData, RawDeviceState>
 {
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_InputMapSource_0;
 
