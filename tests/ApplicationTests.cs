@@ -16,7 +16,6 @@ using static Runtime.Utilities.TimeScaleManager;
 namespace Tests
 {
     /// <summary>The application's states, run by the state controller, and the time-scale rules they rest on.</summary>
-    [Collection("Engine frames")]
     public class ApplicationTests
     {
         private static T Add<T>() where T : Component => new GameObject(typeof(T).Name).AddComponent<T>();

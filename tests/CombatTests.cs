@@ -11,7 +11,6 @@ using Xunit;
 
 namespace Tests
 {
-    [Collection("Engine frames")]
     public class CombatTests
     {
         private class Hit : IDamager

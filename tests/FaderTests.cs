@@ -5,7 +5,6 @@ using Xunit;
 
 namespace Tests
 {
-    [Collection("Engine frames")]
     public class FaderTests
     {
         private static (CanvasGroupFader, CanvasGroup) NewFader()

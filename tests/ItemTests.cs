@@ -8,7 +8,6 @@ using Xunit;
 
 namespace Tests
 {
-    [Collection("Engine frames")]
     public class ItemTests
     {
         private static void SetField(object target, string name, object value) =>

@@ -8,7 +8,6 @@ using Xunit;
 
 namespace Tests
 {
-    [Collection("Engine frames")]
     public class LocalizationTests
     {
         [Fact]

@@ -6,7 +6,6 @@ using Xunit;
 
 namespace Tests
 {
-    [Collection("Engine frames")]
     public class MobTests
     {
         [Fact]

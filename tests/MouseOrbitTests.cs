@@ -4,7 +4,6 @@ using Xunit;
 
 namespace Tests
 {
-    [Collection("Engine frames")]
     public class MouseOrbitTests
     {
         [Fact]

@@ -11,7 +11,6 @@ using Xunit;
 
 namespace Tests
 {
-    [Collection("Engine frames")]
     public class PlayerTests
     {
         private static void SetField(object target, string name, object value) =>

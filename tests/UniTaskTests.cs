@@ -6,7 +6,6 @@ using Xunit;
 namespace Tests
 {
     /// <summary>The game's `async UniTask` methods run through the builders and resume on frame steps.</summary>
-    [Collection("Engine frames")]
     public class UniTaskTests
     {
         private static int _steps;
