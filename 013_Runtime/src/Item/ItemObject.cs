@@ -295,6 +295,11 @@ public class ItemObject : BasePlayerInteractable
 
 	public unsafe int Price => Unbox<int>(Invoke(GetPriceMethod, null));
 
+	/// <summary>
+	/// The lowest price the item is offered at, its data's value; the price-setting screen opens at it.
+	/// </summary>
+	public int GetMinimumPrice() => _Data_k__BackingField._value;
+
 	public unsafe bool OverrideGlobalPricing => Unbox<bool>(Invoke(GetOverrideGlobalPricingMethod, null));
 
 	public unsafe bool PurchaseAvailabilityOverride => Unbox<bool>(Invoke(GetPurchaseAvailabilityOverrideMethod, null));
