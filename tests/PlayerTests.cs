@@ -203,5 +203,39 @@ namespace Tests
             shake.ResetShake();
             foreach (var go in all) go.SetActive(false);
         }
+
+        [Fact]
+        public void PriceScreenOpensAtTheMinimumPriceAndEstimatesSeventyPercentOfIt()
+        {
+            var item = new GameObject("item").AddComponent<Runtime.Item.ItemObject>();
+            item._Data_k__BackingField = new Runtime.Item.ItemData { _value = 15 };
+            var screen = new GameObject("price screen");
+            screen.SetActive(false);
+            var view = screen.AddComponent<SetItemPricePlayerStateView>();
+            var estimate = screen.AddComponent<TMPro.TextMeshProUGUI>();
+            var price = screen.AddComponent<TMPro.TMP_InputField>();
+            SetField(view, "_estimatedValueText", estimate);
+            SetField(view, "_priceText", price);
+            SetField(view, "_icon", screen.AddComponent<UnityEngine.UI.Image>());
+            SetField(view, "_availableForPurchaseToggle", screen.AddComponent<UnityEngine.UI.Toggle>());
+            SetField(view, "_dividerObject", new GameObject("divider"));
+            SetField(view, "_itemIconView", screen.AddComponent<Runtime.Item.ItemIconView>());
+            foreach (var field in new[] { "_titleText", "_descriptionText", "_typeText" })
+                SetField(view, field, new GameObject(field).AddComponent<I2.Loc.Localize>());
+            SetField(view, "_baseItemDetailsView", new GameObject("base").AddComponent<Runtime.Item.BaseItemDetailsView>());
+            SetField(view, "_meleeWeaponDetailsView", new GameObject("melee").AddComponent<Runtime.Item.MeleeWeaponDetailsView>());
+            SetField(view, "_projectileWeaponDetailsView", new GameObject("gun").AddComponent<Runtime.Item.ProjectileWeaponDetailsView>());
+
+            view.SetData(item);
+            // 70% of 15 is 10.5, shown cut to 10.
+            Assert.Equal("10", estimate.text);
+            screen.SetActive(true);
+            Assert.Equal("15", price.text);
+            Assert.Equal(2, price.caretPosition);
+            // An emptied field reads 0.
+            view.SetViaInputText("");
+            Assert.Equal("0", price.text);
+            screen.SetActive(false);
+        }
     }
 }

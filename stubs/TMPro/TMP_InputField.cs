@@ -1,4 +1,4 @@
-// Stand-in for TMPro.TMP_InputField (a TextMesh Pro input field): it keeps the values it is given and does nothing else.
+// Stand-in for TMPro.TMP_InputField (a TextMesh Pro input field): it keeps the text and caret position it is given and does nothing else.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -18,5 +18,9 @@ namespace TMPro
         public TMP_InputField()
         {
         }
+
+        public string text { get; set; }
+
+        public int caretPosition { get; set; }
     }
 }

@@ -22,5 +22,7 @@ namespace TMPro
         }
 
         public string text { get; set; }
+
+        public void SetText(string sourceText) => text = sourceText;
     }
 }

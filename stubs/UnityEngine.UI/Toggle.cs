@@ -18,5 +18,7 @@ namespace UnityEngine.UI
         public Toggle()
         {
         }
+
+        public bool isOn { get; set; }
     }
 }

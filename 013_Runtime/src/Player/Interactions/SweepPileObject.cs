@@ -35,11 +35,7 @@ namespace Runtime.Player.Interactions
         /// </summary>
         public new PlayerInteractableActionViewData GetViewData(PlayerActionItemController controller)
         {
-            return new PlayerInteractableActionViewData
-            {
-                Term = _nameTerm,
-                Texture = null
-            };
+            return new TextPlayerInteractableActionViewDetails(_interactionViewPrefab, _nameTerm);
         }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace Runtime.Player.View
         /// </summary>
         private void OnEnable()
         {
-            _itemIconView.SetItem(_item);
+            _itemIconView.SetIcon(_item.Data.Icon, _item.Data.Rarity);
             _currentPrice = _item.GetMinimumPrice();
             _targetPrice = _currentPrice;
             _isAnimating = false;
@@ -65,8 +65,8 @@ namespace Runtime.Player.View
         {
             _item = item;
             
-            _icon.sprite = item.GetItemDefinition().Get2dIcon();
-            _typeText.SetTerm(item.GetItemTypeTerm().Term);
+            _icon.sprite = item.Data.Icon;
+            _typeText.SetTerm(item.Data.TypeData.NameTerm);
             // The estimated value is 70% of the minimum price, truncated toward zero. For example,
             // 100 shows 70 and 15 shows 10, since 10.5 is cut to 10.
             _estimatedValueText.SetText(((int)(item.GetMinimumPrice() * 0.7f)).ToString());
@@ -74,14 +74,14 @@ namespace Runtime.Player.View
             _dividerObject.gameObject.SetActive(true);
             
             // The toggle is on only when the item's total quantity is above zero.
-            _availableForPurchaseToggle.isOn = item.GetTotalQuantity() > 0;
+            _availableForPurchaseToggle.isOn = item.Quantity > 0;
             
-            switch (item.GetItemType())
+            switch (item.Data.Type)
             {
                 case ItemType.MeleeWeapon:
-                    _titleText.SetTerm(item.GetItemName().Term);
+                    _titleText.SetTerm(item.Data.NameTerm);
                     _descriptionText.SetTerm("");
-                    _meleeWeaponDetailsView.Setup(item);
+                    _meleeWeaponDetailsView.SetData(item.Data);
                     _meleeWeaponDetailsView.gameObject.SetActive(true);
                     _projectileWeaponDetailsView.gameObject.SetActive(false);
                     _baseItemDetailsView.gameObject.SetActive(false);
@@ -89,19 +89,19 @@ namespace Runtime.Player.View
                 
                 // Projectile weapons blank the title and show the definition's description
                 // instead. The other branches do the reverse.
-                case ItemType.ProjectileWeapon:
+                case ItemType.Gun:
                     _titleText.SetTerm("");
-                    _descriptionText.SetTerm(item.GetItemDefinition().GetDescription());
-                    _projectileWeaponDetailsView.Setup(item);
+                    _descriptionText.SetTerm(item.Data.DescriptionTerm);
+                    _projectileWeaponDetailsView.SetData(item.Data);
                     _meleeWeaponDetailsView.gameObject.SetActive(false);
                     _projectileWeaponDetailsView.gameObject.SetActive(true);
                     _baseItemDetailsView.gameObject.SetActive(false);
                     break;
                 
                 default:
-                    _titleText.SetTerm(item.GetItemName().Term);
+                    _titleText.SetTerm(item.Data.NameTerm);
                     _descriptionText.SetTerm("");
-                    _baseItemDetailsView.Setup(item);
+                    _baseItemDetailsView.SetData(item.Data);
                     _meleeWeaponDetailsView.gameObject.SetActive(false);
                     _projectileWeaponDetailsView.gameObject.SetActive(false);
                     _baseItemDetailsView.gameObject.SetActive(true);
