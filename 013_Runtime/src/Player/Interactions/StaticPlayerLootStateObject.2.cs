@@ -11,6 +11,23 @@ public partial class StaticPlayerLootStateObject : BasePlayerLootStateObject
 {
     public partial class RefreshConfig : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr__GlobalPrerequisites_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__MaxItems_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__MinItems_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__PossibleItems_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__RefreshChance_k__BackingField;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_GlobalPrerequisites_Public_get_Il2CppReferenceArray_1_Requisite_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_MaxItems_Public_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_MinItems_Public_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_PossibleItems_Public_get_Il2CppReferenceArray_1_StaticLootableRandomItem_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_RefreshChance_Public_get_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_GlobalPrerequisites_Private_set_Void_Il2CppReferenceArray_1_Requisite_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_MaxItems_Private_set_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_MinItems_Private_set_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_PossibleItems_Private_set_Void_Il2CppReferenceArray_1_StaticLootableRandomItem_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_RefreshChance_Private_set_Void_Single_0;
+
         public unsafe float RefreshChance
         {
             get

@@ -9,6 +9,25 @@ namespace Runtime.Player.Interactions
     {
         public sealed partial class _GenerateRandomLoot_d__32 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr___7__wrap5;
+            private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+            private static readonly IntPtr NativeFieldInfoPtr__eligibleItems_5__2;
+            private static readonly IntPtr NativeFieldInfoPtr__i_5__5;
+            private static readonly IntPtr NativeFieldInfoPtr__itemCount_5__4;
+            private static readonly IntPtr NativeFieldInfoPtr__totalWeight_5__3;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Runtime_Item_Loot_LootEntry__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_LootEntry_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Runtime_Item_Loot_LootEntry__get_Current_Private_Virtual_Final_New_get_LootEntry_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr___m__Finally1_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 196747, XrefRangeEnd = 196752, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe void System_IDisposable_Dispose()
