@@ -60,6 +60,30 @@ public abstract class PlayerActionItemSlots : Il2CppSystem.Object
     }
 
     /// <summary>
+    /// The action bar index of a slot type.
+    /// </summary>
+    public static unsafe int IndexOf(PlayerActionItemType type)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &type;
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOf_Public_Static_Int32_PlayerActionItemType_0, IntPtr.Zero, args, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return *(int*)IL2CPP.il2cpp_object_unbox(__result);
+    }
+
+    /// <summary>
+    /// The slot type at an action bar index.
+    /// </summary>
+    public static unsafe PlayerActionItemType TypeAt(int index)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &index;
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TypeAt_Public_Static_PlayerActionItemType_Int32_0, IntPtr.Zero, args, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return *(PlayerActionItemType*)IL2CPP.il2cpp_object_unbox(__result);
+    }
+
+    /// <summary>
     /// A static field, so it is read and written through the class rather than an instance.
     /// </summary>
     public static unsafe Il2CppStructArray<PlayerActionItemType> Order
