@@ -23,5 +23,24 @@ namespace UnityEngine
             5 => "UI",
             _ => "",
         };
+
+        public static int NameToLayer(string layerName)
+        {
+            for (int layer = 0; layer < 32; layer++)
+                if (LayerToName(layer) == layerName && layerName != "") return layer;
+            return -1;
+        }
+
+        /// <summary>The mask of the named layers; a name that is no layer adds nothing.</summary>
+        public static int GetMask(params string[] layerNames)
+        {
+            int mask = 0;
+            foreach (var name in layerNames)
+            {
+                int layer = NameToLayer(name);
+                if (layer != -1) mask |= 1 << layer;
+            }
+            return mask;
+        }
     }
 }

@@ -35,6 +35,11 @@ namespace UnityEngine
             return new Collider[0];
         }
 
+        public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask)
+        {
+            return new Collider[0];
+        }
+
         public static void IgnoreCollision(Collider collider1, Collider collider2, bool ignore = true)
         {
             if (ignore) Ignored.Add((collider1, collider2));

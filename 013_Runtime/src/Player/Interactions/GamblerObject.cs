@@ -42,12 +42,12 @@ namespace Runtime.Player.Interactions
             }
             else
             {
-                WarningTextManager.ActiveTextManager.PushWarningText(_insufficientItemsWarning);
+                WarningManager.Instance.ShowWarningText(_insufficientItemsWarning);
             }
         }
         public virtual PlayerInteractableActionViewData GetViewData(PlayerActionItemController controller)
         {
-            return new PlayerInteractableActionViewData(controller, _nameTerm, _interactionViewPrefab);
+            return new TextPlayerInteractableActionViewDetails(_interactionViewPrefab, _nameTerm);
         }
 
         Il2CppReferenceArray<ItemObject> GetItemsPresent()
@@ -71,22 +71,22 @@ namespace Runtime.Player.Interactions
 
             foreach (var item in itemsPresent)
             {
-                if (item.MyItem == _meatItemData)
+                if (item.Data == _meatItemData)
                 {
-                    var amount = CostMultiplier.Process(item.MyItem.ItemValue);
+                    var amount = item.Data.Value * CostMultiplier.Value;
                     Debug.Log($"Item Amount {amount}");
                     if (amount >= remainingCost)
                     {
                         var remainder = amount - remainingCost;
                         // Converts the leftover back to unscaled value. Example: cost 10,
                         // multiplier 2, value 8 gives amount 16, remainder 6, stored value 3.
-                        item.MyItem.ItemValue = remainder / CostMultiplier.Multiplier;
+                        item.Data._value = (int)(remainder / CostMultiplier.Value);
                         return true;
                     }
 
                     // An item that cannot cover the rest is used up completely before the next one
                     // is tried.
-                    item.MyItem.ItemValue = 0;
+                    item.Data._value = 0;
                     remainingCost -= amount;
                 }
             }
@@ -101,7 +101,7 @@ namespace Runtime.Player.Interactions
         bool AreItemsSufficient(Il2CppReferenceArray<ItemObject> itemsPresent)
         {
             return itemsPresent.Any(itemObject =>
-                itemObject.MyItem == _meatItemData);
+                itemObject.Data == _meatItemData);
         }
     }
 }
