@@ -9,10 +9,8 @@ using global::System.Collections.Generic;
 using Runtime.Audio;
 using Il2CppInterop.Common.Attributes;
 using Il2CppSystem;
-using global::Com.Torvotia.CoreMention;
 using global::UnityEngine.EventSystems;
 using global::Runtime.Quest;
-using global::UnityEngine.UI.Extensions;
 using global::UnityEngine.UI;
 using Object = UnityEngine.Object;
 
