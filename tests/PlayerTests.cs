@@ -237,5 +237,32 @@ namespace Tests
             Assert.Equal("0", price.text);
             screen.SetActive(false);
         }
+
+        [Fact]
+        public void ServingRaisesEachTradeStepOnceAndStoppingHandsBackToTheDefaultState()
+        {
+            var (controller, _, clock, states, _) = CreatePlayer();
+            var serving = new GameObject("serving").AddComponent<ServingPlayerState>();
+            serving._view = serving.gameObject.AddComponent<ServingPlayerStateView>();
+            serving._defaultState = states["default"];
+            var events = new List<string>();
+            serving.OfferChanged += offer => events.Add(offer == null ? "offer cleared" : "offer");
+            serving.AcceptedTrade += () => events.Add("accepted");
+            serving.CompletedTrade += () => events.Add("completed");
+            serving.StoppedServing += () => events.Add("stopped");
+            EngineLoop.Step();
+            controller.SetState(serving);
+
+            serving.ProposeOffer(new Runtime.Item.TradeOffer(null, null, null));
+            serving.AcceptTrade();
+            serving.CompleteTrade();
+            serving.CancelOffer();
+            serving.StopServing();
+
+            Assert.Equal(new[] { "offer", "accepted", "completed", "offer cleared", "stopped" }, events);
+            Assert.Same(states["default"], controller.CurrentState);
+            controller.gameObject.SetActive(false);
+            clock.gameObject.SetActive(false);
+        }
     }
 }

@@ -8,7 +8,6 @@ using Runtime.UI;
 using Rewired;
 using UnityEngine;
 using UnityEngine.Serialization;
-using Utilities;
 using Object = System.Object;
 
 namespace Runtime.Player.States
@@ -85,41 +84,74 @@ namespace Runtime.Player.States
         private bool _customerIsPleading;
         private bool _decidedToExitState;
 
+        private Il2CppSystem.Action _onViewAccepted;
+        private Il2CppSystem.Action _onViewDeclined;
+        private Il2CppSystem.Action<TradeOffer> _onViewOfferChanged;
+
 
         /// <summary>
-        /// Only forwards to the base state, so any setup on entry comes from BasePlayerState.
+        /// Serves at the checkout handed in as data and listens to the view's trade window.
         /// </summary>
         public override void Enter(Il2CppSystem.Object data)
         {
             base.Enter(data);
+            _checkoutObject = data?.TryCast<CheckoutObject>();
+            _decidedToExitState = false;
+            _onViewAccepted ??= new Action(OnViewAccepted);
+            _onViewDeclined ??= new Action(OnViewDeclined);
+            _onViewOfferChanged ??= new Action<TradeOffer>(OnViewOfferChanged);
+            _view.add_AcceptedTrade(_onViewAccepted);
+            _view.add_DeclinedTrade(_onViewDeclined);
+            _view.add_OfferChanged(_onViewOfferChanged);
+            _view.ShowDefaultView();
         }
 
         public override void Exit()
         {
+            _view.remove_AcceptedTrade(_onViewAccepted);
+            _view.remove_DeclinedTrade(_onViewDeclined);
+            _view.remove_OfferChanged(_onViewOfferChanged);
+            _currentOffer = null;
+            _checkoutObject = null;
         }
 
         public void ProposeOffer(TradeOffer currentOffer)
         {
+            _currentOffer = currentOffer;
+            _view.ShowTradeWindow(currentOffer);
+            OfferChanged?.Invoke(currentOffer);
         }
 
         public void CancelOffer()
         {
+            _currentOffer = null;
+            _view.ShowDefaultView();
+            OfferChanged?.Invoke(null);
         }
 
         public void AcceptTrade()
         {
-        }
-
-        /// <summary>
-        /// Raises AcceptedTrade. The ?. call makes this a no-op when no listener is subscribed.
-        /// </summary>
-        public void CompleteTrade()
-        {
             AcceptedTrade?.Invoke();
         }
 
+        /// <summary>
+        /// Raises CompletedTrade. The ?. call makes this a no-op when no listener is subscribed.
+        /// </summary>
+        public void CompleteTrade()
+        {
+            _currentOffer = null;
+            _view.CompleteTrade();
+            CompletedTrade?.Invoke();
+        }
+
+        /// <summary>
+        /// Leaves the checkout and hands back to the default state.
+        /// </summary>
         public void StopServing()
         {
+            _decidedToExitState = true;
+            StoppedServing?.Invoke();
+            RequestStateTransition(_defaultState);
         }
 
         /// <summary>
@@ -132,14 +164,18 @@ namespace Runtime.Player.States
 
         private void OnViewAccepted()
         {
+            AcceptTrade();
         }
 
         private void OnViewDeclined()
         {
+            DeclinedTrade?.Invoke();
         }
 
         private void OnViewOfferChanged(TradeOffer newOffer)
         {
+            _currentOffer = newOffer;
+            OfferChanged?.Invoke(newOffer);
         }
 
         /// <summary>
@@ -149,11 +185,13 @@ namespace Runtime.Player.States
         public virtual void AcceptPlea()
         {
             _customerIsPleading = false;
+            PleaAccepted?.Invoke();
         }
 
         public virtual void RejectPlea()
         {
             _customerIsPleading = false;
+            PleaRejected?.Invoke();
         }
 
         private void RefreshLeftToPayUI()

@@ -501,7 +501,7 @@ namespace Runtime.Player.View
             // The argument array holds one slot per native parameter, in declaration order. It is
             // allocated on the stack, so it is only valid for the length of this call.
             void** arguments = stackalloc void*[1];
-            *arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             // Any exception raised inside the native method comes back through the out parameter
             // instead of unwinding into managed code.
             IL2CPP.il2cpp_runtime_invoke(ServingPlayerStateView.NativeMethodInfoPtr_add_AcceptedTrade_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
@@ -518,7 +518,7 @@ namespace Runtime.Player.View
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             void** arguments = stackalloc void*[1];
-            *arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(ServingPlayerStateView.NativeMethodInfoPtr_remove_AcceptedTrade_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -531,7 +531,7 @@ namespace Runtime.Player.View
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             void** arguments = stackalloc void*[1];
-            *arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(ServingPlayerStateView.NativeMethodInfoPtr_add_DeclinedTrade_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -544,7 +544,7 @@ namespace Runtime.Player.View
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             void** arguments = stackalloc void*[1];
-            *arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(ServingPlayerStateView.NativeMethodInfoPtr_remove_DeclinedTrade_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -557,7 +557,7 @@ namespace Runtime.Player.View
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             void** arguments = stackalloc void*[1];
-            *arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(ServingPlayerStateView.NativeMethodInfoPtr_add_OfferChanged_Public_add_Void_Action_1_TradeOffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -570,7 +570,7 @@ namespace Runtime.Player.View
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             void** arguments = stackalloc void*[1];
-            *arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(ServingPlayerStateView.NativeMethodInfoPtr_remove_OfferChanged_Public_rem_Void_Action_1_TradeOffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -583,7 +583,7 @@ namespace Runtime.Player.View
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             void** arguments = stackalloc void*[1];
-            *arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(ServingPlayerStateView.NativeMethodInfoPtr_add_PleadResolved_Public_add_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -596,7 +596,7 @@ namespace Runtime.Player.View
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             void** arguments = stackalloc void*[1];
-            *arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(ServingPlayerStateView.NativeMethodInfoPtr_remove_PleadResolved_Public_rem_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -664,7 +664,7 @@ namespace Runtime.Player.View
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             void** arguments = stackalloc void*[1];
-            *arguments = IL2CPP.Il2CppObjectBaseToPtr(tradeOffer);
+            *arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(tradeOffer);
             IL2CPP.il2cpp_runtime_invoke(ServingPlayerStateView.NativeMethodInfoPtr_ShowTradeWindow_Public_Void_TradeOffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

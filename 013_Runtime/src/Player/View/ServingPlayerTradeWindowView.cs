@@ -143,7 +143,7 @@ public class ServingPlayerTradeWindowView : UnityEngine.MonoBehaviour
             System.IntPtr objectPointer = *(IntPtr*)(void*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Runtime.Player.View.ServingPlayerTradeWindowView.NativeFieldInfoPtr__nameText));
             // A zero reference becomes null; otherwise the pool returns the managed wrapper for
             // that native object.
-            return (objectPointer == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<I2.Loc.Localize>(objectPointer);
+            return (objectPointer == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<I2.Loc.Localize>(objectPointer);
         }
         set
         {
@@ -160,7 +160,7 @@ public class ServingPlayerTradeWindowView : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr objectPointer = *(IntPtr*)(void*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Runtime.Player.View.ServingPlayerTradeWindowView.NativeFieldInfoPtr__tradeText));
-            return (objectPointer == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<I2.Loc.Localize>(objectPointer);
+            return (objectPointer == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<I2.Loc.Localize>(objectPointer);
         }
         set
         {
@@ -177,7 +177,7 @@ public class ServingPlayerTradeWindowView : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr objectPointer = *(IntPtr*)(void*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Runtime.Player.View.ServingPlayerTradeWindowView.NativeFieldInfoPtr__tradeLocalizationParamsManager));
-            return (objectPointer == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<I2.Loc.LocalizationParamsManager>(objectPointer);
+            return (objectPointer == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<I2.Loc.LocalizationParamsManager>(objectPointer);
         }
         set
         {
@@ -195,7 +195,7 @@ public class ServingPlayerTradeWindowView : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr objectPointer = *(IntPtr*)(void*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Runtime.Player.View.ServingPlayerTradeWindowView.NativeFieldInfoPtr__wantsTransform));
-            return (objectPointer == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Transform>(objectPointer);
+            return (objectPointer == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Transform>(objectPointer);
         }
         set
         {
@@ -209,7 +209,7 @@ public class ServingPlayerTradeWindowView : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr objectPointer = *(IntPtr*)(void*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Runtime.Player.View.ServingPlayerTradeWindowView.NativeFieldInfoPtr__offeringTransform));
-            return (objectPointer == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Transform>(objectPointer);
+            return (objectPointer == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Transform>(objectPointer);
         }
         set
         {
@@ -227,7 +227,7 @@ public class ServingPlayerTradeWindowView : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr objectPointer = *(IntPtr*)(void*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Runtime.Player.View.ServingPlayerTradeWindowView.NativeFieldInfoPtr__offeringPrefab));
-            return (objectPointer == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TradeOfferingView>(objectPointer);
+            return (objectPointer == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TradeOfferingView>(objectPointer);
         }
         set
         {
