@@ -232,6 +232,10 @@ namespace Tests
             screen.SetActive(true);
             Assert.Equal("15", price.text);
             Assert.Equal(2, price.caretPosition);
+            // Half a second of the two-second run to the estimate: a quarter of the way from 15 to 10.
+            view.SetToEstimatedValue();
+            EngineLoop.Step(0.5f);
+            Assert.Equal("14", price.text);
             // An emptied field reads 0.
             view.SetViaInputText("");
             Assert.Equal("0", price.text);

@@ -109,9 +109,14 @@ namespace Runtime.Player.View
             }
         }
         
+        /// <summary>
+        /// Runs the price from its current value to the estimate over the animation's duration.
+        /// </summary>
         public void SetToEstimatedValue()
         {
-            
+            _targetPrice = (int)(_item.GetMinimumPrice() * 0.7f);
+            _elapsedTime = 0.0f;
+            _isAnimating = true;
         }
         
         public void SetViaInputText(string input)
