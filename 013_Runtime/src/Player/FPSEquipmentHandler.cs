@@ -672,6 +672,8 @@ namespace Runtime.Player
 		/// no wrapper method in this class invokes them.
 		/// </summary>
 		private static readonly nint NativeMethodInfoPtr_EquipItem_Public_Void_FPSEquipment_0;
+		// Called by LockedDoor; no file gives its token, so it is resolved by name.
+		private static readonly nint NativeMethodInfoPtr_set_LockEquipment_Public_set_Void_Boolean_0;
 
 		private static readonly nint NativeMethodInfoPtr_PlaySound_Public_Void_AudioClip_Single_Single_0;
 
@@ -777,6 +779,20 @@ namespace Runtime.Player
 			// This wrapper only forwards the item.
 			IL2CPP.il2cpp_runtime_invoke(FPSEquipmentHandler.NativeMethodInfoPtr_EquipItem_Public_Void_FPSEquipment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		/// <summary>
+		/// While set, the player cannot switch equipment (a locked door's unlock animation holds it).
+		/// </summary>
+		public unsafe bool LockEquipment
+		{
+			set
+			{
+				nint* arguments = stackalloc nint[1];
+				*arguments = (nint)(&value);
+				IL2CPP.il2cpp_runtime_invoke(FPSEquipmentHandler.NativeMethodInfoPtr_set_LockEquipment_Public_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out nint exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+			}
 		}
 
 		[CallerCount(2)]
@@ -966,6 +982,7 @@ namespace Runtime.Player
 			FPSEquipmentHandler.NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<FPSEquipmentHandler>.NativeClassPtr, 100667695);
 			FPSEquipmentHandler.NativeMethodInfoPtr_LateUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<FPSEquipmentHandler>.NativeClassPtr, 100667696);
 			FPSEquipmentHandler.NativeMethodInfoPtr_EquipItem_Public_Void_FPSEquipment_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<FPSEquipmentHandler>.NativeClassPtr, 100667697);
+			FPSEquipmentHandler.NativeMethodInfoPtr_set_LockEquipment_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<FPSEquipmentHandler>.NativeClassPtr, false, "set_LockEquipment", "System.Void", "System.Boolean");
 			FPSEquipmentHandler.NativeMethodInfoPtr_PlaySound_Public_Void_AudioClip_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<FPSEquipmentHandler>.NativeClassPtr, 100667698);
 			FPSEquipmentHandler.NativeMethodInfoPtr_HideItem_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<FPSEquipmentHandler>.NativeClassPtr, 100667699);
 			FPSEquipmentHandler.NativeMethodInfoPtr_SetADS_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<FPSEquipmentHandler>.NativeClassPtr, 100667700);

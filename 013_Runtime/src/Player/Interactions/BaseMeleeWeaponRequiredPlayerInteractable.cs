@@ -45,6 +45,13 @@ public unsafe class BaseMeleeWeaponRequiredPlayerInteractable : Runtime.Player.I
             IL2CPP.il2cpp_gc_wbarrier_set_field(this_ptr, (IntPtr) ((byte*) this_ptr + (int)IL2CPP.il2cpp_field_get_offset(BaseMeleeWeaponRequiredPlayerInteractable.NativeFieldInfoPtr__requiredWeapon)), value_ptr);
         }
     }
+    public virtual Runtime.Player.View.PlayerInteractableActionViewData GetViewData(PlayerActionItemController controller)
+    {
+        IntPtr arg = IL2CPP.Il2CppObjectBaseToPtr(controller);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetViewData_Public_Virtual_PlayerInteractableActionViewData_PlayerActionItemController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&arg, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Runtime.Player.View.PlayerInteractableActionViewData>(result);
+    }
     // Constructors
     [CallerCount(307)]
     [CachedScanResults(RefRangeStart = 90182, RefRangeEnd = 90489, XrefRangeStart = 90182, XrefRangeEnd = 90489, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -63,6 +70,8 @@ public unsafe class BaseMeleeWeaponRequiredPlayerInteractable : Runtime.Player.I
     // Static method pointers
     private static readonly IntPtr NativeMethodInfoPtr_get_RequiredWeapon_Public_get_MeleeWeaponData_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    // Called by LockedDoor; no file gives its token, so it is resolved by name.
+    private static readonly IntPtr NativeMethodInfoPtr_GetViewData_Public_Virtual_PlayerInteractableActionViewData_PlayerActionItemController_0;
     static BaseMeleeWeaponRequiredPlayerInteractable()
     {
         // Class, field and method handles must be resolved before any member is used; the class is
@@ -72,5 +81,6 @@ public unsafe class BaseMeleeWeaponRequiredPlayerInteractable : Runtime.Player.I
         NativeFieldInfoPtr__requiredWeapon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseMeleeWeaponRequiredPlayerInteractable>.NativeClassPtr, "_requiredWeapon");
         NativeMethodInfoPtr_get_RequiredWeapon_Public_get_MeleeWeaponData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseMeleeWeaponRequiredPlayerInteractable>.NativeClassPtr, 100668838);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseMeleeWeaponRequiredPlayerInteractable>.NativeClassPtr, 100668839);
+        NativeMethodInfoPtr_GetViewData_Public_Virtual_PlayerInteractableActionViewData_PlayerActionItemController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMeleeWeaponRequiredPlayerInteractable>.NativeClassPtr, false, "GetViewData", "Runtime.Player.View.PlayerInteractableActionViewData", "Runtime.Player.PlayerActionItemController");
     }
 }

@@ -255,6 +255,22 @@ public class BasePlayerInteractable : MonoBehaviour
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 
+    // The members below are called by the managed doors (OpenableDoor); no file gives their
+    // tokens, so they are resolved by name.
+    private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Protected_Virtual_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_InitializeSaveData_Protected_Void_Object_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CleanupSaveData_Protected_Void_Object_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_WaitForPlayerActionHolding_Protected_IEnumerator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_RemoveAllPlayerActionInputs_Protected_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_TryRemovePlayerActionInput_Protected_Boolean_PlayerInputAction_Boolean_0;
+
     static BasePlayerInteractable()
     {
         // The class pointer must be resolved and the native class initialized before any field or
@@ -291,6 +307,14 @@ public class BasePlayerInteractable : MonoBehaviour
         NativeMethodInfoPtr_OnUnfocus_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BasePlayerInteractable>.NativeClassPtr, 100668856);
         NativeMethodInfoPtr_Interact_Public_Virtual_New_Void_PlayerActionItemController_IEnumerable_1_PlayerActionItemInputEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BasePlayerInteractable>.NativeClassPtr, 100668857);
         NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BasePlayerInteractable>.NativeClassPtr, 100668858);
+        IntPtr classPtr = Il2CppClassPointerStore<BasePlayerInteractable>.NativeClassPtr;
+        NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnEnable", "System.Void");
+        NativeMethodInfoPtr_OnDisable_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnDisable", "System.Void");
+        NativeMethodInfoPtr_InitializeSaveData_Protected_Void_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InitializeSaveData", "System.Void", "System.Object");
+        NativeMethodInfoPtr_CleanupSaveData_Protected_Void_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CleanupSaveData", "System.Void", "System.Object");
+        NativeMethodInfoPtr_WaitForPlayerActionHolding_Protected_IEnumerator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WaitForPlayerActionHolding", "System.Collections.IEnumerator");
+        NativeMethodInfoPtr_RemoveAllPlayerActionInputs_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveAllPlayerActionInputs", "System.Void");
+        NativeMethodInfoPtr_TryRemovePlayerActionInput_Protected_Boolean_PlayerInputAction_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TryRemovePlayerActionInput", "System.Boolean", "Runtime.Player.PlayerInputAction", "System.Boolean");
     }
 
     [CallerCount(5)]
@@ -339,6 +363,62 @@ public class BasePlayerInteractable : MonoBehaviour
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(inputs);
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Interact_Public_Virtual_New_Void_PlayerActionItemController_IEnumerable_1_PlayerActionItemInputEntry_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    protected unsafe void OnEnable()
+    {
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    protected unsafe void OnDisable()
+    {
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDisable_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
+    /// Registers the saveable with the save data while it is enabled; CleanupSaveData takes it
+    /// back out.
+    /// </summary>
+    protected unsafe void InitializeSaveData(Il2CppSystem.Object saveable)
+    {
+        IntPtr arg = IL2CPP.Il2CppObjectBaseToPtr(saveable);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeSaveData_Protected_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&arg, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    protected unsafe void CleanupSaveData(Il2CppSystem.Object saveable)
+    {
+        IntPtr arg = IL2CPP.Il2CppObjectBaseToPtr(saveable);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanupSaveData_Protected_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&arg, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
+    /// Waits while the player still holds the action that triggered the interaction.
+    /// </summary>
+    protected unsafe Il2CppSystem.Collections.IEnumerator WaitForPlayerActionHolding()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WaitForPlayerActionHolding_Protected_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
+    }
+
+    protected unsafe void RemoveAllPlayerActionInputs()
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveAllPlayerActionInputs_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    protected unsafe bool TryRemovePlayerActionInput(PlayerInputAction action, bool removeFromPlayer)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&action);
+        args[1] = (IntPtr)(&removeFromPlayer);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryRemovePlayerActionInput_Protected_Boolean_PlayerInputAction_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>

@@ -19,12 +19,15 @@ namespace Runtime.Player.View
         /// </summary>
         private new unsafe static readonly IntPtr NativeMethodInfoPtr_GetDetailsViewPrefab_Public_Abstract_Virtual_New_GameObject_0;
         private new unsafe static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+        // Called by LockedDoor; no file gives its token, so it is resolved by name.
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_GameObject_BasePlayerInteractable_GameObject_0;
         static PlayerInteractableActionViewData()
         {
             Il2CppInterop.Runtime.Il2CppClassPointerStore<Runtime.Player.View.PlayerInteractableActionViewData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Player.View", "PlayerInteractableActionViewData");
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Runtime.Player.View.PlayerInteractableActionViewData>.NativeClassPtr);
             PlayerInteractableActionViewData.NativeMethodInfoPtr_GetDetailsViewPrefab_Public_Abstract_Virtual_New_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Runtime.Player.View.PlayerInteractableActionViewData>.NativeClassPtr, 100668090);
             PlayerInteractableActionViewData.NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Runtime.Player.View.PlayerInteractableActionViewData>.NativeClassPtr, 100668091);
+            PlayerInteractableActionViewData.NativeMethodInfoPtr__ctor_Public_Void_GameObject_BasePlayerInteractable_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Runtime.Player.View.PlayerInteractableActionViewData>.NativeClassPtr, false, ".ctor", "System.Void", "UnityEngine.GameObject", "Runtime.Player.Interactions.BasePlayerInteractable", "UnityEngine.GameObject");
         }
 
         /// <summary>
@@ -51,6 +54,20 @@ namespace Runtime.Player.View
         public unsafe PlayerInteractableActionViewData() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Runtime.Player.View.PlayerInteractableActionViewData>.NativeClassPtr))
         {
             var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Runtime.Player.View.PlayerInteractableActionViewData.NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            if (exc != (IntPtr) 0) throw new Il2CppInterop.Runtime.Il2CppException(exc);
+        }
+
+        /// <summary>
+        /// The view of an interactable for the player's controller object, drawn from the given
+        /// prefab (a locked door's locked view).
+        /// </summary>
+        public unsafe PlayerInteractableActionViewData(UnityEngine.GameObject owner, Runtime.Player.Interactions.BasePlayerInteractable interactable, UnityEngine.GameObject viewPrefab) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Runtime.Player.View.PlayerInteractableActionViewData>.NativeClassPtr))
+        {
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(owner);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(interactable);
+            args[2] = IL2CPP.Il2CppObjectBaseToPtr(viewPrefab);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_BasePlayerInteractable_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             if (exc != (IntPtr) 0) throw new Il2CppInterop.Runtime.Il2CppException(exc);
         }
 
