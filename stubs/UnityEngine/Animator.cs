@@ -20,5 +20,12 @@ namespace UnityEngine
         }
 
         public float speed { get; set; } = 1f;
+
+        // Plays no animation: a state it is told to play has no clip, so its length is zero.
+        public void Play(string stateName) { }
+
+        public void Update(float deltaTime) { }
+
+        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => new AnimatorStateInfo(0f);
     }
 }

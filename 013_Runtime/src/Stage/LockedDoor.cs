@@ -36,6 +36,17 @@ namespace Runtime.Stage
         public Guid Id => _id;
         public bool IsUnlocked => _isUnlocked;
 
+        public LockedDoor()
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native door, for the wrapper subclasses (MedicalRoomDoor, the warehouse doors).
+        /// </summary>
+        public LockedDoor(IntPtr pointer) : base(pointer)
+        {
+        }
+
         private void OnEnable()
         {
             if (PersistenceManager.HasInstance) PersistenceManager.Instance.Register(this);
@@ -74,7 +85,7 @@ namespace Runtime.Stage
         /// Interaction, focus and unfocus pass to the base class only once unlocked; while locked
         /// they do nothing.
         /// </summary>
-        public override void Interact(PlayerActionItemController controller, IEnumerable<PlayerActionItemInputEntry> inputs)
+        public override void Interact(PlayerActionItemController controller, Il2CppSystem.Collections.Generic.IEnumerable<PlayerActionItemInputEntry> inputs)
         {
             if(_isUnlocked)
                 base.Interact(controller, inputs);
@@ -128,12 +139,12 @@ namespace Runtime.Stage
             {
                 // Equipment stays locked for the whole sequence and is released only after the
                 // unlock fires, so stopping the coroutine early leaves it locked.
-                PlayerManager.PlayerController.FPSController.EquipmentController.LockEquipment = true;
+                FPSEquipmentHandler.Instance.LockEquipment = true;
                 FpsUnlockAnimation.gameObject.SetActive(true);
                 // One frame passes between activating the unlock animation object and starting the
                 // transition to it.
                 yield return null;
-                PlayerManager.PlayerController.FPSController.EquipmentController.StartTransition(FpsUnlockAnimation);
+                FPSEquipmentHandler.Instance.EquipItem(FpsUnlockAnimation);
             }
         
             if (Animator)
@@ -151,7 +162,7 @@ namespace Runtime.Stage
             
             if (FpsUnlockAnimation != null)
             {
-                PlayerManager.PlayerController.FPSController.EquipmentController.LockEquipment = false;
+                FPSEquipmentHandler.Instance.LockEquipment = false;
             }
 
         }
@@ -179,6 +190,16 @@ namespace Runtime.Stage
         public virtual void RestoreState(JToken state)
         {
             RestoreState(state.ToObject<LockedDoorState>());
+        }
+
+        /// <summary>
+        /// A restored unlocked door raises Unlocked again, so what it drives opens as on unlock.
+        /// </summary>
+        protected void RestoreState(LockedDoorState state)
+        {
+            _isUnlocked = state.IsUnlocked;
+            if (_isUnlocked)
+                InvokeUnlocked();
         }
     }
 }

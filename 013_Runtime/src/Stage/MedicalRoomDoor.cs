@@ -397,7 +397,7 @@ public class MedicalRoomDoor : LockedDoor
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144031, XrefRangeEnd = 144036, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Collections.IEnumerator OpenCoroutine()
+	protected override unsafe System.Collections.IEnumerator OpenCoroutine()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;

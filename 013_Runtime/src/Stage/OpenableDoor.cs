@@ -12,6 +12,7 @@ using Runtime.Player.Interactions;
 using Runtime.Utilities;
 using UnityEngine;
 using UnityEngine.Assertions;
+using Sirenix.OdinInspector;
 #nullable enable
 
 namespace Runtime.Stage {
@@ -46,12 +47,21 @@ namespace Runtime.Stage {
         [IncludeInEditor]
         public bool IsOpened { get; protected set; } = false;
 
-        public override PlayerInteractionData[] InteractionDataList {
+        public override Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerInteractionData> InteractionDataList {
             get {
                 return this.IsOpened && this._closedInteractionDataList != null ?
                     this._closedInteractionDataList :
                     this._openedInteractionDataList;
             }
+        }
+
+        public OpenableDoor() {
+        }
+
+        /// <summary>
+        /// Wraps a native door, for the wrapper subclasses (WarehouseOpenableDoor).
+        /// </summary>
+        public OpenableDoor(IntPtr pointer) : base(pointer) {
         }
 
         protected Animator Animator => this._animator;
@@ -71,7 +81,7 @@ namespace Runtime.Stage {
             CleanupSaveData(this);
         }
 
-        public override void Interact(PlayerActionItemController controller, IEnumerable<PlayerActionItemInputEntry> inputs) {
+        public override void Interact(PlayerActionItemController controller, Il2CppSystem.Collections.Generic.IEnumerable<PlayerActionItemInputEntry> inputs) {
             // The inputs are ignored; every interaction flips the current state.
             if (this.IsOpened) {
                 this.Close();
@@ -188,6 +198,10 @@ namespace Runtime.Stage {
             else {
                 this.StartCoroutine(this.CloseCoroutine());
             }
+        }
+
+        private class SaveData {
+            public bool IsOpened { get; set; }
         }
 
         #endregion

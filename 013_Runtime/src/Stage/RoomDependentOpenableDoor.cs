@@ -14,24 +14,27 @@ namespace Runtime.Stage
 
         public PlayerInteractableAllowedRecipients _allowedWhenRoomActive;
 
-        public override PlayerInteractionData[] InteractionDataList => base.InteractionDataList;
+        public override Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerInteractionData> InteractionDataList => base.InteractionDataList;
 
         /// <summary>
         /// Always returns _allowedWhenRoomActive, whether or not the dependent room is active.
         /// </summary>
         public override PlayerInteractableAllowedRecipients AllowedRecipients => _allowedWhenRoomActive;
 
+        private Il2CppSystem.Action<ShopRoom> _dependentRoomActivated;
+
         private void Awake()
         {
-            
+            _dependentRoomActivated = (System.Action<ShopRoom>)OnDependentRoomActivated;
+            _dependentRoom.add_RoomActivated(_dependentRoomActivated);
         }
 
         private void OnDestroy()
         {
-            
+            _dependentRoom.remove_RoomActivated(_dependentRoomActivated);
         }
 
-        public override void Interact(PlayerActionItemController controller, IEnumerable<PlayerActionItemInputEntry> inputs)
+        public override void Interact(PlayerActionItemController controller, Il2CppSystem.Collections.Generic.IEnumerable<PlayerActionItemInputEntry> inputs)
         {
             base.Interact(controller, inputs);
         }

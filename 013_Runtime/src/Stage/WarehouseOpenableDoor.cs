@@ -81,7 +81,7 @@ namespace Runtime.Stage
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 146082, XrefRangeEnd = 146087, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override Il2CppSystem.Collections.IEnumerator OpenCoroutine()
+        protected unsafe override System.Collections.IEnumerator OpenCoroutine()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2;
@@ -96,7 +96,7 @@ namespace Runtime.Stage
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 146087, XrefRangeEnd = 146092, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override Il2CppSystem.Collections.IEnumerator CloseCoroutine()
+        protected unsafe override System.Collections.IEnumerator CloseCoroutine()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2;
