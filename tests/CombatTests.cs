@@ -1,6 +1,8 @@
+using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using Cysharp.Threading.Tasks;
+using Newtonsoft.Json.Linq;
 using Runtime.Combat;
 using Runtime.Combat.Fire;
 using Runtime.Navigation;
@@ -202,6 +204,67 @@ namespace Tests
             Assert.Equal(Vector3.forward, path.corners[1]);
             Assert.True(navigation.IsPathValid(Vector3.zero, path));
             Assert.False(navigation.IsPathValid(new Vector3(0.6f, 0f, 0f), path));
+        }
+
+        [Fact]
+        public void ADoorOpensAndClosesInTheOrderAskedOneAfterTheOther()
+        {
+            var door = new GameObject("Frontdoor").AddComponent<OpenableDoor>();
+            var events = new List<string>();
+            door.Opened += () => events.Add("opened");
+            door.Closed += () => events.Add("closed");
+
+            // Each transition waits a frame for the player's held action; the close waits for the open.
+            door.Open();
+            door.Close();
+            Assert.Empty(events);
+            EngineLoop.Step();
+            Assert.True(door.IsOpened);
+            Assert.Equal(new[] { "opened" }, events);
+            for (int i = 0; i < 3; i++) EngineLoop.Step();
+            Assert.False(door.IsOpened);
+            Assert.Equal(new[] { "opened", "closed" }, events);
+
+            // A restored door replays its saved transition.
+            door.Open();
+            for (int i = 0; i < 3; i++) EngineLoop.Step();
+            var restored = new GameObject("Frontdoor").AddComponent<OpenableDoor>();
+            restored.RestoreState(JToken.FromObject(door.CaptureState()));
+            EngineLoop.Step();
+            Assert.True(restored.IsOpened);
+        }
+
+        [Fact]
+        public void ALockedDoorUnlocksAfterItsAnimationAndKeepsItsStateById()
+        {
+            var persistence = new GameObject("Persistence").AddComponent<PersistenceManager>();
+            var door = new GameObject("BedroomDoor").AddComponent<LockedDoor>();
+            door._id = new Runtime.Common.SerializableGuid();
+            int started = 0, unlocked = 0;
+            door.StartedUnlocking += () => started++;
+            door.Unlocked += () => unlocked++;
+
+            door.StartCoroutine((IEnumerator)typeof(LockedDoor).GetMethod("OpenCoroutine", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(door, null));
+            Assert.Equal(1, started);
+            Assert.Equal(0, unlocked);
+            EngineLoop.Step();
+            Assert.Equal(1, unlocked);
+
+            // Unlocking records the state under the door's id; a door with that id reads it back.
+            door.ForceUnlock();
+            Assert.True(door.IsUnlocked);
+            var again = new GameObject("BedroomDoor").AddComponent<LockedDoor>();
+            again._id = new Runtime.Common.SerializableGuid();
+            again.GetViewData(null);
+            Assert.True(again.IsUnlocked);
+
+            // A saved unlocked door restores unlocked and raises Unlocked again.
+            var restored = new GameObject("BedroomDoor").AddComponent<LockedDoor>();
+            restored.Unlocked += () => unlocked++;
+            restored.RestoreState(JToken.FromObject(door.CaptureState()));
+            Assert.True(restored.IsUnlocked);
+            Assert.Equal(3, unlocked);
+            Object.Destroy(persistence.gameObject);
         }
 
         [Fact]
