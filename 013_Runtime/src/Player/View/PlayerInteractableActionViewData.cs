@@ -58,6 +58,13 @@ namespace Runtime.Player.View
         }
 
         /// <summary>
+        /// Wraps an existing native instance; subclasses pass their pointer through here.
+        /// </summary>
+        public PlayerInteractableActionViewData(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        /// <summary>
         /// The view of an interactable for the player's controller object, drawn from the given
         /// prefab (a locked door's locked view).
         /// </summary>
@@ -69,13 +76,6 @@ namespace Runtime.Player.View
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(viewPrefab);
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_BasePlayerInteractable_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             if (exc != (IntPtr) 0) throw new Il2CppInterop.Runtime.Il2CppException(exc);
-        }
-
-        /// <summary>
-        /// Wraps an existing native instance; subclasses pass their pointer through here.
-        /// </summary>
-        public PlayerInteractableActionViewData(IntPtr pointer) : base(pointer)
-        {
         }
     }
 }
