@@ -37,4 +37,15 @@ public class DestructibleShopWall : MonoBehaviour
 	private GameObject _wallDestroyedObject;
 
 	private int _hits;
+
+	public DestructibleShopWall()
+	{
+	}
+
+	/// <summary>
+	/// Wraps a native wall, for the wrappers that hold one (ExpandStoreQuestController).
+	/// </summary>
+	public DestructibleShopWall(IntPtr pointer) : base(pointer)
+	{
+	}
 }
