@@ -10,6 +10,17 @@ public class FaultyGenerator : LockedDoor
 	/// </summary>
 	public bool IsFixed { get; }
 
+	public FaultyGenerator()
+	{
+	}
+
+	/// <summary>
+	/// Wraps a native generator, for the wrappers that hold one (WarehouseOpenableDoor).
+	/// </summary>
+	public FaultyGenerator(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public override void RestoreState(JToken state)
 	{
 	}
