@@ -47,6 +47,11 @@ public abstract class SaveService
 
     public static byte[] CurrentThumbnailPng { get; set; } = null;
 
+    /// <summary>
+    /// True while LoadFromSlot hands the saved entries back to the registered objects.
+    /// </summary>
+    public static bool IsLoading { get; private set; }
+
     // ---------------------------------------------------------------
     // Public API
     // ---------------------------------------------------------------
@@ -151,6 +156,7 @@ public abstract class SaveService
         var entriesById = file.Entries.ToDictionary(e => e.SaveId, e => e);
         // Objects load in the same ascending priority order used when saving.
         var prioritizedSaveables = _registered.OrderBy(s => s.Priority);
+        IsLoading = true;
         foreach (var saveable in prioritizedSaveables)
         {
             try
@@ -172,6 +178,7 @@ public abstract class SaveService
                 Debug.LogException(e);
             }
         }
+        IsLoading = false;
 
         var whenFinished = DateTime.Now;
 
