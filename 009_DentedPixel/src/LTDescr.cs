@@ -425,6 +425,19 @@ public partial class LTDescr : Il2CppSystem.Object
 		NativeMethodInfoPtr__setCanvasMove_b__109_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasMove>b__109_0", "System.Void");
 		NativeMethodInfoPtr__setCanvasMove_b__109_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasMove>b__109_1", "System.Void");
 		NativeMethodInfoPtr__setCanvasScale_b__110_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<setCanvasScale>b__110_0", "System.Void");
+		NativeMethodInfoPtr_setEaseOutBack_Public_LTDescr_0 = IL2CPP.GetIl2CppMethod(klass, false, "setEaseOutBack", "DentedPixel.LTDescr");
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_setEaseOutBack_Public_LTDescr_0;
+
+	/// <summary>
+	/// Eases the tween out with a slight overshoot; returns the tween.
+	/// </summary>
+	public unsafe LTDescr setEaseOutBack()
+	{
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setEaseOutBack_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<LTDescr>(result);
 	}
 
 	/// <summary>

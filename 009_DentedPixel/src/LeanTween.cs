@@ -39,6 +39,20 @@ public class LeanTween : Il2CppSystem.Object
 		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<LTDescr>(result);
 	}
 
+	/// <summary>
+	/// Scales the object to the given scale over time seconds.
+	/// </summary>
+	public unsafe static LTDescr scale(GameObject gameObject, Vector3 to, float time)
+	{
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(gameObject);
+		args[1] = (IntPtr)(&to);
+		args[2] = (IntPtr)(&time);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_scale_Public_Static_LTDescr_GameObject_Vector3_Single_0, IntPtr.Zero, (void**)args, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<LTDescr>(result);
+	}
+
 	public LeanTween(IntPtr pointer) : base(pointer)
 	{
 	}
@@ -50,9 +64,12 @@ public class LeanTween : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(klass);
 		NativeMethodInfoPtr_value_Public_Static_LTDescr_GameObject_Action_1_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(klass, false, "value", "DentedPixel.LTDescr", "UnityEngine.GameObject", "System.Action<System.Single>", "System.Single", "System.Single", "System.Single");
 		NativeMethodInfoPtr_delayedCall_Public_Static_LTDescr_Single_Action_0 = IL2CPP.GetIl2CppMethod(klass, false, "delayedCall", "DentedPixel.LTDescr", "System.Single", "System.Action");
+		NativeMethodInfoPtr_scale_Public_Static_LTDescr_GameObject_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(klass, false, "scale", "DentedPixel.LTDescr", "UnityEngine.GameObject", "UnityEngine.Vector3", "System.Single");
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_value_Public_Static_LTDescr_GameObject_Action_1_Single_Single_Single_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_delayedCall_Public_Static_LTDescr_Single_Action_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_scale_Public_Static_LTDescr_GameObject_Vector3_Single_0;
 }
