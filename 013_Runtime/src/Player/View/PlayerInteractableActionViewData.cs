@@ -55,6 +55,14 @@ namespace Runtime.Player.View
         }
 
         /// <summary>
+        /// The view data of one input action: a text entry that names the action.
+        /// </summary>
+        public static PlayerInteractableActionViewData FromInput(string action)
+        {
+            return new TextPlayerInteractableActionViewDetails(null, action);
+        }
+
+        /// <summary>
         /// Wraps an existing native instance; subclasses pass their pointer through here.
         /// </summary>
         public PlayerInteractableActionViewData(IntPtr pointer) : base(pointer)
