@@ -22,5 +22,10 @@ namespace UnityEngine
         public bool enabled { get; set; } = true;
 
         public Bounds bounds { get; set; }
+
+        public bool isTrigger { get; set; }
+
+        /// <summary>The rigidbody on this collider's object or the nearest one above it, as Unity attaches it.</summary>
+        public Rigidbody attachedRigidbody => GetComponentInParent<Rigidbody>();
     }
 }

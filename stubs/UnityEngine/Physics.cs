@@ -30,6 +30,11 @@ namespace UnityEngine
             return Raycast(start, (end - start).normalized, out hitInfo, Vector3.Distance(start, end), layerMask, queryTriggerInteraction);
         }
 
+        public static int OverlapBoxNonAlloc(Vector3 center, Vector3 halfExtents, Collider[] results, Quaternion orientation, int mask, QueryTriggerInteraction queryTriggerInteraction)
+        {
+            return 0;
+        }
+
         public static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents, Quaternion orientation, int layerMask)
         {
             return new Collider[0];

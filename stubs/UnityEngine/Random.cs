@@ -12,5 +12,17 @@ namespace UnityEngine
         public static int Range(int minInclusive, int maxExclusive) => maxExclusive <= minInclusive ? minInclusive : _random.Next(minInclusive, maxExclusive);
 
         public static float value => (float)_random.NextDouble();
+
+        /// <summary>A point inside the sphere of radius one (drawn in its cube until it falls inside).</summary>
+        public static Vector3 insideUnitSphere
+        {
+            get
+            {
+                Vector3 point;
+                do point = new Vector3(Range(-1f, 1f), Range(-1f, 1f), Range(-1f, 1f));
+                while (point.sqrMagnitude > 1f);
+                return point;
+            }
+        }
     }
 }

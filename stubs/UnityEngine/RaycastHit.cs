@@ -12,6 +12,8 @@ namespace UnityEngine
 
         public Vector3 point => m_Point;
 
+        public float distance => m_Distance;
+
         public Collider collider => Object.FindByInstanceId(m_Collider) as Collider;
     }
 }

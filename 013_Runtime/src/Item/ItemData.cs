@@ -269,6 +269,8 @@ public class ItemData : ScriptableObject
 
 	private static readonly IntPtr NativeFieldInfoPtr__maxStack;
 
+	private static readonly IntPtr NativeFieldInfoPtr_Position;
+
 	private static readonly IntPtr NativeFieldInfoPtr__holdOffset;
 
 	private static readonly IntPtr NativeFieldInfoPtr__isCleanable;
@@ -588,6 +590,27 @@ public class ItemData : ScriptableObject
 		{
 			*(byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__canBeSold)) = (value ? ((byte)1) : ((byte)0));
 		}
+	}
+
+	/// <summary>
+	/// The item's place in a container's layout order; a negative place keeps it off shelves and
+	/// pallets.
+	/// </summary>
+	public unsafe int Position
+	{
+		get => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
+		set => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)) = value;
+	}
+
+	/// <summary>
+	/// Spawns the item's prefab at the given pose as a dropped stack of the given quantity.
+	/// </summary>
+	public static void CreateAndDrop(ItemData itemData, Vector3 position, Quaternion rotation, int quantity)
+	{
+		var item = UnityEngine.Object.Instantiate(itemData.Prefab, position, rotation);
+		item.Data = itemData;
+		item._Quantity_k__BackingField = quantity;
+		item.OnDropped();
 	}
 
 	public unsafe int _maxStack
@@ -1156,6 +1179,7 @@ public class ItemData : ScriptableObject
 		NativeFieldInfoPtr__availableForPurchaseDefault = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemData>.NativeClassPtr, "_availableForPurchaseDefault");
 		NativeFieldInfoPtr__canBeSold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemData>.NativeClassPtr, "_canBeSold");
 		NativeFieldInfoPtr__maxStack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemData>.NativeClassPtr, "_maxStack");
+		NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemData>.NativeClassPtr, "Position");
 		NativeFieldInfoPtr__holdOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemData>.NativeClassPtr, "_holdOffset");
 		NativeFieldInfoPtr__isCleanable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemData>.NativeClassPtr, "_isCleanable");
 		NativeFieldInfoPtr__usageViewData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemData>.NativeClassPtr, "_usageViewData");

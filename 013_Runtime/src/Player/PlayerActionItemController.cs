@@ -64,6 +64,8 @@ namespace Runtime.Player
         [SerializeField]
         public PlayerActionBarView _actionBarView;
         [SerializeField] public AudioSourceController _audioSourceController;
+        /// <summary>Where the player carries a container, and what the player is looking at.</summary>
+        public Runtime.Item.Containers.ObjectContainerHolder ObjectContainerHolder;
         [SerializeField]
         public InteractPlayerActionItemData _interactPlayerActionItemData;
         [SerializeField]

@@ -61,6 +61,30 @@ namespace Runtime.Item.Containers
 
         public PackableObject Packable { get; private set; }
 
+        /// <summary>
+        /// The share of one container this item fills (Size under the name the containers read).
+        /// </summary>
+        public float Volume => Size;
+
+        /// <summary>
+        /// Set once the item is taken out of a container.
+        /// </summary>
+        public bool IsPickedUp { get; set; }
+
         #endregion
+
+        /// <summary>
+        /// Shows the item inside a container: its view sits at the container's spawn point, held
+        /// still unless a physics mode lets it move.
+        /// </summary>
+        public void RegisterVisual(Transform spawnPoint, ContainedItemPhysicsMode physicsMode)
+        {
+            _isContained = true;
+            var view = _view != null ? _view.transform : transform;
+            view.SetParent(spawnPoint, false);
+            view.localPosition = Vector3.zero;
+            if (_viewRigidbody != null)
+                _viewRigidbody.isKinematic = physicsMode == ContainedItemPhysicsMode.None;
+        }
     }
 }

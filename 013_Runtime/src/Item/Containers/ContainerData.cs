@@ -15,5 +15,12 @@ namespace Runtime.Item.Containers
 
         [field: SerializeField]
         public float MobWorldSpaceRequired { set; get; } = 1.0f;
+
+        /// <summary>What the container holds when it is spawned.</summary>
+        public ContainerObjectData ObjectData;
+
+        /// <summary>The container's contents object in the scene, while it is spawned.</summary>
+        [System.NonSerialized]
+        public GameObject SpawnedObject;
     }
 }

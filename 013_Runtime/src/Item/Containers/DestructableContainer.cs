@@ -4,6 +4,7 @@ using Cysharp.Threading.Tasks;
 using Runtime.Common;
 using Runtime.Combat;
 using Runtime.Player;
+using Runtime.Save;
 using UnityEngine;
 
 namespace Runtime.Item.Containers
@@ -76,7 +77,7 @@ namespace Runtime.Item.Containers
                 // 100.
                 var maxIterations = 500;
                 
-                if (SaveCtrl.IsLoading)
+                if (SaveService.IsLoading)
                     maxIterations = 100;
 
                 // The body runs at least once, so every entry drops at least one stack.
@@ -84,7 +85,7 @@ namespace Runtime.Item.Containers
                 {
                     safety++;
                     
-                    if (SaveCtrl.IsLoading && safety > maxIterations)
+                    if (SaveService.IsLoading && safety > maxIterations)
                         break;
                     
                     var quantity = Mathf.Min(maxStack, totalQuantity);
@@ -97,7 +98,7 @@ namespace Runtime.Item.Containers
                     // Waiting for FixedUpdate spreads the spawns across physics steps.
                     await UniTask.Yield(PlayerLoopTiming.FixedUpdate);
                     spawnInterval -= Time.fixedDeltaTime;
-                    if(SaveCtrl.IsLoading == false)
+                    if(SaveService.IsLoading == false)
                         await UniTask.Delay((int)(Mathf.Max(0f, spawnInterval) * 1000));
                 } while (totalQuantity > 0 && safety < maxIterations);
             }
@@ -115,7 +116,7 @@ namespace Runtime.Item.Containers
 
         public float GetHealth()
         {
-            return _damageable.CurrentHealth;
+            return _damageable.Health;
         }
 
         public void ApplyAliveFromSave(float health, Vector3 position, Quaternion rotation)

@@ -44,6 +44,9 @@ namespace Runtime.Item.Containers
 
         public LayerMask _dropBlockingMask;
 
+        /// <summary>Set while the container stands placed in the world, so carrying does not move it.</summary>
+        public bool _planted;
+
         public List<ContainableItem> _containedItems = new();
         public float _currentSpaceTaken = 0f;
 
@@ -84,6 +87,17 @@ namespace Runtime.Item.Containers
 
         /// <summary>Index in the stack: 0 = bottom, 1 = second, etc. 0 if not stacked.</summary>
         public int StackIndex => _stackRoot == null ? 0 : _stackRoot._stackChildren?.IndexOf(this) is int i and >= 0 ? i + 1 : 0;
+
+        public HoldableContainerObject()
+        {
+        }
+
+        /// <summary>
+        /// Wraps a container that native code hands over, as the mob states and quests fetch it.
+        /// </summary>
+        public HoldableContainerObject(IntPtr pointer) : base(pointer)
+        {
+        }
 
         public override void OnValidate()
         {
@@ -135,13 +149,13 @@ namespace Runtime.Item.Containers
         {
             foreach (var input in inputs)
             {
-                if (input.Action == InteractionActionsTr.ACTION_INTERACT)
+                if (input.Name == InteractionActionsTr.ACTION_INTERACT)
                 {
                     PickUp();
                     return;
                 }
 
-                if (input.Action == ActionItemActionsTr.ACTION_STACK)
+                if (input.Name == ActionItemActionsTr.ACTION_STACK)
                 {
                     // A stacked child handles the stack action by popping the root's bottom child,
                     // which is not necessarily this container.
@@ -316,7 +330,7 @@ namespace Runtime.Item.Containers
             else
             {
                 transform.position = dropPosition;
-                EntityHoldable.Release();
+                EntityHoldable.Drop();
             }
 
             if (Hud.Instance.ActiveElement == null && Hud.Instance.ActiveInputMode == InputMode.Player)
@@ -391,6 +405,36 @@ namespace Runtime.Item.Containers
             allowed = Mathf.Min(allowed, step);
 
             return Mathf.Max(minDist, allowed);
+        }
+
+        /// <summary>
+        /// Looks for a free spot around the player, forward first, then left, then right, one to
+        /// three container widths out, resting at the player's feet.
+        /// </summary>
+        private bool TryFindNearbyNonOverlappingSafe(
+            Vector3 origin,
+            Vector3 fullForward,
+            Vector3 flatForward,
+            Vector3 right,
+            Quaternion rotation,
+            int mask,
+            out Vector3 position)
+        {
+            var half = _cachedBoundsExtents;
+            var width = Mathf.Max(half.x, half.z) * 2f + 0.1f;
+            foreach (var direction in new[] { flatForward, -right, right })
+            {
+                for (var step = 1; step <= 3; step++)
+                {
+                    position = origin + direction * (width * step);
+                    position.y = origin.y + half.y;
+                    if (!IsOverlapping(position, half, rotation, mask))
+                        return true;
+                }
+            }
+
+            position = default;
+            return false;
         }
 
         private static bool IsOverlapping(Vector3 worldCenter, Vector3 half, Quaternion rotation, int mask)

@@ -8,6 +8,17 @@ namespace Runtime.Item.Containers;
 /// </summary>
 public class PackableObject : UnityEngine.MonoBehaviour
 {
+	private static readonly nint NativeFieldInfoPtr_playerCanPackage;
+
+	/// <summary>
+	/// Whether the player may pack this item onto a pallet by hand, as ShelvableObject.playerCanShelve.
+	/// </summary>
+	public unsafe bool playerCanPackage
+	{
+		get => *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PackableObject.NativeFieldInfoPtr_playerCanPackage));
+		set => *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PackableObject.NativeFieldInfoPtr_playerCanPackage)) = value;
+	}
+
 	public unsafe UnityEngine.Vector3 PackSize
 	{
 		get
@@ -386,6 +397,7 @@ public class PackableObject : UnityEngine.MonoBehaviour
 		PackableObject.NativeFieldInfoPtr__itemObject = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PackableObject>.NativeClassPtr, "_itemObject");
 		PackableObject.NativeFieldInfoPtr__placementTweenCurve = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PackableObject>.NativeClassPtr, "_placementTweenCurve");
 		PackableObject.NativeFieldInfoPtr__currentPallet = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PackableObject>.NativeClassPtr, "_currentPallet");
+		PackableObject.NativeFieldInfoPtr_playerCanPackage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PackableObject>.NativeClassPtr, "playerCanPackage");
 		// Methods are found by metadata token, not by name. Each handle is only valid for the
 		// class pointer it was resolved against.
 		PackableObject.NativeMethodInfoPtr_get_IsPacked_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PackableObject>.NativeClassPtr, 100673415);

@@ -1,10 +1,11 @@
-// Stand-in for Il2CppSystem.Collections.Generic.IEnumerable<T> of the runtime's mscorlib: a native object of that class, with no behaviour of its own.
+// Stand-in for Il2CppSystem.Collections.Generic.IEnumerable<T> of the runtime's mscorlib: a native object of that class
+// whose items are kept in memory under its pointer, so a foreach walks them.
 using System;
 using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class IEnumerable<T> : Il2CppSystem.Object
+    public class IEnumerable<T> : StoredCollection<T>
     {
         static IEnumerable()
         {

@@ -1,5 +1,5 @@
-// Part of the stand-in for the runtime's generic collections (the base of List, Queue and the read-only
-// collection): the items of one native collection object, kept in memory under its pointer.
+// Part of the stand-in for the runtime's generic collections (the base of List, Queue, the read-only
+// collection and the enumerable): the items of one native collection object, kept in memory under its pointer.
 using System;
 using System.Collections.Generic;
 using System.Linq;
