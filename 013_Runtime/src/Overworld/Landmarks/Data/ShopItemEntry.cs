@@ -49,6 +49,18 @@ public class ShopItemEntry : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	/// <summary>
+	/// A shop's entry for the day, from its configured data: the item and its price multiplier, and
+	/// a stock drawn between the data's daily minimum and maximum.
+	/// </summary>
+	public ShopItemEntry(Runtime.Shop.ShopItemEntryData data)
+		: this()
+	{
+		Item = data.Item;
+		PriceMultiplier = data.PriceMultiplier;
+		CurrentStock = UnityEngine.Random.Range(data.MinimumDailyStock, data.MaximumDailyStock + 1);
+	}
+
 	public unsafe ItemData Item
 	{
 		get
