@@ -3,6 +3,9 @@ using Runtime;
 using Runtime.Day;
 using Runtime.Economy;
 using Runtime.GameManagement;
+using Runtime.Item;
+using Runtime.Overworld.Landmarks.Data;
+using Runtime.Shop;
 using UnityEngine;
 using Xunit;
 
@@ -63,5 +66,35 @@ namespace Tests
 
         private static void SetField(object target, string name, object value) =>
             target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
+
+        [Fact]
+        public void AShopPurchaseIsChargedToTheBatteriesOrRefused()
+        {
+            var host = new GameObject("Shop");
+            host.SetActive(false);
+            var manager = host.AddComponent<BatteryManager>();
+            var batteries = new CurrencyData { Amount = 25 };
+            SetField(manager, "_batteryCurrency", batteries);
+            var shop = host.AddComponent<Shop>();
+            shop._purchaseCategory = new TransactionCategory();
+            host.SetActive(true);
+            var entry = new ShopItemEntry { Item = new ItemData { _value = 10 }, PriceMultiplier = 1.2f, CurrentStock = 3 };
+            var basket = new Il2CppSystem.Collections.Generic.Dictionary<ShopItemEntry, int>();
+            basket.Add(entry, 2);
+
+            // Two at 10 x 1.2 cost 24 of the 25 batteries and leave one in stock.
+            Assert.True(shop.TryPurchaseItems(basket));
+            Assert.Equal(1, batteries.Amount);
+            Assert.Equal(1, entry.CurrentStock);
+            Assert.Equal(24, manager.Expenses[shop._purchaseCategory]);
+            // One more costs 12, more than is left: refused, nothing charged or taken.
+            basket[entry] = 1;
+            Assert.False(shop.TryPurchaseItems(basket));
+            Assert.Equal(1, batteries.Amount);
+            Assert.Equal(1, entry.CurrentStock);
+
+            Object.Destroy(host);
+            Singleton<BatteryManager>._instance = null;
+        }
     }
 }

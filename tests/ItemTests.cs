@@ -1,6 +1,8 @@
 using System.Reflection;
 using Il2CppInterop.Runtime;
+using Runtime;
 using Runtime.Item;
+using Runtime.Item.Containers;
 using Runtime.Item.Loot;
 using Runtime.UI;
 using UnityEngine;
@@ -34,6 +36,66 @@ namespace Tests
             Assert.True(views[0].GroupingActive);
             Assert.False(views[1].GroupingActive);
             host.SetActive(false);
+        }
+
+        private static HoldableContainerObject NewContainer(GameObject host, string name)
+        {
+            var container = new GameObject(name);
+            container.SetActive(false);
+            container.transform.SetParent(host.transform);
+            var holdable = container.AddComponent<HoldableContainerObject>();
+            holdable._interactableCollider = container.AddComponent<BoxCollider>();
+            container.SetActive(true);
+            return holdable;
+        }
+
+        private static ContainableItem NewItem(GameObject host, float volume)
+        {
+            var item = new GameObject("Item").AddComponent<ContainableItem>();
+            item.transform.SetParent(host.transform);
+            typeof(ContainableItem).GetProperty("Size").SetValue(item, volume);
+            return item;
+        }
+
+        [Fact]
+        public void AContainerHoldsOneFullVolumeGivesItemsBackInOrderAndStacksUpToItsMaximum()
+        {
+            var host = new GameObject("Containers");
+            var hud = host.AddComponent<Hud>();
+            hud.PlayerController = host.AddComponent<HudPlayerController>();
+            hud.PlayerController.CharacterController = host.AddComponent<CharacterController>();
+            var crate = NewContainer(host, "Crate");
+            var half = NewItem(host, 0.5f);
+            var quarter = NewItem(host, 0.25f);
+
+            // Volumes are shares of one container: 0.5 + 0.75 would overflow it, 0.5 + 0.25 + 0.25 fills it.
+            Assert.True(crate.TryAddItem(half, ContainableItem.ContainedItemPhysicsMode.None));
+            Assert.False(crate.TryAddItem(NewItem(host, 0.75f), ContainableItem.ContainedItemPhysicsMode.None));
+            Assert.True(crate.TryAddItem(quarter, ContainableItem.ContainedItemPhysicsMode.None));
+            Assert.True(crate.TryAddItem(NewItem(host, 0.25f), ContainableItem.ContainedItemPhysicsMode.None));
+            Assert.Equal(1f, crate.CurrentSpaceTaken);
+            Assert.True(crate.TryPopNextItem(out var first));
+            Assert.Same(half, first);
+            Assert.True(first.IsPickedUp);
+            Assert.Equal(0.5f, crate.CurrentSpaceTaken);
+
+            // Three to a stack (the root counts), each level 10% smaller; the bottom child pops first.
+            var second = NewContainer(host, "Second");
+            var third = NewContainer(host, "Third");
+            Assert.True(second.TryStackOnto(crate));
+            Assert.True(third.TryStackOnto(crate));
+            Assert.False(NewContainer(host, "Fourth").TryStackOnto(crate));
+            Assert.Equal(3, crate.StackCount);
+            Assert.Same(crate, third.GetStackRoot());
+            Assert.Equal(0.9f, second.transform.localScale.x, 3);
+            Assert.Equal(0.8f, third.transform.localScale.x, 3);
+            Assert.True(crate.TryPopStackChild(out var popped));
+            Assert.Same(second, popped);
+            Assert.False(second.IsStackedChild);
+            Assert.Equal(0.9f, third.transform.localScale.x, 3);
+
+            Object.Destroy(host);
+            Singleton<Hud>._instance = null;
         }
     }
 }

@@ -3,6 +3,7 @@ using Cinemachine;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
 using Runtime.Audio;
+using Runtime.Economy;
 using Runtime.Item;
 using Runtime.Overworld.Landmarks.Data;
 using Runtime.Player;
@@ -28,6 +29,8 @@ namespace Runtime.Shop
         public GameObject _lootBoxPrefab;
         public Transform _itemSpawnPosition;
         public AudioSourceController _purchaseSuccessAudioSource;
+        /// <summary>The category the shop's purchases are booked under in the battery ledger.</summary>
+        public TransactionCategory _purchaseCategory;
 
         public Shop()
         {
@@ -61,9 +64,9 @@ namespace Runtime.Shop
                     var shopItemEntry = new ShopItemEntry(entryData);
                     // Keyed by ItemData, so when two configured entries share an item only the
                     // first one listed is stocked; later duplicates are skipped.
-                    if (!Stock.ContainsKey(shopItemEntry.ItemData))
+                    if (!Stock.ContainsKey(shopItemEntry.Item))
                     {
-                        Stock.Add(shopItemEntry.ItemData, shopItemEntry);
+                        Stock.Add(shopItemEntry.Item, shopItemEntry);
                     }
                 }
             }
@@ -71,10 +74,33 @@ namespace Runtime.Shop
 
         public virtual void CancelPurchase(Il2CppReferenceArray<ItemData> items)
         {
+            // Each item handed back goes back into its entry's stock.
+            foreach (var item in items)
+            {
+                if (Stock.ContainsKey(item))
+                    Stock[item].CurrentStock++;
+            }
         }
 
         public virtual bool TryPurchaseItems(Dictionary<ShopItemEntry, int> basket)
         {
+            // A basket that asks for more than an entry holds is refused before anything is
+            // charged. Each unit costs its item's value times the entry's price multiplier.
+            var cost = 0;
+            foreach (var pair in basket)
+            {
+                if (pair.Value > pair.Key.CurrentStock)
+                    return false;
+                cost += Mathf.RoundToInt(pair.Key.Item._value * pair.Key.PriceMultiplier) * pair.Value;
+            }
+
+            if (!BatteryManager.Instance.TryRemove(cost, _purchaseCategory))
+                return false;
+
+            foreach (var pair in basket)
+                pair.Key.CurrentStock -= pair.Value;
+            if (_purchaseSuccessAudioSource != null)
+                _purchaseSuccessAudioSource.Play();
             return true;
         }
 
@@ -84,13 +110,8 @@ namespace Runtime.Shop
 
         public virtual PlayerInteractableActionViewData GetViewData(PlayerActionItemController controller)
         {
-            // InputHints is left null, so consumers of this view data must accept no hints.
-            return new PlayerInteractableActionViewData
-                   {
-                       InputHints = null,
-                       Text = $"{Name} Shopkeep",
-                       Position = Position.Top,
-                   };
+            // The view data is the text entry the interaction view prefab shows, with no input hints.
+            return new TextPlayerInteractableActionViewDetails(_interactionViewPrefab, $"{ShopName} Shopkeep");
         }
     }
 }
