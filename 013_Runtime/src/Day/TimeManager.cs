@@ -38,6 +38,9 @@ namespace Runtime.Day
         public int HourCounter { get; set; }
         public int TimeCounter { get; set; }
 
+        /// <summary>Minutes since the clock's first day began.</summary>
+        public int TotalMinutes => (DayCounter * 24 + HourCounter) * 60 + TimeCounter;
+
         private float _elapsed;
 
         public TimeManager()
