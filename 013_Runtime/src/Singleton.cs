@@ -40,6 +40,12 @@ namespace Runtime
             }
         }
 
+        /// <summary>
+        /// Whether the instance is still set (it is cleared when its object is destroyed, as at
+        /// shutdown), without searching the scene for one.
+        /// </summary>
+        public static bool CheckInstanceAvailable() => _instance != null;
+
         protected Singleton()
         {
         }
