@@ -1,25 +1,12 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Runtime.Data.ScriptableObjects;
-using Runtime.Dialogue.DataStructures;
-using Runtime.Dialogue.Managers;
-using Runtime.Environment;
-using Runtime.Environment.Weather;
-using Runtime.Gambling.UI;
+using Runtime.Day;
 using Runtime.Helpers;
 using Runtime.Player.Interactions;
-using Runtime.Player.Mask;
-using Runtime.Player.SmallerStates;
 using Runtime.Shared;
-using Runtime.Tutorial;
 using System.Collections;
 using System;
-using Runtime.Managers;
 using System.Collections.Generic;
-using Runtime.Player.UI;
-using Runtime.Player.Vehicle;
-using Runtime.Cinematics;
-using Runtime.Environment.Tutorial;
 using Runtime.Mob.Gambler;
 using UnityEngine;
 
@@ -33,18 +20,18 @@ public partial class GamblerManager : Singleton<GamblerManager>
 
 	private void OnEnable()
 	{
-		TimeController.Instance.onHourPassed += OnHourPassed;
-		TimeController.Instance.onDayPassed += OnDayPassed;
+		TimeManager.Instance.HourPassed += OnHourPassed;
+		TimeManager.Instance.OnDayPassed += OnDayPassed;
 	}
 
 	private void OnDisable()
 	{
 		// The time controller may already be destroyed during shutdown or scene unload, so
 		// unsubscribing is only attempted while it exists.
-		if (TimeController.CheckInstanceAvailable())
+		if (TimeManager.CheckInstanceAvailable())
 		{
-			TimeController.Instance.onHourPassed -= OnHourPassed;
-			TimeController.Instance.onDayPassed -= OnDayPassed;
+			TimeManager.Instance.HourPassed -= OnHourPassed;
+			TimeManager.Instance.OnDayPassed -= OnDayPassed;
 		}
 	}
 
@@ -55,7 +42,7 @@ public partial class GamblerManager : Singleton<GamblerManager>
 
 	private void OnHourPassed()
 	{
-		if (TimeController.Instance.Hour == 12)
+		if (TimeManager.Instance.HourCounter == 12)
 		{
 			// Runs only when the hour ticks to 12, so at most one coroutine starts per in-game day
 			// from this hook.
@@ -77,7 +64,7 @@ public partial class GamblerManager : Singleton<GamblerManager>
 		}
 		// Random.Range with ints excludes the upper bound, so the delay is 1 to 3 whole hours. For
 		// example, if TotalMinutes is 720, the arrival is 780, 840 or 900.
-		int gamblerArrivalTime = TimeController.Instance.TotalMinutes + UnityEngine.Random.Range(1, 4) * 60;
+		int gamblerArrivalTime = TimeManager.Instance.TotalMinutes + UnityEngine.Random.Range(1, 4) * 60;
 		DailyList<GamblerInstance> dailyGamblerInstances = ObjectProvider.Instance.GetDailyGamblerInstances();
 		// The daily list's Pointer indexes the full gambler instance list, not the daily list
 		// itself.
@@ -100,7 +87,7 @@ public partial class GamblerManager : Singleton<GamblerManager>
 	{
 		DailyList<GamblerInstance> dailyGamblerInstances = ObjectProvider.Instance.GetDailyGamblerInstances();
 		GamblerInstance gamblerInstance = ObjectProvider.Instance.GetGamblerInstances()[dailyGamblerInstances.Pointer];
-		ObjectProvider.Instance.directorSO.GamblerExpectedArrivalTime = TimeController.Instance.TotalMinutes + UnityEngine.Random.Range(1, 4) * 60;
+		ObjectProvider.Instance.directorSO.GamblerExpectedArrivalTime = TimeManager.Instance.TotalMinutes + UnityEngine.Random.Range(1, 4) * 60;
 		ObjectProvider.Instance.directorSO.GamblerRequestedMask = gamblerInstance.GamblerInteractionSo.MaskType;
 		ObjectProvider.Instance.directorSO.GamblerZipStorageID = gamblerInstance.GamblerInteractionSo.zipWalkingPoints.UniqueId;
 		ObjectProvider.Instance.directorSO.GamblerDifficulty = gamblerInstance.GamblerInteractionSo.Difficulty;
@@ -109,6 +96,37 @@ public partial class GamblerManager : Singleton<GamblerManager>
 		ObjectProvider.Instance.directorSO.IsDealAcceptedAtDay = 0;
 		GambleManager.Instance.GamblerInteraction = gamblerInstance.GamblerInteractionSo;
 		GambleManager.Instance.HackedCardIndex = 0;
+	}
+
+	/// <summary>The chance, each second the other checks pass, that the gambler sets out.</summary>
+	[SerializeField] private float _spawnChance = 1f;
+
+	/// <summary>The gambler comes from noon on.</summary>
+	private bool CheckTimeForSpawn()
+	{
+		return TimeManager.Instance.HourCounter >= 12;
+	}
+
+	private bool CheckProbabilityForSpawn()
+	{
+		return UnityEngine.Random.value < _spawnChance;
+	}
+
+	/// <summary>No gambler of the scene is out already.</summary>
+	private bool CheckGamblerIsNotSpawned()
+	{
+		foreach (var gamblerInstance in ObjectProvider.Instance.GetGamblerInstances())
+		{
+			if (gamblerInstance.Gambler != null && gamblerInstance.Gambler.activeSelf)
+				return false;
+		}
+		return true;
+	}
+
+	/// <summary>One gambler a day: none is planned to arrive since today began.</summary>
+	private bool CheckGamblersPerDay()
+	{
+		return ObjectProvider.Instance.directorSO.GamblerExpectedArrivalTime < TimeManager.Instance.DayCounter * 24 * 60;
 	}
 
 	private GameObject _carObject;
