@@ -47,6 +47,17 @@ namespace Runtime.Item.Containers
 
         #endregion
 
+        public ContainableItem()
+        {
+        }
+
+        /// <summary>
+        /// Wraps an item that native code hands over, as the container physics registry's arrays hold it.
+        /// </summary>
+        public ContainableItem(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         #region PROPERTIES
 
         /// <summary>

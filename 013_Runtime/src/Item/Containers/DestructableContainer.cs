@@ -37,6 +37,17 @@ namespace Runtime.Item.Containers
         [SerializeField]
         public bool _isDestroyed;
 
+        public DestructableContainer()
+        {
+        }
+
+        /// <summary>
+        /// Wraps a container that native code hands over, as the save agent and quest controller fetch it.
+        /// </summary>
+        public DestructableContainer(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public Guid Id => _id;
         public bool IsDestroyed => _isDestroyed;
         
