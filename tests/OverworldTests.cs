@@ -3,8 +3,10 @@ using Il2CppInterop.Runtime;
 using Runtime.Item;
 using Runtime.Item.Generation;
 using Runtime.Overworld;
+using Runtime.Overworld.Landmarks;
 using Runtime.Raid.Rewards;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 namespace Tests
@@ -40,6 +42,31 @@ namespace Tests
             Dictionary<ItemData, int> rewards = generator.Generate();
 
             Assert.Equal(50, rewards[item]);
+        }
+
+        [Fact]
+        public void ACombatBarrierLoses25HealthPerDamageAndIsDefeatedOnce()
+        {
+            var host = new GameObject("Combat barrier");
+            host.SetActive(false);
+            var barrier = host.AddComponent<CombatBarrierOverworldLandmark>();
+            typeof(CombatBarrierOverworldLandmark).GetField("_healthBar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .SetValue(barrier, host.AddComponent<Image>());
+            host.SetActive(true);
+            typeof(CombatBarrierOverworldLandmark).GetProperty("Health").SetValue(barrier, 100f);
+            int defeated = 0;
+            barrier.OnDefeated += _ => defeated++;
+
+            barrier.ApplyDamage(0.5f);
+            Assert.Equal(87.5f, barrier.Health);
+            barrier.ApplyDamage(4f);
+            barrier.ApplyDamage(4f);
+
+            Assert.True(barrier.IsDefeated);
+            Assert.Equal(1, defeated);
+            Assert.False(host.activeSelf);
+            Assert.Equal(-12.5f, barrier.Health);
+            Object.Destroy(host);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Runtime.Overworld.Landmarks
 
         public bool IsDefeated => Health <= 0;
 
-        public CombatBarrierOverworldLandmarkData CombatBarrierData => (CombatBarrierOverworldLandmarkData)Data;
+        public CombatBarrierOverworldLandmarkData CombatBarrierData => Data.Cast<CombatBarrierOverworldLandmarkData>();
 
         public float Health
         {
@@ -26,6 +26,14 @@ namespace Runtime.Overworld.Landmarks
         [SerializeField] private NotificationViewData _defeatedNotificationData;
         private NotificationHandle _notificationHandle;
 
+        public CombatBarrierOverworldLandmark()
+        {
+        }
+
+        public CombatBarrierOverworldLandmark(IntPtr pointer) : base(pointer)
+        {
+        }
+
         protected override void Awake()
         {
             base.Awake();
@@ -35,7 +43,7 @@ namespace Runtime.Overworld.Landmarks
         private void OnDestroy()
         {
             if(_notificationHandle.IsValid)
-                NotificationManager.Instance.CancelView(_notificationHandle);
+                NotificationViewController.Instance.Hide(_notificationHandle);
         }
 
         public void ApplyDamage(float damagePercent)
@@ -61,7 +69,7 @@ namespace Runtime.Overworld.Landmarks
                 return;
                 
             if (_defeatedNotificationData != null)
-                NotificationManager.Instance.PushView(this, _defeatedNotificationData);
+                NotificationViewController.Instance.Toast(_defeatedNotificationData, CombatBarrierData.NameTerm);
                 
             // Subscribers are invoked before the object is deactivated, so they still see it
             // active.
@@ -80,7 +88,7 @@ namespace Runtime.Overworld.Landmarks
         private void OnUnlocked()
         {
             if(_defeatedNotificationData != null)
-                NotificationManager.Instance.PushView(this, _defeatedNotificationData);
+                NotificationViewController.Instance.Toast(_defeatedNotificationData, CombatBarrierData.NameTerm);
         }
     }
 }
