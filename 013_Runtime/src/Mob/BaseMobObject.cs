@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace Runtime.Mob
@@ -12,12 +13,14 @@ namespace Runtime.Mob
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_Despawn_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Template_Public_get_MobTemplate_0;
 
         static BaseMobObject()
         {
             Il2CppClassPointerStore<BaseMobObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Mob", "BaseMobObject");
             NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMobObject>.NativeClassPtr, false, "get_Name", "System.String");
             NativeMethodInfoPtr_Despawn_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMobObject>.NativeClassPtr, false, "Despawn", "System.Void");
+            NativeMethodInfoPtr_get_Template_Public_get_MobTemplate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMobObject>.NativeClassPtr, false, "get_Template", "Runtime.Mob.MobTemplate");
         }
 
         public BaseMobObject(IntPtr pointer) : base(pointer)
@@ -47,6 +50,22 @@ namespace Runtime.Mob
         {
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Despawn_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
+            Despawned?.Invoke(this);
+        }
+
+        /// <summary>
+        /// Raised once the mob has despawned (the raid wave that spawned it counts it off).
+        /// </summary>
+        public event Action<BaseMobObject> Despawned;
+
+        public unsafe MobTemplate Template
+        {
+            get
+            {
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Template_Public_get_MobTemplate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<MobTemplate>(result);
+            }
         }
     }
 }
