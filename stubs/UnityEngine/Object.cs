@@ -99,6 +99,14 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original) where T : Object => Instantiate(original, null);
 
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
+        {
+            var copy = Instantiate(original, null);
+            var placed = copy as GameObject ?? (copy as Component)?.gameObject;
+            if (placed != null) placed.transform.SetPositionAndRotation(position, rotation);
+            return copy;
+        }
+
         public static T Instantiate<T>(T original, Transform parent) where T : Object
         {
             switch (original)

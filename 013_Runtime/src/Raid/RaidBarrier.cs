@@ -17,6 +17,24 @@ namespace Runtime.Raid {
         public Transform[] SpawnPoints { get; private set; }
         public RaidBarrierCollider BarrierCollider { get; private set; }
         public RaidBarrierView View { get; private set; }
+        /// <summary>
+        /// The barrier behind this one; the last barrier has none.
+        /// </summary>
+        public RaidBarrier NextBarrier { get; private set; }
+        /// <summary>
+        /// The area in which this barrier's enemies spawn.
+        /// </summary>
+        public Collider SpawnCol { get; private set; }
+
+        private int _mobCount;
+
+        /// <summary>
+        /// Registers enemies headed for this barrier.
+        /// </summary>
+        public void AddMob(int count)
+        {
+            _mobCount += count;
+        }
 
         public RaidBarrier()
         {

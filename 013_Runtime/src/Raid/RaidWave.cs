@@ -10,9 +10,17 @@ using Object = UnityEngine.Object;
 namespace Runtime.Raid
 {
     [System.Serializable]
-    public class RaidWave
+    public class RaidWave : Il2CppSystem.Object
     {
         public RaidWaveBarrierSpawnEntry[] BarrierSpawns { get; private set; }
+
+        public RaidWave()
+        {
+        }
+
+        public RaidWave(IntPtr pointer) : base(pointer)
+        {
+        }
         
         [System.Serializable]
         public class RaidWaveBarrierSpawnEntry
@@ -55,6 +63,7 @@ namespace Runtime.Raid
         
         public void ProcessMinute() // dipanggil RaidController tiap menit
         {
+            if (_barrierTotals == null) InitializeRuntimeState();
             
             // Each call advances the wave clock by 0.5 time units, so StartDelay, SpawnDelay and
             // _nextSpawnTime are measured in these steps. For example, StartDelay 2 is first
@@ -168,7 +177,7 @@ namespace Runtime.Raid
 
                 // --- expand prefab list ---
                 BaseMobObject[] prefabsExpanded = entry.Enemies
-                    .SelectMany(e => Enumerable.Repeat(e.EnemyType, e.Amount))
+                    .SelectMany(e => Enumerable.Repeat(e.MobPrefab, e.Count))
                     .ToArray();
                 entry._totalToSpawn = prefabsExpanded.Length;
 
@@ -264,6 +273,7 @@ namespace Runtime.Raid
             // register active
             _activeMobs.Add(mob);
             _mobToBarrier[mob] = barrier;
+            mob.Despawned += OnMobDespawned;
             
             return true;
             }
@@ -291,10 +301,9 @@ namespace Runtime.Raid
                 var maybeBarrier = _mobToBarrier[mob];
                 _mobToBarrier.Remove(mob);
 
-                // rem is a local copy, so decrementing it leaves _barrierRemaining unchanged.
-                if (_barrierRemaining.TryGetValue(mob.TargetBarrier, out var rem))
+                if (_barrierRemaining.TryGetValue(maybeBarrier, out var rem))
                 {
-                    rem--;
+                    _barrierRemaining[maybeBarrier] = rem - 1;
                 }
             }
 

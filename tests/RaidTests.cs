@@ -1,0 +1,57 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Runtime.Mob;
+using Runtime.Raid;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+    public class RaidTests
+    {
+        private static void Set(object target, string member, object value)
+        {
+            const BindingFlags any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+            var property = target.GetType().GetProperty(member, any);
+            if (property != null) property.SetValue(target, value);
+            else target.GetType().GetField(member, any).SetValue(target, value);
+        }
+
+        [Fact]
+        public void AWaveSpawnsItsCountThenClearsOnceTheLastMobDespawns()
+        {
+            var barrier = new GameObject("Barrier").AddComponent<RaidBarrier>();
+            var prefab = new GameObject("Raid mob").AddComponent<BaseMobObject>();
+            var entry = new RaidWave.RaidWaveBarrierSpawnEntry();
+            Set(entry, "Barrier", barrier);
+            Set(entry, "Enemies", new List<RaidEnemyEntry>());
+            var wave = new RaidWave();
+            Set(wave, "BarrierSpawns", new[] { entry });
+            int finished = 0, cleared = 0, counted = 0;
+            wave.WaveSpawningFinished += _ => finished++;
+            wave.WaveCleared += _ => cleared++;
+            wave.BarrierCountChanged += (_, n) => counted += n;
+
+            wave.ProcessMinute();
+            // The stand-in host gives the entries no counts, so the expanded slots are set as three enemies would give them.
+            Set(entry, "_totalToSpawn", 3);
+            Set(entry, "_expandedPrefabs", new[] { prefab, prefab, prefab });
+            Set(entry, "_expandedBarriers", new[] { barrier, barrier, barrier });
+            for (int minute = 0; minute < 12; minute++) wave.ProcessMinute();
+
+            var spawned = Object.FindObjectsOfType<BaseMobObject>().Where(m => m.name == "Raid mob" && m != prefab).ToList();
+            Assert.Equal(3, spawned.Count);
+            Assert.Equal(3, counted);
+            Assert.Equal(1, finished);
+            spawned[0].Despawn();
+            spawned[1].Despawn();
+            Assert.Equal(0, cleared);
+            spawned[2].Despawn();
+            Assert.Equal(1, cleared);
+            foreach (var mob in spawned) Object.Destroy(mob.gameObject);
+            Object.Destroy(prefab.gameObject);
+            Object.Destroy(barrier.gameObject);
+        }
+    }
+}
