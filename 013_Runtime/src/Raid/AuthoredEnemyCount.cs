@@ -7,9 +7,17 @@ namespace Runtime.Raid;
 /// Values come only from serialized data, because the setters are private.
 /// </summary>
 [Serializable]
-public class AuthoredEnemyCount
+public class AuthoredEnemyCount : Il2CppSystem.Object
 {
     public RaidEnemyType EnemyType { get; private set; }
 
     public int Count { get; private set; }
+
+    public AuthoredEnemyCount()
+    {
+    }
+
+    public AuthoredEnemyCount(IntPtr pointer) : base(pointer)
+    {
+    }
 }
