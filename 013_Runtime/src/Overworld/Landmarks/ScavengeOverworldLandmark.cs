@@ -18,6 +18,14 @@ namespace Runtime.Overworld.Landmarks
         public ScavengeOverworldLandmarkData Data { get; private set; }
         public override BaseOverworldLandmarkData BaseData => Data;
 
+        public ScavengeOverworldLandmark()
+        {
+        }
+
+        public ScavengeOverworldLandmark(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public struct LootItemChance
         {
             public ItemData Item;
