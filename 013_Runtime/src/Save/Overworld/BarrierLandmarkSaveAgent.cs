@@ -10,16 +10,9 @@ using MelviTor.Signalling;
 using Newtonsoft.Json.Linq;
 using Runtime;
 using Runtime.Audio;
-using Runtime.Core;
-using Runtime.Core.Config;
-using Runtime.Core.Formatters;
-using Runtime.Fsm;
 using Runtime.Overworld.Landmarks;
-using Runtime.Overworld.Perception;
-using Runtime.Overworld.Planner;
 using Runtime.Save;
 using Runtime.Save.Overworld;
-using Unity.Animation.Rigging;
 using UnityEngine;
 
 namespace Runtime.Save.Overworld;
