@@ -49,6 +49,41 @@ namespace Tests
             Assert.False(stat.Add(bonus));
         }
 
+        // A modifier whose value getter a managed class supplies, as an injected implementation of the native
+        // interface would; the stand-in runs no native getter.
+        sealed class Bonus : IAdditiveIntModifier
+        {
+            readonly int _value;
+            public Bonus(int value) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IAdditiveIntModifier>.NativeClassPtr)) => _value = value;
+            public override int Value => _value;
+        }
+
+        sealed class Factor : IMultiplicativeIntModifier
+        {
+            readonly int _value;
+            public Factor(int value) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IMultiplicativeIntModifier>.NativeClassPtr)) => _value = value;
+            public override int Value => _value;
+        }
+
+        [Fact]
+        public void IntStatIsItsBasePlusBonusesTimesEveryFactor()
+        {
+            // The stat publishes its value into a native SignalProperty, whose getter the IL2CPP stand-in answers
+            // blank, so the rule that feeds it (ComputeValue) is read directly.
+            var compute = typeof(ModifiableInt).GetMethod("ComputeValue", BindingFlags.NonPublic | BindingFlags.Instance);
+            var twice = new Factor(2);
+            var stat = new ModifiableInt(4, new[] { new Bonus(3) }, new[] { twice });
+            Assert.Equal(14, compute.Invoke(stat, null)); // (4 + 3) * 2
+
+            stat.Add(new Bonus(2));
+            stat.Add(new Factor(3));
+            Assert.Equal(54, compute.Invoke(stat, null)); // (4 + 3 + 2) * 2 * 3
+
+            stat.Remove(twice);
+            stat.SetBaseValue(1);
+            Assert.Equal(18, compute.Invoke(stat, null)); // (1 + 3 + 2) * 3
+        }
+
         [Fact]
         public void HoldableCyclesThroughItsAllowedOrientationsOnly()
         {
