@@ -20,5 +20,18 @@ namespace UnityEngine
         }
 
         public float spatialBlend { get; set; }
+
+        public float volume { get; set; } = 1f;
+
+        public AudioClip clip { get; set; }
+
+        /// <summary>No sound is made: the engine's audio is not rebuilt.</summary>
+        public void Play()
+        {
+        }
+
+        public void Pause()
+        {
+        }
     }
 }

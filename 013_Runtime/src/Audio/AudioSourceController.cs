@@ -1,3 +1,5 @@
+using Cysharp.Threading.Tasks;
+using DG.Tweening;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -419,6 +421,43 @@ namespace Runtime.Audio
         /// Whether the controller can play now: a disabled or inactive audio source plays nothing.
         /// </summary>
         public bool CanPlay() => isActiveAndEnabled;
+
+        /// <summary>
+        /// The audio source that the background music fades and swaps clips on.
+        /// </summary>
+        public AudioSource AudioSourceForModify => _source;
+
+        /// <summary>
+        /// Starts the clip from silence and fades it up to the start volume.
+        /// </summary>
+        public void PlayAudio(AudioClip clip, float fadeTime)
+        {
+            AudioSource source = AudioSourceForModify;
+            source.clip = clip;
+            source.volume = 0f;
+            source.Play();
+            source.DOFade(_startVolume, fadeTime);
+        }
+
+        /// <summary>
+        /// Fades the playing clip out, then plays the new one in; each half takes half the time.
+        /// </summary>
+        public async UniTask FadeToAudio(AudioClip clip, float fadeTime)
+        {
+            await FadeOut(0f, fadeTime / 2f);
+            PlayAudio(clip, fadeTime / 2f);
+            await UniTask.WaitForSeconds(fadeTime / 2f);
+        }
+
+        /// <summary>
+        /// Fades to the volume; faded to silence, the source pauses and keeps its clip.
+        /// </summary>
+        public async UniTask FadeOut(float volume, float fadeTime)
+        {
+            AudioSourceForModify.DOFade(volume, fadeTime);
+            await UniTask.WaitForSeconds(fadeTime);
+            if (volume <= 0f) AudioSourceForModify.Pause();
+        }
 
         // Method
         [CallerCount(16)]

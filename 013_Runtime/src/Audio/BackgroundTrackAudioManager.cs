@@ -1,5 +1,6 @@
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
+using Runtime.Day;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -23,25 +24,41 @@ namespace Runtime.Audio
 
         void Start()
         {
-            DayNightCycle cycle = DayNightCycle.Instance;
-            // Start assumes DayNightCycle.Instance already exists; it is not null-checked here as
+            // Day 1 takes the first-day entry; each specific entry takes its day, the first listed winning.
+            if (_firstDayTrackEntry != null) _dayTrackEntries[0] = _firstDayTrackEntry;
+            foreach (DaytimeAudioTrackEntry entry in _specificDayTrackEntries ?? Array.Empty<DaytimeAudioTrackEntry>())
+                _dayTrackEntries.TryAdd(entry.Day, entry);
+            TimeManager cycle = TimeManager.Instance;
+            // Start assumes TimeManager.Instance already exists; it is not null-checked here as
             // it is in OnDestroy.
-            cycle.OnDayPassed.AddListener(new Action(OnDayPassed));
-            cycle.OnHourPassed.AddListener(new Action(OnHourPassed));
+            cycle.OnDayPassed += OnDayPassed;
+            cycle.HourPassed += OnHourPassed;
             UnityEngine.Debug.Log($"[BackgroundTrackAudioManager] Subscribed to DayNightCycle events. Available track entries: {_dayTrackEntries.Count}, Default clips: {_defaultTrackClips.Length}");
+            AudioClip clip = DayTrackClip(cycle.DayCounter);
+            if (clip != null) PlayTrack(clip);
+        }
+
+        /// <summary>
+        /// The day's track: its entry, else the default (-1) entry, else the default clips. The
+        /// controller plays one layer, the first.
+        /// </summary>
+        AudioClip DayTrackClip(int day)
+        {
+            AudioClip[] clips = _dayTrackEntries.TryGetValue(day, out DaytimeAudioTrackEntry entry) || _dayTrackEntries.TryGetValue(-1, out entry) ? entry.TrackClips : _defaultTrackClips;
+            return clips != null && clips.Length > 0 ? clips[0] : null;
         }
 
         void OnDestroy()
         {
-            // DayNightCycle may already be torn down when this object is destroyed, so
+            // The clock may already be torn down when this object is destroyed, so
             // unsubscribing is skipped in that case.
-            if (DayNightCycle.Instance != null)
+            if (TimeManager.Instance != null)
             {
-                DayNightCycle cycle = DayNightCycle.Instance;
-                // RemoveListener is handed a new Action wrapping the same method, relying on
+                TimeManager cycle = TimeManager.Instance;
+                // Removal is handed a new Action wrapping the same method, relying on
                 // delegate equality by target and method to find the one added in Start.
-                cycle.OnDayPassed.RemoveListener(new Action(OnDayPassed));
-                cycle.OnHourPassed.RemoveListener(new Action(OnHourPassed));
+                cycle.OnDayPassed -= new Action(OnDayPassed);
+                cycle.HourPassed -= new Action(OnHourPassed);
             }
         }
 
@@ -107,11 +124,13 @@ namespace Runtime.Audio
         /// </summary>
         void OnDayPassed()
         {
-            DayNightCycle cycle = DayNightCycle.Instance;
-            int day = cycle.GetCurrentCycleDay();
-            float time = cycle.GetCurrentCycleTime();
+            TimeManager cycle = TimeManager.Instance;
+            int day = cycle.DayCounter;
+            float time = cycle.HourCounter + cycle.TimeCounter / 60f;
 
             UnityEngine.Debug.Log($"[BackgroundTrackAudioManager] Day passed event received. Day: {day}, Time: {time:F1}h");
+            AudioClip clip = DayTrackClip(day);
+            if (clip != null) TransitionTo(clip).Forget();
         }
 
         /// <summary>
@@ -119,9 +138,9 @@ namespace Runtime.Audio
         /// </summary>
         void OnHourPassed()
         {
-            DayNightCycle cycle = DayNightCycle.Instance;
-            int day = cycle.GetCurrentCycleDay();
-            float time = cycle.GetCurrentCycleTime();
+            TimeManager cycle = TimeManager.Instance;
+            int day = cycle.DayCounter;
+            float time = cycle.HourCounter + cycle.TimeCounter / 60f;
 
             UnityEngine.Debug.Log($"[BackgroundTrackAudioManager] Hour passed. Day: {day}, Time: {time:F1}h");
         }
