@@ -23,8 +23,19 @@ namespace Runtime.Raid
         }
         
         [System.Serializable]
-        public class RaidWaveBarrierSpawnEntry
+        public class RaidWaveBarrierSpawnEntry : Il2CppSystem.Object
         {
+            public RaidWaveBarrierSpawnEntry()
+            {
+            }
+
+            /// <summary>
+            /// Wraps the native entry that the raid music director counts.
+            /// </summary>
+            public RaidWaveBarrierSpawnEntry(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public RaidBarrier Barrier { get; private set; }
             public List<RaidEnemyEntry> Enemies { get; private set; }
             public float StartDelay { get; private set; } = 0f;
