@@ -615,7 +615,7 @@ namespace Runtime.Audio
             get
             {
                 nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__backgroundTrackAudioManager));
-                var intPtr2 = *(IntPtr*)intPtr;
+                nint intPtr2 = *(nint*)intPtr;
                 return (intPtr2 != 0) ? Il2CppObjectPool.Get<BackgroundTrackAudioManager>(intPtr2) : null;
             }
             set
@@ -710,7 +710,7 @@ namespace Runtime.Audio
             get
             {
                 nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__difficultyThresholds));
-                var intPtr2 = *(IntPtr*)intPtr;
+                nint intPtr2 = *(nint*)intPtr;
                 return (intPtr2 != 0) ? Il2CppObjectPool.Get<DifficultyThresholds>(intPtr2) : null;
             }
             set
@@ -728,7 +728,7 @@ namespace Runtime.Audio
             get
             {
                 nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__preRaidTracks));
-                var intPtr2 = *(IntPtr*)intPtr;
+                nint intPtr2 = *(nint*)intPtr;
                 return (intPtr2 != 0) ? Il2CppObjectPool.Get<TieredClips>(intPtr2) : null;
             }
             set
@@ -743,7 +743,7 @@ namespace Runtime.Audio
             get
             {
                 nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__waveTracks));
-                var intPtr2 = *(IntPtr*)intPtr;
+                nint intPtr2 = *(nint*)intPtr;
                 return (intPtr2 != 0) ? Il2CppObjectPool.Get<TieredClips>(intPtr2) : null;
             }
             set
@@ -758,7 +758,7 @@ namespace Runtime.Audio
             get
             {
                 nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__postWaveTracks));
-                var intPtr2 = *(IntPtr*)intPtr;
+                nint intPtr2 = *(nint*)intPtr;
                 return (intPtr2 != 0) ? Il2CppObjectPool.Get<TieredClips>(intPtr2) : null;
             }
             set
@@ -773,7 +773,7 @@ namespace Runtime.Audio
             get
             {
                 nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__endedTracks));
-                var intPtr2 = *(IntPtr*)intPtr;
+                nint intPtr2 = *(nint*)intPtr;
                 return (intPtr2 != 0) ? Il2CppObjectPool.Get<TieredClips>(intPtr2) : null;
             }
             set
@@ -802,7 +802,7 @@ namespace Runtime.Audio
             get
             {
                 nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lastWaveTracks));
-                var intPtr2 = *(IntPtr*)intPtr;
+                nint intPtr2 = *(nint*)intPtr;
                 return (intPtr2 != 0) ? Il2CppObjectPool.Get<TieredClips>(intPtr2) : null;
             }
             set
@@ -837,7 +837,7 @@ namespace Runtime.Audio
             get
             {
                 nint intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentRaid));
-                var intPtr2 = *(IntPtr*)intPtr;
+                nint intPtr2 = *(nint*)intPtr;
                 return (intPtr2 != 0) ? Il2CppObjectPool.Get<Runtime.Raid.Raid>(intPtr2) : null;
             }
             set
