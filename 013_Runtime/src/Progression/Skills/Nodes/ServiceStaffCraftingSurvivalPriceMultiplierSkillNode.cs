@@ -1,7 +1,5 @@
 using System;
 using Runtime.Progression.Buffs;
-using Runtime.Progression.Buffs.Suppliers.Mapping;
-using Runtime.Temporal;
 using UnityEngine;
 
 namespace Runtime.Progression.Skills.Nodes

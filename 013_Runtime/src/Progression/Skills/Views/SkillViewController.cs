@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using I2.Loc;
-using Player.DTO;
 using Runtime.Audio;
 using Runtime.Player.View;
 using Runtime.Progression.Skills.Nodes;
