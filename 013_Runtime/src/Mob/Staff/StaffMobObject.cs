@@ -34,6 +34,10 @@ namespace Runtime.Mob.Staff
             NativeMethodInfoPtr_CancelJob_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CancelJob", "System.Void");
         }
 
+        public unsafe StaffMobObject() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StaffMobObject>.NativeClassPtr))
+        {
+        }
+
         public StaffMobObject(IntPtr pointer) : base(pointer)
         {
         }
