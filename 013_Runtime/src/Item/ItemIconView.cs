@@ -24,6 +24,8 @@ public class ItemIconView : MonoBehaviour
 
 	private static readonly nint NativeMethodInfoPtr_SetEmpty_Public_Void_0;
 
+	private static readonly nint NativeMethodInfoPtr_SetData_Public_Void_IStaffCombatPowerProvider_String_0;
+
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	public Image _icon
@@ -111,6 +113,19 @@ public class ItemIconView : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	/// <summary>
+	/// Shows a staff member's equipped item (or an empty slot for null), as the staff info screen
+	/// calls it with the member's id.
+	/// </summary>
+	public unsafe void SetData(global::Runtime.Staff.IStaffCombatPowerProvider item, string staffId)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(item);
+		args[1] = IL2CPP.ManagedStringToIl2Cpp(staffId);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Void_IStaffCombatPowerProvider_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(307)]
 	[CachedScanResults(RefRangeStart = 90182, RefRangeEnd = 90489, XrefRangeStart = 90182, XrefRangeEnd = 90489, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ItemIconView()
@@ -133,6 +148,7 @@ public class ItemIconView : MonoBehaviour
 		NativeMethodInfoPtr_SetIcon_Public_Void_Sprite_ItemRarity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemIconView>.NativeClassPtr, 100672893);
 		NativeMethodInfoPtr_SetEmpty_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemIconView>.NativeClassPtr, 100672894);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemIconView>.NativeClassPtr, 100672895);
+		NativeMethodInfoPtr_SetData_Public_Void_IStaffCombatPowerProvider_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ItemIconView>.NativeClassPtr, false, "SetData", "System.Void", "Runtime.Staff.IStaffCombatPowerProvider", "System.String");
 	}
 
 	/// <summary>
