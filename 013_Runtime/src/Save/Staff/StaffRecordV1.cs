@@ -52,6 +52,8 @@ public sealed class StaffRecordV1 : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeFieldInfoPtr_Inventory;
 
+	private static readonly IntPtr NativeFieldInfoPtr_JobType;
+
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	public unsafe string StaffId
@@ -287,6 +289,15 @@ public sealed class StaffRecordV1 : Il2CppSystem.Object
 		}
 	}
 
+	/// <summary>
+	/// The job type the member had when saved; the staff manager rebuilds its data with it.
+	/// </summary>
+	public unsafe global::Runtime.Staff.StaffJobType JobType
+	{
+		get => *(global::Runtime.Staff.StaffJobType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JobType));
+		set => *(global::Runtime.Staff.StaffJobType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JobType)) = value;
+	}
+
 	public unsafe int BaseWage
 	{
 		get
@@ -400,6 +411,7 @@ public sealed class StaffRecordV1 : Il2CppSystem.Object
 		NativeFieldInfoPtr_BaseWage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StaffRecordV1>.NativeClassPtr, "BaseWage");
 		NativeFieldInfoPtr_RequestedWage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StaffRecordV1>.NativeClassPtr, "RequestedWage");
 		NativeFieldInfoPtr_Inventory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StaffRecordV1>.NativeClassPtr, "Inventory");
+		NativeFieldInfoPtr_JobType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StaffRecordV1>.NativeClassPtr, "JobType");
 		// The parameterless constructor is found by metadata token rather than by name, so the
 		// token must match the loaded Runtime.dll or the constructor call fails.
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffRecordV1>.NativeClassPtr, 100665183);
