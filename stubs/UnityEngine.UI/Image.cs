@@ -19,6 +19,8 @@ namespace UnityEngine.UI
         {
         }
 
+        public bool raycastTarget { get; set; } = true;
+
         public Color color { get; set; } = Color.white;
 
         public float fillAmount { get; set; } = 1f;

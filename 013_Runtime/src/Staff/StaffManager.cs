@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Runtime.Common;
+using Runtime.Day;
 using Runtime.Data;
 using Runtime.Game;
 using Runtime.Mob.Staff;
@@ -71,9 +72,9 @@ namespace Runtime.Staff
             _staffInWorld = new Dictionary<WorldStaffJobInProgress, StaffMobObject>();
             _potentialStaff = new HashSet<StaffMobObject>();
             _completedJobs = new List<WorldStaffJobInProgress>();
-            MaxApproachesPerDay = new ModifiableInt();
-            MaximumStaffCount = new ModifiableInt();
-            StaffCostMultiplier = new ModifiableFloat();
+            MaxApproachesPerDay = new ModifiableInt(0, null, null);
+            MaximumStaffCount = new ModifiableInt(0, null, null);
+            StaffCostMultiplier = new ModifiableFloat(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ModifiableFloat>.NativeClassPtr));
             
             _staffHealthModifiers = new HashSet<IMultiplicativeModifier>();
             _securityStaffDamageModifiers = new HashSet<IMultiplicativeModifier>();
@@ -84,24 +85,24 @@ namespace Runtime.Staff
         private void OnDestroy()
         {
             // Destroy any staff in the world
-            _staffInWorld.Values.ToList().Do(x => OnDespawned(x));
+            _staffInWorld.Values.ToList().ForEach(x => OnDespawned(x));
         }
 
         /// <summary>
-        /// These subscriptions assume GameTimeManagement.Instance already exists whenever this
+        /// These subscriptions assume TimeManager.Instance already exists whenever this
         /// component is enabled or disabled.
         /// </summary>
         private void OnEnable()
         {
-            GameTimeManagement.Instance.MinutePassed += OnMinutePassed;
-            GameTimeManagement.Instance.DayPassed += OnDayPassed;
-            GameTimeManagement.Instance.HourPassed += OnHourPassed;
+            TimeManager.Instance.MinutePassed += OnMinutePassed;
+            TimeManager.Instance.OnDayPassed += OnDayPassed;
+            TimeManager.Instance.HourPassed += OnHourPassed;
         }
         private void OnDisable()
         {
-            GameTimeManagement.Instance.MinutePassed -= OnMinutePassed;
-            GameTimeManagement.Instance.DayPassed -= OnDayPassed;
-            GameTimeManagement.Instance.HourPassed -= OnHourPassed;
+            TimeManager.Instance.MinutePassed -= OnMinutePassed;
+            TimeManager.Instance.OnDayPassed -= OnDayPassed;
+            TimeManager.Instance.HourPassed -= OnHourPassed;
         }
 
         private void TestXPSystem()
@@ -111,7 +112,7 @@ namespace Runtime.Staff
         public void RegisterExternalStaffMember(StaffMobObject staffMobObject)
         {
             staffMobObject.Found();
-            StaffJob job = staffMobObject.DataManagement._Job;
+            StaffJob job = staffMobObject.m_RuntimeData.RuntimeJob;
             OnStaffMemberHired(staffMobObject);
             OnStaffMemberJobAssigned(staffMobObject, job);
         }
@@ -129,7 +130,7 @@ namespace Runtime.Staff
                 // Read before the job entry is dropped. Staff whose last bed is gone are not
                 // counted as returned to storage and stay on the roster even during a facility
                 // rescale.
-                bool isReturnedToStorage = !staff.DataManagement.LastBedWasNoLongerAvailable;
+                bool isReturnedToStorage = !staff.m_RuntimeData.LastBedWasNoLongerAvailable;
                 
                 // Finished jobs are moved to the completed list rather than discarded, so anything
                 // that later walks that list still sees cancelled jobs.
@@ -140,7 +141,7 @@ namespace Runtime.Staff
                 // the member actually went back to storage.
                 if (isReturnedToStorage && isRescalingStoringAFacility)
                 {
-                    staff.DataManagement.MarkAsFired();
+                    staff.m_RuntimeData.MarkAsFired();
                 }
             }
         }
@@ -202,16 +203,29 @@ namespace Runtime.Staff
 
         private StaffMobObject InstantiateStaffMember(StaffTemplate template, StaffRuntimeData data)
         {
-            return default;
+            return InstantiatePotentialStaffMember(template, data);
         }
 
+        /// <summary>
+        /// Spawns the template's prefab with the given data and tracks it with the other staff, so
+        /// a later save finds it.
+        /// </summary>
         private StaffMobObject InstantiatePotentialStaffMember(StaffTemplate template, StaffRuntimeData data)
         {
-            return default;
+            StaffMobObject staff = Instantiate(template.Prefab, transform);
+            staff.m_RuntimeData = data;
+            staff._spawnTime = Time.time;
+            Staff.Add(staff);
+            return staff;
         }
 
         private void OnStaffMemberHired(StaffMobObject staff)
         {
+            _potentialStaff.Remove(staff);
+            if (!Staff.Contains(staff))
+                Staff.Add(staff);
+            staff._isHired = true;
+            NewStaffHired?.Invoke(staff);
         }
 
         private void OnStaffMemberFired(StaffMobObject staff)
@@ -224,7 +238,7 @@ namespace Runtime.Staff
 
             // Only zones that hold work stations have a claim to release. Other zone types, or no
             // zone at all, skip this step.
-            if (staff.DataManagement._CurrentJobZone is IContainsWorkStations z)
+            if (staff.m_RuntimeData._CurrentJobZone is IContainsWorkStations z)
             {
                 z.WorkStationManager.ReleaseClaim(staff);
             }
@@ -286,6 +300,7 @@ namespace Runtime.Staff
 
         private void OnStaffMemberJobAssigned(StaffMobObject staff, StaffJob job)
         {
+            job?.AssignedToStaff(staff);
         }
 
         public void HandleWorldJobDeath(StaffMobObject staff)
@@ -323,21 +338,21 @@ namespace Runtime.Staff
             return new StaffManagementSaveRecordV6
             {
                 thirdPartyStaffPool = Staff
-                        .FindAll(staffMob => !staffMob._isHired && staffMob._hasBeenFound && staffMob.DataManagement._Job is OpenFireExtinguishJob)
+                        .FindAll(staffMob => !staffMob._isHired && staffMob._hasBeenFound && staffMob.m_RuntimeData.RuntimeJob is OpenFireExtinguishJob)
                         .OrderBy(staffMob => staffMob._spawnTime)
-                        .Select(staffMob => staffMob.Data.ToRecord())
+                        .Select(staffMob => staffMob.m_RuntimeData.ToRecord())
                         .Where(staffRec => staffRec != null)
                         .ToArray(),
                 internalStaffPool = Staff
-                        .FindAll(staffMob => !staffMob._isHired && staffMob._hasBeenFound && staffMob.DataManagement._Job is not OpenFireExtinguishJob)
+                        .FindAll(staffMob => !staffMob._isHired && staffMob._hasBeenFound && staffMob.m_RuntimeData.RuntimeJob is not OpenFireExtinguishJob)
                         .OrderBy(staffMob => staffMob._spawnTime)
-                        .Select(staffMob => staffMob.Data.ToRecord())
+                        .Select(staffMob => staffMob.m_RuntimeData.ToRecord())
                         .Where(staffRec => staffRec != null)
                         .ToArray(),
                 staffRoster = Staff
                         .FindAll(staffMob => staffMob._isHired)
                         .OrderBy(staffMob => staffMob._spawnTime)
-                        .Select(staffMob => staffMob.Data.ToRecord())
+                        .Select(staffMob => staffMob.m_RuntimeData.ToRecord())
                         .Where(staffRec => staffRec != null)
                         .ToArray()
             };
@@ -359,18 +374,18 @@ namespace Runtime.Staff
                 {
                     // An unknown staff type falls back to the first template. An empty _templates
                     // array makes this throw.
-                    StaffTemplate template = _templates.FirstOrDefault(t => t._staffType == rec._staffType) ?? _templates[0];
+                    StaffTemplate template = _templates.FirstOrDefault(t => t.Id.ToString() == rec.TemplateId) ?? _templates[0];
 
                     // A placeholder built from the record's name and job type. ApplyRecord then
                     // overwrites it with the saved values.
                     StaffRuntimeData dummy = new StaffRuntimeData(
-                        name: rec._name,
+                        name: rec.NameTerm,
                         baseRates: StaffRuntimeData.DefaultBaseLevelUpRequirements,
-                        jobType: rec._jobType,
+                        jobType: rec.JobType,
                         availableJobTypes: template._jobTypes.ToList()
                     );
                     StaffMobObject staffMemberObject = InstantiateStaffMember(template, dummy);
-                    staffMemberObject.Data.ApplyRecord(rec);
+                    staffMemberObject.m_RuntimeData.ApplyRecord(rec);
                     // Found is called before the hire handlers, matching
                     // RegisterExternalStaffMember.
                     staffMemberObject.Found();
@@ -386,17 +401,17 @@ namespace Runtime.Staff
             if (record?.internalStaffPool != null)
                 _potentialStaff.UnionWith(record.internalStaffPool.Select(rec =>
                 {
-                    StaffTemplate template = _templates.FirstOrDefault(t => t._staffType == rec._staffType) ?? _templates[0];
+                    StaffTemplate template = _templates.FirstOrDefault(t => t.Id.ToString() == rec.TemplateId) ?? _templates[0];
 
                     StaffRuntimeData dummy = new StaffRuntimeData(
-                        name: rec._name,
+                        name: rec.NameTerm,
                         baseRates: StaffRuntimeData.DefaultBaseLevelUpRequirements,
-                        jobType: rec._jobType,
+                        jobType: rec.JobType,
                         availableJobTypes: template._jobTypes.ToList()
                     );
                     
                     StaffMobObject staffMob = InstantiatePotentialStaffMember(template, dummy);
-                    staffMob.Data.ApplyRecord(rec);
+                    staffMob.m_RuntimeData.ApplyRecord(rec);
                     return staffMob;
                 }));
 
@@ -405,17 +420,17 @@ namespace Runtime.Staff
             if (record?.thirdPartyStaffPool == null) return;
             _potentialStaff.UnionWith(record.thirdPartyStaffPool.Select(rec =>
             {
-                StaffTemplate template = _templates.FirstOrDefault(t => t._staffType == rec._staffType) ?? _templates[0];
+                StaffTemplate template = _templates.FirstOrDefault(t => t.Id.ToString() == rec.TemplateId) ?? _templates[0];
 
                 StaffRuntimeData dummy = new StaffRuntimeData(
-                    name: rec._name,
+                    name: rec.NameTerm,
                     baseRates: StaffRuntimeData.DefaultBaseLevelUpRequirements,
-                    jobType: rec._jobType,
+                    jobType: rec.JobType,
                     availableJobTypes: template._jobTypes.ToList()
                 );
                     
                 StaffMobObject staffMob = InstantiatePotentialStaffMember(template, dummy);
-                staffMob.Data.ApplyRecord(rec);
+                staffMob.m_RuntimeData.ApplyRecord(rec);
                 return staffMob;
             }));
         }

@@ -28,5 +28,8 @@ namespace Runtime.Staff
 
         [field: SerializeField] public StaffMobObject Prefab { get; private set; }
         [field: SerializeField] public StaffData Data { get; private set; }
+
+        /// <summary>The jobs a member made from this template can take.</summary>
+        public StaffJobType[] _jobTypes;
     }
 }

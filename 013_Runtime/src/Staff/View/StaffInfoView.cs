@@ -105,7 +105,7 @@ namespace Runtime.Staff.View
         {
             // Switching language refreshes only the wage texts. The "C" suffix is built in code,
             // not taken from a localized term.
-            LocaleHelper.OnChangeLanguageEvent += UpdateWageDisplay;
+            LocalizationManager.OnLocalizeEvent += UpdateWageDisplay;
             // Boost start and end events arrive while the panel is open, so the indicator can
             // appear or hide without another SetData call.
             GlobalMoraleManager.OnMoraleBoostChanged += OnMoraleBoostChanged;
@@ -115,7 +115,7 @@ namespace Runtime.Staff.View
         {
             // Unsubscribe with the same handlers to avoid leaving static event handlers on a
             // disabled view.
-            LocaleHelper.OnChangeLanguageEvent -= UpdateWageDisplay;
+            LocalizationManager.OnLocalizeEvent -= UpdateWageDisplay;
             GlobalMoraleManager.OnMoraleBoostChanged -= OnMoraleBoostChanged;
         }
 
@@ -146,10 +146,10 @@ namespace Runtime.Staff.View
                 ? $"staff_{nameSplits.Last().Replace(" ", "_").ToLower()}"
                 : $"staff_{nameSplits[0].Replace(" ", "_").ToLower()}");
 
-            _scavengeStars.SetData(_data, AbilityType.Scavenge);
-            _securityStars.SetData(_data, AbilityType.Security);
-            _serviceStars.SetData(_data, AbilityType.Service);
-            _floorWorkerStars.SetData(_data, AbilityType.FloorWorker);
+            _scavengeStars.SetData(_data, StaffJobType.Scavenge);
+            _securityStars.SetData(_data, StaffJobType.Security);
+            _serviceStars.SetData(_data, StaffJobType.Service);
+            _floorWorkerStars.SetData(_data, StaffJobType.FloorWorker);
 
             UpdateMoraleDisplay(_data.Morale);
             UpdateMoraleBoostDisplay();
@@ -184,8 +184,8 @@ namespace Runtime.Staff.View
 
             // The worker's own combat power is added to the equipment total, so an unequipped
             // worker still shows its base value.
-            var totalCp = combatPowerProviders.Sum(x => x.GetTotalCombatPower()) + staff.m_CombatPower;
-            _combatPowerText.text = totalCp.ToText();
+            var totalCp = combatPowerProviders.Sum(x => x.CombatPower) + staff.m_CombatPower;
+            _combatPowerText.text = totalCp.ToString();
         }
 
         /// <summary>
@@ -254,7 +254,7 @@ namespace Runtime.Staff.View
                     _moraleImage.color = _sadColor;
                     _moraleLocalize.SetTerm("view_staff_info_morale_sad");
                     break;
-                case StaffMorale.Neutral:
+                case StaffMorale.Default:
                     _moraleImage.sprite = _neutralMoraleSprite;
                     _moraleImage.color = _neutralColor;
                     _moraleLocalize.SetTerm("view_staff_info_morale_neutral");

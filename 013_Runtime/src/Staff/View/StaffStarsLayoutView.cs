@@ -14,6 +14,7 @@ namespace Runtime.Staff.View
         private static readonly IntPtr NativeFieldInfoPtr__activeColor;
         private static readonly IntPtr NativeFieldInfoPtr__inactiveColor;
         private static readonly IntPtr NativeMethodInfoPtr_SetStars_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetData_Public_Void_StaffRuntimeData_StaffJobType_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
         [CallerCount(0)]
@@ -79,6 +80,18 @@ namespace Runtime.Staff.View
         }
 
         /// <summary>
+        /// Shows the member's stars for one kind of job.
+        /// </summary>
+        public unsafe void SetData(global::Runtime.Staff.StaffRuntimeData data, global::Runtime.Staff.StaffJobType jobType)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
+            args[1] = (IntPtr)(&jobType);
+            IL2CPP.il2cpp_runtime_invoke(StaffStarsLayoutView.NativeMethodInfoPtr_SetData_Public_Void_StaffRuntimeData_StaffJobType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>
         /// Wraps an existing native object instead of allocating a new one.
         /// </summary>
         public StaffStarsLayoutView(IntPtr pointer) : base(pointer)
@@ -96,6 +109,7 @@ namespace Runtime.Staff.View
             StaffStarsLayoutView.NativeFieldInfoPtr__inactiveColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StaffStarsLayoutView>.NativeClassPtr, "_inactiveColor");
             StaffStarsLayoutView.NativeMethodInfoPtr_SetStars_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffStarsLayoutView>.NativeClassPtr, 100664489);
             StaffStarsLayoutView.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffStarsLayoutView>.NativeClassPtr, 100664490);
+            StaffStarsLayoutView.NativeMethodInfoPtr_SetData_Public_Void_StaffRuntimeData_StaffJobType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StaffStarsLayoutView>.NativeClassPtr, false, "SetData", "System.Void", "Runtime.Staff.StaffRuntimeData", "Runtime.Staff.StaffJobType");
         }
     }
 }

@@ -1,0 +1,104 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Newtonsoft.Json.Linq;
+using Runtime;
+using Runtime.Common;
+using Runtime.Day;
+using Runtime.Mob.Staff;
+using Runtime.Serialization.Json.Shared;
+using Runtime.Staff;
+using Runtime.Staff.View;
+using TMPro;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The staff roster saved and restored; the wage raised and cut on the staff info screen.</summary>
+    public class StaffTests
+    {
+        // What a scene or asset would hold in a serialized private field.
+        private static void SetSerialized(object target, string field, object value) =>
+            target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
+
+        private static StaffManager StartManager(GameObject host, StaffTemplate template)
+        {
+            var manager = host.AddComponent<StaffManager>();
+            typeof(StaffManager).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(manager, null);
+            SetSerialized(manager, "_templates", new[] { template });
+            return manager;
+        }
+
+        private static StaffMobObject Member(GameObject host, string name, int wage, bool hired, bool found)
+        {
+            var staff = new GameObject(name).AddComponent<StaffMobObject>();
+            staff.m_RuntimeData = new StaffRuntimeData(name, null, StaffJobType.Service, new List<StaffJobType>()) { BaseWage = wage, RequestedWage = 50 };
+            staff._isHired = hired;
+            staff._hasBeenFound = found;
+            return staff;
+        }
+
+        [Fact]
+        public void RosterAndFoundCandidatesAreSavedThenRestored()
+        {
+            var host = new GameObject("Staff");
+            Singleton<TimeManager>._instance = host.AddComponent<TimeManager>();
+            var template = ScriptableObject.CreateInstance<StaffTemplate>();
+            SetSerialized(template, "_id", SerializableGuid.NewGuid());
+            SetSerialized(template, "<Prefab>k__BackingField", new GameObject("Prefab").AddComponent<StaffMobObject>());
+            template._jobTypes = new[] { StaffJobType.Service, StaffJobType.Security };
+
+            var manager = StartManager(host, template);
+            manager.Staff.Add(Member(host, "Ann", 120, hired: true, found: true));
+            manager.Staff.Add(Member(host, "Bob", 80, hired: false, found: true));
+            manager.Staff.Add(Member(host, "Cid", 90, hired: false, found: false));
+
+            // As SaveService writes a capture: its JSON.
+            JToken state = JToken.Parse(Il2CppJson.Serialize(manager.CaptureState()));
+            Assert.Single(state["staffRoster"]);
+            Assert.Single(state["internalStaffPool"]);
+            Assert.Empty(state["thirdPartyStaffPool"]);
+
+            var restored = StartManager(new GameObject("Restored"), template);
+            var hiredNames = new List<string>();
+            restored.NewStaffHired += staff => hiredNames.Add(staff.m_RuntimeData.Name);
+            restored.RestoreState(state);
+
+            Assert.Equal(new[] { "Ann" }, hiredNames);
+            StaffMobObject ann = restored.Staff.Single(s => s._isHired);
+            Assert.Equal(120, ann.m_RuntimeData.BaseWage);
+            Assert.Equal(StaffJobType.Service, ann.m_RuntimeData.JobType);
+            StaffMobObject bob = restored.Staff.Single(s => !s._isHired);
+            Assert.Equal("Bob", bob.m_RuntimeData.Name);
+            Assert.Equal(80, bob.m_RuntimeData.BaseWage);
+            Singleton<TimeManager>._instance = null;
+        }
+
+        [Fact]
+        public void WageStepsTruncateTheTenPercent()
+        {
+            var view = new GameObject("StaffInfo").AddComponent<StaffInfoView>();
+            var data = new StaffRuntimeData("Ann", null, StaffJobType.Service, new List<StaffJobType>()) { BaseWage = 95, RequestedWage = 100 };
+            SetSerialized(view, "_data", data);
+            var baseWageText = new GameObject("Base").AddComponent<TextMeshProUGUI>();
+            SetSerialized(view, "_baseWageText", baseWageText);
+            SetSerialized(view, "_requestedWageText", new GameObject("Requested").AddComponent<TextMeshProUGUI>());
+            SetSerialized(view, "_wageAboveRequestedColor", Color.green);
+            SetSerialized(view, "_wageBelowRequestedColor", Color.red);
+
+            view.ChangeByPercentage(1);
+            Assert.Equal(104, data.BaseWage);
+            Assert.Equal("104C", baseWageText.text);
+            Assert.Equal(Color.green, baseWageText.color);
+
+            view.ChangeByPercentage(-1);
+            Assert.Equal(94, data.BaseWage);
+            Assert.Equal(Color.red, baseWageText.color);
+
+            data.BaseWage = 9;
+            view.ChangeByPercentage(1);
+            Assert.Equal(9, data.BaseWage);
+        }
+    }
+}
