@@ -1,14 +1,9 @@
 using System;
 using Cinemachine;
 using Meltaza.Jupiter;
-using Runtime.Builders;
 using Runtime.Mob.Staff;
 using Runtime.Overworld;
 using Runtime.Overworld.Landmarks;
-using Shared.StateMachine;
-using Shared.UI;
-using Shared.Utilities.UI;
-using Signalling;
 using I2.Loc;
 using UnityEngine;
 
