@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -5,7 +6,10 @@ using Newtonsoft.Json.Linq;
 using Runtime;
 using Runtime.Common;
 using Runtime.Day;
+using Runtime.Item;
+using Il2CppInterop.Runtime;
 using Runtime.Mob.Staff;
+using Runtime.Overworld.Landmarks;
 using Runtime.Serialization.Json.Shared;
 using Runtime.Staff;
 using Runtime.Staff.View;
@@ -15,7 +19,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The staff roster saved and restored; the wage raised and cut on the staff info screen.</summary>
+    /// <summary>The staff roster saved and restored; the wage raised and cut on the staff info screen; a shop job's stock.</summary>
     public class StaffTests
     {
         // What a scene or asset would hold in a serialized private field.
@@ -99,6 +103,51 @@ namespace Tests
             data.BaseWage = 9;
             view.ChangeByPercentage(1);
             Assert.Equal(9, data.BaseWage);
+        }
+
+        // The shops' stock multiplier as a scene would leave it: unchanged stock.
+        private sealed class UnitMultiplier : ModifiableFloat
+        {
+            public UnitMultiplier() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ModifiableFloat>.NativeClassPtr))
+            {
+            }
+
+            public override float Value => 1f;
+        }
+
+        [Fact]
+        public void ShopJobReservesStockThenFreesIt()
+        {
+            var clock = new GameObject("Clock").AddComponent<TimeManager>();
+            Singleton<TimeManager>._instance = clock;
+            var multiplier = new UnitMultiplier();
+            ShopOverworldLandmark.StockMultiplier = multiplier;
+            ItemData a = new ItemData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemData>.NativeClassPtr));
+            ItemData b = new ItemData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemData>.NativeClassPtr));
+
+            clock.DayCounter = 1;
+            var job = new ShopLandmarkWorldStaffJob(new[] { a, a, b }, 0, null, 0, null);
+            Assert.True(job.TryReserveStock());
+            Assert.Equal(3, job.Items.Length);
+            Assert.False(job.TryReserveStock());
+            // Two of a are out with the job; this takes a third.
+            Assert.Equal(3, WorldInventory.Allocate(a));
+            WorldInventory.Free(new[] { a });
+
+            job.Dispose();
+            Assert.Equal(1, WorldInventory.Allocate(a));
+            WorldInventory.Free(new[] { a });
+            Assert.Throws<InvalidOperationException>(() => job.Dispose());
+
+            // From the second day each count is halved, rounded down: a once, b not at all.
+            clock.DayCounter = 2;
+            var later = new ShopLandmarkWorldStaffJob(new[] { a, a, b }, 0, null, 0, null);
+            Assert.True(later.TryReserveStock());
+            Assert.Equal(new[] { a }, later.Items);
+            later.Dispose();
+
+            GC.KeepAlive(multiplier);
+            Singleton<TimeManager>._instance = null;
         }
     }
 }

@@ -19,11 +19,11 @@ namespace Runtime.Staff
         public override StaffJob GetJob()
         {
             // Until the barrier is solved no job is offered and callers receive null.
-            if (!_landmark.IsSolved()) return null;
+            if (!_landmark.IsDefeated) return null;
 
             return new StaffJob()
             {
-                Mob = _jobTypeData,
+                Data = _jobTypeData,
                 RequiredPopulation = 1,
                 Progress = 0f
             };

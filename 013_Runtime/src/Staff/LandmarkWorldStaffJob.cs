@@ -52,6 +52,22 @@ namespace Runtime.Staff
 		{
 		}
 
+		/// <summary>
+		/// A new job at a landmark: the native constructor takes its priority, job type, cost and
+		/// landmark.
+		/// </summary>
+		protected unsafe LandmarkWorldStaffJob(int priority, StaffJobTypeData jobType, int cost, BaseOverworldLandmark work)
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LandmarkWorldStaffJob<T>>.NativeClassPtr))
+		{
+			IntPtr* args = stackalloc IntPtr[4];
+			args[0] = (IntPtr)(&priority);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(jobType);
+			args[2] = (IntPtr)(&cost);
+			args[3] = IL2CPP.Il2CppObjectBaseToPtr(work);
+			IL2CPP.il2cpp_runtime_invoke(LandmarkWorldStaffJob<T>.NativeMethodInfoPtr__ctor_Protected_Void_Int32_StaffJobTypeData_Int32_BaseOverworldLandmark_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		public unsafe T _Landmark_k__BackingField
 		{
 			get

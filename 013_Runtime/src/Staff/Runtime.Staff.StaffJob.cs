@@ -21,6 +21,8 @@ namespace Runtime.Staff
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StaffJob>.NativeClassPtr);
 			StaffJob.NativeFieldInfoPtr__BaseCost_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StaffJob>.NativeClassPtr, "<BaseCost>k__BackingField");
 			StaffJob.NativeFieldInfoPtr__Data_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StaffJob>.NativeClassPtr, "<Data>k__BackingField");
+			StaffJob.NativeFieldInfoPtr__RequiredPopulation_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StaffJob>.NativeClassPtr, "<RequiredPopulation>k__BackingField");
+			StaffJob.NativeFieldInfoPtr__Progress_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StaffJob>.NativeClassPtr, "<Progress>k__BackingField");
 			// Methods are looked up by metadata token, so these numbers must match the loaded
 			// Runtime.dll.
 			StaffJob.NativeMethodInfoPtr_get_PaymentTerm_Public_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StaffJob>.NativeClassPtr, 100664185);
@@ -126,6 +128,27 @@ namespace Runtime.Staff
 		{
 		}
 
+		/// <summary>
+		/// A blank native job, as a landmark's job provider fills one in.
+		/// </summary>
+		public StaffJob() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StaffJob>.NativeClassPtr))
+		{
+		}
+
+		/// <summary>How many staff members the job takes.</summary>
+		public unsafe int RequiredPopulation
+		{
+			get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(StaffJob.NativeFieldInfoPtr__RequiredPopulation_k__BackingField));
+			set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(StaffJob.NativeFieldInfoPtr__RequiredPopulation_k__BackingField)) = value;
+		}
+
+		/// <summary>How far the job has got, from 0.</summary>
+		public unsafe float Progress
+		{
+			get => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(StaffJob.NativeFieldInfoPtr__Progress_k__BackingField));
+			set => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(StaffJob.NativeFieldInfoPtr__Progress_k__BackingField)) = value;
+		}
+
 		public unsafe int _BaseCost_k__BackingField
 		{
 			get
@@ -163,6 +186,10 @@ namespace Runtime.Staff
 		private static readonly IntPtr NativeFieldInfoPtr__BaseCost_k__BackingField;
 
 		private static readonly IntPtr NativeFieldInfoPtr__Data_k__BackingField;
+
+		private static readonly IntPtr NativeFieldInfoPtr__RequiredPopulation_k__BackingField;
+
+		private static readonly IntPtr NativeFieldInfoPtr__Progress_k__BackingField;
 
 		private static readonly IntPtr NativeMethodInfoPtr_get_PaymentTerm_Public_Virtual_New_get_String_0;
 

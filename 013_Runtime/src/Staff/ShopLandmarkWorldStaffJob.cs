@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Runtime.Day;
 using Runtime.Item;
 using Runtime.Overworld.Landmarks;
 using UnityEngine;
@@ -25,6 +26,13 @@ namespace Runtime.Staff
             _collected = false;
         }
 
+        /// <summary>
+        /// Wraps the native object that a job in progress holds.
+        /// </summary>
+        public ShopLandmarkWorldStaffJob(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public bool TryReserveStock()
         {
             if (_reserved || _collected)
@@ -47,15 +55,14 @@ namespace Runtime.Staff
 
                 // From the second turn the requested count is halved and rounded down, so 3
                 // becomes 1 and a single request becomes 0.
-                if (TurnManager.Instance.Turn > 1)
+                if (TimeManager.Instance.DayCounter > 1)
                 {
                     // 2nd turn and above: half, floor
                     stock = (int)(stock / 2f);
                 }
 
-                // Shop modifiers apply after halving, to the already reduced count.
-                stock = _work.ShopData.ShopModifiers
-                    .GetModifiedStock(shopData: _work.ShopData, itemData: item, currentStock: stock);
+                // The shops' stock multiplier applies after halving, to the already reduced count.
+                stock = (int)(stock * ShopOverworldLandmark.StockMultiplier.Value);
 
                 for (var i = 0; i < stock; i++)
                 {
