@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
+using UnityEngine.AI;
 
 namespace Runtime.Mob
 {
@@ -35,6 +36,34 @@ namespace Runtime.Mob
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(result);
+            }
+        }
+
+        private NavMeshAgent _navMeshAgent;
+        private MobHudController _hudController;
+
+        public NavMeshAgent NavMeshAgent => _navMeshAgent ??= GetComponent<NavMeshAgent>();
+
+        protected MobHudController hudController => _hudController ??= GetComponentInChildren<MobHudController>(true);
+
+        /// <summary>When the mob's corpse is due to despawn (set on death); the mob despawns once it has passed.</summary>
+        public Timestamp? TimeToDespawnNetworked { get; set; }
+
+        private void Awake()
+        {
+            // The mob's death handling runs when its health runs out.
+            if (GetComponent<Runtime.Combat.Damageable>() is { } damageable)
+            {
+                damageable.Died += OnDied;
+            }
+        }
+
+        private void Update()
+        {
+            if (TimeToDespawnNetworked is { HasPassed: true })
+            {
+                TimeToDespawnNetworked = null;
+                Despawn();
             }
         }
 

@@ -41,6 +41,7 @@ public class FollowPlayerMobActionState : BaseMobActionState
     private static readonly IntPtr NativeMethodInfoPtr_GetTargetTransform;
     private static readonly IntPtr NativeMethodInfoPtr_IsFollowingPlayer;
     private static readonly IntPtr NativeMethodInfoPtr__ctor;
+    private static readonly IntPtr NativeMethodInfoPtr_Stop;
 
     static FollowPlayerMobActionState()
     {
@@ -52,6 +53,7 @@ public class FollowPlayerMobActionState : BaseMobActionState
         // field such as RetryDelay sees its initialised value.
         IL2CPP.il2cpp_runtime_class_init(classPtr);
         NativeFieldInfoPtr_RetryDelay = IL2CPP.GetIl2CppField(classPtr, "RetryDelay");
+        NativeMethodInfoPtr_Stop = IL2CPP.GetIl2CppMethod(classPtr, false, "Stop", "System.Void");
         NativeFieldInfoPtr_ReachedPlayer = IL2CPP.GetIl2CppField(classPtr, "ReachedPlayer");
         NativeFieldInfoPtr__targetPosition = IL2CPP.GetIl2CppField(classPtr, "_targetPosition");
         NativeFieldInfoPtr__entranceCollider = IL2CPP.GetIl2CppField(classPtr, "_entranceCollider");
@@ -353,6 +355,15 @@ public class FollowPlayerMobActionState : BaseMobActionState
         // The bool comes back boxed, and unboxing gives a pointer to its payload. The exception
         // check comes first, so a failed call never reaches an unbox of a null result.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
+
+    /// <summary>
+    /// Stops following the player.
+    /// </summary>
+    public unsafe void Stop()
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

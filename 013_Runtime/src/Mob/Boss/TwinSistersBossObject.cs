@@ -185,9 +185,8 @@ namespace Runtime.Mob.Boss
         {
             var __this = (Il2CppSystem.Object) this;
             System.IntPtr* __args = stackalloc System.IntPtr[1];
-            // The struct is passed by its unboxed data pointer, not the object pointer, because
-            // the native method takes it by value; a null args throws here before any native call.
-            __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+            // The native method takes the struct by value, so the address of its data is passed.
+            __args[0] = (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
             System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSisterDied_Private_Void_DiedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**) __args, out var __exception);
             if (__exception != System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(__exception);
         }

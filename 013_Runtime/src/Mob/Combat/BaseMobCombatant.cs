@@ -159,6 +159,8 @@ namespace Runtime.Mob.Combat
         private static readonly System.IntPtr NativeMethodInfoPtr_OnNewHighestThreat_Private_Void_ICombatant_0;
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 
+        private static readonly System.IntPtr NativeMethodInfoPtr_RemoveCurrentTarget_Public_Void_0;
+
         // Constructors
 
         static BaseMobCombatant()
@@ -173,6 +175,7 @@ namespace Runtime.Mob.Combat
             // Field handles are resolved once by their exact native names. The property accessors
             // below add each field's offset to the object base on every access.
             NativeFieldInfoPtr_HealthChanged = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "HealthChanged");
+            NativeMethodInfoPtr_RemoveCurrentTarget_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveCurrentTarget", "System.Void");
             NativeFieldInfoPtr_BecameInvalid = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "BecameInvalid");
             NativeFieldInfoPtr_Despawned = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "Despawned");
             // Auto-property backing fields carry the compiler's angle-bracket names natively, so
@@ -966,6 +969,13 @@ namespace Runtime.Mob.Combat
             var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), BaseMobCombatant.NativeMethodInfoPtr_CalculateDanger_Public_Abstract_Virtual_New_Single_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__returnValue);
+        }
+
+        /// <summary>Forgets the combatant's current target (a dead mob keeps none).</summary>
+        public unsafe void RemoveCurrentTarget()
+        {
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BaseMobCombatant.NativeMethodInfoPtr_RemoveCurrentTarget_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var __exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
         [CallerCount(3)]

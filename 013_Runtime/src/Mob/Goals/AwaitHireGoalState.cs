@@ -36,16 +36,16 @@ namespace Runtime.Mob.Goals
 
 		public override void OnExit()
 		{
-			this._followPlayerMobActionState.OnActionCompleted -= this.OnReachedPlayer;
+			this._followPlayerMobActionState.remove_ReachedPlayer(new System.Action(this.OnReachedPlayer));
 			this._followPlayerMobActionState.Stop();
 			this._mobObject.RecruitableMobState.RecruitStateChanged -= this.OnHired;
-			DailySchedule schedule = this._mobObject.GetSchedule();
+			Runtime.Day.TimeManager schedule = this._mobObject.GetSchedule();
 			// A mob may have no schedule. In that case there is no hour handler to remove.
 			if (schedule != null)
 			{
 				schedule.HourPassed -= this.OnHourPassed;
 			}
-			this._exitStoreMobActionState.OnActionCompleted -= this.OnExitStoreMobActionStateCompleted;
+			this._exitStoreMobActionState.remove_Completed(new System.Action<BaseMobActionCompletedEventArgs>(this.OnExitStoreMobActionStateCompleted));
 		}
 
 		private void OnDisable()

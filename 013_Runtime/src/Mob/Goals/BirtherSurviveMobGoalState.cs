@@ -192,7 +192,8 @@ public class BirtherSurviveMobGoalState : BaseSurviveMobGoalState
 	{
 		IntPtr ptr2 = default(IntPtr);
 		void** obj = stackalloc void*[1];
-		*obj = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+		// The native method takes the struct by value, so the address of its data is passed.
+		*obj = System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(BirtherSurviveMobGoalState.NativeMethodInfoPtr_OnDamaged_Private_Void_DamageEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out ptr2);
 		Il2CppException.RaiseExceptionIfNecessary(ptr2);
 	}

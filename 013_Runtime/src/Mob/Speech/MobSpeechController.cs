@@ -14,6 +14,8 @@ public class MobSpeechController : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_PlaySpeech_Public_Void_Int32_SpeechInstanceData_Array_Boolean_Boolean_Boolean_0;
+
 	static MobSpeechController()
 	{
 		Il2CppClassPointerStore<MobSpeechController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Mob.Speech", "MobSpeechController");
@@ -25,6 +27,21 @@ public class MobSpeechController : MonoBehaviour
 		NativeMethodInfoPtr_ShowSpeech_Public_Void_SpeechInstanceData_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MobSpeechController>.NativeClassPtr, 100670270);
 		NativeMethodInfoPtr_HideSpeech_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MobSpeechController>.NativeClassPtr, 100670271);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MobSpeechController>.NativeClassPtr, 100670272);
+		NativeMethodInfoPtr_PlaySpeech_Public_Void_Int32_SpeechInstanceData_Array_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MobSpeechController>.NativeClassPtr, false, "PlaySpeech", "System.Void", "System.Int32", "Runtime.Mob.Speech.MobSpeechManager.SpeechInstanceData[]", "System.Boolean", "System.Boolean", "System.Boolean");
+	}
+
+	/// <summary>Plays one of the given speech lines (index -1: the controller picks one).</summary>
+	public unsafe void PlaySpeech(int index, MobSpeechManager.SpeechInstanceData[] speech, bool a, bool b, bool c)
+	{
+		Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<MobSpeechManager.SpeechInstanceData> array = speech;
+		void** args = stackalloc void*[5];
+		args[0] = &index;
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(array);
+		args[2] = &a;
+		args[3] = &b;
+		args[4] = &c;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlaySpeech_Public_Void_Int32_SpeechInstanceData_Array_Boolean_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(12)]

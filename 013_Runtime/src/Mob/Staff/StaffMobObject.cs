@@ -17,5 +17,10 @@ namespace Runtime.Mob.Staff
         public StaffMobObject(IntPtr pointer) : base(pointer)
         {
         }
+
+        public RecruitableMobState RecruitableMobState => GetComponent<RecruitableMobState>();
+
+        /// <summary>The clock whose hours the staff member's day follows.</summary>
+        public Runtime.Day.TimeManager GetSchedule() => Runtime.Day.TimeManager.Instance;
     }
 }

@@ -44,9 +44,8 @@ namespace Runtime.Mob.Utilities
             // One slot per native argument; the array lives on the stack and is only valid for the
             // duration of the invoke.
             var __args = stackalloc IntPtr[1];
-            // DamageEventArgs is passed unboxed, so the native method receives a pointer to the
-            // value data rather than the boxed object; a null args throws before the call.
-            __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+            // DamageEventArgs is passed by value, so the address of its data is passed.
+            __args[0] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
             // The pointer is named private in native code but invoked here regardless of
             // accessibility.
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDamaged_Private_Void_DamageEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception);

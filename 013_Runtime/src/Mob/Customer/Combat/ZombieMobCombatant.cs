@@ -73,10 +73,8 @@ namespace Runtime.Mob.Customer.Combat
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 215122, XrefRangeEnd = 215128, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void OnZombieDamagedBroadcast(Runtime.Combat.DamageEventArgs args)
 		{
-			// DamageEventArgs is a value type on the native side, so the argument slot must point
-			// at the unboxed struct data, not at the box; a null args throws before any native
-			// call.
-			IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+			// DamageEventArgs is passed to the native method by value, so the address of its data is passed.
+			IntPtr intPtr = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)intPtr;
 			IL2CPP.il2cpp_runtime_invoke(ZombieMobCombatant.NativeMethodInfoPtr_OnZombieDamagedBroadcast_Private_Void_DamageEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);

@@ -1,0 +1,9 @@
+namespace Runtime.Mob.Staff
+{
+    public enum RecruitState
+    {
+        Recruitable,
+        Hired,
+        Fired
+    }
+}
