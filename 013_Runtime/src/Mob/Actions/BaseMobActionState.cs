@@ -167,6 +167,11 @@ public class BaseMobActionState : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// The behaviour the state acts for (a storage target for the container states), handed on by whoever enters it.
+	/// </summary>
+	public MonoBehaviour _ownerBehaviour;
+
 	public unsafe BaseMobObject _mobObject
 	{
 		get

@@ -10,6 +10,26 @@ namespace Runtime.Mob.Actions
 	{
 		public sealed partial class TweenRotateIterator : global::Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_t;
+			private static readonly IntPtr NativeFieldInfoPtr_targetRot;
+			private static readonly IntPtr NativeFieldInfoPtr_duration;
+			private static readonly IntPtr NativeFieldInfoPtr__tweenId_5__2;
+
+			static TweenRotateIterator()
+			{
+				// No file gives this iterator's native name: it is looked up under the name it has here.
+				Il2CppClassPointerStore<TweenRotateIterator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CheckoutServerMobActionState>.NativeClassPtr, "TweenRotateIterator");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TweenRotateIterator>.NativeClassPtr);
+				NativeFieldInfoPtr_t = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TweenRotateIterator>.NativeClassPtr, "t");
+				NativeFieldInfoPtr_targetRot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TweenRotateIterator>.NativeClassPtr, "targetRot");
+				NativeFieldInfoPtr_duration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TweenRotateIterator>.NativeClassPtr, "duration");
+				NativeFieldInfoPtr__tweenId_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TweenRotateIterator>.NativeClassPtr, "<tweenId>5__2");
+			}
+
+			public TweenRotateIterator(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			public unsafe global::UnityEngine.Transform t
 			{
 				get

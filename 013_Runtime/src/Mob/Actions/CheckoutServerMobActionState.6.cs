@@ -11,8 +11,7 @@ namespace Runtime.Mob.Actions;
 
 public partial class CheckoutServerMobActionState : BaseMobActionState
 {
-    [Serializable]
-    [ObfuscatedName("Runtime.Mob.Actions.CheckoutServerMobActionState+<>c")]
+    // [Serializable] and the obfuscated name stand on .5's part of this class.
     public sealed partial class __c : Il2CppSystem.Object
     {
         /// <summary>

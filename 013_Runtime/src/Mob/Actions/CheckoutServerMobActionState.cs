@@ -53,6 +53,8 @@ namespace Runtime.Mob.Actions
 		private static readonly IntPtr NativeMethodInfoPtr_OnServerChanged_Private_Void_ICheckout_0;
 		private static readonly IntPtr NativeMethodInfoPtr_OnStaffLevelChanged_Public_Virtual_Final_New_Void_StaffRuntimeData_0;
 		private static readonly IntPtr NativeMethodInfoPtr_ProcessCurrenciesCoroutine_Private_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_ProposeOffer_Public_Virtual_Final_New_Void_TradeOffer_0;
 		private static readonly IntPtr NativeMethodInfoPtr_RejectPlea_Public_Virtual_Final_New_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_ShouldCustomerPurchaseAgain_Public_Virtual_Final_New_Boolean_0;

@@ -334,7 +334,8 @@ public class CollectionLandmarkMobGoalState : BaseMobGoalState<ScavengeLandmarkM
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num;
         nint* ptr = stackalloc nint[1];
-        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(diedEventArgs));
+        // DiedEventArgs is passed by value, so the address of its data is passed.
+        *ptr = (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref diedEventArgs);
         nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDied_Private_Void_DiedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }

@@ -142,10 +142,8 @@ public class CombatLandmarkMobGoalState : BaseMobGoalState<CombatLandmarkMobGoal
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
-		// DiedEventArgs is passed unboxed: the native method takes it by value, so the argument
-		// slot holds a pointer to the struct's data rather than to the boxed object. A null here
-		// throws before the call, unlike the reference arguments elsewhere.
-		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(diedEventArgs));
+		// DiedEventArgs is passed by value, so the address of its data is passed.
+		args[0] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref diedEventArgs);
 		IntPtr exception = default(IntPtr);
 		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDied_Private_Void_DiedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
