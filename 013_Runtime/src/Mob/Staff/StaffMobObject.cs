@@ -42,6 +42,11 @@ namespace Runtime.Mob.Staff
         {
         }
 
+        public RecruitableMobState RecruitableMobState => GetComponent<RecruitableMobState>();
+
+        /// <summary>The clock whose hours the staff member's day follows.</summary>
+        public Runtime.Day.TimeManager GetSchedule() => Runtime.Day.TimeManager.Instance;
+
         /// <summary>The member's levels, wage and job, which the staff screens and the staff manager read.</summary>
         public unsafe StaffRuntimeData m_RuntimeData
         {
