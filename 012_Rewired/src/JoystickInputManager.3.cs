@@ -69,6 +69,11 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager
 			JoystickInputManager.DeviceMode.NativeMethodInfoPtr_PUzoyMNkJEwcgfXMMgKqBgaFBMrl_Public_Boolean_HUJpajvBqyTcieUhvvCYlqxOcAOFA_tpvjbAqvuOsGHtHSmXpRbNOLbObF_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickInputManager.DeviceMode>.NativeClassPtr, 100668656);
 			JoystickInputManager.DeviceMode.NativeMethodInfoPtr_laGEfJxFgAfDiijLxcLTGTetBnQVA_Public_IEnumerable_1_iGUFaXaYJYMenVBUanpwjvwXeWnd_HUJpajvBqyTcieUhvvCYlqxOcAOFA_tpvjbAqvuOsGHtHSmXpRbNOLbObF_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickInputManager.DeviceMode>.NativeClassPtr, 100668657);
 			JoystickInputManager.DeviceMode.NativeMethodInfoPtr_pRbzwVRDpwOLLgKyUNhWOieKNuOJ_Private_Void_Int32_Guid_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickInputManager.DeviceMode>.NativeClassPtr, 100668658);
+			getRecordsMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceMode>.NativeClassPtr, false, "getRecordsMethodInfoPtr", "Void");
+			initializeMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceMode>.NativeClassPtr, false, "initializeMethodInfoPtr", "Void");
+			instanceFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickInputManager.DeviceMode>.NativeClassPtr, "instanceFieldInfoPtr");
+			matchesMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceMode>.NativeClassPtr, false, "matchesMethodInfoPtr", "Void");
+			setDeviceMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceMode>.NativeClassPtr, false, "setDeviceMethodInfoPtr", "Void");
 		}
 
 		public unsafe Il2CppSystem.Collections.Generic.List<DeviceMode.DeviceRecord> Records

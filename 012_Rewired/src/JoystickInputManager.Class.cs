@@ -2,6 +2,9 @@ using Il2CppInterop.Runtime;
 
 public partial class JoystickInputManager : Rewired.PlatformInputManager
 {
+	private static readonly System.IntPtr NativeFieldInfoPtrIsHotPlugEnabled;
+	private static readonly System.IntPtr NativeFieldInfoPtrJoystickRecords;
+
 	private static readonly System.IntPtr NativeFieldInfoPtr_iASImZMrmvhrhzhAhIMDCCKgKtVS;
 	private static readonly System.IntPtr NativeFieldInfoPtr_TjgOhESeMmFZfeMbivwfGwMTPbcn;
 	private static readonly System.IntPtr NativeFieldInfoPtr_KotPhKDYaNjVBZsIywSyiBkFGHrs;
@@ -31,5 +34,7 @@ public partial class JoystickInputManager : Rewired.PlatformInputManager
 		NativeFieldInfoPtr_uCmFrwpYUblgxhuXOmoppBLDWSNc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickInputManager>.NativeClassPtr, "uCmFrwpYUblgxhuXOmoppBLDWSNc");
 		NativeFieldInfoPtr_LSDcISevnaQqzsANqqXrAqgQGpWT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickInputManager>.NativeClassPtr, "LSDcISevnaQqzsANqqXrAqgQGpWT");
 		NativeFieldInfoPtr_HbddQGfkUtSWvGXsbAqFYtYeGny = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickInputManager>.NativeClassPtr, "HbddQGfkUtSWvGXsbAqFYtYeGny");
+		NativeFieldInfoPtrIsHotPlugEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickInputManager>.NativeClassPtr, "IsHotPlugEnabled");
+		NativeFieldInfoPtrJoystickRecords = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickInputManager>.NativeClassPtr, "JoystickRecords");
 	}
 }

@@ -41,7 +41,7 @@ public class NativeInputProxy : Il2CppObjectBase
 
     private static readonly nint NativeMethodInfoPtr_GetVector2_Int32;
 
-    public unsafe virtual DeviceHandle Device
+    public unsafe virtual JoystickInputManager.DeviceHandle Device
     {
         [CallerCount(0)]
         get
@@ -61,7 +61,7 @@ public class NativeInputProxy : Il2CppObjectBase
             var unboxedObj = ret;
             // A null native reference becomes a managed null; otherwise the object pool supplies
             // the wrapper, so repeated reads of the same native device can share one wrapper.
-            var result = (unboxedObj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DeviceHandle>(unboxedObj);
+            var result = (unboxedObj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JoystickInputManager.DeviceHandle>(unboxedObj);
             return result;
         }
     }
