@@ -34,10 +34,11 @@ namespace Runtime.Player.Interactions
 
         public override void Interact(PlayerActionItemController controller, Il2CppSystem.Collections.Generic.IEnumerable<PlayerActionItemInputEntry> inputs)
         {
-            // The base interaction runs only when meat is nearby. Otherwise the warning is pushed
-            // and nothing else happens.
+            // The base interaction runs only when meat is nearby, and the cost is paid from it first.
+            // Otherwise the warning is pushed and nothing else happens.
             if (AreItemsSufficient(GetItemsPresent()))
             {
+                ConsumeCost();
                 base.Interact(controller, inputs);
             }
             else
