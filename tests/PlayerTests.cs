@@ -268,5 +268,31 @@ namespace Tests
             controller.gameObject.SetActive(false);
             clock.gameObject.SetActive(false);
         }
+
+        [Fact]
+        public void PaintingPutsTheEquipmentInHandAndCompletingHandsBackToTheDefaultState()
+        {
+            var (controller, _, clock, states, _) = CreatePlayer();
+            var painting = new GameObject("painting").AddComponent<PaintingSurfacePlayerState>();
+            painting._view = new GameObject("job view").AddComponent<ProcessingJobPlayerStateView>();
+            painting._defaultState = states["default"];
+            painting._cameraTransform = new GameObject("camera").transform;
+            painting._fpsEquipmentPrefab = new GameObject("brush").AddComponent<Runtime.Player.FPSEquipment>();
+            EngineLoop.Step();
+            var job = new Runtime.Player.PaintSurfaceJob(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<Runtime.Player.PaintSurfaceJob>.NativeClassPtr));
+
+            controller.SetState(painting, job);
+            Assert.Same(job, painting._job);
+            Assert.Same(painting._cameraTransform, painting._fpsEquipment.transform.parent);
+            Assert.True(painting._view.gameObject.activeSelf);
+
+            painting.CompletePainting();
+            Assert.Same(states["default"], controller.CurrentState);
+            Assert.Null(painting._fpsEquipment);
+            Assert.False(painting._view.gameObject.activeSelf);
+            controller.gameObject.SetActive(false);
+            clock.gameObject.SetActive(false);
+        }
     }
 }
