@@ -97,5 +97,27 @@ namespace Tests
             Object.Destroy(host);
             Singleton<Hud>._instance = null;
         }
+
+        [Fact]
+        public void ACarriedContainerFollowsItsHolderEachPhysicsStepAtMostTheStepCap()
+        {
+            var hand = new GameObject("Hand");
+            var crate = new GameObject("Crate");
+            crate.SetActive(false);
+            crate.transform.SetParent(hand.transform);
+            crate.AddComponent<HoldableContainerObject>()._interactableCollider = crate.AddComponent<BoxCollider>();
+            var advection = crate.AddComponent<ContainerCarryAdvection>();
+            crate.SetActive(true);
+            var fixedUpdate = typeof(ContainerCarryAdvection).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.NonPublic);
+
+            // A 2 m move is carried over whole; a 12 m jump only as far as the 5 m cap.
+            hand.transform.position = new Vector3(2f, 0f, 0f);
+            fixedUpdate.Invoke(advection, null);
+            Assert.Equal(2f, crate.transform.localPosition.x, 3);
+            hand.transform.position = new Vector3(14f, 0f, 0f);
+            fixedUpdate.Invoke(advection, null);
+            Assert.Equal(7f, crate.transform.localPosition.x, 3);
+            Object.Destroy(hand);
+        }
     }
 }
