@@ -93,7 +93,8 @@ namespace Runtime.Mob.Goals
 			}
 		}
 
-		public unsafe CurrencyManager _currencyManager
+		// The currency manager the offers are priced through is the battery ledger, BatteryManager.
+		public unsafe Runtime.Economy.BatteryManager _currencyManager
 		{
 			get
 			{
@@ -101,7 +102,7 @@ namespace Runtime.Mob.Goals
 				// read as a raw native reference; zero maps to null, otherwise the pooled managed
 				// wrapper for that pointer is returned.
 				IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(SellCustomerGoalTradeOfferProvider.NativeFieldInfoPtr__currencyManager));
-				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CurrencyManager>(value);
+				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Runtime.Economy.BatteryManager>(value);
 			}
 			set
 			{

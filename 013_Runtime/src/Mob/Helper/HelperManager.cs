@@ -217,7 +217,8 @@ public class HelperManager : Singleton<HelperManager> {
         // slot holding the state pointer, on the stack so nothing needs freeing after the call.
         void** ptr = stackalloc void*[1];
         void** intPtr2 = ptr;
-        *intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)state);
+        // The token goes to native code as its JSON text, as the save agents pass it.
+        *intPtr2 = (void*)global::Runtime.Save.MoreSerialization.ToIl2CppPointer(state);
         // The instance pointer must not be null, so calling this on a wrapper with no native
         // object throws before reaching native code.
         IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreState_Public_Virtual_Final_New_Void_JToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
