@@ -308,15 +308,13 @@ namespace Runtime.Mob.Gambler
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 214723, XrefRangeEnd = 214727, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void OnDied(Runtime.Combat.DiedEventArgs diedEventArgs)
+        protected override unsafe void OnDied(Runtime.Combat.DiedEventArgs diedEventArgs)
         {
             var __thisIl2CppObject = this;
             var __thisIl2CppObjectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__thisIl2CppObject);
             void** __args = stackalloc void*[1];
-            // The game takes DiedEventArgs by value, so the boxed managed wrapper is unboxed and a
-            // pointer to its raw data is passed; a null argument throws here, before the game is
-            // reached.
-            __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(diedEventArgs));
+            // The game takes DiedEventArgs by value, so the address of its data is passed.
+            __args[0] = System.Runtime.CompilerServices.Unsafe.AsPointer(ref diedEventArgs);
             IntPtr __returnValuePtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__thisIl2CppObject), NativeMethodInfoPtr_OnDied_Protected_Virtual_Void_DiedEventArgs_0), __thisIl2CppObjectPtr, __args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
