@@ -26,6 +26,7 @@ namespace Runtime.Item
         private static readonly IntPtr NativeMethodInfoPtr_GetViewData_Public_Virtual_Final_New_PlayerInteractableActionViewData_PlayerActionItemController_0;
         private static readonly IntPtr NativeMethodInfoPtr_Interact_Public_Virtual_Void_PlayerActionItemController_IEnumerable_1_PlayerActionItemInputEntry_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ResetObject_Public_Void_0;
 
         static BedObject()
         {
@@ -57,6 +58,7 @@ namespace Runtime.Item
             NativeMethodInfoPtr_GetViewData_Public_Virtual_Final_New_PlayerInteractableActionViewData_PlayerActionItemController_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672448);
             NativeMethodInfoPtr_Interact_Public_Virtual_Void_PlayerActionItemController_IEnumerable_1_PlayerActionItemInputEntry_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672449);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672450);
+            NativeMethodInfoPtr_ResetObject_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ResetObject", "System.Void");
         }
 
         private unsafe IntPtr FieldAddress(IntPtr fieldInfo)
@@ -268,6 +270,15 @@ namespace Runtime.Item
         /// <summary>
         /// Wraps an existing native object without running any native constructor.
         /// </summary>
+        /// <summary>
+        /// Puts the bed back as it was before the sleep quest, as that quest's completion asks.
+        /// </summary>
+        public unsafe void ResetObject()
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetObject_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         public BedObject(IntPtr pointer) : base(pointer)
         {
         }
