@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 using Runtime;
-using Runtime.CutScene.Cards;
 using Runtime.Stage;
 using Object = Il2CppSystem.Object;
 

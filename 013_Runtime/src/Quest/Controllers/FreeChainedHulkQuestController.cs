@@ -1,4 +1,3 @@
-using Runtime.Data.ScriptableObjects.Quest;
 using Runtime.Player.Interactions;
 using Runtime.Services;
 using UnityEngine;

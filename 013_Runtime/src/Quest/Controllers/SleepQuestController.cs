@@ -1,5 +1,4 @@
-using Runtime.Environment;
-using Runtime.Environment.Interfaces;
+using Runtime.Day;
 using Runtime.Item;
 using UnityEngine;
 
@@ -12,18 +11,20 @@ namespace Runtime.Quest.Controllers
         public override void OnEnable()
         {
             base.OnEnable();
+            Quest.Completed += OnQuestCompleted;
             // Only the next day rollover completes this step, and only while the step is enabled.
-            EnvironmentSchedulerController.Instance.DayPassed += OnDayPassed;
+            TimeManager.Instance.OnDayPassed += OnDayPassed;
         }
 
         public override void OnDisable()
         {
             // Guards against reaching a scheduler singleton that is already destroyed during
             // teardown.
-            if (EnvironmentSchedulerController.HasInstance)
+            if (TimeManager.Instance != null)
             {
-                EnvironmentSchedulerController.Instance.DayPassed -= OnDayPassed;
+                TimeManager.Instance.OnDayPassed -= OnDayPassed;
             }   
+            Quest.Completed -= OnQuestCompleted;
             
             base.OnDisable();
         }
@@ -36,7 +37,7 @@ namespace Runtime.Quest.Controllers
 
         private void OnDayPassed()
         {
-            Complete();
+            InvokeCompletedEvent(Quest);
         }
     }
 }
