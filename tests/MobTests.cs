@@ -1,7 +1,12 @@
 using System.Reflection;
+using Runtime.Combat;
 using Runtime.Mob;
+using Runtime.Mob.Customer.Combat;
+using Runtime.Mob.Goals;
 using Runtime.Mob.Navigation;
+using Runtime.Mob.Zombie;
 using UnityEngine;
+using UnityEngine.AI;
 using Xunit;
 
 namespace Tests
@@ -52,6 +57,51 @@ namespace Tests
             EngineLoop.Step(0.5f);
             navigator.SetDestination(false, new Vector3(3, 0, 0));
             Assert.Equal(new Vector3(3, 0, 0), navigator.DestinationPosition);
+        }
+    
+        private static void SetField(object target, string name, object value)
+        {
+            target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(target, value);
+        }
+
+        [Fact]
+        public void ZombiesCountWhileEnabledAndACorpseDespawnsAfterOneAndAHalfTimesItsRemainTime()
+        {
+            Time.timeScale = 1f;
+            var data = ScriptableObject.CreateInstance<ZombieMobData>();
+            data.CorpseRemainInSeconds = 10f;
+            SetField(new GameObject("Zombies").AddComponent<ZombieMobConfigurationManager>(), "_mobData", data);
+            var body = new GameObject("Zombie");
+            body.SetActive(false);
+            var damageable = body.AddComponent<Damageable>();
+            SetField(damageable, "_maxHealth", 100f);
+            var agent = body.AddComponent<NavMeshAgent>();
+            agent.speed = 3f;
+            body.AddComponent<MobGoalStateController>();
+            var hud = new GameObject("Hud").AddComponent<MobHudController>();
+            hud.transform.SetParent(body.transform);
+            var zombie = body.AddComponent<ZombieMobObject>();
+            SetField(zombie, "_mobCombatant", body.AddComponent<ZombieMobCombatant>());
+            int count = ZombieMobObject._zombieCount;
+
+            body.SetActive(true);
+            damageable.Initialize(1f, 0f);
+            Assert.Equal(count + 1, ZombieMobObject._zombieCount);
+            Assert.Contains(zombie, ZombieMobObject.ActiveZombies);
+
+            EngineLoop.Step(2f);
+            damageable.Kill();
+            Assert.Equal(Time.timeAsDouble + 15.0, zombie.TimeToDespawnNetworked.Value.Time);
+            Assert.Equal(0f, agent.speed);
+            Assert.False(hud.gameObject.activeSelf);
+            EngineLoop.Step(14f);
+            Assert.NotNull(zombie.TimeToDespawnNetworked);
+            EngineLoop.Step(1f);
+            Assert.Null(zombie.TimeToDespawnNetworked);
+
+            body.SetActive(false);
+            Assert.Equal(count, ZombieMobObject._zombieCount);
+            Assert.DoesNotContain(zombie, ZombieMobObject.ActiveZombies);
         }
     }
 }
