@@ -11,7 +11,7 @@ using UnityEngine;
 
 namespace Runtime.Mob.Customer
 {
-    public class CustomerMobObject : BaseMobObject
+    public partial class CustomerMobObject : BaseMobObject
     {
         public override string Name => _customerMobData.MobName;
 

@@ -159,10 +159,13 @@ public class BuyItemsMobGoalState : BaseMobGoalState<BuyItemMobGoal>
     /// Runs once, before the type is first used. The class pointer is stored first because every
     /// field and method lookup below needs it.
     /// </summary>
+    private static readonly nint NativeMethodInfoPtr_get_IsCustomerActive_Public_get_Boolean_0;
+
     static BuyItemsMobGoalState()
     {
         Il2CppClassPointerStore<BuyItemsMobGoalState>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Mob.Goals", "BuyItemsMobGoalState");
         nint classPtr = Il2CppClassPointerStore<BuyItemsMobGoalState>.NativeClassPtr;
+        NativeMethodInfoPtr_get_IsCustomerActive_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_IsCustomerActive", "System.Boolean");
         // Runs the native class initialiser. Without it, the static settings read below could
         // still be zero.
         IL2CPP.il2cpp_runtime_class_init(classPtr);
@@ -511,6 +514,17 @@ public class BuyItemsMobGoalState : BaseMobGoalState<BuyItemMobGoal>
     /// </summary>
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 211086, RefRangeEnd = 211088, XrefRangeStart = 211075, XrefRangeEnd = 211086, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    /// <summary>Whether the customer is still shopping (CustomerMobObject's death rule reads it).</summary>
+    public unsafe bool IsCustomerActive
+    {
+        get
+        {
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCustomerActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+        }
+    }
+
     public unsafe bool IsInActiveCheckoutFlow()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);

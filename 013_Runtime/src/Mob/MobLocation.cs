@@ -1,0 +1,8 @@
+namespace Runtime.Mob
+{
+    public enum MobLocation
+    {
+        Outside,
+        Shop
+    }
+}
