@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using ModCommon;
 using Runtime.Serialization;
 using Runtime.Common;
 using Runtime.Economy;
@@ -19,8 +18,12 @@ using Random=System.Random;
 
 namespace Runtime.Mob.Actions;
 
-public partial class BrowseMobActionState(IntPtr pointer) : BaseMobActionState(pointer)
+public partial class BrowseMobActionState : BaseMobActionState
 {
+	public BrowseMobActionState(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public static unsafe ModifiableFloat PositivePricingInfluenceMultiplier
 	{
 		get
@@ -159,11 +162,11 @@ public partial class BrowseMobActionState(IntPtr pointer) : BaseMobActionState(p
 	{
 		get
 		{
-			return *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoFittingItemsLastCycle_k__BackingField)));
+			return *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoFittingItemsLastCycle_k__BackingField)));
 		}
 		set
 		{
-			*(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoFittingItemsLastCycle_k__BackingField))) = value;
+			*(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoFittingItemsLastCycle_k__BackingField))) = value;
 		}
 	}
 
@@ -171,7 +174,7 @@ public partial class BrowseMobActionState(IntPtr pointer) : BaseMobActionState(p
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__batteriesCurrencyData)));
+			IntPtr value = *(IntPtr*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__batteriesCurrencyData)));
 			nint intPtr4 = value;
 			CurrencyData result;
 			if (intPtr4 != 0)
@@ -187,7 +190,7 @@ public partial class BrowseMobActionState(IntPtr pointer) : BaseMobActionState(p
 		set
 		{
 			var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__batteriesCurrencyData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__batteriesCurrencyData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -195,11 +198,11 @@ public partial class BrowseMobActionState(IntPtr pointer) : BaseMobActionState(p
 	{
 		get
 		{
-			return *(LayerMask*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__itemsLayerMask)));
+			return *(LayerMask*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__itemsLayerMask)));
 		}
 		set
 		{
-			*(LayerMask*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__itemsLayerMask))) = value;
+			*(LayerMask*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__itemsLayerMask))) = value;
 		}
 	}
 
@@ -207,11 +210,11 @@ public partial class BrowseMobActionState(IntPtr pointer) : BaseMobActionState(p
 	{
 		get
 		{
-			return *(float*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__speakCooldownSeconds)));
+			return *(float*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__speakCooldownSeconds)));
 		}
 		set
 		{
-			*(float*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__speakCooldownSeconds))) = value;
+			*(float*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__speakCooldownSeconds))) = value;
 		}
 	}
 
@@ -287,7 +290,7 @@ public partial class BrowseMobActionState(IntPtr pointer) : BaseMobActionState(p
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		nint intPtr3 = value;
 		global::Il2CppSystem.Collections.IEnumerator result;
-		if (value != 0)
+		if (value != IntPtr.Zero)
 		{
 			result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(intPtr3);
 		}
@@ -315,7 +318,7 @@ public partial class BrowseMobActionState(IntPtr pointer) : BaseMobActionState(p
 	{
 		IntPtr intPtr;
 		IntPtr* value = stackalloc IntPtr[1];
-		*value = msg == null ? 0 : IL2CPP.ManagedStringToIl2Cpp(msg);
+		*value = msg == null ? IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(msg);
 		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DWarn_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -326,7 +329,7 @@ public partial class BrowseMobActionState(IntPtr pointer) : BaseMobActionState(p
 	{
 		IntPtr intPtr;
 		IntPtr* value = stackalloc IntPtr[1];
-		*value = msg == null ? 0 : IL2CPP.ManagedStringToIl2Cpp(msg);
+		*value = msg == null ? IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(msg);
 		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DErr_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -337,7 +340,7 @@ public partial class BrowseMobActionState(IntPtr pointer) : BaseMobActionState(p
 	{
 		IntPtr intPtr;
 		IntPtr* value = stackalloc IntPtr[1];
-		*value = phase == null ? 0 : IL2CPP.ManagedStringToIl2Cpp(phase);
+		*value = phase == null ? IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(phase);
 		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_D_SetPhase_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
