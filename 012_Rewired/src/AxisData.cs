@@ -15,6 +15,13 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
  {
   public partial class AxisData : Il2CppSystem.Object
   {
+   private static readonly System.IntPtr delayFieldInfo;
+   private static readonly System.IntPtr indicesFieldInfo;
+   private static readonly System.IntPtr offsetFieldInfo;
+   private static readonly System.IntPtr pitchFieldInfo;
+   private static readonly System.IntPtr tiltFieldInfo;
+   private static readonly System.IntPtr weightFieldInfo;
+
    /// <summary>
    /// Handles to the native field descriptors, filled once by the static constructor. Each stays
    /// zero if its name lookup fails.
@@ -125,6 +132,12 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
     NativeMethodInfoPtr_ProcessEvent_Public_Static_Void_InputBinding_Double_LowLevelInputEvent_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisData>.NativeClassPtr, 100663491);
    	NativeMethodInfoPtr_RsMZVHELauWZohnnjIQdpGTfGwHhA_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.InputBindingSet.AxisData>.NativeClassPtr, false, "RsMZVHELauWZohnnjIQdpGTfGwHhA", "Void");
    	NativeMethodInfoPtr_xdvenmHZIUSAgxlEimuzuPpxuurk_Public_Void_VNVfRDgEmTNdnjNoOkmOqlORnyjT_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.InputBindingSet.AxisData>.NativeClassPtr, false, "xdvenmHZIUSAgxlEimuzuPpxuurk", "Void", "VNVfRDgEmTNdnjNoOkmOqlORnyjT");
+       delayFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager2.InputBindingSet.AxisData>.NativeClassPtr, "delayFieldInfo");
+       indicesFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager2.InputBindingSet.AxisData>.NativeClassPtr, "indicesFieldInfo");
+       offsetFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager2.InputBindingSet.AxisData>.NativeClassPtr, "offsetFieldInfo");
+       pitchFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager2.InputBindingSet.AxisData>.NativeClassPtr, "pitchFieldInfo");
+       tiltFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager2.InputBindingSet.AxisData>.NativeClassPtr, "tiltFieldInfo");
+       weightFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager2.InputBindingSet.AxisData>.NativeClassPtr, "weightFieldInfo");
    }
 
    /// <summary>

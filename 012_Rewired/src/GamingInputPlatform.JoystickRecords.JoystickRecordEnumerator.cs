@@ -10,6 +10,11 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
     {
         public sealed partial class JoystickRecordEnumerator : Object
         {
+            private static readonly System.IntPtr nativeFlagsFieldPtr;
+            private static readonly System.IntPtr nativeLatestRecordFieldPtr;
+            private static readonly System.IntPtr nativePrimaryStateFieldPtr;
+            private static readonly System.IntPtr nativeSecondaryStateFieldPtr;
+
             private static readonly IntPtr stateFieldPtr;
             private static readonly IntPtr currentRecordFieldPtr;
             private static readonly IntPtr threadIdFieldPtr;
@@ -63,6 +68,10 @@ public partial class GamingInputPlatform : Rewired.PlatformInputManager
                 NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, 100664859);
                 NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, 100664860);
             	NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_iiQWpQWNNMFvAjpcgDNJbLlEKbMvA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamingInputPlatform.JoystickRecords.JoystickRecordEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator", "IEnumerator", "1", "iiQWpQWNNMFvAjpcgDNJbLlEKbMvA");
+                nativeFlagsFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamingInputPlatform.JoystickRecords.JoystickRecordEnumerator>.NativeClassPtr, "nativeFlagsFieldPtr");
+                nativeLatestRecordFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamingInputPlatform.JoystickRecords.JoystickRecordEnumerator>.NativeClassPtr, "nativeLatestRecordFieldPtr");
+                nativePrimaryStateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamingInputPlatform.JoystickRecords.JoystickRecordEnumerator>.NativeClassPtr, "nativePrimaryStateFieldPtr");
+                nativeSecondaryStateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamingInputPlatform.JoystickRecords.JoystickRecordEnumerator>.NativeClassPtr, "nativeSecondaryStateFieldPtr");
             }
 
             [CallerCount(13282)]

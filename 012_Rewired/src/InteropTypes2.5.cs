@@ -55,6 +55,10 @@ public partial class InteropTypes2 : Il2CppSystem.Object
             NativeMethodInfoPtr_ReadSync_Public_Virtual_Final_New_Boolean_IntPtr_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HidDeviceConnection>.NativeClassPtr, 100664403);
             NativeMethodInfoPtr_WriteAsync_Public_Virtual_Final_New_Void_vrJvsGtyLkiBezOmtKxMvdWmEgGKA_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HidDeviceConnection>.NativeClassPtr, 100664404);
             NativeMethodInfoPtr_WriteSync_Public_Virtual_Final_New_Boolean_vrJvsGtyLkiBezOmtKxMvdWmEgGKA_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HidDeviceConnection>.NativeClassPtr, 100664405);
+            // InteropTypes2.4 declares the same three handles under the managed names of their parameter types.
+            NativeMethodInfoPtr__ctor_Public_Void_Device_Options_0 = NativeMethodInfoPtr__ctor_Public_Void_rkKkCSLQzcDzakYrDBpHxlFPjDUcA_YkvgjrKlVMLXhrToYPZnFUQyXiLFA_0;
+            NativeMethodInfoPtr_WriteAsync_Public_Virtual_Final_New_Void_Report_Int32_0 = NativeMethodInfoPtr_WriteAsync_Public_Virtual_Final_New_Void_vrJvsGtyLkiBezOmtKxMvdWmEgGKA_Int32_0;
+            NativeMethodInfoPtr_WriteSync_Public_Virtual_Final_New_Boolean_Report_Int32_0 = NativeMethodInfoPtr_WriteSync_Public_Virtual_Final_New_Boolean_vrJvsGtyLkiBezOmtKxMvdWmEgGKA_Int32_0;
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 367611, XrefRangeEnd = 367640, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -95,7 +99,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
                 IntPtr intPtr = *(IntPtr*)pointer;
                 ReadChannel result;
                 // A zero field maps to null rather than a wrapper around a null pointer.
-                if (intPtr == 0)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -135,7 +139,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
                 IntPtr pointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(reportBufferFieldPtr));
                 IntPtr intPtr = *(IntPtr*)pointer;
                 ReportBuffer result;
-                if (intPtr == 0)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -160,7 +164,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
                 IntPtr pointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_REERNIjbcxEyTwjoREDpzpkrDaXl));
                 IntPtr intPtr = *(IntPtr*)pointer;
                 InputController result;
-                if (intPtr == 0)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }

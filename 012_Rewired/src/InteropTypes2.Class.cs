@@ -2,6 +2,30 @@ using Il2CppInterop.Runtime;
 
 public partial class InteropTypes2 : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeFieldPointer03;
+	private static readonly System.IntPtr NativeFieldPointer04;
+	private static readonly System.IntPtr NativeFieldPointer05;
+	private static readonly System.IntPtr NativeFieldPointer06;
+	private static readonly System.IntPtr NativeFieldPointer07;
+	private static readonly System.IntPtr NativeFieldPointer08;
+	private static readonly System.IntPtr NativeFieldPointer09;
+	private static readonly System.IntPtr NativeFieldPointer10;
+	private static readonly System.IntPtr NativeFieldPointer11;
+	private static readonly System.IntPtr NativeFieldPointer12;
+	private static readonly System.IntPtr NativeFieldPointer13;
+	private static readonly System.IntPtr NativeFieldPointer14;
+	private static readonly System.IntPtr NativeFieldPointer15;
+	private static readonly System.IntPtr NativeFieldPointer16;
+	private static readonly System.IntPtr NativeFieldPointer17;
+	private static readonly System.IntPtr NativeFieldPointer18;
+	private static readonly System.IntPtr NativeFieldPointer19;
+	private static readonly System.IntPtr NativeFieldPointer20;
+	private static readonly System.IntPtr NativeFieldPointer21;
+	private static readonly System.IntPtr NativeFieldPointer22;
+	private static readonly System.IntPtr NativeFieldPointer23;
+	private static readonly System.IntPtr NativeFieldPointer24;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0;
+
 	private static readonly System.IntPtr NativeFieldInfoPtr_IsEnabled;
 	private static readonly System.IntPtr NativeFieldInfoPtr_IsVisible2;
 	private static readonly System.IntPtr NativeFieldInfoPtr_ActiveMapData;
@@ -77,5 +101,28 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 		NativeMethodInfoPtr_fRPcxXhPZqAYIrtcvFIluebhjmbZ_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, false, "fRPcxXhPZqAYIrtcvFIluebhjmbZ", "Void");
 		NativeMethodInfoPtr_PCvwnTwZtFpOPxzTbDNuJEHUESoh_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, false, "PCvwnTwZtFpOPxzTbDNuJEHUESoh", "Void");
 		NativeMethodInfoPtr_RfqBkxBnFzgHIAloyrvDCmpiOGdH_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, false, "RfqBkxBnFzgHIAloyrvDCmpiOGdH", "Void");
+		NativeFieldPointer03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer03");
+		NativeFieldPointer04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer04");
+		NativeFieldPointer05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer05");
+		NativeFieldPointer06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer06");
+		NativeFieldPointer07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer07");
+		NativeFieldPointer08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer08");
+		NativeFieldPointer09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer09");
+		NativeFieldPointer10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer10");
+		NativeFieldPointer11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer11");
+		NativeFieldPointer12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer12");
+		NativeFieldPointer13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer13");
+		NativeFieldPointer14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer14");
+		NativeFieldPointer15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer15");
+		NativeFieldPointer16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer16");
+		NativeFieldPointer17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer17");
+		NativeFieldPointer18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer18");
+		NativeFieldPointer19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer19");
+		NativeFieldPointer20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer20");
+		NativeFieldPointer21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer21");
+		NativeFieldPointer22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer22");
+		NativeFieldPointer23 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer23");
+		NativeFieldPointer24 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer24");
+		NativeMethodInfoPtr_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, false, "GetJoysticks", "IList", "1", "T");
 	}
 }

@@ -49,7 +49,7 @@ public partial class NativeBindings : Il2CppSystem.Object
             /// </summary>
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public override unsafe nint GetNativeHandle()
+            public override unsafe nint GetNativePointer()
             {
                 // Throws here if this wrapper holds no native object, before any dispatch is
                 // attempted. The returned pointer is discarded.
@@ -83,7 +83,7 @@ public partial class NativeBindings : Il2CppSystem.Object
             /// </summary>
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public override unsafe nint ResolveAddress()
+            public override unsafe nint GetBufferAddress()
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default;
@@ -113,7 +113,7 @@ public partial class NativeBindings : Il2CppSystem.Object
             /// </summary>
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388648, XrefRangeEnd = 388649, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public override unsafe bool IsActive()
+            public override unsafe bool IsReady()
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default;
@@ -143,7 +143,7 @@ public partial class NativeBindings : Il2CppSystem.Object
             /// </summary>
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public override unsafe void Refresh()
+            public override unsafe void Reset()
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default;
@@ -172,7 +172,7 @@ public partial class NativeBindings : Il2CppSystem.Object
             /// </summary>
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public override unsafe void Release()
+            public override unsafe void Flush()
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default;
@@ -230,7 +230,7 @@ public partial class NativeBindings : Il2CppSystem.Object
             /// </summary>
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public override unsafe uint GetCapacity()
+            public override unsafe uint GetFlags()
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default;

@@ -6,6 +6,19 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
 {
     public partial class NativeCollectionView : NativeObjectBase3
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_JstdoJEJOPfWmdfvcYElLRHddsLk_Public_Virtual_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_KcBMCjMnpSOtiPgZPTnUxCWCqqNM_Public_Virtual_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RhOEYUoDXhyvRSprfntKTtTOSxYP_Public_Virtual_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ULMJFcHjBpbTXdubVAhorodOyAQpA_Public_Virtual_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_WDCzhXwyFmDelTlQYoukikcZKcKT_Public_Virtual_Byte_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_XGqZjUIPLpzLViCpKQqcbTdUQdAj_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_jgVSdoFDdtwwRerCiCyIlJaCspHw_Public_Virtual_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_lXSfnKNbOqORATHAnkhuEanFoSMQ_Public_Virtual_UInt32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_osCwkPMKBbHtmaxTuQVrigSuMCex_Public_Virtual_UInt64_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_qxIlrPwsANoxpkoNIoRuVNIqUeXc_Public_Virtual_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_tnoKEWrFmBhBgvlaJBtkdncMYQvOA_Public_Virtual_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_vkaZQgBdAJCQEzBBcvAffOcgAXlP_Public_Virtual_Boolean_0;
+
         private static readonly System.IntPtr NativeMethodInfoPtr_GetCapacity_Public_Virtual_UInt32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_GetFlagMask_Public_Virtual_UInt32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_GetIndex_Public_Virtual_Int32_0;
@@ -89,6 +102,18 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
             NativeMethodInfoPtr_Method29_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeBindings.NativeCollectionView>.NativeClassPtr, 100668242);
             NativeMethodInfoPtr_Method30_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeBindings.NativeCollectionView>.NativeClassPtr, 100668243);
             NativeMethodInfoPtr_Method31_Public_Virtual_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeBindings.NativeCollectionView>.NativeClassPtr, 100668244);
+            NativeMethodInfoPtr_JstdoJEJOPfWmdfvcYElLRHddsLk_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.NativeCollectionView>.NativeClassPtr, false, "JstdoJEJOPfWmdfvcYElLRHddsLk", "Boolean");
+            NativeMethodInfoPtr_KcBMCjMnpSOtiPgZPTnUxCWCqqNM_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.NativeCollectionView>.NativeClassPtr, false, "KcBMCjMnpSOtiPgZPTnUxCWCqqNM", "String");
+            NativeMethodInfoPtr_RhOEYUoDXhyvRSprfntKTtTOSxYP_Public_Virtual_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.NativeCollectionView>.NativeClassPtr, false, "RhOEYUoDXhyvRSprfntKTtTOSxYP", "UInt32");
+            NativeMethodInfoPtr_ULMJFcHjBpbTXdubVAhorodOyAQpA_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.NativeCollectionView>.NativeClassPtr, false, "ULMJFcHjBpbTXdubVAhorodOyAQpA", "Boolean");
+            NativeMethodInfoPtr_WDCzhXwyFmDelTlQYoukikcZKcKT_Public_Virtual_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.NativeCollectionView>.NativeClassPtr, false, "WDCzhXwyFmDelTlQYoukikcZKcKT", "Byte");
+            NativeMethodInfoPtr_XGqZjUIPLpzLViCpKQqcbTdUQdAj_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.NativeCollectionView>.NativeClassPtr, false, "XGqZjUIPLpzLViCpKQqcbTdUQdAj", "Void");
+            NativeMethodInfoPtr_jgVSdoFDdtwwRerCiCyIlJaCspHw_Public_Virtual_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.NativeCollectionView>.NativeClassPtr, false, "jgVSdoFDdtwwRerCiCyIlJaCspHw", "UInt32");
+            NativeMethodInfoPtr_lXSfnKNbOqORATHAnkhuEanFoSMQ_Public_Virtual_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.NativeCollectionView>.NativeClassPtr, false, "lXSfnKNbOqORATHAnkhuEanFoSMQ", "UInt32");
+            NativeMethodInfoPtr_osCwkPMKBbHtmaxTuQVrigSuMCex_Public_Virtual_UInt64_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.NativeCollectionView>.NativeClassPtr, false, "osCwkPMKBbHtmaxTuQVrigSuMCex", "UInt64", "String");
+            NativeMethodInfoPtr_qxIlrPwsANoxpkoNIoRuVNIqUeXc_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.NativeCollectionView>.NativeClassPtr, false, "qxIlrPwsANoxpkoNIoRuVNIqUeXc", "Boolean");
+            NativeMethodInfoPtr_tnoKEWrFmBhBgvlaJBtkdncMYQvOA_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.NativeCollectionView>.NativeClassPtr, false, "tnoKEWrFmBhBgvlaJBtkdncMYQvOA", "Boolean");
+            NativeMethodInfoPtr_vkaZQgBdAJCQEzBBcvAffOcgAXlP_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.NativeCollectionView>.NativeClassPtr, false, "vkaZQgBdAJCQEzBBcvAffOcgAXlP", "Boolean");
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(9)]

@@ -44,6 +44,15 @@ public partial class NativeBindings : Il2CppSystem.Object
 			NativeMethodInfoPtr_hSfKkkvAbPnBebCdiNsZZoBnWpol_Public_Static_UInt32_lyodpwkWDWwBfwRIROqddQHCjmXNA_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PipeHandle>.NativeClassPtr, 100668252);
 			NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_lyodpwkWDWwBfwRIROqddQHCjmXNA_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PipeHandle>.NativeClassPtr, 100668253);
 			NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_lyodpwkWDWwBfwRIROqddQHCjmXNA_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PipeHandle>.NativeClassPtr, 100668254);
+			NativeMethodInfoPtr_AreEqual_Public_Static_Boolean_PipeHandle_PipeHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.PipeHandle>.NativeClassPtr, false, "AreEqual", "Boolean", "PipeHandle", "PipeHandle");
+			NativeMethodInfoPtr_AreNotEqual_Public_Static_Boolean_PipeHandle_PipeHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.PipeHandle>.NativeClassPtr, false, "AreNotEqual", "Boolean", "PipeHandle", "PipeHandle");
+			NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_PipeHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.PipeHandle>.NativeClassPtr, false, "CompareTo", "Int32", "PipeHandle");
+			NativeMethodInfoPtr_EqualsObject_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.PipeHandle>.NativeClassPtr, false, "EqualsObject", "Boolean", "Object");
+			NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_PipeHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.PipeHandle>.NativeClassPtr, false, "Equals", "Boolean", "PipeHandle");
+			NativeMethodInfoPtr_FromUInt32_Public_Static_PipeHandle_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.PipeHandle>.NativeClassPtr, false, "FromUInt32", "PipeHandle", "UInt32");
+			NativeMethodInfoPtr_HashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.PipeHandle>.NativeClassPtr, false, "HashCode", "Int32");
+			NativeMethodInfoPtr_ToText_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.PipeHandle>.NativeClassPtr, false, "ToText", "String");
+			NativeMethodInfoPtr_ToUInt32_Public_Static_UInt32_PipeHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings.PipeHandle>.NativeClassPtr, false, "ToUInt32", "UInt32", "PipeHandle");
 		}
 	}
 

@@ -54,6 +54,9 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
                 // JoystickRecord()" first allocates the native object and then runs its native
                 // constructor.
                 NativeInputManager.JoystickRecordCollection.JoystickRecord.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeInputManager.JoystickRecordCollection.JoystickRecord>.NativeClassPtr, 100663640);
+                ctorMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.JoystickRecordCollection.JoystickRecord>.NativeClassPtr, false, "ctorMethodPtr", "Void");
+                matchesMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.JoystickRecordCollection.JoystickRecord>.NativeClassPtr, false, "matchesMethodPtr", "Void");
+                toStringMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.JoystickRecordCollection.JoystickRecord>.NativeClassPtr, false, "toStringMethodPtr", "Void");
             }
 
             // Methods.

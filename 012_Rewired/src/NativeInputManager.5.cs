@@ -48,7 +48,7 @@ public partial class NativeInputManager : PlatformInputManager {
 				lengthFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordCollection.JoystickRecordEnumerator>.NativeClassPtr, "MnIwZpxBZgvPqvGODSKQEwqwPLKi");
 				// Methods are found by metadata token, not name, so these numbers must match the
 				// loaded game assembly exactly; a mismatch gives a wrong or null method handle.
-				ctorMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecordCollection.JoystickRecordEnumerator>.NativeClassPtr, 100663641);
+				constructorMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecordCollection.JoystickRecordEnumerator>.NativeClassPtr, 100663641);
 				disposeMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecordCollection.JoystickRecordEnumerator>.NativeClassPtr, 100663642);
 				moveNextMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecordCollection.JoystickRecordEnumerator>.NativeClassPtr, 100663643);
 				currentMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecordCollection.JoystickRecordEnumerator>.NativeClassPtr, 100663644);

@@ -196,7 +196,7 @@ public partial class NativeInputManager : Rewired.PlatformInputManager {
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void OnUpdate() {
+        public virtual unsafe void OnUpdate() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr ao = default(IntPtr);
             IntPtr* ap = null;

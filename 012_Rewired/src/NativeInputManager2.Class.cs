@@ -2,6 +2,9 @@ using Il2CppInterop.Runtime;
 
 public partial class NativeInputManager2 : Rewired.PlatformInputManager
 {
+	private static readonly System.IntPtr FieldHandle03;
+	private static readonly System.IntPtr FieldHandle06;
+
 	private static readonly System.IntPtr NativeFieldInfoPtr_zDWPlfUgQgIYdGESJgCHCWOfDlbK;
 	private static readonly System.IntPtr NativeFieldInfoPtr_PJkOzgRScpVyQloKfpKrcKHaUtYt;
 	private static readonly System.IntPtr NativeFieldInfoPtr_jvoMVzUgujKszmBTsAEEBlNaPCvo;
@@ -105,5 +108,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager
 		NativeMethodInfoPtr_RVtdTgEOtFapxyccqTumRJSCSXiQ_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2>.NativeClassPtr, false, "RVtdTgEOtFapxyccqTumRJSCSXiQ", "Void");
 		NativeMethodInfoPtr_frMstdahKplcJJVXbisZEESIICce_Private_IList_1_FiylBaTzRdhvcPyBVQynziwDezwi_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2>.NativeClassPtr, false, "frMstdahKplcJJVXbisZEESIICce", "IList", "1", "FiylBaTzRdhvcPyBVQynziwDezwi");
 		NativeMethodInfoPtr_CbpCeMkFhBveQGDVMSuDuZcOXnqW_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2>.NativeClassPtr, false, "CbpCeMkFhBveQGDVMSuDuZcOXnqW", "Void");
+		FieldHandle03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager2>.NativeClassPtr, "FieldHandle03");
+		FieldHandle06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager2>.NativeClassPtr, "FieldHandle06");
 	}
 }

@@ -48,7 +48,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public override unsafe IntPtr GetVirtualPointer()
+			public override unsafe IntPtr GetNativePointer()
 			{
 				// Throws at once if this proxy has no native object, before anything is resolved
 				// or invoked. The result is discarded because only the check matters.
@@ -75,7 +75,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public override unsafe IntPtr GetVirtualHandle()
+			public override unsafe IntPtr GetBufferAddress()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
@@ -98,7 +98,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 389238, XrefRangeEnd = 389239, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public override unsafe bool IsVirtualEnabled()
+			public override unsafe bool IsReady()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
@@ -122,7 +122,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public override unsafe void Refresh()
+			public override unsafe void Reset()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
@@ -145,7 +145,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public override unsafe void Restart()
+			public override unsafe void Flush()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
@@ -168,7 +168,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public override unsafe uint GetVirtualCount()
+			public override unsafe uint GetCount()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
@@ -193,7 +193,7 @@ public partial class NativeBindings : Il2CppSystem.Object
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public override unsafe uint GetSize()
+			public override unsafe uint GetFlags()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
