@@ -1,4 +1,6 @@
 using System.Reflection;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
 using Runtime.Combat;
 using Runtime.Mob;
 using Runtime.Mob.Customer.Combat;
@@ -102,6 +104,34 @@ namespace Tests
             body.SetActive(false);
             Assert.Equal(count, ZombieMobObject._zombieCount);
             Assert.DoesNotContain(zombie, ZombieMobObject.ActiveZombies);
+        }
+    
+        [Fact]
+        public void AnAddedGoalIsPursuedThroughItsGoalStateWhileGoalsExecute()
+        {
+            var body = new GameObject("Worker");
+            var goHome = body.AddComponent<GoHomeMobGoalState>();
+            var floor = body.AddComponent<FloorWorkerMobGoalState>();
+            goHome.enabled = floor.enabled = false;
+            var controller = body.AddComponent<MobGoalStateController>();
+            controller._goHomeMobGoalState = goHome;
+            controller._floorWorkerMobGoalState = floor;
+            RuntimeHelpers.RunClassConstructor(typeof(GoHomeMobGoal).TypeHandle);
+            var goal = new GoHomeMobGoal(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GoHomeMobGoal>.NativeClassPtr));
+
+            controller.AddNewGoal(goal);
+            Assert.Null(controller.CurrentGoal);
+            controller.ActivateExecuteGoals();
+            Assert.Same(goal, controller.CurrentGoal);
+            Assert.True(goHome.enabled);
+
+            controller.GoToState(typeof(FloorWorkerMobGoal));
+            Assert.Same(floor, controller._currentGoalState);
+            Assert.Equal((false, true), (goHome.enabled, floor.enabled));
+
+            controller.DeactivateExecuteGoals();
+            Assert.False(floor.enabled);
+            Assert.Null(controller.CurrentGoal);
         }
     }
 }
