@@ -96,7 +96,7 @@ namespace Tests
             Assert.Equal(Time.timeAsDouble + 15.0, zombie.TimeToDespawnNetworked.Value.Time);
             Assert.Equal(0f, agent.speed);
             Assert.False(hud.gameObject.activeSelf);
-            EngineLoop.Step(14f);
+            EngineLoop.Step(14.5f);
             Assert.NotNull(zombie.TimeToDespawnNetworked);
             EngineLoop.Step(1f);
             Assert.Null(zombie.TimeToDespawnNetworked);
