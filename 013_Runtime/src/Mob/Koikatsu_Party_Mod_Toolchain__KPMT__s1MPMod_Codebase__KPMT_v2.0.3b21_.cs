@@ -5,6 +5,14 @@ namespace Runtime.Mob
 {
     public class RagdollRigidbodyEntityHoldable: MonoBehaviour
     {
+        public RagdollRigidbodyEntityHoldable(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public RagdollRigidbodyEntityHoldable()
+        {
+        }
+
         public event Action Grabbed;
         public event Action Dropped;
         public virtual Transform LeftHandPlacementTransform => _leftHandPlacementTransform;

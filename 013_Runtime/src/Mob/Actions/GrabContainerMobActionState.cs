@@ -11,6 +11,14 @@ namespace Runtime.Mob.Actions
     /// </summary>
     public class GrabContainerMobActionState : BaseMobActionState
     {
+        public GrabContainerMobActionState(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public GrabContainerMobActionState()
+        {
+        }
+
         public override void OnEnter(Il2CppSystem.Object data = null)
         {
             base.OnEnter(data);

@@ -7,6 +7,14 @@ namespace Runtime.Mob.Behaviours
 {
   public class MobCalmBehaviour : BasePlayerInteractable
   {
+    public MobCalmBehaviour(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public MobCalmBehaviour()
+    {
+    }
+
     /// <summary>
     /// Raised when this creature is calmed.
     /// </summary>
@@ -23,6 +31,14 @@ namespace Runtime.Mob.Behaviours
 
   public class MobDesperateBehaviour : MonoBehaviour
   {
+    public MobDesperateBehaviour(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public MobDesperateBehaviour()
+    {
+    }
+
     public Runtime.Mob.Navigation.BaseNavigator _navigator;
   }
 }

@@ -9,6 +9,14 @@ namespace Runtime.Mob.Behaviours
 {
     public partial class MobPleadBehaviour : BasePlayerInteractable
     {
+        public MobPleadBehaviour(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public MobPleadBehaviour()
+        {
+        }
+
         /// <summary>
         /// Creature this plea belongs to; assigned in the inspector or by the spawning code.
         /// </summary>

@@ -12,6 +12,14 @@ namespace Runtime.Mob.Goals
     /// </summary>
     public class GlobalMobGoalStateThreatListener : MonoBehaviour
     {
+        public GlobalMobGoalStateThreatListener(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public GlobalMobGoalStateThreatListener()
+        {
+        }
+
         // Methods
 
         public virtual void OnInstantiated(Il2CppSystem.Object data = default(Il2CppSystem.Object))

@@ -49,6 +49,14 @@ namespace Runtime.Mob.Zombie
         private ObjectPool<ZombieMobObject> _pool;
         private IPoolableComponent[] _poolableComponents;
 
+        public ZombieMobObject(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public ZombieMobObject()
+        {
+        }
+
         protected void OnEnable()
         {
             // The count and the active set change only in OnEnable and OnDisable, so disabling a
