@@ -33,20 +33,20 @@ public class QuestLogGroupView : MonoBehaviour
 
     public void SetQuestSelected( QuestLogView selectedQuestView )
     {
-        var selectedQuestGuid = selectedQuestView.Quest.QuestGuid;
+        var selectedQuestGuid = selectedQuestView.Quest.Id;
 
         var foundQuest = false;
 
         foreach ( var questDescriptionView in _questDescriptionViews )
         {
-            // Guids are compared with MatchesGuid rather than by view reference, so any entry
+            // Guids are compared by value rather than by view reference, so any entry
             // holding the same quest is highlighted even if it is not the instance passed in.
-            var questIsSelected = selectedQuestGuid.MatchesGuid( questDescriptionView.Quest.QuestGuid );
+            var questIsSelected = selectedQuestGuid.Equals( questDescriptionView.Quest.Id );
 
             if ( questIsSelected )
             {
-                _questGroupNameText.ForcedMainTad = selectedQuestView.Quest.Blurb;
-                _questGroupNameTextMeshPro.text = selectedQuestView.Quest.Blurb;
+                _questGroupNameText.Term = selectedQuestView.Quest.DescriptionTerm;
+                _questGroupNameTextMeshPro.text = selectedQuestView.Quest.DescriptionTerm;
                 foundQuest = true;
             }
 
@@ -57,7 +57,7 @@ public class QuestLogGroupView : MonoBehaviour
         // its previous sprite while every entry is unhighlighted.
         if ( foundQuest )
         {
-            _questGroupImage.sprite = selectedQuestView.Quest.QuestIcon;
+            _questGroupImage.sprite = selectedQuestView.Quest.Group.Icon;
         }
     }
 

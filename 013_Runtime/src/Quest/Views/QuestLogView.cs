@@ -24,4 +24,12 @@ public class QuestLogView : MonoBehaviour
         // this view so they can read its Quest.
         Pressed?.Invoke(this);
     }
+
+    /// <summary>
+    /// Marks the entry of the quest chosen in the log: its text takes the top-priority colour.
+    /// </summary>
+    public void SetHighlightState(bool highlighted)
+    {
+        _questDescriptionTextMeshPro.color = highlighted ? _topPriorityColor : Color.white;
+    }
 }
