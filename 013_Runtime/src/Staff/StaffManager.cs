@@ -62,6 +62,17 @@ namespace Runtime.Staff
 
         public int _approachesToday;
 
+        public StaffManager()
+        {
+        }
+
+        /// <summary>
+        /// Wraps the native manager that the hire displayer holds.
+        /// </summary>
+        public StaffManager(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Collections and modifiers are created in Start and not in Awake, so they are null until
         /// Start has run. OnDestroy relies on _staffInWorld already existing.

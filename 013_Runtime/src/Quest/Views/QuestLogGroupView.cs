@@ -31,6 +31,17 @@ public class QuestLogGroupView : MonoBehaviour
 
     private readonly HashSet<QuestLogView> _questDescriptionViews = new HashSet<QuestLogView>();
 
+    public QuestLogGroupView()
+    {
+    }
+
+    /// <summary>
+    /// Wraps the native group view that the quest tab of the overlay menu holds.
+    /// </summary>
+    public QuestLogGroupView(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public void SetQuestSelected( QuestLogView selectedQuestView )
     {
         var selectedQuestGuid = selectedQuestView.Quest.Id;

@@ -101,6 +101,17 @@ namespace Runtime.Staff.View
         private StaffRuntimeData _data;
         private StaffMobObject _currentStaff;
 
+        public StaffInfoView()
+        {
+        }
+
+        /// <summary>
+        /// Wraps the native view that the staff screens hold.
+        /// </summary>
+        public StaffInfoView(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         private void OnEnable()
         {
             // Switching language refreshes only the wage texts. The "C" suffix is built in code,
