@@ -34,10 +34,11 @@ namespace Tests
             wave.BarrierCountChanged += (_, n) => counted += n;
 
             wave.ProcessMinute();
-            // The stand-in host gives the entries no counts, so the expanded slots are set as three enemies would give them.
+            // The stand-in host gives the entries no counts, so the slots and the barrier's count are set as three enemies would give them.
             Set(entry, "_totalToSpawn", 3);
             Set(entry, "_expandedPrefabs", new[] { prefab, prefab, prefab });
             Set(entry, "_expandedBarriers", new[] { barrier, barrier, barrier });
+            ((Dictionary<RaidBarrier, int>)typeof(RaidWave).GetField("_barrierRemaining", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(wave))[barrier] = 3;
             for (int minute = 0; minute < 12; minute++) wave.ProcessMinute();
 
             var spawned = Object.FindObjectsOfType<BaseMobObject>().Where(m => m.name == "Raid mob" && m != prefab).ToList();
@@ -47,6 +48,7 @@ namespace Tests
             spawned[0].Despawn();
             spawned[1].Despawn();
             Assert.Equal(0, cleared);
+            Assert.Equal(1, wave.GetRemainingForBarrier(barrier));
             spawned[2].Despawn();
             Assert.Equal(1, cleared);
             foreach (var mob in spawned) Object.Destroy(mob.gameObject);
