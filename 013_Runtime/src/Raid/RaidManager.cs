@@ -981,7 +981,7 @@ public unsafe class RaidManager : Singleton<RaidManager>
     public virtual void RestoreState(JToken token)
     {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(token);
+        IntPtr intPtr2 = global::Runtime.Save.MoreSerialization.ToIl2CppPointer(token);
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreState_Public_Virtual_Final_New_Void_JToken_0, intPtr, (void**)(&intPtr2), out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
