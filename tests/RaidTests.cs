@@ -1,8 +1,11 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using Runtime;
 using Runtime.Mob;
+using Il2CppInterop.Runtime;
 using Runtime.Raid;
+using Runtime.Raid.Intel;
 using UnityEngine;
 using Xunit;
 
@@ -54,6 +57,33 @@ namespace Tests
             foreach (var mob in spawned) Object.Destroy(mob.gameObject);
             Object.Destroy(prefab.gameObject);
             Object.Destroy(barrier.gameObject);
+        }
+
+        [Fact]
+        public void RaidIntelOnlyEverRises()
+        {
+            var host = new GameObject("Raid intel");
+            var intel = host.AddComponent<RaidIntelSystem>();
+            var raid = new Raid(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Raid>.NativeClassPtr));
+            int changed = 0;
+            intel.OnIntelChanged += _ => changed++;
+
+            intel.UpgradeDays(raid, DaysIntelLevel.Exact);
+            intel.UpgradeDays(raid, DaysIntelLevel.Window2);
+            intel.UpgradeEnemies(raid, EnemyIntelLevel.Types);
+            intel.UpgradeEnemies(raid, EnemyIntelLevel.None);
+            intel.UpgradeWaves(raid, WavesIntelLevel.Window2);
+
+            var snapshot = intel.GetSnapshot(raid);
+            Assert.Equal(DaysIntelLevel.Exact, snapshot.Days);
+            Assert.Equal(EnemyIntelLevel.Types, snapshot.Enemy);
+            Assert.Equal(WavesIntelLevel.Window2, snapshot.Waves);
+            Assert.NotNull(snapshot.PrecomputedMinWaves);
+            Assert.Null(snapshot.AbsoluteMinDay);
+            Assert.Equal(3, changed);
+            Assert.Equal(DaysIntelLevel.Exact, intel.GetKnowledge(raid).DaysLevel);
+            Object.Destroy(host);
+            Singleton<RaidIntelSystem>._instance = null;
         }
     }
 }

@@ -845,6 +845,32 @@ public class Raid : global::Il2CppSystem.Object
         NativeMethodInfoPtr_OnMobDespawned_Private_Void_BaseMobObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Raid>.NativeClassPtr, 100665557);
         NativeMethodInfoPtr_OnAllMobsDespawned_Private_Void_RaidWave_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Raid>.NativeClassPtr, 100665558);
         NativeMethodInfoPtr_OnBarrierCountChanged_Private_Void_RaidBarrier_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Raid>.NativeClassPtr, 100665559);
+        // The intel system's range reads, which the file gives no token for, are resolved by name.
+        NativeMethodInfoPtr_ComputeDayRange_Public_ValueTuple_2_Int32_Int32_RaidManager_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Raid>.NativeClassPtr, false, "ComputeDayRange", "System.ValueTuple<System.Int32,System.Int32>", "Runtime.Raid.RaidManager");
+        NativeMethodInfoPtr_ComputeWaveCountRange_Public_ValueTuple_2_Int32_Int32_RaidManager_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Raid>.NativeClassPtr, false, "ComputeWaveCountRange", "System.ValueTuple<System.Int32,System.Int32>", "Runtime.Raid.RaidManager");
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_ComputeDayRange_Public_ValueTuple_2_Int32_Int32_RaidManager_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ComputeWaveCountRange_Public_ValueTuple_2_Int32_Int32_RaidManager_0;
+
+    /// <summary>
+    /// The first and last day on which the raid may come, as the manager schedules it.
+    /// </summary>
+    public unsafe (int, int) ComputeDayRange(RaidManager manager) => InvokeRange(NativeMethodInfoPtr_ComputeDayRange_Public_ValueTuple_2_Int32_Int32_RaidManager_0, manager);
+
+    /// <summary>
+    /// The fewest and most waves the raid may bring, as the manager schedules it.
+    /// </summary>
+    public unsafe (int, int) ComputeWaveCountRange(RaidManager manager) => InvokeRange(NativeMethodInfoPtr_ComputeWaveCountRange_Public_ValueTuple_2_Int32_Int32_RaidManager_0, manager);
+
+    private unsafe (int, int) InvokeRange(IntPtr method, RaidManager manager)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(manager);
+        IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(ValueTuple<int, int>*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_WaveCompleted;

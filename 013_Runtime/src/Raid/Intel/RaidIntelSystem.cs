@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Runtime.Mob;
-using Runtime.Services;
 using UnityEngine;
 
 namespace Runtime.Raid.Intel
@@ -38,18 +37,18 @@ namespace Runtime.Raid.Intel
 
         public class IntelState
         {
-            public DaysIntelLevel Days = DaysIntelLevel.Unknown;
-            public WavesIntelLevel Waves = WavesIntelLevel.Unknown;
-            public DirectionIntelLevel Dir = DirectionIntelLevel.Unknown;
-            public EnemyIntelLevel Enemy = EnemyIntelLevel.Unknown;
+            public DaysIntelLevel Days = DaysIntelLevel.Window3;
+            public WavesIntelLevel Waves = WavesIntelLevel.Window3;
+            public DirectionIntelLevel Dir = DirectionIntelLevel.None;
+            public EnemyIntelLevel Enemy = EnemyIntelLevel.None;
 
             /// <summary>
-            /// Null until Days reaches Full.
+            /// Null until Days reaches Window2.
             /// </summary>
             public int? AbsoluteMinDay;
             public int? AbsoluteMaxDay;
 
-            // Precomputed wave count range; written on WavesIntelLevel.Full upgrade.
+            // Precomputed wave count range; written on WavesIntelLevel.Window2 upgrade.
             public int? PrecomputedMinWaves;
             public int? PrecomputedMaxWaves;
         }
@@ -80,9 +79,9 @@ namespace Runtime.Raid.Intel
             // of knowledge.
             if (level <= state.Days) return;
             state.Days = level;
-            // The day range is computed once, on reaching Full, and then kept. Later changes in
+            // The day range is computed once, on reaching Window2, and then kept. Later changes in
             // the raid manager do not refresh it.
-            if (level == DaysIntelLevel.Full)
+            if (level == DaysIntelLevel.Window2)
                 ComputeAndStoreDayWindow(raid, state);
             OnIntelChanged?.Invoke(raid);
         }
@@ -92,9 +91,9 @@ namespace Runtime.Raid.Intel
             var state = GetOrCreateState(raid);
             if (level <= state.Waves) return;
             state.Waves = level;
-            // The wave range is computed once, on reaching Full, and then kept. Lower levels leave
+            // The wave range is computed once, on reaching Window2, and then kept. Lower levels leave
             // the Precomputed fields null.
-            if (level == WavesIntelLevel.Full)
+            if (level == WavesIntelLevel.Window2)
                 ComputeAndStoreWaveWindow(raid, state);
             OnIntelChanged?.Invoke(raid);
         }
@@ -127,27 +126,7 @@ namespace Runtime.Raid.Intel
             // dictionary grows even on plain reads.
             var state = GetOrCreateState(raid);
 
-            // Full maps to Day and Line maps to Far. Any value not listed falls back to Unknown.
-            DaysAccess daysAccess = state.Days switch
-            {
-                DaysIntelLevel.Unknown => DaysAccess.Unknown,
-                DaysIntelLevel.Exact => DaysAccess.Exact,
-                DaysIntelLevel.Full => DaysAccess.Day,
-                DaysIntelLevel.Line => DaysAccess.Far,
-                _ => DaysAccess.Unknown
-            };
-            
-            // Any wave level not listed falls back to None.
-            WavesAccess wavesAccess = state.Waves switch
-            {
-                WavesIntelLevel.Unknown => WavesAccess.None,
-                WavesIntelLevel.Exact => WavesAccess.Exact,
-                WavesIntelLevel.Full => WavesAccess.Full,
-                WavesIntelLevel.Line => WavesAccess.Abs,
-                _ => WavesAccess.None
-            };
-
-            RaidKnowledge knowledge = new RaidKnowledge(daysAccess, wavesAccess);
+            RaidKnowledge knowledge = new RaidKnowledge { DaysLevel = state.Days, WavesLevel = state.Waves };
             
             return knowledge;
         }
@@ -190,23 +169,30 @@ namespace Runtime.Raid.Intel
 
         // ---------- Internal ----------
 
+        private IntelState GetOrCreateState(Raid raid)
+        {
+            if (!_states.TryGetValue(raid, out var state))
+                _states[raid] = state = new IntelState();
+            return state;
+        }
+
         private static void ComputeAndStoreDayWindow(Raid raid, IntelState state)
         {
-            (int minD, int maxD) = raid.ComputeDayRange((RaidManager)Services.Instance.RaidManager());
+            (int minD, int maxD) = raid.ComputeDayRange(RaidManager.Instance);
             state.AbsoluteMinDay      = minD;
             state.AbsoluteMaxDay      = maxD;
         }
 
         private static void ComputeAndStoreWaveWindow(Raid raid, IntelState state)
         {
-            (int minW, int maxW) = raid.ComputeWaveCountRange((RaidManager)Services.Instance.RaidManager());
+            (int minW, int maxW) = raid.ComputeWaveCountRange(RaidManager.Instance);
             state.PrecomputedMinWaves = minW;
             state.PrecomputedMaxWaves = maxW;
         }
 
         /// <summary>
         /// The saved form of IntelState. Nullable ranges stay null when the matching level never
-        /// reached Full.
+        /// reached Window2.
         /// </summary>
         [Serializable]
         public struct IntelStateSnapshot
@@ -216,11 +202,11 @@ namespace Runtime.Raid.Intel
             public DirectionIntelLevel Dir;
             public EnemyIntelLevel Enemy;
 
-            // Committed day range (set on Full days upgrade).
+            // Committed day range (set on Window2 days upgrade).
             public int? AbsoluteMinDay;
             public int? AbsoluteMaxDay;
 
-            // Precomputed scan results (set on Full upgrade).
+            // Precomputed scan results (set on Window2 upgrade).
             public int? PrecomputedMinWaves;
             public int? PrecomputedMaxWaves;
         }

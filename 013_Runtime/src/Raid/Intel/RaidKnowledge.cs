@@ -76,6 +76,11 @@ public sealed class RaidKnowledge : Il2CppSystem.ValueType
     {
     }
 
+    /// <summary>
+    /// A fresh knowledge with every level at its lowest, for a raid that isn't known.
+    /// </summary>
+    public static RaidKnowledge NoKnowledge => new RaidKnowledge();
+
     public unsafe DaysIntelLevel DaysLevel
     {
         get
