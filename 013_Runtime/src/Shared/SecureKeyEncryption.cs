@@ -57,6 +57,14 @@ public static class SecureKeyEncryption
     {
         var text = File.ReadAllText(path);
         var parts = text.Split("===");
+        // A ciphertext whose base64 ends in padding runs into the footer's "===": the split hands
+        // those '=' to the footer, and they go back to the ciphertext.
+        if (parts.Length == 4)
+        {
+            int padding = parts[3].Length - parts[3].TrimStart('=').Length;
+            parts[2] += new string('=', padding);
+            parts[3] = parts[3].Substring(padding);
+        }
         if (parts.Length != 4 || parts[0] != $"<{CryptoConstants.CURRENT_CIPHER_VERSION}|" || !parts[3].StartsWith("|") || !parts[3].EndsWith(">"))
         {
             throw new InvalidDataException($"Not a save envelope: {path}");
