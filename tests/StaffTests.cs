@@ -1,20 +1,22 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
-using Newtonsoft.Json.Linq;
 using Runtime;
 using Runtime.Common;
 using Runtime.Day;
 using Runtime.Item;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Runtime.Mob.Staff;
 using Runtime.Overworld.Landmarks;
-using Runtime.Serialization.Json.Shared;
+using Runtime.Save;
 using Runtime.Staff;
 using Runtime.Staff.View;
 using TMPro;
 using UnityEngine;
+using Object = UnityEngine.Object;
 using Xunit;
 
 namespace Tests
@@ -34,7 +36,7 @@ namespace Tests
             return manager;
         }
 
-        private static StaffMobObject Member(GameObject host, string name, int wage, bool hired, bool found)
+        private static StaffMobObject Member(string name, int wage, bool hired, bool found)
         {
             var staff = new GameObject(name).AddComponent<StaffMobObject>();
             staff.m_RuntimeData = new StaffRuntimeData(name, null, StaffJobType.Service, new List<StaffJobType>()) { BaseWage = wage, RequestedWage = 50 };
@@ -46,37 +48,45 @@ namespace Tests
         [Fact]
         public void RosterAndFoundCandidatesAreSavedThenRestored()
         {
-            var host = new GameObject("Staff");
-            Singleton<TimeManager>._instance = host.AddComponent<TimeManager>();
+            const int slot = 8141;
+            var key = new byte[32];
+            for (int i = 0; i < key.Length; i++) key[i] = (byte)(i * 5 + 3);
+            SaveCrypto.EncKey = new Il2CppStructArray<byte>(key);
+            Singleton<TimeManager>._instance = new GameObject("Clock").AddComponent<TimeManager>();
             var template = ScriptableObject.CreateInstance<StaffTemplate>();
             SetSerialized(template, "_id", SerializableGuid.NewGuid());
             SetSerialized(template, "<Prefab>k__BackingField", new GameObject("Prefab").AddComponent<StaffMobObject>());
             template._jobTypes = new[] { StaffJobType.Service, StaffJobType.Security };
 
+            var host = new GameObject("Staff");
             var manager = StartManager(host, template);
-            manager.Staff.Add(Member(host, "Ann", 120, hired: true, found: true));
-            manager.Staff.Add(Member(host, "Bob", 80, hired: false, found: true));
-            manager.Staff.Add(Member(host, "Cid", 90, hired: false, found: false));
+            manager.Staff.Add(Member("Ann", 120, hired: true, found: true));
+            manager.Staff.Add(Member("Bob", 80, hired: false, found: true));
+            manager.Staff.Add(Member("Cid", 90, hired: false, found: false));
+            try
+            {
+                SaveService.SaveToSlot(slot, new SaveSummary(), new SaveGameSettings());
+                Object.Destroy(host);
 
-            // As SaveService writes a capture: its JSON.
-            JToken state = JToken.Parse(Il2CppJson.Serialize(manager.CaptureState()));
-            Assert.Single(state["staffRoster"]);
-            Assert.Single(state["internalStaffPool"]);
-            Assert.Empty(state["thirdPartyStaffPool"]);
+                var restored = StartManager(new GameObject("Restored"), template);
+                var hiredNames = new List<string>();
+                restored.NewStaffHired += staff => hiredNames.Add(staff.m_RuntimeData.Name);
+                Assert.True(SaveService.LoadFromSlot(slot));
+                Object.Destroy(restored.gameObject);
 
-            var restored = StartManager(new GameObject("Restored"), template);
-            var hiredNames = new List<string>();
-            restored.NewStaffHired += staff => hiredNames.Add(staff.m_RuntimeData.Name);
-            restored.RestoreState(state);
-
-            Assert.Equal(new[] { "Ann" }, hiredNames);
-            StaffMobObject ann = restored.Staff.Single(s => s._isHired);
-            Assert.Equal(120, ann.m_RuntimeData.BaseWage);
-            Assert.Equal(StaffJobType.Service, ann.m_RuntimeData.JobType);
-            StaffMobObject bob = restored.Staff.Single(s => !s._isHired);
-            Assert.Equal("Bob", bob.m_RuntimeData.Name);
-            Assert.Equal(80, bob.m_RuntimeData.BaseWage);
-            Singleton<TimeManager>._instance = null;
+                Assert.Equal(new[] { "Ann" }, hiredNames);
+                StaffMobObject ann = restored.Staff.Single(s => s._isHired);
+                Assert.Equal(120, ann.m_RuntimeData.BaseWage);
+                Assert.Equal(StaffJobType.Service, ann.m_RuntimeData.JobType);
+                StaffMobObject bob = restored.Staff.Single(s => !s._isHired);
+                Assert.Equal("Bob", bob.m_RuntimeData.Name);
+                Assert.Equal(80, bob.m_RuntimeData.BaseWage);
+            }
+            finally
+            {
+                File.Delete(SaveService.GetSlotPath(slot));
+                Singleton<TimeManager>._instance = null;
+            }
         }
 
         [Fact]

@@ -10,6 +10,7 @@ using Runtime.Mob.Staff;
 using Runtime.Notification;
 using Runtime.Player;
 using Runtime.Progression.Skills;
+using Runtime.Save;
 using Runtime.Save.Staff;
 using Runtime.Economy;
 using Runtime.UI;
@@ -62,6 +63,8 @@ namespace Runtime.Staff
 
         public int _approachesToday;
 
+        private SaveableState _saveable;
+
         public StaffManager()
         {
         }
@@ -105,12 +108,14 @@ namespace Runtime.Staff
         /// </summary>
         private void OnEnable()
         {
+            SaveService.Register(_saveable ??= new SaveableState(this));
             TimeManager.Instance.MinutePassed += OnMinutePassed;
             TimeManager.Instance.OnDayPassed += OnDayPassed;
             TimeManager.Instance.HourPassed += OnHourPassed;
         }
         private void OnDisable()
         {
+            SaveService.Unregister(_saveable);
             TimeManager.Instance.MinutePassed -= OnMinutePassed;
             TimeManager.Instance.OnDayPassed -= OnDayPassed;
             TimeManager.Instance.HourPassed -= OnHourPassed;
