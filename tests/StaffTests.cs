@@ -155,6 +155,10 @@ namespace Tests
             Assert.True(later.TryReserveStock());
             Assert.Equal(new[] { a }, later.Items);
             later.Dispose();
+            // Nothing left after halving: no reservation, and nothing to free.
+            var empty = new ShopLandmarkWorldStaffJob(new[] { b }, 0, null, 0, null);
+            Assert.False(empty.TryReserveStock());
+            Assert.Empty(empty.Items);
 
             GC.KeepAlive(multiplier);
             Singleton<TimeManager>._instance = null;
