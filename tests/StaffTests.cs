@@ -163,5 +163,29 @@ namespace Tests
             GC.KeepAlive(multiplier);
             Singleton<TimeManager>._instance = null;
         }
+
+        [Fact]
+        public void CombatLandmarkOffersItsJobOnceDefeated()
+        {
+            var landmark = new GameObject("Landmark");
+            var barrierObject = new GameObject("Barrier");
+            barrierObject.transform.SetParent(landmark.transform);
+            barrierObject.SetActive(false);
+            var barrier = barrierObject.AddComponent<CombatBarrierOverworldLandmark>();
+            SetSerialized(barrier, "_healthBar", barrierObject.AddComponent<UnityEngine.UI.Image>());
+            barrierObject.SetActive(true);
+            typeof(CombatBarrierOverworldLandmark).GetProperty("Health").SetValue(barrier, 100f);
+            var providerObject = new GameObject("Provider");
+            providerObject.transform.SetParent(landmark.transform);
+            var provider = providerObject.AddComponent<CombatLandmarkMonoStaffJobProvider>();
+            typeof(CombatLandmarkMonoStaffJobProvider).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(provider, null);
+
+            Assert.Null(provider.GetJob());
+            typeof(CombatBarrierOverworldLandmark).GetProperty("Health").SetValue(barrier, 0f);
+            StaffJob job = provider.GetJob();
+            Assert.Equal(1, job.RequiredPopulation);
+            Assert.Equal(0f, job.Progress);
+            Object.Destroy(landmark);
+        }
     }
 }
