@@ -21,7 +21,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The staff roster saved and restored; the wage raised and cut on the staff info screen; a shop job's stock.</summary>
+    /// <summary>The staff roster saved and restored; the wage raised and cut on the staff info screen; a shop job's stock; a landmark's job offer.</summary>
     public class StaffTests
     {
         // What a scene or asset would hold in a serialized private field.

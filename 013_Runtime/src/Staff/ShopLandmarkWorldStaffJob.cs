@@ -53,11 +53,11 @@ namespace Runtime.Staff
                 var item = pair.Key;
                 var stock = pair.Value;
 
-                // From the second turn the requested count is halved and rounded down, so 3
+                // From the second day (the game's turn) the requested count is halved and rounded down, so 3
                 // becomes 1 and a single request becomes 0.
                 if (TimeManager.Instance.DayCounter > 1)
                 {
-                    // 2nd turn and above: half, floor
+                    // 2nd day and above: half, floor
                     stock = (int)(stock / 2f);
                 }
 
