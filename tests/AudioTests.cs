@@ -73,6 +73,12 @@ namespace Tests
             for (int i = 0; i < 6; i++) EngineLoop.Step(1f);
             Assert.Same(third, source.clip);
             Assert.Equal(0.8f, source.volume, 3);
+            // The clock and the music would otherwise go on running in the other tests' frames.
+            Object.Destroy(music.gameObject);
+            Object.Destroy(clock.gameObject);
+            Object.Destroy(source.gameObject);
+            Runtime.Singleton<TimeManager>._instance = null;
+            Runtime.Singleton<BackgroundTrackAudioManager>._instance = null;
         }
     }
 }

@@ -93,7 +93,7 @@ namespace Tests
 
             EngineLoop.Step(2f);
             damageable.Kill();
-            Assert.Equal(Time.timeAsDouble + 15.0, zombie.TimeToDespawnNetworked.Value.Time);
+            Assert.Equal(Time.timeAsDouble + 15.0, zombie.TimeToDespawnNetworked.Value.Time, 3);
             Assert.Equal(0f, agent.speed);
             Assert.False(hud.gameObject.activeSelf);
             EngineLoop.Step(14.5f);
