@@ -4,6 +4,27 @@ public partial class InteropTypes2
 {
 	public partial class NativeWrapper
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_BFGZWJWWBhBFcgCeRbmtmPjQhyrb_Public_Virtual_Final_New_add_Void_bRfChHepJfbkHEicqPLWiLNkxDiV_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_BioIFqutAqdvvwiiawZnncyZDtC_Public_Virtual_Final_New_rem_Void_cXBFbBTRAqjjgiyBDFFFSzNperoSA_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CATnuzAxWHNKCZZSfCxLdwgkxTfK_Public_Virtual_Final_New_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CEgmFIvlPHRChcOdhfgyKfaEaibKA_Public_Virtual_Final_New_get_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_FSEuqFdrykyklOQyszRaKjLQLKCD_Public_Virtual_Final_New_get_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_INbGDfkvPJjbzgTwthETtcgUSRMNA_Public_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_IztEfVCslVVuVppLACEfHrPtLzMrA_Public_Virtual_Final_New_add_Void_cXBFbBTRAqjjgiyBDFFFSzNperoSA_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_QxVXMMKChpYuUClLNRKpUonRjEFb_Public_Virtual_Final_New_ldseoeIapfQlUYBuIydbfhaxKpqN_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_UygkaifdUbjNDsaFYedSKkXVkDeDA_Public_Virtual_Final_New_get_IntPtr_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_VoSibOQinUgqicUITUcvFOHLgnqHA_Public_Virtual_Final_New_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_XTOqdqhdqDjZajFxlwOXOISycgWm_Public_Virtual_Final_New_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_cLFlamaAUKVpUXDAXfRRDcLkxXmh_Public_Virtual_Final_New_get_QbEoFNlQHWdtDycGKJLxjBkztnAk_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_cNhplJmXcCMVWikdIUlQAipYKkiW_Public_Virtual_Final_New_get_IntPtr_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_jbQTmfINNYpKQQPKJeXWXRogCcOY_Public_Virtual_Final_New_Boolean_Il2CppStructArray_1_Byte_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_lSUSlACKFFwHHYqDIIPXDqdlysKoA_Public_Virtual_Final_New_get_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_qrkGSgMmEEBSpBBmryIIsmWCtjcS_Public_Virtual_Final_New_get_ucizsYoGCKVYcrnGkDGKBCUsBhho_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_rWSdQtILSEyQJzdSHpCdLTYRkTUP_Public_Virtual_Final_New_get_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_sLyafCCXUznUbrcVAhkOsVtOiMCO_Public_Virtual_Final_New_get_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_wDrGdfedhifTDvwpmtxjLcLPyxmr_Public_Virtual_Final_New_rem_Void_bRfChHepJfbkHEicqPLWiLNkxDiV_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_zOzYAelHasraNxkmFZEhvlYFybCh_Public_Virtual_Final_New_String_0;
+
 		private static readonly System.IntPtr ChildrenFieldPtr;
 		private static readonly System.IntPtr HandlerFieldPtr;
 		private static readonly System.IntPtr IsActiveFieldPtr;
@@ -87,6 +108,26 @@ public partial class InteropTypes2
 			SourceFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, "SourceFieldPtr");
 			nativeFieldPtrFifth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, "nativeFieldPtrFifth");
 			nativeFieldPtrThird = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, "nativeFieldPtrThird");
+			NativeMethodInfoPtr_BFGZWJWWBhBFcgCeRbmtmPjQhyrb_Public_Virtual_Final_New_add_Void_bRfChHepJfbkHEicqPLWiLNkxDiV_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "BFGZWJWWBhBFcgCeRbmtmPjQhyrb", "Void", "bRfChHepJfbkHEicqPLWiLNkxDiV");
+			NativeMethodInfoPtr_BioIFqutAqdvvwiiawZnncyZDtC_Public_Virtual_Final_New_rem_Void_cXBFbBTRAqjjgiyBDFFFSzNperoSA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "BioIFqutAqdvvwiiawZnncyZDtC", "Void", "cXBFbBTRAqjjgiyBDFFFSzNperoSA");
+			NativeMethodInfoPtr_CATnuzAxWHNKCZZSfCxLdwgkxTfK_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "CATnuzAxWHNKCZZSfCxLdwgkxTfK", "String");
+			NativeMethodInfoPtr_CEgmFIvlPHRChcOdhfgyKfaEaibKA_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "CEgmFIvlPHRChcOdhfgyKfaEaibKA", "String");
+			NativeMethodInfoPtr_FSEuqFdrykyklOQyszRaKjLQLKCD_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "FSEuqFdrykyklOQyszRaKjLQLKCD", "Boolean");
+			NativeMethodInfoPtr_INbGDfkvPJjbzgTwthETtcgUSRMNA_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "INbGDfkvPJjbzgTwthETtcgUSRMNA", "Void");
+			NativeMethodInfoPtr_IztEfVCslVVuVppLACEfHrPtLzMrA_Public_Virtual_Final_New_add_Void_cXBFbBTRAqjjgiyBDFFFSzNperoSA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "IztEfVCslVVuVppLACEfHrPtLzMrA", "Void", "cXBFbBTRAqjjgiyBDFFFSzNperoSA");
+			NativeMethodInfoPtr_QxVXMMKChpYuUClLNRKpUonRjEFb_Public_Virtual_Final_New_ldseoeIapfQlUYBuIydbfhaxKpqN_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "QxVXMMKChpYuUClLNRKpUonRjEFb", "ldseoeIapfQlUYBuIydbfhaxKpqN");
+			NativeMethodInfoPtr_UygkaifdUbjNDsaFYedSKkXVkDeDA_Public_Virtual_Final_New_get_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "UygkaifdUbjNDsaFYedSKkXVkDeDA", "IntPtr");
+			NativeMethodInfoPtr_VoSibOQinUgqicUITUcvFOHLgnqHA_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "VoSibOQinUgqicUITUcvFOHLgnqHA", "String");
+			NativeMethodInfoPtr_XTOqdqhdqDjZajFxlwOXOISycgWm_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "XTOqdqhdqDjZajFxlwOXOISycgWm", "String");
+			NativeMethodInfoPtr_cLFlamaAUKVpUXDAXfRRDcLkxXmh_Public_Virtual_Final_New_get_QbEoFNlQHWdtDycGKJLxjBkztnAk_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "cLFlamaAUKVpUXDAXfRRDcLkxXmh", "QbEoFNlQHWdtDycGKJLxjBkztnAk");
+			NativeMethodInfoPtr_cNhplJmXcCMVWikdIUlQAipYKkiW_Public_Virtual_Final_New_get_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "cNhplJmXcCMVWikdIUlQAipYKkiW", "IntPtr");
+			NativeMethodInfoPtr_jbQTmfINNYpKQQPKJeXWXRogCcOY_Public_Virtual_Final_New_Boolean_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "jbQTmfINNYpKQQPKJeXWXRogCcOY", "Boolean", "Il2CppStructArray", "1", "Byte");
+			NativeMethodInfoPtr_lSUSlACKFFwHHYqDIIPXDqdlysKoA_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "lSUSlACKFFwHHYqDIIPXDqdlysKoA", "String");
+			NativeMethodInfoPtr_qrkGSgMmEEBSpBBmryIIsmWCtjcS_Public_Virtual_Final_New_get_ucizsYoGCKVYcrnGkDGKBCUsBhho_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "qrkGSgMmEEBSpBBmryIIsmWCtjcS", "ucizsYoGCKVYcrnGkDGKBCUsBhho");
+			NativeMethodInfoPtr_rWSdQtILSEyQJzdSHpCdLTYRkTUP_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "rWSdQtILSEyQJzdSHpCdLTYRkTUP", "Boolean");
+			NativeMethodInfoPtr_sLyafCCXUznUbrcVAhkOsVtOiMCO_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "sLyafCCXUznUbrcVAhkOsVtOiMCO", "Boolean");
+			NativeMethodInfoPtr_wDrGdfedhifTDvwpmtxjLcLPyxmr_Public_Virtual_Final_New_rem_Void_bRfChHepJfbkHEicqPLWiLNkxDiV_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "wDrGdfedhifTDvwpmtxjLcLPyxmr", "Void", "bRfChHepJfbkHEicqPLWiLNkxDiV");
+			NativeMethodInfoPtr_zOzYAelHasraNxkmFZEhvlYFybCh_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2.NativeWrapper>.NativeClassPtr, false, "zOzYAelHasraNxkmFZEhvlYFybCh", "String");
 		}
 	}
 }

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Rewired;
-using Rewired.Filters;
 using Rewired.Integration.UnityUI;
 using UnityEngine;
 using UnityEngine.UI;

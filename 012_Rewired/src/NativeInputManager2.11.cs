@@ -42,7 +42,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager {
 			}
 
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
-			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 361248UL, XrefRangeEnd = 361286UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 361248, XrefRangeEnd = 361286, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe override string ToString()
 			{
 				// Throws on a collected or null native object before any native call is made.
@@ -61,7 +61,7 @@ public partial class NativeInputManager2 : Rewired.PlatformInputManager {
 			}
 
 			[Il2CppInterop.Common.Attributes.CallerCount(2343)]
-			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 14994UL, RefRangeEnd = 17337UL, XrefRangeStart = 14994UL, XrefRangeEnd = 17337UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 14994, RefRangeEnd = 17337, XrefRangeStart = 14994, XrefRangeEnd = 17337, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe JoystickRecord() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeInputManager2.BindingTypes.JoystickRecord>.NativeClassPtr))
 			{
 				IntPtr intPtr = default(IntPtr);

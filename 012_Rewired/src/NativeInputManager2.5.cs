@@ -175,7 +175,7 @@ public partial class NativeInputManager2 : global::Rewired.PlatformInputManager
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 360752, XrefRangeEnd = 360755, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override void ReleaseNativeResources()
+		public unsafe virtual void ReleaseNativeResources()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;

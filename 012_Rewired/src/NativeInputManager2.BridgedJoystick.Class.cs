@@ -4,6 +4,26 @@ public partial class NativeInputManager2
 {
 	public partial class BridgedJoystick
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_ButtonCount2;
+		private static readonly System.IntPtr NativeFieldInfoPtr_DeviceGuid;
+		private static readonly System.IntPtr NativeFieldInfoPtr_DeviceName2;
+		private static readonly System.IntPtr NativeFieldInfoPtr_HatCount2;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ApplyPlatformFlags_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CompareKeys_Public_Static_Int32_BridgedJoystick_BridgedJoystick_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ComputeDistance_Public_Static_Int32_BridgedJoystick_BridgedJoystick_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetDeviceName_Private_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetUnknownHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_PerformInternalReset_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ReadAxisValue_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ReadButtonState_Private_Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_RefreshPlatformFlags_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_RegisterController_Private_Void_BridgedController_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_RegisterHardwareInfo_Private_Void_BridgedControllerHWInfo_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ReleaseNativeResources_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ShutdownPlatform_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SyncControllers_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_UpdatePlatform_Private_Void_0;
+
 		private static readonly System.IntPtr JoystickMapFieldInfo;
 		private static readonly System.IntPtr NativeFieldInfoPtr_JXWaYZHjIllWiahvMZIfITYBroJN;
 		private static readonly System.IntPtr NativeFieldInfoPtr_VtyHSRMNrttBiLrdZviSfwFvfVAw;
@@ -118,6 +138,25 @@ public partial class NativeInputManager2
 			NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "set_inputManagerId", "Void", "Int32");
 			NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "set_rewiredId", "Void", "Int32");
 			NativeMethodInfoPtr_zrkTMajKpMcgHFhkEnKGXScFHZmjA_Public_Void_bJSvlStoicpOUdecHdXJUAQQVdEh_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "zrkTMajKpMcgHFhkEnKGXScFHZmjA", "Void", "bJSvlStoicpOUdecHdXJUAQQVdEh");
+			NativeFieldInfoPtr_ButtonCount2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, "ButtonCount2");
+			NativeFieldInfoPtr_DeviceGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, "DeviceGuid");
+			NativeFieldInfoPtr_DeviceName2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, "DeviceName2");
+			NativeFieldInfoPtr_HatCount2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, "HatCount2");
+			NativeMethodInfoPtr_ApplyPlatformFlags_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "ApplyPlatformFlags", "Void", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray", "1", "Int32");
+			NativeMethodInfoPtr_CompareKeys_Public_Static_Int32_BridgedJoystick_BridgedJoystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "CompareKeys", "Int32", "BridgedJoystick", "BridgedJoystick");
+			NativeMethodInfoPtr_ComputeDistance_Public_Static_Int32_BridgedJoystick_BridgedJoystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "ComputeDistance", "Int32", "BridgedJoystick", "BridgedJoystick");
+			NativeMethodInfoPtr_GetDeviceName_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "GetDeviceName", "String");
+			NativeMethodInfoPtr_GetUnknownHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "GetUnknownHats", "Il2CppReferenceArray", "1", "UnknownControllerHat");
+			NativeMethodInfoPtr_PerformInternalReset_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "PerformInternalReset", "Void");
+			NativeMethodInfoPtr_ReadAxisValue_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "ReadAxisValue", "Single", "Axis", "Base", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray", "1", "Int32");
+			NativeMethodInfoPtr_ReadButtonState_Private_Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "ReadButtonState", "Boolean", "Button", "Base", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray", "1", "Int32");
+			NativeMethodInfoPtr_RefreshPlatformFlags_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "RefreshPlatformFlags", "Void", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray", "1", "Int32");
+			NativeMethodInfoPtr_RegisterController_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "RegisterController", "Void", "BridgedController");
+			NativeMethodInfoPtr_RegisterHardwareInfo_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "RegisterHardwareInfo", "Void", "BridgedControllerHWInfo");
+			NativeMethodInfoPtr_ReleaseNativeResources_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "ReleaseNativeResources", "Void");
+			NativeMethodInfoPtr_ShutdownPlatform_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "ShutdownPlatform", "Void");
+			NativeMethodInfoPtr_SyncControllers_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "SyncControllers", "Void");
+			NativeMethodInfoPtr_UpdatePlatform_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "UpdatePlatform", "Void");
 		}
 	}
 }
