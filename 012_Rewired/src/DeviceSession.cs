@@ -174,7 +174,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override void OnNativeRelease()
+        public virtual void OnNativeRelease()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;

@@ -179,7 +179,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
-    public virtual unsafe DeviceHandle Source
+    public virtual unsafe JoystickInputManager.DeviceHandle Source
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 391477, XrefRangeEnd = 391479,
@@ -194,7 +194,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
             // A zero pointer means the native method returned null, so null is returned without
             // creating a wrapper. Otherwise the pool supplies a managed wrapper for that native
             // object.
-            return (intPtr != 0) ? Il2CppObjectPool.Get<DeviceHandle>(intPtr) : null;
+            return (intPtr != System.IntPtr.Zero) ? Il2CppObjectPool.Get<JoystickInputManager.DeviceHandle>(intPtr) : null;
         }
     }
 
@@ -350,7 +350,7 @@ public class InputDeviceProxy : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A null native extension gives null here rather than an empty wrapper.
-            return (intPtr != 0) ? Il2CppObjectPool.Get<Rewired.Controller.Extension>(intPtr) : null;
+            return (intPtr != System.IntPtr.Zero) ? Il2CppObjectPool.Get<Rewired.Controller.Extension>(intPtr) : null;
         }
     }
 

@@ -103,7 +103,7 @@ public class InputLoopController : InputDeviceProxy
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392936, XrefRangeEnd = 392937, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe InputLoopController(DeviceHandle deviceHandle, DataBuffer dataBuffer)
+	public unsafe InputLoopController(JoystickInputManager.DeviceHandle deviceHandle, DataBuffer dataBuffer)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputLoopController>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
@@ -252,7 +252,7 @@ public class InputLoopController : InputDeviceProxy
 
 	[Il2CppInterop.Common.Attributes.CallerCount(2)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 393087, RefRangeEnd = 393089, XrefRangeStart = 393044, XrefRangeEnd = 393087, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void ProcessLoop(DeviceHandle deviceHandle)
+	public unsafe void ProcessLoop(JoystickInputManager.DeviceHandle deviceHandle)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -265,7 +265,7 @@ public class InputLoopController : InputDeviceProxy
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 393089, XrefRangeEnd = 393092, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnUpdate()
+	public virtual unsafe void OnUpdate()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -278,7 +278,7 @@ public class InputLoopController : InputDeviceProxy
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 393092, XrefRangeEnd = 393096, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnDisable()
+	public virtual unsafe void OnDisable()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

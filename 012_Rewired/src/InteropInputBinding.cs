@@ -46,7 +46,7 @@ public class InteropInputBinding : InputLoopController
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 391521, XrefRangeEnd = 391527, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override bool IsActive3()
+    public unsafe virtual bool IsActive3()
     {
         // Throws if this wrapper no longer refers to a native object, before any invoke is
         // attempted.
@@ -79,7 +79,7 @@ public class InteropInputBinding : InputLoopController
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 391527, XrefRangeEnd = 391535, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override void OnRefresh()
+    public unsafe virtual void OnRefresh()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ao = default(IntPtr);
@@ -90,7 +90,7 @@ public class InteropInputBinding : InputLoopController
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 391535, XrefRangeEnd = 391539, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override void OnCleanup()
+    public unsafe virtual void OnCleanup()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ao = default(IntPtr);

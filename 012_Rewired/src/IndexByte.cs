@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Native 1-byte value: DeviceStateLayout gives it byte 2 (byte 3 padding, Pointer at 4) in StructRegistration.cs, which holds it whole. No file reads a member of
+/// it, so none is declared.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Size = 1)]
+public struct IndexByte
+{
+}
