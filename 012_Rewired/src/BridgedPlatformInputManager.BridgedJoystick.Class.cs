@@ -4,6 +4,14 @@ public partial class BridgedPlatformInputManager
 {
 	public partial class BridgedJoystick
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_CQVfXZDJICIszVSHRvaYBJVHKrvP;
+		private static readonly System.IntPtr NativeFieldInfoPtr_LirxtXrbyrrKZcpcAxajmDWoKQLA;
+		private static readonly System.IntPtr NativeFieldInfoPtr_PvoSfREoNBeaBOqSxATsDwXHlgpTA;
+		private static readonly System.IntPtr NativeFieldInfoPtr_VHrLDAkVlsRKLogUSJBODrZmWiED;
+		private static readonly System.IntPtr NativeFieldInfoPtr_drBjsvmqVZXIvOdleZAVZoGLQdMW;
+		private static readonly System.IntPtr NativeFieldInfoPtr_eTBVGWRurBdsCgzAZIzDvaEDnArI;
+		private static readonly System.IntPtr NativeFieldInfoPtr_paSwewhLdnSSvQTANLADJNUXRlaq;
+
 		private static readonly System.IntPtr NativeMethodInfoPtr_EDIDtzkkpuiYsvNVWYGSrHyOAKMOA_Public_Void_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_FPGhphcdjmDccOjMjtpybZnwBhCs_Public_BridgedControllerHWInfo_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_GYesavfOiEJmmSnkVkcfvOoRGcIP_Private_Void_0;
@@ -87,6 +95,13 @@ public partial class BridgedPlatformInputManager
 			lastUpdateTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "lastUpdateTime");
 			pollingFlag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "pollingFlag");
 			systemIdCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "systemIdCache");
+			NativeFieldInfoPtr_CQVfXZDJICIszVSHRvaYBJVHKrvP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "CQVfXZDJICIszVSHRvaYBJVHKrvP");
+			NativeFieldInfoPtr_LirxtXrbyrrKZcpcAxajmDWoKQLA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "LirxtXrbyrrKZcpcAxajmDWoKQLA");
+			NativeFieldInfoPtr_PvoSfREoNBeaBOqSxATsDwXHlgpTA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "PvoSfREoNBeaBOqSxATsDwXHlgpTA");
+			NativeFieldInfoPtr_VHrLDAkVlsRKLogUSJBODrZmWiED = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "VHrLDAkVlsRKLogUSJBODrZmWiED");
+			NativeFieldInfoPtr_drBjsvmqVZXIvOdleZAVZoGLQdMW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "drBjsvmqVZXIvOdleZAVZoGLQdMW");
+			NativeFieldInfoPtr_eTBVGWRurBdsCgzAZIzDvaEDnArI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "eTBVGWRurBdsCgzAZIzDvaEDnArI");
+			NativeFieldInfoPtr_paSwewhLdnSSvQTANLADJNUXRlaq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "paSwewhLdnSSvQTANLADJNUXRlaq");
 		}
 	}
 }
