@@ -203,5 +203,96 @@ namespace Tests
             shake.ResetShake();
             foreach (var go in all) go.SetActive(false);
         }
+
+        [Fact]
+        public void PriceScreenOpensAtTheMinimumPriceAndEstimatesSeventyPercentOfIt()
+        {
+            var item = new GameObject("item").AddComponent<Runtime.Item.ItemObject>();
+            item._Data_k__BackingField = new Runtime.Item.ItemData { _value = 15 };
+            var screen = new GameObject("price screen");
+            screen.SetActive(false);
+            var view = screen.AddComponent<SetItemPricePlayerStateView>();
+            var estimate = screen.AddComponent<TMPro.TextMeshProUGUI>();
+            var price = screen.AddComponent<TMPro.TMP_InputField>();
+            SetField(view, "_estimatedValueText", estimate);
+            SetField(view, "_priceText", price);
+            SetField(view, "_icon", screen.AddComponent<UnityEngine.UI.Image>());
+            SetField(view, "_availableForPurchaseToggle", screen.AddComponent<UnityEngine.UI.Toggle>());
+            SetField(view, "_dividerObject", new GameObject("divider"));
+            SetField(view, "_itemIconView", screen.AddComponent<Runtime.Item.ItemIconView>());
+            foreach (var field in new[] { "_titleText", "_descriptionText", "_typeText" })
+                SetField(view, field, new GameObject(field).AddComponent<I2.Loc.Localize>());
+            SetField(view, "_baseItemDetailsView", new GameObject("base").AddComponent<Runtime.Item.BaseItemDetailsView>());
+            SetField(view, "_meleeWeaponDetailsView", new GameObject("melee").AddComponent<Runtime.Item.MeleeWeaponDetailsView>());
+            SetField(view, "_projectileWeaponDetailsView", new GameObject("gun").AddComponent<Runtime.Item.ProjectileWeaponDetailsView>());
+
+            view.SetData(item);
+            // 70% of 15 is 10.5, shown cut to 10.
+            Assert.Equal("10", estimate.text);
+            screen.SetActive(true);
+            Assert.Equal("15", price.text);
+            Assert.Equal(2, price.caretPosition);
+            // Half a second of the two-second run to the estimate: a quarter of the way from 15 to 10.
+            view.SetToEstimatedValue();
+            EngineLoop.Step(0.5f);
+            Assert.Equal("14", price.text);
+            // An emptied field reads 0.
+            view.SetViaInputText("");
+            Assert.Equal("0", price.text);
+            screen.SetActive(false);
+        }
+
+        [Fact]
+        public void ServingRaisesEachTradeStepOnceAndStoppingHandsBackToTheDefaultState()
+        {
+            var (controller, _, clock, states, _) = CreatePlayer();
+            var serving = new GameObject("serving").AddComponent<ServingPlayerState>();
+            serving._view = serving.gameObject.AddComponent<ServingPlayerStateView>();
+            serving._defaultState = states["default"];
+            var events = new List<string>();
+            serving.OfferChanged += offer => events.Add(offer == null ? "offer cleared" : "offer");
+            serving.AcceptedTrade += () => events.Add("accepted");
+            serving.CompletedTrade += () => events.Add("completed");
+            serving.StoppedServing += () => events.Add("stopped");
+            EngineLoop.Step();
+            controller.SetState(serving);
+
+            serving.ProposeOffer(new Runtime.Item.TradeOffer(null, null, null));
+            serving.AcceptTrade();
+            serving.CompleteTrade();
+            serving.CancelOffer();
+            serving.StopServing();
+
+            Assert.Equal(new[] { "offer", "accepted", "completed", "offer cleared", "stopped" }, events);
+            Assert.Same(states["default"], controller.CurrentState);
+            controller.gameObject.SetActive(false);
+            clock.gameObject.SetActive(false);
+        }
+
+        [Fact]
+        public void PaintingPutsTheEquipmentInHandAndCompletingHandsBackToTheDefaultState()
+        {
+            var (controller, _, clock, states, _) = CreatePlayer();
+            var painting = new GameObject("painting").AddComponent<PaintingSurfacePlayerState>();
+            painting._view = new GameObject("job view").AddComponent<ProcessingJobPlayerStateView>();
+            painting._defaultState = states["default"];
+            painting._cameraTransform = new GameObject("camera").transform;
+            painting._fpsEquipmentPrefab = new GameObject("brush").AddComponent<Runtime.Player.FPSEquipment>();
+            EngineLoop.Step();
+            var job = new Runtime.Player.PaintSurfaceJob(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<Runtime.Player.PaintSurfaceJob>.NativeClassPtr));
+
+            controller.SetState(painting, job);
+            Assert.Same(job, painting._job);
+            Assert.Same(painting._cameraTransform, painting._fpsEquipment.transform.parent);
+            Assert.True(painting._view.gameObject.activeSelf);
+
+            painting.CompletePainting();
+            Assert.Same(states["default"], controller.CurrentState);
+            Assert.Null(painting._fpsEquipment);
+            Assert.False(painting._view.gameObject.activeSelf);
+            controller.gameObject.SetActive(false);
+            clock.gameObject.SetActive(false);
+        }
     }
 }

@@ -2,25 +2,11 @@ using System.Collections.Generic;
 using System.Linq;
 using DentedPixel;
 using I2.Loc;
-using Runtime.Dragonboat.Packets;
-using Runtime.Environment;
-using Runtime.GameResource.Enums;
-using Runtime.Item.Configuration;
-using Runtime.Item.Equipment;
-using Runtime.Item.Equipment.Reference;
-using Runtime.Item.Equipment.Configuration;
-using Runtime.Mob.Guest;
-using Runtime.Mob.Guest.Transaction;
 using Runtime.Mob.Staff;
-using Runtime.Installation.Transaction;
 using Runtime.Item;
-using Runtime.Mob.Staff.Component;
 using Runtime.Utilities;
-using Runtime.Utilities.Banks;
-using Runtime.World.Interactables;
 using TMPro;
 using UnityEngine;
-using UnityEngine.Diagnostics;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Text = UnityEngine.UI.Text;
@@ -115,11 +101,22 @@ namespace Runtime.Staff.View
         private StaffRuntimeData _data;
         private StaffMobObject _currentStaff;
 
+        public StaffInfoView()
+        {
+        }
+
+        /// <summary>
+        /// Wraps the native view that the staff screens hold.
+        /// </summary>
+        public StaffInfoView(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         private void OnEnable()
         {
             // Switching language refreshes only the wage texts. The "C" suffix is built in code,
             // not taken from a localized term.
-            LocaleHelper.OnChangeLanguageEvent += UpdateWageDisplay;
+            LocalizationManager.OnLocalizeEvent += UpdateWageDisplay;
             // Boost start and end events arrive while the panel is open, so the indicator can
             // appear or hide without another SetData call.
             GlobalMoraleManager.OnMoraleBoostChanged += OnMoraleBoostChanged;
@@ -129,7 +126,7 @@ namespace Runtime.Staff.View
         {
             // Unsubscribe with the same handlers to avoid leaving static event handlers on a
             // disabled view.
-            LocaleHelper.OnChangeLanguageEvent -= UpdateWageDisplay;
+            LocalizationManager.OnLocalizeEvent -= UpdateWageDisplay;
             GlobalMoraleManager.OnMoraleBoostChanged -= OnMoraleBoostChanged;
         }
 
@@ -160,10 +157,10 @@ namespace Runtime.Staff.View
                 ? $"staff_{nameSplits.Last().Replace(" ", "_").ToLower()}"
                 : $"staff_{nameSplits[0].Replace(" ", "_").ToLower()}");
 
-            _scavengeStars.SetData(_data, AbilityType.Scavenge);
-            _securityStars.SetData(_data, AbilityType.Security);
-            _serviceStars.SetData(_data, AbilityType.Service);
-            _floorWorkerStars.SetData(_data, AbilityType.FloorWorker);
+            _scavengeStars.SetData(_data, StaffJobType.Scavenge);
+            _securityStars.SetData(_data, StaffJobType.Security);
+            _serviceStars.SetData(_data, StaffJobType.Service);
+            _floorWorkerStars.SetData(_data, StaffJobType.FloorWorker);
 
             UpdateMoraleDisplay(_data.Morale);
             UpdateMoraleBoostDisplay();
@@ -198,8 +195,8 @@ namespace Runtime.Staff.View
 
             // The worker's own combat power is added to the equipment total, so an unequipped
             // worker still shows its base value.
-            var totalCp = combatPowerProviders.Sum(x => x.GetTotalCombatPower()) + staff.m_CombatPower;
-            _combatPowerText.text = totalCp.ToText();
+            var totalCp = combatPowerProviders.Sum(x => x.CombatPower) + staff.m_CombatPower;
+            _combatPowerText.text = totalCp.ToString();
         }
 
         /// <summary>
@@ -268,7 +265,7 @@ namespace Runtime.Staff.View
                     _moraleImage.color = _sadColor;
                     _moraleLocalize.SetTerm("view_staff_info_morale_sad");
                     break;
-                case StaffMorale.Neutral:
+                case StaffMorale.Default:
                     _moraleImage.sprite = _neutralMoraleSprite;
                     _moraleImage.color = _neutralColor;
                     _moraleLocalize.SetTerm("view_staff_info_morale_neutral");
