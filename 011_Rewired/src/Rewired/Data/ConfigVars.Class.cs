@@ -18,5 +18,10 @@ namespace Rewired.Data
 			Il2CppClassPointerStore<ConfigVars>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Data", "ConfigVars");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr);
 		}
+
+		// ReInput, the ControllerManager and the Windows back-ends fetch it from a native pointer.
+		public ConfigVars(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 }
