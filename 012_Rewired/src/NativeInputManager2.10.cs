@@ -249,6 +249,11 @@ public partial class NativeInputManager2 : PlatformInputManager
             ApplyStateMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputManager2.AxisState>.NativeClassPtr, 100663506);
             CheckMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputManager2.AxisState>.NativeClassPtr, 100663507);
         }
+
+        // DeviceBinding fetches it from a native pointer.
+        public AxisState(IntPtr pointer) : base(pointer)
+        {
+        }
         
         public unsafe InputBinding Parent
         {

@@ -11,5 +11,10 @@ public partial class NativeInputManager2
 			Il2CppClassPointerStore<NativeInputManager2.BindingTypes>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeInputManager2>.NativeClassPtr, "BindingTypes");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeInputManager2.BindingTypes>.NativeClassPtr);
 		}
+
+		// NativeInputManager2 fetches it from a native pointer.
+		public BindingTypes(System.IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 }
