@@ -123,7 +123,7 @@ public partial class InteropTypes2 : Il2CppSystem.Object
 		NativeFieldPointer22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer22");
 		NativeFieldPointer23 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer23");
 		NativeFieldPointer24 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, "NativeFieldPointer24");
-		NativeMethodInfoPtr_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, false, "GetJoysticks", "IList", "T");
+		NativeMethodInfoPtr_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InteropTypes2>.NativeClassPtr, false, "GetJoysticks", "IList`1<T>");
 	}
 
 	// InteropTypes2's own pieces fetch it from a native pointer.
