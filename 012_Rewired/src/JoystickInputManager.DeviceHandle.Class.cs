@@ -142,6 +142,24 @@ public partial class JoystickInputManager
 			productIdFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, "productIdFieldInfo");
 			stateFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, "stateFieldInfo");
 			vendorIdFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, "vendorIdFieldInfo");
+			// JoystickInputManager_DeviceHandle.cs declares the fields in native order under placeholder
+			// names; JoystickInputManager.2.cs reads them in the same order, the native-named ones between
+			// the placeholders it uses (controllerType, buttonCount, hatCount, isSetup, isEnabled at 19, 21,
+			// 22, 25, 28), so each numbered placeholder is the native-named handle at its place.
+			fieldInfo11 = NativeFieldInfoPtr_AuqQlKwfhvdOtbzYsPOicpEtabhw;
+			fieldInfo12 = NativeFieldInfoPtr_rAVEvNOojLCaxdsXMmDOdlfOVPCbA;
+			fieldInfo13 = NativeFieldInfoPtr_aoHjuElEtsMiMFMfvOPtauOqFiPe;
+			fieldInfo14 = NativeFieldInfoPtr_RtiDfUivulIzZBGqYMPGkRwzFaPoA;
+			fieldInfo15 = NativeFieldInfoPtr_uqaxApFspksDzKhyZBzcKFOIioheA;
+			fieldInfo16 = NativeFieldInfoPtr_TNavfKDGyFkyADkeiowWUbPliVqq;
+			fieldInfo17 = NativeFieldInfoPtr_OlnQUfOSceIQJfrvvIXpfBROEIdxA;
+			fieldInfo18 = NativeFieldInfoPtr_UfdbmgkgZobEYTiDdmDNbqKHcSYc;
+			fieldInfo20 = NativeFieldInfoPtr_rSocZYUBdFPtHicZdeMxTjDpwFrE;
+			fieldInfo23 = NativeFieldInfoPtr_XFallSOrPUYpJzvgQmLRBFvCdSFN;
+			fieldInfo24 = NativeFieldInfoPtr_BRNdBXwdakiAkYpMhSNzqteidYbL;
+			fieldInfo26 = NativeFieldInfoPtr_NteCHwSqjOAsJteXvEfXiTvQwjTV;
+			fieldInfo27 = NativeFieldInfoPtr_mOAhVCCPNsrwZJOklPbaGsOHjmFcc;
+			fieldInfo29 = NativeFieldInfoPtr_sZFwdvaryCnhksITtbmDJdMixsRTA;
 		}
 	}
 }
