@@ -102,17 +102,6 @@ public partial class NativeInputManager
 			containerGuidFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "containerGuidFieldInfo");
 			deviceInfoFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "deviceInfoFieldInfo");
 			deviceKindFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "deviceKindFieldInfo");
-			fieldInfo09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo09");
-			fieldInfo10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo10");
-			fieldInfo12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo12");
-			fieldInfo13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo13");
-			fieldInfo14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo14");
-			fieldInfo15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo15");
-			fieldInfo16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo16");
-			fieldInfo18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo18");
-			fieldInfo20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo20");
-			fieldInfo23 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo23");
-			fieldInfo24 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo24");
 			fieldInfo26 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo26");
 			fieldInfo27 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo27");
 			flagsFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "flagsFieldInfo");
@@ -134,6 +123,28 @@ public partial class NativeInputManager
 			systemIdFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "systemIdFieldInfo");
 			vendorIdFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "vendorIdFieldInfo");
 			virtualFlagFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "virtualFlagFieldInfo");
+			// NativeInputManager.cs declares the fields in native order under numbered placeholder names;
+			// NativeInputManager.2.cs reads them in the same order under other names, with the named ones
+			// among them (inputManagerId, systemId, hatState, deviceInfo, isVirtual at 3, 5, 11, 17, 25)
+			// at their places, so each numbered placeholder is the handle read at its place.
+			fieldInfo04 = nameFieldInfo;
+			fieldInfo06 = deviceKindFieldInfo;
+			fieldInfo07 = productNameFieldInfo;
+			fieldInfo08 = manufacturerFieldInfo;
+			fieldInfo09 = serialNumberFieldInfo;
+			fieldInfo10 = vendorIdFieldInfo;
+			fieldInfo12 = containerGuidFieldInfo;
+			fieldInfo13 = classGuidFieldInfo;
+			fieldInfo14 = setupGuidFieldInfo;
+			fieldInfo15 = flagsFieldInfo;
+			fieldInfo16 = revisionFieldInfo;
+			fieldInfo18 = generationFieldInfo;
+			fieldInfo19 = indexFieldInfo;
+			fieldInfo20 = capacityFieldInfo;
+			fieldInfo21 = isConnectedFieldInfo;
+			fieldInfo22 = isEnabled2FieldInfo;
+			fieldInfo23 = virtualFlagFieldInfo;
+			fieldInfo24 = priorityFieldInfo;
 		}
 	}
 }
