@@ -4,6 +4,14 @@ public partial class BridgedPlatformInputManager
 {
 	public partial class BridgedJoystick
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_CQVfXZDJICIszVSHRvaYBJVHKrvP;
+		private static readonly System.IntPtr NativeFieldInfoPtr_LirxtXrbyrrKZcpcAxajmDWoKQLA;
+		private static readonly System.IntPtr NativeFieldInfoPtr_PvoSfREoNBeaBOqSxATsDwXHlgpTA;
+		private static readonly System.IntPtr NativeFieldInfoPtr_VHrLDAkVlsRKLogUSJBODrZmWiED;
+		private static readonly System.IntPtr NativeFieldInfoPtr_drBjsvmqVZXIvOdleZAVZoGLQdMW;
+		private static readonly System.IntPtr NativeFieldInfoPtr_eTBVGWRurBdsCgzAZIzDvaEDnArI;
+		private static readonly System.IntPtr NativeFieldInfoPtr_paSwewhLdnSSvQTANLADJNUXRlaq;
+
 		private static readonly System.IntPtr NativeMethodInfoPtr_EDIDtzkkpuiYsvNVWYGSrHyOAKMOA_Public_Void_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_FPGhphcdjmDccOjMjtpybZnwBhCs_Public_BridgedControllerHWInfo_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_GYesavfOiEJmmSnkVkcfvOoRGcIP_Private_Void_0;
@@ -39,7 +47,7 @@ public partial class BridgedPlatformInputManager
 			NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_Il2CppStructArray_1_Boolean_byref_JoystickState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, false, "GetButtonValue", "Boolean", "Button", "Il2CppStructArray`1<Boolean>", "byref", "JoystickState");
 			NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, false, "GetHardwareInfo", "BridgedControllerHWInfo");
 			NativeMethodInfoPtr_GetXInputAxisValue_Private_Single_XInputAxis_byref_JoystickState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, false, "GetXInputAxisValue", "Single", "XInputAxis", "byref", "JoystickState");
-			NativeMethodInfoPtr_GetXInputButtonValue_Private_Boolean_XInputButton_Il2CppStructArray_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, false, "GetXInputButtonValue", "Boolean", "XInputButton", "Il2CppStructArray", "1", "Boolean");
+			NativeMethodInfoPtr_GetXInputButtonValue_Private_Boolean_XInputButton_Il2CppStructArray_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, false, "GetXInputButtonValue", "Boolean", "XInputButton", "Il2CppStructArray`1<Boolean>");
 			NativeMethodInfoPtr_IsQueueModeActive_Public_Boolean_InputQueueMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, false, "IsQueueModeActive", "Boolean", "InputQueueMode");
 			NativeMethodInfoPtr_IsQueueModeSupported_Public_Boolean_InputQueueMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, false, "IsQueueModeSupported", "Boolean", "InputQueueMode");
 			NativeMethodInfoPtr_NNqaNwAlfvsfOnGZSjTjZVqbCyMFb_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, false, "NNqaNwAlfvsfOnGZSjTjZVqbCyMFb", "Void");
@@ -72,7 +80,7 @@ public partial class BridgedPlatformInputManager
 			NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, false, "get_persistentGuid", "Guid");
 			NativeMethodInfoPtr_get_productName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, false, "get_productName", "String");
 			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, false, "get_rewiredId", "Int32");
-			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, false, "get_systemId", "Nullable", "1", "Int64");
+			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, false, "get_systemId", "Nullable`1<Int64>");
 			NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, false, "get_unityId", "Int32");
 			NativeMethodInfoPtr_gfPHyUCZHmszNpkgZHTlcCoMPLFAb_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, false, "gfPHyUCZHmszNpkgZHTlcCoMPLFAb", "String");
 			NativeMethodInfoPtr_nJmefWLQlVCwRErOfMSODrNmmZvmA_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, false, "nJmefWLQlVCwRErOfMSODrNmmZvmA", "Boolean");
@@ -87,6 +95,13 @@ public partial class BridgedPlatformInputManager
 			lastUpdateTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "lastUpdateTime");
 			pollingFlag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "pollingFlag");
 			systemIdCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "systemIdCache");
+			NativeFieldInfoPtr_CQVfXZDJICIszVSHRvaYBJVHKrvP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "CQVfXZDJICIszVSHRvaYBJVHKrvP");
+			NativeFieldInfoPtr_LirxtXrbyrrKZcpcAxajmDWoKQLA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "LirxtXrbyrrKZcpcAxajmDWoKQLA");
+			NativeFieldInfoPtr_PvoSfREoNBeaBOqSxATsDwXHlgpTA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "PvoSfREoNBeaBOqSxATsDwXHlgpTA");
+			NativeFieldInfoPtr_VHrLDAkVlsRKLogUSJBODrZmWiED = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "VHrLDAkVlsRKLogUSJBODrZmWiED");
+			NativeFieldInfoPtr_drBjsvmqVZXIvOdleZAVZoGLQdMW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "drBjsvmqVZXIvOdleZAVZoGLQdMW");
+			NativeFieldInfoPtr_eTBVGWRurBdsCgzAZIzDvaEDnArI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "eTBVGWRurBdsCgzAZIzDvaEDnArI");
+			NativeFieldInfoPtr_paSwewhLdnSSvQTANLADJNUXRlaq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedJoystick>.NativeClassPtr, "paSwewhLdnSSvQTANLADJNUXRlaq");
 		}
 	}
 }

@@ -67,7 +67,7 @@ public partial class JoystickInputManager
 			NativeMethodInfoPtr_Compare_Public_Static_Int32_DeviceHandle_DeviceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, false, "Compare", "Int32", "DeviceHandle", "DeviceHandle");
 			NativeMethodInfoPtr_ConvertDeviceType_Private_ControlDeviceType_NativeDeviceType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, false, "ConvertDeviceType", "ControlDeviceType", "NativeDeviceType");
 			NativeMethodInfoPtr_CreateHardwareInfo_Private_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, false, "CreateHardwareInfo", "BridgedControllerHWInfo");
-			NativeMethodInfoPtr_CreateHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, false, "CreateHats", "Il2CppReferenceArray", "1", "UnknownControllerHat");
+			NativeMethodInfoPtr_CreateHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, false, "CreateHats", "Il2CppReferenceArray`1<UnknownControllerHat>");
 			NativeMethodInfoPtr_FillAxis_Private_Void_Axis_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, false, "FillAxis", "Void", "Axis", "Int32");
 			NativeMethodInfoPtr_FillButton_Private_Void_Button_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, false, "FillButton", "Void", "Button", "Int32");
 			NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, false, "FillData", "Void", "ControllerDataUpdater");
@@ -91,7 +91,7 @@ public partial class JoystickInputManager
 			NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, false, "get_name", "String");
 			NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, false, "get_persistentGuid", "Guid");
 			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, false, "get_rewiredId", "Int32");
-			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, false, "get_systemId", "Nullable", "1", "Int64");
+			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, false, "get_systemId", "Nullable`1<Int64>");
 			NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, false, "get_unityId", "Int32");
 			NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, false, "set_extension", "Void", "Extension");
 			NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, false, "set_inputManagerId", "Void", "Int32");
@@ -142,6 +142,24 @@ public partial class JoystickInputManager
 			productIdFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, "productIdFieldInfo");
 			stateFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, "stateFieldInfo");
 			vendorIdFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickInputManager.DeviceHandle>.NativeClassPtr, "vendorIdFieldInfo");
+			// JoystickInputManager_DeviceHandle.cs declares the fields in native order under placeholder
+			// names; JoystickInputManager.2.cs reads them in the same order, the native-named ones between
+			// the placeholders it uses (controllerType, buttonCount, hatCount, isSetup, isEnabled at 19, 21,
+			// 22, 25, 28), so each numbered placeholder is the native-named handle at its place.
+			fieldInfo11 = NativeFieldInfoPtr_AuqQlKwfhvdOtbzYsPOicpEtabhw;
+			fieldInfo12 = NativeFieldInfoPtr_rAVEvNOojLCaxdsXMmDOdlfOVPCbA;
+			fieldInfo13 = NativeFieldInfoPtr_aoHjuElEtsMiMFMfvOPtauOqFiPe;
+			fieldInfo14 = NativeFieldInfoPtr_RtiDfUivulIzZBGqYMPGkRwzFaPoA;
+			fieldInfo15 = NativeFieldInfoPtr_uqaxApFspksDzKhyZBzcKFOIioheA;
+			fieldInfo16 = NativeFieldInfoPtr_TNavfKDGyFkyADkeiowWUbPliVqq;
+			fieldInfo17 = NativeFieldInfoPtr_OlnQUfOSceIQJfrvvIXpfBROEIdxA;
+			fieldInfo18 = NativeFieldInfoPtr_UfdbmgkgZobEYTiDdmDNbqKHcSYc;
+			fieldInfo20 = NativeFieldInfoPtr_rSocZYUBdFPtHicZdeMxTjDpwFrE;
+			fieldInfo23 = NativeFieldInfoPtr_XFallSOrPUYpJzvgQmLRBFvCdSFN;
+			fieldInfo24 = NativeFieldInfoPtr_BRNdBXwdakiAkYpMhSNzqteidYbL;
+			fieldInfo26 = NativeFieldInfoPtr_NteCHwSqjOAsJteXvEfXiTvQwjTV;
+			fieldInfo27 = NativeFieldInfoPtr_mOAhVCCPNsrwZJOklPbaGsOHjmFcc;
+			fieldInfo29 = NativeFieldInfoPtr_sZFwdvaryCnhksITtbmDJdMixsRTA;
 		}
 	}
 }

@@ -68,20 +68,20 @@ public partial class NativeInputManager
 			NativeMethodInfoPtr_APsUWlPVYatFXsSiKijVWUMqLmBn_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "APsUWlPVYatFXsSiKijVWUMqLmBn", "String");
 			NativeMethodInfoPtr_AnnGdckyptvZdSsxqYiSDsDSpEGp_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "AnnGdckyptvZdSsxqYiSDsDSpEGp", "Void");
 			NativeMethodInfoPtr_AoXrbrmPitXYuxtsbpGgUEZxDaQhA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "AoXrbrmPitXYuxtsbpGgUEZxDaQhA", "Void");
-			NativeMethodInfoPtr_BjBiCAZgNZsHzCqrucqLfvJyOqawA_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "BjBiCAZgNZsHzCqrucqLfvJyOqawA", "Single", "Button", "Base", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray", "1", "Int32");
+			NativeMethodInfoPtr_BjBiCAZgNZsHzCqrucqLfvJyOqawA_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "BjBiCAZgNZsHzCqrucqLfvJyOqawA", "Single", "Button", "Base", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
 			NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "FillData", "Void", "ControllerDataUpdater");
 			NativeMethodInfoPtr_NtriTNAkSxipTHZSJMLUNyNKFGpF_Public_Static_Int32_fCgribDhGBcpAIraAsfLQlKRUJAI_fCgribDhGBcpAIraAsfLQlKRUJAI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "NtriTNAkSxipTHZSJMLUNyNKFGpF", "Int32", "fCgribDhGBcpAIraAsfLQlKRUJAI", "fCgribDhGBcpAIraAsfLQlKRUJAI");
-			NativeMethodInfoPtr_PEwrtnYiKQIbBomBKRiSpWTDDBGp_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "PEwrtnYiKQIbBomBKRiSpWTDDBGp", "Il2CppReferenceArray", "1", "UnknownControllerHat");
+			NativeMethodInfoPtr_PEwrtnYiKQIbBomBKRiSpWTDDBGp_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "PEwrtnYiKQIbBomBKRiSpWTDDBGp", "Il2CppReferenceArray`1<UnknownControllerHat>");
 			NativeMethodInfoPtr_SZcgmWjgIiJjlBAQKvkvpzKaJlkTE_Public_Static_Int32_fCgribDhGBcpAIraAsfLQlKRUJAI_fCgribDhGBcpAIraAsfLQlKRUJAI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "SZcgmWjgIiJjlBAQKvkvpzKaJlkTE", "Int32", "fCgribDhGBcpAIraAsfLQlKRUJAI", "fCgribDhGBcpAIraAsfLQlKRUJAI");
 			NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "SetVibration", "Void", "Single", "Int32");
 			NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "StopVibration", "Void");
 			NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "ToBridgedController", "BridgedController");
 			NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "ControllerDisconnectedEventArgs");
 			NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "Update", "Void");
-			NativeMethodInfoPtr_WzPzyYVoBOTMlLzUXdaHlNtVdjuGA_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "WzPzyYVoBOTMlLzUXdaHlNtVdjuGA", "Single", "Button", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray", "1", "Int32");
-			NativeMethodInfoPtr_ZItwFoXlOHRxoLxINvPpzDExbIjb_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "ZItwFoXlOHRxoLxINvPpzDExbIjb", "Void", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray", "1", "Int32");
-			NativeMethodInfoPtr_ZVzAKAcoRJZihYtfPZQyMuSCSHyI_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "ZVzAKAcoRJZihYtfPZQyMuSCSHyI", "Single", "Axis", "Base", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray", "1", "Int32");
-			NativeMethodInfoPtr_dotyTnvfFJnUmWgPXdyopqjotZqC_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "dotyTnvfFJnUmWgPXdyopqjotZqC", "Single", "Axis", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray", "1", "Int32");
+			NativeMethodInfoPtr_WzPzyYVoBOTMlLzUXdaHlNtVdjuGA_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "WzPzyYVoBOTMlLzUXdaHlNtVdjuGA", "Single", "Button", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
+			NativeMethodInfoPtr_ZItwFoXlOHRxoLxINvPpzDExbIjb_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "ZItwFoXlOHRxoLxINvPpzDExbIjb", "Void", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
+			NativeMethodInfoPtr_ZVzAKAcoRJZihYtfPZQyMuSCSHyI_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "ZVzAKAcoRJZihYtfPZQyMuSCSHyI", "Single", "Axis", "Base", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
+			NativeMethodInfoPtr_dotyTnvfFJnUmWgPXdyopqjotZqC_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "dotyTnvfFJnUmWgPXdyopqjotZqC", "Single", "Axis", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
 			NativeMethodInfoPtr_gHOexLVLhvFPVdZkujHzachecffX_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "gHOexLVLhvFPVdZkujHzachecffX", "Void");
 			NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "get_extension", "Extension");
 			NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "get_inputManagerId", "Int32");
@@ -89,7 +89,7 @@ public partial class NativeInputManager
 			NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "get_name", "String");
 			NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "get_persistentGuid", "Guid");
 			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "get_rewiredId", "Int32");
-			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "get_systemId", "Nullable", "1", "Int64");
+			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "get_systemId", "Nullable`1<Int64>");
 			NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "get_unityId", "Int32");
 			NativeMethodInfoPtr_gygHrRLpreQARnIirfVGnEXZSqXP_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "gygHrRLpreQARnIirfVGnEXZSqXP", "Void", "BridgedController");
 			NativeMethodInfoPtr_rGUtJjbdVaAYKMOOKfgbBJncwSgJA_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, false, "rGUtJjbdVaAYKMOOKfgbBJncwSgJA", "Void", "BridgedControllerHWInfo");
@@ -102,17 +102,6 @@ public partial class NativeInputManager
 			containerGuidFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "containerGuidFieldInfo");
 			deviceInfoFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "deviceInfoFieldInfo");
 			deviceKindFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "deviceKindFieldInfo");
-			fieldInfo09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo09");
-			fieldInfo10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo10");
-			fieldInfo12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo12");
-			fieldInfo13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo13");
-			fieldInfo14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo14");
-			fieldInfo15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo15");
-			fieldInfo16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo16");
-			fieldInfo18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo18");
-			fieldInfo20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo20");
-			fieldInfo23 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo23");
-			fieldInfo24 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo24");
 			fieldInfo26 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo26");
 			fieldInfo27 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "fieldInfo27");
 			flagsFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "flagsFieldInfo");
@@ -134,6 +123,28 @@ public partial class NativeInputManager
 			systemIdFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "systemIdFieldInfo");
 			vendorIdFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "vendorIdFieldInfo");
 			virtualFlagFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager.PlatformDevice>.NativeClassPtr, "virtualFlagFieldInfo");
+			// NativeInputManager.cs declares the fields in native order under numbered placeholder names;
+			// NativeInputManager.2.cs reads them in the same order under other names, with the named ones
+			// among them (inputManagerId, systemId, hatState, deviceInfo, isVirtual at 3, 5, 11, 17, 25)
+			// at their places, so each numbered placeholder is the handle read at its place.
+			fieldInfo04 = nameFieldInfo;
+			fieldInfo06 = deviceKindFieldInfo;
+			fieldInfo07 = productNameFieldInfo;
+			fieldInfo08 = manufacturerFieldInfo;
+			fieldInfo09 = serialNumberFieldInfo;
+			fieldInfo10 = vendorIdFieldInfo;
+			fieldInfo12 = containerGuidFieldInfo;
+			fieldInfo13 = classGuidFieldInfo;
+			fieldInfo14 = setupGuidFieldInfo;
+			fieldInfo15 = flagsFieldInfo;
+			fieldInfo16 = revisionFieldInfo;
+			fieldInfo18 = generationFieldInfo;
+			fieldInfo19 = indexFieldInfo;
+			fieldInfo20 = capacityFieldInfo;
+			fieldInfo21 = isConnectedFieldInfo;
+			fieldInfo22 = isEnabled2FieldInfo;
+			fieldInfo23 = virtualFlagFieldInfo;
+			fieldInfo24 = priorityFieldInfo;
 		}
 	}
 }

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Rewired;
-using Rewired.Filters;
 using Rewired.Integration.UnityUI;
 using UnityEngine;
 using UnityEngine.UI;
@@ -249,6 +248,11 @@ public partial class NativeInputManager2 : PlatformInputManager
             ApplyValueMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputManager2.AxisState>.NativeClassPtr, 100663505);
             ApplyStateMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputManager2.AxisState>.NativeClassPtr, 100663506);
             CheckMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputManager2.AxisState>.NativeClassPtr, 100663507);
+        }
+
+        // DeviceBinding fetches it from a native pointer.
+        public AxisState(IntPtr pointer) : base(pointer)
+        {
         }
         
         public unsafe InputBinding Parent

@@ -4,6 +4,26 @@ public partial class NativeInputManager2
 {
 	public partial class BridgedJoystick
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_ButtonCount2;
+		private static readonly System.IntPtr NativeFieldInfoPtr_DeviceGuid;
+		private static readonly System.IntPtr NativeFieldInfoPtr_DeviceName2;
+		private static readonly System.IntPtr NativeFieldInfoPtr_HatCount2;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ApplyPlatformFlags_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CompareKeys_Public_Static_Int32_BridgedJoystick_BridgedJoystick_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ComputeDistance_Public_Static_Int32_BridgedJoystick_BridgedJoystick_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetDeviceName_Private_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetUnknownHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_PerformInternalReset_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ReadAxisValue_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ReadButtonState_Private_Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_RefreshPlatformFlags_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_RegisterController_Private_Void_BridgedController_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_RegisterHardwareInfo_Private_Void_BridgedControllerHWInfo_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ReleaseNativeResources_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ShutdownPlatform_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SyncControllers_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_UpdatePlatform_Private_Void_0;
+
 		private static readonly System.IntPtr JoystickMapFieldInfo;
 		private static readonly System.IntPtr NativeFieldInfoPtr_JXWaYZHjIllWiahvMZIfITYBroJN;
 		private static readonly System.IntPtr NativeFieldInfoPtr_VtyHSRMNrttBiLrdZviSfwFvfVAw;
@@ -73,7 +93,7 @@ public partial class NativeInputManager2
 			NativeMethodInfoPtr_CompareTo_Public_Int32_BridgedJoystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "CompareTo", "Int32", "BridgedJoystick");
 			NativeMethodInfoPtr_CopyFrom_Public_Void_BridgedJoystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "CopyFrom", "Void", "BridgedJoystick");
 			NativeMethodInfoPtr_CreateHWInfo_Private_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "CreateHWInfo", "BridgedControllerHWInfo");
-			NativeMethodInfoPtr_CreateHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "CreateHats", "Il2CppReferenceArray", "1", "UnknownControllerHat");
+			NativeMethodInfoPtr_CreateHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "CreateHats", "Il2CppReferenceArray`1<UnknownControllerHat>");
 			NativeMethodInfoPtr_CsRlusqFFNfMnBvxboozIUMLFbrrA_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "CsRlusqFFNfMnBvxboozIUMLFbrrA", "Void");
 			NativeMethodInfoPtr_Deactivate_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "Deactivate", "Void");
 			NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "Dispose", "Void", "Boolean");
@@ -81,8 +101,8 @@ public partial class NativeInputManager2
 			NativeMethodInfoPtr_FvZeZwotAHuDEAitNOgUWymKhaUQ_Public_Int32_bJSvlStoicpOUdecHdXJUAQQVdEh_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "FvZeZwotAHuDEAitNOgUWymKhaUQ", "Int32", "bJSvlStoicpOUdecHdXJUAQQVdEh");
 			NativeMethodInfoPtr_GOpommGPJZnesYPYslBoeGWmcOLe_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "GOpommGPJZnesYPYslBoeGWmcOLe", "Boolean");
 			NativeMethodInfoPtr_GetAxisDirectionValue_Private_Single_Int32_AxisDirection_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "GetAxisDirectionValue", "Single", "Int32", "AxisDirection");
-			NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "GetAxisValue", "Single", "Axis", "Base", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray", "1", "Int32");
-			NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "GetButtonValue", "Boolean", "Button", "Base", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray", "1", "Int32");
+			NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "GetAxisValue", "Single", "Axis", "Base", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
+			NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "GetButtonValue", "Boolean", "Button", "Base", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
 			NativeMethodInfoPtr_GetDeviceType_Private_ControlDeviceType_DeviceStatePacket_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "GetDeviceType", "ControlDeviceType", "DeviceStatePacket");
 			NativeMethodInfoPtr_GetDirectInputAxisValue_Private_Single_DirectInputAxis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "GetDirectInputAxisValue", "Single", "DirectInputAxis");
 			NativeMethodInfoPtr_GetHatButtonValue_Private_Boolean_Int32_Int32_HatType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "GetHatButtonValue", "Boolean", "Int32", "Int32", "HatType");
@@ -98,10 +118,10 @@ public partial class NativeInputManager2
 			NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "ControllerDisconnectedEventArgs");
 			NativeMethodInfoPtr_TryGetCustomAxisValue_Private_Boolean_CustomCalculationSourceData_byref_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "TryGetCustomAxisValue", "Boolean", "CustomCalculationSourceData", "byref", "Single");
 			NativeMethodInfoPtr_TryGetCustomButtonValue_Private_Boolean_CustomCalculationSourceData_Il2CppStructArray_1_Boolean_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "TryGetCustomButtonValue", "Boolean", "CustomCalculationSourceData", "Il2CppStructArray`1<Boolean>", "byref", "Boolean");
-			NativeMethodInfoPtr_UpdateAxes_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "UpdateAxes", "Void", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray", "1", "Int32");
-			NativeMethodInfoPtr_UpdateAxis_Private_Void_Axis_Base_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "UpdateAxis", "Void", "Axis", "Base", "Int32", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray", "1", "Int32");
-			NativeMethodInfoPtr_UpdateButton_Private_Void_Button_Base_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "UpdateButton", "Void", "Button", "Base", "Int32", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray", "1", "Int32");
-			NativeMethodInfoPtr_UpdateButtons_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "UpdateButtons", "Void", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray", "1", "Int32");
+			NativeMethodInfoPtr_UpdateAxes_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "UpdateAxes", "Void", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
+			NativeMethodInfoPtr_UpdateAxis_Private_Void_Axis_Base_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "UpdateAxis", "Void", "Axis", "Base", "Int32", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
+			NativeMethodInfoPtr_UpdateButton_Private_Void_Button_Base_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "UpdateButton", "Void", "Button", "Base", "Int32", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
+			NativeMethodInfoPtr_UpdateButtons_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "UpdateButtons", "Void", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
 			NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "Update", "Void");
 			NativeMethodInfoPtr__ctor_Public_Void_InputBindingSet_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, ".ctor", "Void", "InputBindingSet", "Func`2<BridgedControllerHWInfo,HardwareJoystickMap>", "InputManager");
 			NativeMethodInfoPtr__ctor_Public_Void_RqJWNbswqhnuobUGLSQePCldOsyE_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, ".ctor", "Void", "RqJWNbswqhnuobUGLSQePCldOsyE", "Func`2<BridgedControllerHWInfo,HardwareJoystickMap>", "InputManager");
@@ -112,12 +132,31 @@ public partial class NativeInputManager2
 			NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "get_name", "String");
 			NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "get_persistentGuid", "Guid");
 			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "get_rewiredId", "Int32");
-			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "get_systemId", "Nullable", "1", "Int64");
+			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "get_systemId", "Nullable`1<Int64>");
 			NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "get_unityId", "Int32");
 			NativeMethodInfoPtr_iOqPdwZOCqmTVbPTllwBlezKfOwJ_Private_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "iOqPdwZOCqmTVbPTllwBlezKfOwJ", "BridgedControllerHWInfo");
 			NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "set_inputManagerId", "Void", "Int32");
 			NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "set_rewiredId", "Void", "Int32");
 			NativeMethodInfoPtr_zrkTMajKpMcgHFhkEnKGXScFHZmjA_Public_Void_bJSvlStoicpOUdecHdXJUAQQVdEh_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "zrkTMajKpMcgHFhkEnKGXScFHZmjA", "Void", "bJSvlStoicpOUdecHdXJUAQQVdEh");
+			NativeFieldInfoPtr_ButtonCount2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, "ButtonCount2");
+			NativeFieldInfoPtr_DeviceGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, "DeviceGuid");
+			NativeFieldInfoPtr_DeviceName2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, "DeviceName2");
+			NativeFieldInfoPtr_HatCount2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, "HatCount2");
+			NativeMethodInfoPtr_ApplyPlatformFlags_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "ApplyPlatformFlags", "Void", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
+			NativeMethodInfoPtr_CompareKeys_Public_Static_Int32_BridgedJoystick_BridgedJoystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "CompareKeys", "Int32", "BridgedJoystick", "BridgedJoystick");
+			NativeMethodInfoPtr_ComputeDistance_Public_Static_Int32_BridgedJoystick_BridgedJoystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "ComputeDistance", "Int32", "BridgedJoystick", "BridgedJoystick");
+			NativeMethodInfoPtr_GetDeviceName_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "GetDeviceName", "String");
+			NativeMethodInfoPtr_GetUnknownHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "GetUnknownHats", "Il2CppReferenceArray`1<UnknownControllerHat>");
+			NativeMethodInfoPtr_PerformInternalReset_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "PerformInternalReset", "Void");
+			NativeMethodInfoPtr_ReadAxisValue_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "ReadAxisValue", "Single", "Axis", "Base", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
+			NativeMethodInfoPtr_ReadButtonState_Private_Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "ReadButtonState", "Boolean", "Button", "Base", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
+			NativeMethodInfoPtr_RefreshPlatformFlags_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "RefreshPlatformFlags", "Void", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
+			NativeMethodInfoPtr_RegisterController_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "RegisterController", "Void", "BridgedController");
+			NativeMethodInfoPtr_RegisterHardwareInfo_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "RegisterHardwareInfo", "Void", "BridgedControllerHWInfo");
+			NativeMethodInfoPtr_ReleaseNativeResources_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "ReleaseNativeResources", "Void");
+			NativeMethodInfoPtr_ShutdownPlatform_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "ShutdownPlatform", "Void");
+			NativeMethodInfoPtr_SyncControllers_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "SyncControllers", "Void");
+			NativeMethodInfoPtr_UpdatePlatform_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager2.BridgedJoystick>.NativeClassPtr, false, "UpdatePlatform", "Void");
 		}
 	}
 }
