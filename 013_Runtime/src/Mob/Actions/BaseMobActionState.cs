@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
+using Runtime.Mob.Behaviours;
 using UnityEngine;
 using IntPtr = System.IntPtr;
 using Object = Il2CppSystem.Object;
@@ -171,6 +172,16 @@ public class BaseMobActionState : MonoBehaviour
 	/// The behaviour the state acts for (a storage target for the container states), handed on by whoever enters it.
 	/// </summary>
 	public MonoBehaviour _ownerBehaviour;
+
+	/// <summary>
+	/// The mob's language behaviour, which gives its lines by phrase type.
+	/// </summary>
+	public MobLanguageBehaviour _mobLanguageBehaviour;
+
+	/// <summary>
+	/// The action state that stands for each of the mob's states; a state clears its entry by setting it to null.
+	/// </summary>
+	public readonly System.Collections.Generic.Dictionary<MobStates, BaseMobActionState> _activeState = new System.Collections.Generic.Dictionary<MobStates, BaseMobActionState>();
 
 	public unsafe BaseMobObject _mobObject
 	{
