@@ -30,6 +30,7 @@ namespace Runtime.Economy
 
         [SerializeField] private CurrencyData _batteryCurrency;
         [SerializeField] private TransactionCategory _defaultCategory;
+        [SerializeField] private Runtime.Player.CheckoutCurrencyObject _droppedCurrencyPrefab;
 
         private void OnEnable()
         {
@@ -71,6 +72,21 @@ namespace Runtime.Economy
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// Takes an amount the player owes out of the total, as an expense of the default category.
+        /// </summary>
+        public void SubtractCurrency(int amount) => TryRemove(amount, _defaultCategory);
+
+        /// <summary>
+        /// Drops batteries into the world at a position, as a currency object holding the amount.
+        /// </summary>
+        public void SpawnItemAtPosition(int amount, Vector3 position)
+        {
+            var dropped = Instantiate(_droppedCurrencyPrefab, position, Quaternion.identity);
+            dropped._Data_k__BackingField = _batteryCurrency;
+            dropped._Value_k__BackingField = amount;
         }
 
         private void OnDayChanged()
