@@ -15,6 +15,8 @@ namespace Runtime.Mob
         private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_Despawn_Public_Virtual_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_Template_Public_get_MobTemplate_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SayMessage_Public_Void_String_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FaceTarget_Public_Void_Transform_Single_0;
 
         static BaseMobObject()
         {
@@ -22,6 +24,8 @@ namespace Runtime.Mob
             NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMobObject>.NativeClassPtr, false, "get_Name", "System.String");
             NativeMethodInfoPtr_Despawn_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMobObject>.NativeClassPtr, false, "Despawn", "System.Void");
             NativeMethodInfoPtr_get_Template_Public_get_MobTemplate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMobObject>.NativeClassPtr, false, "get_Template", "Runtime.Mob.MobTemplate");
+            NativeMethodInfoPtr_SayMessage_Public_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMobObject>.NativeClassPtr, false, "SayMessage", "System.Void", "System.String", "System.Boolean");
+            NativeMethodInfoPtr_FaceTarget_Public_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMobObject>.NativeClassPtr, false, "FaceTarget", "System.Void", "UnityEngine.Transform", "System.Single");
         }
 
         public BaseMobObject(IntPtr pointer) : base(pointer)
@@ -86,6 +90,30 @@ namespace Runtime.Mob
         /// Raised once the mob has despawned (the raid wave that spawned it counts it off).
         /// </summary>
         public event Action<BaseMobObject> Despawned;
+
+        /// <summary>
+        /// The mob says a line (the bribe of HandBatteriesMobActionState); the speech is the native object's.
+        /// </summary>
+        public unsafe void SayMessage(string message, bool queue)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(message);
+            args[1] = (IntPtr)(&queue);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SayMessage_Public_Void_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>
+        /// The mob turns to face a target over the given time; the turn is the native object's.
+        /// </summary>
+        public unsafe void FaceTarget(Transform target, float duration)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
+            args[1] = (IntPtr)(&duration);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FaceTarget_Public_Void_Transform_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
 
         public unsafe MobTemplate Template
         {
