@@ -2,7 +2,10 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Runtime.Combat;
+using Runtime.Economy;
 using Runtime.Mob;
+using Runtime.Mob.Actions;
+using Runtime.Mob.Behaviours;
 using Runtime.Mob.Customer.Combat;
 using Runtime.Mob.Goals;
 using Runtime.Mob.Navigation;
@@ -132,6 +135,30 @@ namespace Tests
             controller.DeactivateExecuteGoals();
             Assert.False(floor.enabled);
             Assert.Null(controller.CurrentGoal);
+        }
+
+        [Fact]
+        public void ABriberOwesAFifthOfThePlayersBatteriesRoundedDownTakenAtOnce()
+        {
+            var host = new GameObject("Batteries");
+            host.SetActive(false);
+            var manager = host.AddComponent<BatteryManager>();
+            var batteries = new CurrencyData { Amount = 14 };
+            SetField(manager, "_batteryCurrency", batteries);
+            SetField(manager, "_defaultCategory", new TransactionCategory());
+            host.SetActive(true);
+            var mob = new GameObject("Briber");
+            var state = mob.AddComponent<HandBatteriesMobActionState>();
+            state._mobOfferBehaviour = mob.AddComponent<MobOfferBehaviour>();
+
+            state.OnEnter();
+            Assert.Equal(2, state._owedCurrency);
+            Assert.Equal(12, batteries.Amount);
+
+            state._acceptedPlea = true;
+            Object.Destroy(mob);
+            Object.Destroy(host);
+            Runtime.Singleton<BatteryManager>._instance = null;
         }
     }
 }

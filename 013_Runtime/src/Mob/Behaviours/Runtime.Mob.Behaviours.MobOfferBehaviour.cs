@@ -221,4 +221,9 @@ public class MobOfferBehaviour : BasePlayerInteractable
 	public MobOfferBehaviour(IntPtr pointer) : base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// Raised when the offer's controller is configured; the battery bribe makes its offer then.
+	/// </summary>
+	public readonly UnityEngine.Events.UnityEvent onControllerConfigure = new UnityEngine.Events.UnityEvent();
 }
