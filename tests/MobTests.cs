@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
@@ -9,6 +10,7 @@ using Runtime.Mob.Behaviours;
 using Runtime.Mob.Customer.Combat;
 using Runtime.Mob.Goals;
 using Runtime.Mob.Navigation;
+using Runtime.Player;
 using Runtime.Mob.Zombie;
 using UnityEngine;
 using UnityEngine.AI;
@@ -138,7 +140,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ABriberOwesAFifthOfThePlayersBatteriesRoundedDownTakenAtOnce()
+        public void ABriberOwesAFifthOfThePlayersBatteriesRoundedDownTakenAtOnceAndDroppedWhereItStandsIfNotHandedOver()
         {
             var host = new GameObject("Batteries");
             host.SetActive(false);
@@ -150,13 +152,22 @@ namespace Tests
             var mob = new GameObject("Briber");
             var state = mob.AddComponent<HandBatteriesMobActionState>();
             state._mobOfferBehaviour = mob.AddComponent<MobOfferBehaviour>();
+            state._ownerBehaviour = state;
 
             state.OnEnter();
             Assert.Equal(2, state._owedCurrency);
             Assert.Equal(12, batteries.Amount);
 
-            state._acceptedPlea = true;
+            var drop = new GameObject("Batteries drop").AddComponent<CheckoutCurrencyObject>();
+            SetField(manager, "_droppedCurrencyPrefab", drop);
+            mob.transform.position = new Vector3(1, 0, 2);
+            mob.SetActive(false);
+            var dropped = Object.FindObjectsOfType<CheckoutCurrencyObject>().Single(c => c != drop);
+            Assert.Equal((2, new Vector3(1, 0, 2)), (dropped._Value_k__BackingField, dropped.transform.position));
+
             Object.Destroy(mob);
+            Object.Destroy(drop.gameObject);
+            Object.Destroy(dropped.gameObject);
             Object.Destroy(host);
             Runtime.Singleton<BatteryManager>._instance = null;
         }
