@@ -5,6 +5,8 @@ namespace Runtime.Combat
 {
     public class DamageOnCollision : MonoBehaviour
     {
+        public void Enable() => enabled = true;
+
         public void ResetHits()
         {
             _hitObjects.Clear();
