@@ -3,10 +3,12 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Runtime.Combat;
 using Runtime.Mob;
+using Runtime.Mob.Boss;
 using Runtime.Mob.Customer.Combat;
 using Runtime.Mob.Goals;
 using Runtime.Mob.Navigation;
 using Runtime.Mob.Zombie;
+using Runtime.Pooling;
 using UnityEngine;
 using UnityEngine.AI;
 using Xunit;
@@ -132,6 +134,22 @@ namespace Tests
             controller.DeactivateExecuteGoals();
             Assert.False(floor.enabled);
             Assert.Null(controller.CurrentGoal);
+        }
+
+        [Fact]
+        public void AThrownBossObjectGoesBackToItsPoolTenSecondsAfterTheThrow()
+        {
+            Time.timeScale = 1f;
+            var pool = new ObjectPool<BossThrownObject>(() => new GameObject("Barrel").AddComponent<BossThrownObject>(), null);
+            var thrown = pool.Get();
+            SetField(thrown, "_damageOnCollision", thrown.gameObject.AddComponent<DamageOnCollision>());
+            thrown.Throw();
+            EngineLoop.Step(9.9f);
+            Assert.True(thrown.gameObject.activeSelf);
+            Assert.True(pool.Active.Contains(thrown));
+            EngineLoop.Step(0.2f);
+            Assert.False(thrown.gameObject.activeSelf);
+            Assert.False(pool.Active.Contains(thrown));
         }
     }
 }

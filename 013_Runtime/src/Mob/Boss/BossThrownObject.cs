@@ -8,8 +8,19 @@ using UnityEngine;
 
 namespace Runtime.Mob.Boss;
 
-public class BossThrownObject : MonoBehaviour
+public class BossThrownObject : MonoBehaviour, IPoolable<BossThrownObject>
 {
+	public BossThrownObject()
+	{
+	}
+
+	/// <summary>
+	/// Wraps a native thrown object, for the brute's pool and throw state that hold one.
+	/// </summary>
+	public BossThrownObject(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	[field: DebugOnly]
 	[field: SerializeField]
 	public Vector3 HeldLocalPosition { get; private set; }
