@@ -7,11 +7,13 @@ using Runtime.Economy;
 using Runtime.Mob;
 using Runtime.Mob.Actions;
 using Runtime.Mob.Behaviours;
+using Runtime.Mob.Boss;
 using Runtime.Mob.Customer.Combat;
 using Runtime.Mob.Goals;
 using Runtime.Mob.Navigation;
 using Runtime.Player;
 using Runtime.Mob.Zombie;
+using Runtime.Pooling;
 using UnityEngine;
 using UnityEngine.AI;
 using Xunit;
@@ -170,6 +172,22 @@ namespace Tests
             Object.Destroy(dropped.gameObject);
             Object.Destroy(host);
             Runtime.Singleton<BatteryManager>._instance = null;
+        }
+
+        [Fact]
+        public void AThrownBossObjectGoesBackToItsPoolTenSecondsAfterTheThrow()
+        {
+            Time.timeScale = 1f;
+            var pool = new ObjectPool<BossThrownObject>(() => new GameObject("Barrel").AddComponent<BossThrownObject>(), null);
+            var thrown = pool.Get();
+            SetField(thrown, "_damageOnCollision", thrown.gameObject.AddComponent<DamageOnCollision>());
+            thrown.Throw();
+            EngineLoop.Step(9.9f);
+            Assert.True(thrown.gameObject.activeSelf);
+            Assert.True(pool.Active.Contains(thrown));
+            EngineLoop.Step(0.2f);
+            Assert.False(thrown.gameObject.activeSelf);
+            Assert.False(pool.Active.Contains(thrown));
         }
     }
 }
