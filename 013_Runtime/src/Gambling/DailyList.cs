@@ -1,15 +1,13 @@
 using System;
-using System.Collections.Generic;
 
 namespace Runtime.Gambling
 {
     /// <summary>
-    /// A list that is worked through one entry a day; Pointer is today's entry.
+    /// The gamblers' turns, one a day: Pointer is the index of today's gambler in the scene's gambler list.
     /// </summary>
     [Serializable]
     public class DailyList<T>
     {
-        public List<T> Items = new();
         public int Pointer;
     }
 }
