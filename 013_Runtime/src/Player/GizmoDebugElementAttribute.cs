@@ -5,18 +5,13 @@ namespace Runtime.Player
 {
     /// <summary>
     /// Marks a member that the editor's gizmo debugger draws (RigidbodyPlayerHoldable's orientation and bounds);
-    /// it keeps how long the drawing lasts and what kind of member it reads, and does nothing at run time.
+    /// it takes how long the drawing lasts and what kind of member it reads, and does nothing at run time.
     /// </summary>
     [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property | AttributeTargets.Method)]
     public sealed class GizmoDebugElementAttribute : Attribute
     {
-        public DebugType Type { get; }
-        public DebugMember Member { get; }
-
         public GizmoDebugElementAttribute(DebugType type, DebugMember member)
         {
-            Type = type;
-            Member = member;
         }
     }
 
