@@ -56,21 +56,16 @@ public static class SecureKeyEncryption
     static SaveEncryptedEnvelope DecryptSaveAndConvertToJsonBytesManagedFromFile(string path, byte[] key, out byte[] headerBytes, byte[] aad)
     {
         var text = File.ReadAllText(path);
-        var parts = text.Split("===");
-        // A ciphertext whose base64 ends in padding runs into the footer's "===": the split hands
-        // those '=' to the footer, and they go back to the ciphertext.
-        if (parts.Length == 4)
-        {
-            int padding = parts[3].Length - parts[3].TrimStart('=').Length;
-            parts[2] += new string('=', padding);
-            parts[3] = parts[3].Substring(padding);
-        }
-        if (parts.Length != 4 || parts[0] != $"<{CryptoConstants.CURRENT_CIPHER_VERSION}|" || !parts[3].StartsWith("|") || !parts[3].EndsWith(">"))
+        // Version, header, then the rest; the footer starts at the last "===|", since the
+        // ciphertext's base64 padding may run into it.
+        var parts = text.Split("===", 3);
+        int footerAt = parts.Length == 3 ? parts[2].LastIndexOf("===|") : -1;
+        if (footerAt < 0 || parts[0] != $"<{CryptoConstants.CURRENT_CIPHER_VERSION}|" || !parts[2].EndsWith(">"))
         {
             throw new InvalidDataException($"Not a save envelope: {path}");
         }
         headerBytes = Encoding.UTF8.GetBytes(parts[1]);
-        var cipherParts = parts[2].Split('â');
+        var cipherParts = parts[2].Substring(0, footerAt).Split('â');
         if (cipherParts.Length != 2)
         {
             throw new InvalidDataException($"Damaged save envelope: {path}");
