@@ -41,19 +41,14 @@ public static class SecureKeyEncryption
     /// </summary>
     public static SaveFile DecryptSaveAndConvertToJsonBytesManagedFromFile(string path, byte[] key, byte[] aad)
     {
-        var envelope = DecryptSaveAndConvertToJsonBytesManagedFromFile(path, key, out var headerBytes, aad);
+        var envelope = DecryptSaveAndConvertToJsonBytesManagedFromFile(path, key, out _, aad);
         return Il2CppJson.Deserialize<SaveFile>(Encoding.UTF8.GetString(envelope.data));
     }
 
     /// <summary>
     /// Reads a slot file: the header JSON always, the decrypted data only when a key is given.
     /// </summary>
-    public static SaveEncryptedEnvelope DecryptSaveAndConvertToJsonBytesManagedFromFile(string path, byte[] key, out byte[] headerBytes)
-    {
-        return DecryptSaveAndConvertToJsonBytesManagedFromFile(path, key, out headerBytes, null);
-    }
-
-    static SaveEncryptedEnvelope DecryptSaveAndConvertToJsonBytesManagedFromFile(string path, byte[] key, out byte[] headerBytes, byte[] aad)
+    public static SaveEncryptedEnvelope DecryptSaveAndConvertToJsonBytesManagedFromFile(string path, byte[] key, out byte[] headerBytes, byte[] aad = null)
     {
         var text = File.ReadAllText(path);
         // Version, header, then the rest; the footer starts at the last "===|", since the
