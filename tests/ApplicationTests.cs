@@ -1,5 +1,4 @@
 using Cysharp.Threading.Tasks;
-using System.Reflection;
 using Cysharp.Threading.Tasks;
 using Runtime.Application;
 using Runtime.Application.Abstractions;
@@ -12,6 +11,7 @@ using Runtime.Utilities;
 using UnityEngine;
 using Xunit;
 using static Runtime.Utilities.TimeScaleManager;
+using static Tests.Fields;
 
 namespace Tests
 {
@@ -19,9 +19,6 @@ namespace Tests
     public class ApplicationTests
     {
         private static T Add<T>() where T : Component => new GameObject(typeof(T).Name).AddComponent<T>();
-
-        private static void SetField(object target, string name, object value) =>
-            target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
 
         private static TimeScaleManager TimeScale() => TimeScaleManager.Instance ?? Add<TimeScaleManager>();
 

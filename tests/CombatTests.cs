@@ -10,6 +10,7 @@ using Runtime.Stage;
 using UnityEngine;
 using UnityEngine.AI;
 using Xunit;
+using static Tests.Fields;
 
 namespace Tests
 {
@@ -42,7 +43,7 @@ namespace Tests
         private static Damageable NewDamageable(float maxHealth)
         {
             var damageable = new GameObject("Target").AddComponent<Damageable>();
-            typeof(Damageable).GetField("_maxHealth", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(damageable, maxHealth);
+            SetField(damageable, "_maxHealth", maxHealth);
             damageable.Initialize(1f, 0f);
             return damageable;
         }

@@ -1,4 +1,3 @@
-using System.Reflection;
 using Runtime;
 using Runtime.Day;
 using Runtime.Economy;
@@ -8,6 +7,7 @@ using Runtime.Overworld.Landmarks.Data;
 using Runtime.Shop;
 using UnityEngine;
 using Xunit;
+using static Tests.Fields;
 
 namespace Tests
 {
@@ -20,7 +20,7 @@ namespace Tests
             host.SetActive(false);
             var manager = host.AddComponent<BatteryManager>();
             var batteries = new CurrencyData();
-            typeof(BatteryManager).GetField("_batteryCurrency", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(manager, batteries);
+            SetField(manager, "_batteryCurrency", batteries);
             host.SetActive(true);
             var sales = new TransactionCategory();
             var repairs = new TransactionCategory();
@@ -63,9 +63,6 @@ namespace Tests
             Singleton<UpkeepingManager>._instance = null;
             Singleton<BatteryManager>._instance = null;
         }
-
-        private static void SetField(object target, string name, object value) =>
-            target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
 
         [Fact]
         public void AShopPurchaseIsChargedToTheBatteriesOrRefused()

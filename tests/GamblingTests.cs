@@ -1,9 +1,9 @@
-using System.Reflection;
 using Runtime;
 using Runtime.Day;
 using Runtime.Gambling;
 using UnityEngine;
 using Xunit;
+using static Tests.Fields;
 
 namespace Tests
 {
@@ -16,7 +16,7 @@ namespace Tests
             host.SetActive(false);
             var clock = host.AddComponent<TimeManager>();
             // Only this test's own calls move the clock.
-            typeof(TimeManager).GetField("_secondsPerMinute", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(clock, 0f);
+            SetField(clock, "_secondsPerMinute", 0f);
             var provider = host.AddComponent<ObjectProvider>();
             var director = ScriptableObject.CreateInstance<GamblerDirectorData>();
             provider.directorSO = director;

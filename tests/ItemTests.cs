@@ -7,14 +7,12 @@ using Runtime.Item.Loot;
 using Runtime.UI;
 using UnityEngine;
 using Xunit;
+using static Tests.Fields;
 
 namespace Tests
 {
     public class ItemTests
     {
-        private static void SetField(object target, string name, object value) =>
-            target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
-
         [Fact]
         public void OnlyTheTopLootListingShowsItsGroupedQuantity()
         {

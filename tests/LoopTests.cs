@@ -7,6 +7,7 @@ using Runtime.Item.Shelving;
 using Runtime.Player;
 using UnityEngine;
 using Xunit;
+using static Tests.Fields;
 
 namespace Tests
 {
@@ -89,7 +90,7 @@ namespace Tests
         {
             var holdable = new GameObject("Crate").AddComponent<RigidbodyPlayerHoldable>();
             var flags = typeof(RigidbodyPlayerHoldable).GetField("_allowedOrientations", BindingFlags.NonPublic | BindingFlags.Instance);
-            typeof(RigidbodyPlayerHoldable).GetField("_orientationPresets", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(holdable, new[]
+            SetField(holdable, "_orientationPresets", new[]
             {
                 new RigidbodyPlayerHoldable.OrientationPreset { Flag = RigidbodyPlayerHoldable.OrientationFlags.Vertical, RotationEuler = new Vector3(90, 0, 0) },
                 new RigidbodyPlayerHoldable.OrientationPreset { Flag = RigidbodyPlayerHoldable.OrientationFlags.Default },

@@ -17,6 +17,7 @@ using Runtime.Pooling;
 using UnityEngine;
 using UnityEngine.AI;
 using Xunit;
+using static Tests.Fields;
 
 namespace Tests
 {
@@ -54,7 +55,7 @@ namespace Tests
             body.SetActive(false);
             var rigidbody = body.AddComponent<Rigidbody>();
             var navigator = body.AddComponent<RigidbodyNavigator>();
-            typeof(RigidbodyNavigator).GetField("_rigidbody", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(navigator, rigidbody);
+            SetField(navigator, "_rigidbody", rigidbody);
             body.SetActive(true);
             EngineLoop.Step(1f);
 
@@ -66,11 +67,6 @@ namespace Tests
             EngineLoop.Step(0.5f);
             navigator.SetDestination(false, new Vector3(3, 0, 0));
             Assert.Equal(new Vector3(3, 0, 0), navigator.DestinationPosition);
-        }
-    
-        private static void SetField(object target, string name, object value)
-        {
-            target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(target, value);
         }
 
         [Fact]

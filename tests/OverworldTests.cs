@@ -8,6 +8,7 @@ using Runtime.Raid.Rewards;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using static Tests.Fields;
 
 namespace Tests
 {
@@ -50,8 +51,7 @@ namespace Tests
             var host = new GameObject("Combat barrier");
             host.SetActive(false);
             var barrier = host.AddComponent<CombatBarrierOverworldLandmark>();
-            typeof(CombatBarrierOverworldLandmark).GetField("_healthBar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .SetValue(barrier, host.AddComponent<Image>());
+            SetField(barrier, "_healthBar", host.AddComponent<Image>());
             host.SetActive(true);
             typeof(CombatBarrierOverworldLandmark).GetProperty("Health").SetValue(barrier, 100f);
             int defeated = 0;

@@ -8,14 +8,12 @@ using Runtime.Player.States;
 using Runtime.Player.View;
 using UnityEngine;
 using Xunit;
+using static Tests.Fields;
 
 namespace Tests
 {
     public class PlayerTests
     {
-        private static void SetField(object target, string name, object value) =>
-            target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
-
         /// <summary>A state that logs what the controller calls on it.</summary>
         private class LoggingState : BasePlayerState
         {

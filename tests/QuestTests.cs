@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Reflection;
 using I2.Loc;
 using Il2CppInterop.Runtime;
 using Runtime.Audio;
@@ -11,21 +10,18 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using Xunit;
+using static Tests.Fields;
 
 namespace Tests
 {
     /// <summary>A quest's steps: progress shows it, the last step completes and hides it.</summary>
     public class QuestTests
     {
-        // What a scene or asset would hold in a serialized private field.
-        private static void SetSerialized(object target, string field, object value) =>
-            target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
-
         private static Quest MakeQuest(int steps, int priority = 0)
         {
             var quest = ScriptableObject.CreateInstance<Quest>();
-            SetSerialized(quest, "_steps", steps);
-            SetSerialized(quest, "_priority", priority);
+            SetField(quest, "_steps", steps);
+            SetField(quest, "_priority", priority);
             return quest;
         }
 
@@ -103,14 +99,14 @@ namespace Tests
             var group = groupObject.AddComponent<QuestGroupView>();
             var parent = new GameObject("Quests").transform;
             parent.SetParent(groupObject.transform);
-            SetSerialized(group, "_questGroupNameTextMeshPro", groupObject.AddComponent<TextMeshProUGUI>());
-            SetSerialized(group, "_questGroupImage", groupObject.AddComponent<Image>());
-            SetSerialized(group, "_questDescriptionParent", parent);
-            SetSerialized(group, "_questDescriptionPrefab", questView);
+            SetField(group, "_questGroupNameTextMeshPro", groupObject.AddComponent<TextMeshProUGUI>());
+            SetField(group, "_questGroupImage", groupObject.AddComponent<Image>());
+            SetField(group, "_questDescriptionParent", parent);
+            SetField(group, "_questDescriptionPrefab", questView);
             groupObject.SetActive(true);
             group.SetGroupData(new QuestGroup());
             // The group asset's "display multiple quests" flag.
-            SetSerialized(group, "_displayMultipleQuests", true);
+            SetField(group, "_displayMultipleQuests", true);
 
             var low = MakeQuest(3, priority: 2);
             var first = MakeQuest(3, priority: 1);

@@ -1,10 +1,10 @@
 using System.IO;
-using System.Reflection;
 using Runtime.Settings;
 using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.Rendering.Universal;
 using Xunit;
+using static Tests.Fields;
 
 namespace Tests
 {
@@ -43,7 +43,7 @@ namespace Tests
             File.Delete(FilePath);
             var manager = StartManager();
             var mixer = new AudioMixer();
-            typeof(SettingsManager).GetField("<Mixer>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(manager, mixer);
+            SetField(manager, "<Mixer>k__BackingField", mixer);
             manager.Data.MasterVolume = 0.5f;
             manager.Data.MusicVolume = 1f;
             manager.Data.SfxVolume = 0f;

@@ -18,21 +18,18 @@ using TMPro;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Xunit;
+using static Tests.Fields;
 
 namespace Tests
 {
     /// <summary>The staff roster saved and restored; the wage raised and cut on the staff info screen; a shop job's stock; a landmark's job offer.</summary>
     public class StaffTests
     {
-        // What a scene or asset would hold in a serialized private field.
-        private static void SetSerialized(object target, string field, object value) =>
-            target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
-
         private static StaffManager StartManager(GameObject host, StaffTemplate template)
         {
             var manager = host.AddComponent<StaffManager>();
             typeof(StaffManager).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(manager, null);
-            SetSerialized(manager, "_templates", new[] { template });
+            SetField(manager, "_templates", new[] { template });
             return manager;
         }
 
@@ -54,8 +51,8 @@ namespace Tests
             SaveCrypto.EncKey = new Il2CppStructArray<byte>(key);
             Singleton<TimeManager>._instance = new GameObject("Clock").AddComponent<TimeManager>();
             var template = ScriptableObject.CreateInstance<StaffTemplate>();
-            SetSerialized(template, "_id", SerializableGuid.NewGuid());
-            SetSerialized(template, "<Prefab>k__BackingField", new GameObject("Prefab").AddComponent<StaffMobObject>());
+            SetField(template, "_id", SerializableGuid.NewGuid());
+            SetField(template, "<Prefab>k__BackingField", new GameObject("Prefab").AddComponent<StaffMobObject>());
             template._jobTypes = new[] { StaffJobType.Service, StaffJobType.Security };
 
             var host = new GameObject("Staff");
@@ -94,12 +91,12 @@ namespace Tests
         {
             var view = new GameObject("StaffInfo").AddComponent<StaffInfoView>();
             var data = new StaffRuntimeData("Ann", null, StaffJobType.Service, new List<StaffJobType>()) { BaseWage = 95, RequestedWage = 100 };
-            SetSerialized(view, "_data", data);
+            SetField(view, "_data", data);
             var baseWageText = new GameObject("Base").AddComponent<TextMeshProUGUI>();
-            SetSerialized(view, "_baseWageText", baseWageText);
-            SetSerialized(view, "_requestedWageText", new GameObject("Requested").AddComponent<TextMeshProUGUI>());
-            SetSerialized(view, "_wageAboveRequestedColor", Color.green);
-            SetSerialized(view, "_wageBelowRequestedColor", Color.red);
+            SetField(view, "_baseWageText", baseWageText);
+            SetField(view, "_requestedWageText", new GameObject("Requested").AddComponent<TextMeshProUGUI>());
+            SetField(view, "_wageAboveRequestedColor", Color.green);
+            SetField(view, "_wageBelowRequestedColor", Color.red);
 
             view.ChangeByPercentage(1);
             Assert.Equal(104, data.BaseWage);
@@ -172,7 +169,7 @@ namespace Tests
             barrierObject.transform.SetParent(landmark.transform);
             barrierObject.SetActive(false);
             var barrier = barrierObject.AddComponent<CombatBarrierOverworldLandmark>();
-            SetSerialized(barrier, "_healthBar", barrierObject.AddComponent<UnityEngine.UI.Image>());
+            SetField(barrier, "_healthBar", barrierObject.AddComponent<UnityEngine.UI.Image>());
             barrierObject.SetActive(true);
             typeof(CombatBarrierOverworldLandmark).GetProperty("Health").SetValue(barrier, 100f);
             var providerObject = new GameObject("Provider");

@@ -1,7 +1,7 @@
-using System.Reflection;
 using Runtime.Utilities;
 using UnityEngine;
 using Xunit;
+using static Tests.Fields;
 
 namespace Tests
 {
@@ -42,8 +42,8 @@ namespace Tests
             go.SetActive(false);
             var animator = go.AddComponent<Animator>();
             var setter = go.AddComponent<AnimatorSpeedSetter>();
-            typeof(AnimatorSpeedSetter).GetField("_animator", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(setter, animator);
-            typeof(AnimatorSpeedSetter).GetField("_speedMultiplier", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(setter, 1.5f);
+            SetField(setter, "_animator", animator);
+            SetField(setter, "_speedMultiplier", 1.5f);
             go.SetActive(true);
             Assert.Equal(1.5f, animator.speed);
         }
