@@ -210,10 +210,6 @@ namespace Runtime.Pooling
             PooledObject?.Invoke(poolable);
         }
 
-        public void Pool(T poolable) => Release(poolable);
-
-        public void ReturnToPool(T poolable) => Release(poolable);
-
         /// <summary>
         /// Destroys every object of the pool, active ones included.
         /// </summary>

@@ -83,7 +83,7 @@ public class BossThrownObject : MonoBehaviour, IPoolable<BossThrownObject>
 	public void Dispose()
 	{
 		StopAllCoroutines();
-		_pool.ReturnToPool(this);
+		_pool.Release(this);
 	}
 
 	public void Throw()

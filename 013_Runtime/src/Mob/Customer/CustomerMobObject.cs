@@ -44,7 +44,7 @@ namespace Runtime.Mob.Customer
         /// </summary>
         public override void Despawn()
         {
-            _pool.Pool(this);
+            _pool.Release(this);
         }
 
         /// <summary>
