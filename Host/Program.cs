@@ -69,9 +69,10 @@ namespace Host
             game.Controller = new GameObject("Game").AddComponent<GameController>();
 
             scene.SetActive(true);
-            for (int frame = 0; frame < Frames && !EngineLoop.QuitRequested; frame++)
+            int frame = 0;
+            for (; frame < Frames && !EngineLoop.QuitRequested; frame++)
                 EngineLoop.Step();
-            Console.WriteLine($"Ran {Frames} frames; application state: {controller.State?.name}");
+            Console.WriteLine($"Ran {frame} frames; application state: {controller.State?.name}");
             return log.SawException ? 1 : 0;
         }
 
