@@ -132,36 +132,6 @@ public abstract class SaveSlotsFacade : Il2CppSystem.Object
 		return result;
 	}
 
-	[CallerCount(0)]
-	public unsafe static void Save(int slot, global::Runtime.Save.SavedData data)
-	{
-		// Two arguments: the slot index by address, the saved data as its native pointer.
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = (IntPtr)(&slot);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Static_Void_Int32_SavedData_0, IntPtr.Zero, (void**)ptr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(0)]
-	public unsafe static bool Load(int slot)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = (IntPtr)(&slot);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Static_Boolean_Int32_0, IntPtr.Zero, (void**)ptr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-	}
-
-	[CallerCount(0)]
-	public unsafe static void Delete(int slot)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = (IntPtr)(&slot);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Delete_Public_Static_Void_Int32_0, IntPtr.Zero, (void**)ptr, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
 	public SaveSlotsFacade(IntPtr pointer)
 		: base(pointer)
 	{
