@@ -155,12 +155,12 @@ public class BuyItemsMobGoalState : BaseMobGoalState<BuyItemMobGoal>
 
     private static readonly nint NativeMethodInfoPtr__EnterBrowsingState_b__48_1_Private_Void_0;
 
+    private static readonly nint NativeMethodInfoPtr_get_IsCustomerActive_Public_get_Boolean_0;
+
     /// <summary>
     /// Runs once, before the type is first used. The class pointer is stored first because every
     /// field and method lookup below needs it.
     /// </summary>
-    private static readonly nint NativeMethodInfoPtr_get_IsCustomerActive_Public_get_Boolean_0;
-
     static BuyItemsMobGoalState()
     {
         Il2CppClassPointerStore<BuyItemsMobGoalState>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "Runtime.Mob.Goals", "BuyItemsMobGoalState");
@@ -508,12 +508,6 @@ public class BuyItemsMobGoalState : BaseMobGoalState<BuyItemMobGoal>
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    /// <summary>
-    /// The bool result is unboxed only after the exception check, for the same reason as in
-    /// UnderpaymentValue.
-    /// </summary>
-    [CallerCount(2)]
-    [CachedScanResults(RefRangeStart = 211086, RefRangeEnd = 211088, XrefRangeStart = 211075, XrefRangeEnd = 211086, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     /// <summary>Whether the customer is still shopping (CustomerMobObject's death rule reads it).</summary>
     public unsafe bool IsCustomerActive
     {
@@ -525,6 +519,12 @@ public class BuyItemsMobGoalState : BaseMobGoalState<BuyItemMobGoal>
         }
     }
 
+    /// <summary>
+    /// The bool result is unboxed only after the exception check, for the same reason as in
+    /// UnderpaymentValue.
+    /// </summary>
+    [CallerCount(2)]
+    [CachedScanResults(RefRangeStart = 211086, RefRangeEnd = 211088, XrefRangeStart = 211075, XrefRangeEnd = 211086, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe bool IsInActiveCheckoutFlow()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
