@@ -20,8 +20,8 @@ namespace Cysharp.Threading.Tasks
             // its methods, for which no token is recorded: they are found by name and signature.
             nint klass = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "AsyncInstantiateOperationExtensions");
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
-            NativeMethodInfoPtr_WithCancellation_Public_Static_UniTask_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "WithCancellation", "Cysharp.Threading.Tasks.UniTask<UnityEngine.Object[]>", "UnityEngine.AsyncInstantiateOperation", "System.Threading.CancellationToken");
-            NativeMethodInfoPtr_WithCancellation_Public_Static_UniTask_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_CancellationToken_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "WithCancellation", "Cysharp.Threading.Tasks.UniTask<UnityEngine.Object[]>", "UnityEngine.AsyncInstantiateOperation", "System.Threading.CancellationToken", "System.Boolean");
+            NativeMethodInfoPtr_WithCancellation_Public_Static_UniTask_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, true, "WithCancellation", "Cysharp.Threading.Tasks.UniTask<UnityEngine.Object[]>", "UnityEngine.AsyncInstantiateOperation", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_WithCancellation_Public_Static_UniTask_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_CancellationToken_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, true, "WithCancellation", "Cysharp.Threading.Tasks.UniTask<UnityEngine.Object[]>", "UnityEngine.AsyncInstantiateOperation", "System.Threading.CancellationToken", "System.Boolean");
             NativeMethodInfoPtr_ToUniTask_Public_Static_UniTask_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_IProgress_1_Single_PlayerLoopTiming_CancellationToken_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "ToUniTask", "Cysharp.Threading.Tasks.UniTask<UnityEngine.Object[]>", "UnityEngine.AsyncInstantiateOperation", "System.IProgress<System.Single>", "Cysharp.Threading.Tasks.PlayerLoopTiming", "System.Threading.CancellationToken", "System.Boolean");
             NativeMethodInfoPtr_WithCancellation_Public_Static_UniTask_1_Il2CppArrayBase_1_T_AsyncInstantiateOperation_1_T_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, true, "WithCancellation", "Cysharp.Threading.Tasks.UniTask<T[]>", "UnityEngine.AsyncInstantiateOperation<T>", "System.Threading.CancellationToken");
             NativeMethodInfoPtr_WithCancellation_Public_Static_UniTask_1_Il2CppArrayBase_1_T_AsyncInstantiateOperation_1_T_CancellationToken_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, true, "WithCancellation", "Cysharp.Threading.Tasks.UniTask<T[]>", "UnityEngine.AsyncInstantiateOperation<T>", "System.Threading.CancellationToken", "System.Boolean");
@@ -43,7 +43,7 @@ namespace Cysharp.Threading.Tasks
             args[1] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) cancellationToken));
             // The method is static on the native side, so the instance argument is zero. The value
             // is the pointer stored for this T, not one shared across instantiations.
-            global::System.IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.NativeMethodInfoPtr_WithCancellation_Public_Static_UniTask_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_CancellationToken_0, global::System.IntPtr.Zero, (void**) args, out exception);
+            global::System.IntPtr returned = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Cysharp.Threading.Tasks.AsyncInstantiateOperationExtensions.MethodInfoStoreGeneric_WithCancellation_Public_Static_UniTask_1_Il2CppReferenceArray_1_Object_AsyncInstantiateOperation_CancellationToken_0<T>.Pointer, global::System.IntPtr.Zero, (void**) args, out exception);
             // A native exception left in the out slot is rethrown here as a managed exception,
             // before the returned pointer is used.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -245,10 +245,6 @@ namespace Cysharp.Threading.Tasks
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
-            /// <summary>
-            /// Wraps an existing native object without running any native constructor; used when
-            /// the runtime hands back a pointer.
-            /// </summary>
             static AsyncInstantiateOperationConfiguredSource()
             {
                 // No tokens are recorded for this class: its fields and methods are found by name.
@@ -278,6 +274,10 @@ namespace Cysharp.Threading.Tasks
                 NativeMethodInfoPtr_Continuation_Private_Void_AsyncOperation_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "Continuation", "System.Void", "UnityEngine.AsyncOperation");
             }
 
+            /// <summary>
+            /// Wraps an existing native object without running any native constructor; used when
+            /// the runtime hands back a pointer.
+            /// </summary>
             public AsyncInstantiateOperationConfiguredSource(global::System.IntPtr pointer) : base(pointer)
             {
             }
@@ -715,9 +715,6 @@ namespace Cysharp.Threading.Tasks
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
-            /// <summary>
-            /// Binds to an existing native object without constructing a new one.
-            /// </summary>
             static AsyncInstantiateOperationConfiguredSource()
             {
                 // No tokens are recorded for this class: its fields and methods are found by name.
@@ -747,6 +744,9 @@ namespace Cysharp.Threading.Tasks
                 NativeMethodInfoPtr_Continuation_Private_Void_AsyncOperation_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "Continuation", "System.Void", "UnityEngine.AsyncOperation");
             }
 
+            /// <summary>
+            /// Binds to an existing native object without constructing a new one.
+            /// </summary>
             public AsyncInstantiateOperationConfiguredSource(global::System.IntPtr pointer) : base(pointer)
             {
             }
