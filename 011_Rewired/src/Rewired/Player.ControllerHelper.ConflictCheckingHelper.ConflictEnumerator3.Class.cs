@@ -48,7 +48,7 @@ namespace Rewired
 						FieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator3>.NativeClassPtr, "FieldPtr10");
 						IsIgnoredFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator3>.NativeClassPtr, "IsIgnored");
 						ConflictTypeFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator3>.NativeClassPtr, "ConflictType");
-						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator3>.NativeClassPtr, false, "_ctor", "System.Void", "System.Int32");
+						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator3>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
 						NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator3>.NativeClassPtr, false, "System_IDisposable_Dispose", "System.Void");
 						NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator3>.NativeClassPtr, false, "MoveNext", "System.Boolean");
 						NativeMethodInfoPtr_PrivateMethod_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator3>.NativeClassPtr, false, "PrivateMethod", "System.Void");

@@ -28,7 +28,7 @@ namespace Rewired
 						NativeFieldInfoPtr_Controllers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingEnumeratorHolder>.NativeClassPtr, "Controllers");
 						NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingEnumeratorHolder>.NativeClassPtr, "Count");
 						NativeFieldInfoPtr_InfoEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingEnumeratorHolder>.NativeClassPtr, "InfoEnumerator");
-						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingEnumeratorHolder>.NativeClassPtr, false, "_ctor", "System.Void", "System.Int32");
+						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingEnumeratorHolder>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
 						NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingEnumeratorHolder>.NativeClassPtr, false, "System_IDisposable_Dispose", "System.Void");
 						NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingEnumeratorHolder>.NativeClassPtr, false, "MoveNext", "System.Boolean");
 						NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingEnumeratorHolder>.NativeClassPtr, false, "ReleaseResources", "System.Void");

@@ -60,7 +60,7 @@ namespace Rewired
 				NativeMethodInfoPtr_GetKeyboardLayoutId_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.MappingHelper>.NativeClassPtr, false, "GetKeyboardLayoutId", "System.Int32", "System.String");
 				NativeMethodInfoPtr_GetMouseLayout_Public_InputLayout_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.MappingHelper>.NativeClassPtr, false, "GetMouseLayout", "InputLayout", "System.String");
 				NativeMethodInfoPtr_GetMouseLayoutId_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.MappingHelper>.NativeClassPtr, false, "GetMouseLayoutId", "System.Int32", "System.String");
-				NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.MappingHelper>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.MappingHelper>.NativeClassPtr, false, ".ctor", "System.Void");
 				NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.MappingHelper>.NativeClassPtr, false, "get_MapCategories", "IList`1[InputMapCategory]");
 				NativeMethodInfoPtr_GetMapCategory_Public_InputMapCategory_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.MappingHelper>.NativeClassPtr, false, "GetMapCategory", "InputMapCategory", "System.String");
 				NativeMethodInfoPtr_GetMapCategoryId_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.MappingHelper>.NativeClassPtr, false, "GetMapCategoryId", "System.Int32", "System.String");

@@ -258,7 +258,7 @@ namespace Rewired {
                 NativeFieldInfoPtr_LcHVlNvxHLoxQXtfqzEQQcweLMUi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ConfigHelper>.NativeClassPtr, "LcHVlNvxHLoxQXtfqzEQQcweLMUi");
                 NativeFieldInfoPtr_RIdKOkRJvljdSxloBTUndOVjoqTn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.ReInput.ConfigHelper>.NativeClassPtr, "RIdKOkRJvljdSxloBTUndOVjoqTn");
                 NativeMethodInfoPtr_CvdQwWocYfYXmXBwAeZUdiMildryA_Internal_Static_get_ConfigHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.ReInput.ConfigHelper>.NativeClassPtr, false, "CvdQwWocYfYXmXBwAeZUdiMildryA", "ConfigHelper");
-                NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.ReInput.ConfigHelper>.NativeClassPtr, false, "_ctor", "System.Void");
+                NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.ReInput.ConfigHelper>.NativeClassPtr, false, ".ctor", "System.Void");
                 NativeMethodInfoPtr_get_useXInput_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.ReInput.ConfigHelper>.NativeClassPtr, false, "get_useXInput", "System.Boolean");
                 NativeMethodInfoPtr_set_useXInput_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.ReInput.ConfigHelper>.NativeClassPtr, false, "set_useXInput", "System.Void", "System.Boolean");
                 NativeMethodInfoPtr_get_useWindowsGamingInput_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.ReInput.ConfigHelper>.NativeClassPtr, false, "get_useWindowsGamingInput", "System.Boolean");

@@ -108,7 +108,7 @@ public sealed partial class UserData : global::Il2CppSystem.Object
                 UserData.ControllerMapEditing.ControllerMapEditorSlot.NativeMethodInfoPtr_CanAcceptEntry_Internal_Boolean_MapEntry_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapEditorSlot>.NativeClassPtr, 100670832);
                 NativeFieldInfoPtr_Editors = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapEditorSlot>.NativeClassPtr, "Editors");
                 NativeFieldInfoPtr_Map = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapEditorSlot>.NativeClassPtr, "Map");
-                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapEditorSlot>.NativeClassPtr, false, "_ctor", "System.Void");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapEditorSlot>.NativeClassPtr, false, ".ctor", "System.Void");
                 NativeMethodInfoPtr_HasEntry_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapEditorSlot>.NativeClassPtr, false, "HasEntry", "System.Boolean", "MapEntry");
                 NativeMethodInfoPtr_CanAcceptEntry_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapEditorSlot>.NativeClassPtr, false, "CanAcceptEntry", "System.Boolean", "MapEntry");
             }
@@ -229,7 +229,7 @@ public sealed partial class UserData : global::Il2CppSystem.Object
                 UserData.ControllerMapEditing.ActionElementMapContainer.NativeMethodInfoPtr_ContainsEntry_Internal_Boolean_MapEntry_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ControllerMapEditing.ActionElementMapContainer>.NativeClassPtr, 100670834);
                 NativeFieldInfoPtr_CurrentActionMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.ControllerMapEditing.ActionElementMapContainer>.NativeClassPtr, "CurrentActionMap");
                 NativeFieldInfoPtr_EditorSlot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.ControllerMapEditing.ActionElementMapContainer>.NativeClassPtr, "EditorSlot");
-                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ActionElementMapContainer>.NativeClassPtr, false, "_ctor", "System.Void");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ActionElementMapContainer>.NativeClassPtr, false, ".ctor", "System.Void");
                 NativeMethodInfoPtr_ContainsEntry_Internal_Boolean_MapEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ActionElementMapContainer>.NativeClassPtr, false, "ContainsEntry", "System.Boolean", "MapEntry");
             }
 
@@ -277,7 +277,7 @@ public sealed partial class UserData : global::Il2CppSystem.Object
                 UserData.ControllerMapEditing.ControllerMapListHolder.NativeMethodInfoPtr_SelectEditor_Internal_ControllerMap_Editor_EditorCollection_ControllerMap_Editor_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapListHolder>.NativeClassPtr, 100670837);
                 NativeFieldInfoPtr_ControllerMapEntries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapListHolder>.NativeClassPtr, "ControllerMapEntries");
                 NativeFieldInfoPtr_EditorOptions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapListHolder>.NativeClassPtr, "EditorOptions");
-                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapListHolder>.NativeClassPtr, false, "_ctor", "System.Void");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapListHolder>.NativeClassPtr, false, ".ctor", "System.Void");
                 NativeMethodInfoPtr_IndexOfEditor_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapListHolder>.NativeClassPtr, false, "IndexOfEditor", "System.Int32", "ControllerMap", "Editor", "IList`1[ControllerMap]", "Editor");
                 NativeMethodInfoPtr_SelectEditor_Internal_ControllerMap_Editor_EditorCollection_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.ControllerMapListHolder>.NativeClassPtr, false, "SelectEditor", "ControllerMap", "Editor", "EditorCollection", "ControllerMap", "Editor");
             }

@@ -70,7 +70,7 @@ namespace Rewired.Data
                     global::Rewired.Data.UserData.ControllerMapEditing.EntryRecord.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ControllerMapEditing.EntryRecord>.NativeClassPtr, 100670866);
                     global::Rewired.Data.UserData.ControllerMapEditing.EntryRecord.HasRuleMethodPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.ControllerMapEditing.EntryRecord>.NativeClassPtr, 100670867);
                     ValueFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.ControllerMapEditing.EntryRecord>.NativeClassPtr, "Value");
-                    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.EntryRecord>.NativeClassPtr, false, "_ctor", "System.Void");
+                    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.EntryRecord>.NativeClassPtr, false, ".ctor", "System.Void");
                     HasRuleMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.ControllerMapEditing.EntryRecord>.NativeClassPtr, false, "HasRule", "System.Void");
                     ItemFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.ControllerMapEditing.EntryRecord>.NativeClassPtr, "Item");
                 }
@@ -176,7 +176,7 @@ namespace Rewired.Data
                     global::Rewired.Data.UserData.ControllerMapEditing.Controller2.EditorsFieldPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.Controller2>.NativeClassPtr, "kxzbMoBlVCxFHefoVJjKysNvcnPdb");
                     global::Rewired.Data.UserData.ControllerMapEditing.Controller2.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.Controller2>.NativeClassPtr, 100670868);
                     EditorsFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.Controller2>.NativeClassPtr, "Editors");
-                    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.Controller2>.NativeClassPtr, false, "_ctor", "System.Void");
+                    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.Controller2>.NativeClassPtr, false, ".ctor", "System.Void");
                 }
 
                 [global::Il2CppInterop.Common.Attributes.CallerCount(2343)]
@@ -241,7 +241,7 @@ namespace Rewired.Data
                     global::Rewired.Data.UserData.ControllerMapEditing.ToggleState.IsEnabledMethodPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, 100670870);
                     ToggleFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, "Toggle");
                     EditorCollectionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, "EditorCollection");
-                    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, false, "_ctor", "System.Void");
+                    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, false, ".ctor", "System.Void");
                     IsEnabledMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Data.UserData.ControllerMapEditing.ToggleState>.NativeClassPtr, false, "IsEnabled", "System.Void");
                 }
 

@@ -24,7 +24,7 @@ namespace Rewired.Data
 				IndexFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InputActionEnumerator2>.NativeClassPtr, "Index");
 				CurrentFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InputActionEnumerator2>.NativeClassPtr, "Current");
 				CategoryFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InputActionEnumerator2>.NativeClassPtr, "Category");
-				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.InputActionEnumerator2>.NativeClassPtr, false, "_ctor", "System.Void", "System.Int32");
+				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.InputActionEnumerator2>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
 				NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.InputActionEnumerator2>.NativeClassPtr, false, "System_IDisposable_Dispose", "System.Void");
 				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.InputActionEnumerator2>.NativeClassPtr, false, "MoveNext", "System.Boolean");
 				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputAction__get_Current_Private_Virtual_Final_New_get_InputAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserData.InputActionEnumerator2>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_InputAction__get_Current", "InputAction");

@@ -201,7 +201,7 @@ namespace Rewired.Utils
 				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_UInt64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "System.UInt64");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer>.NativeClassPtr, false, ".ctor", "System.Void");
 				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64Comparer>.NativeClassPtr, "CachedInstance");
 			}
 
@@ -359,7 +359,7 @@ namespace Rewired.Utils
 				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "System.Int32");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer>.NativeClassPtr, false, ".ctor", "System.Void");
 				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Int32Comparer>.NativeClassPtr, "CachedInstance");
 			}
 
@@ -512,7 +512,7 @@ namespace Rewired.Utils
 				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "System.Double");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer>.NativeClassPtr, false, ".ctor", "System.Void");
 				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.DoubleComparer>.NativeClassPtr, "CachedInstance");
 			}
 
@@ -660,7 +660,7 @@ namespace Rewired.Utils
 				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "System.Single");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer>.NativeClassPtr, false, ".ctor", "System.Void");
 				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SingleComparer>.NativeClassPtr, "CachedInstance");
 			}
 
@@ -808,7 +808,7 @@ namespace Rewired.Utils
 				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "System.UInt32");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer>.NativeClassPtr, false, ".ctor", "System.Void");
 				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt32Comparer>.NativeClassPtr, "CachedInstance");
 			}
 
@@ -959,7 +959,7 @@ namespace Rewired.Utils
 				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_UInt64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "System.UInt64");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer>.NativeClassPtr, false, ".ctor", "System.Void");
 				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.UInt64AltComparer>.NativeClassPtr, "CachedInstance");
 			}
 
@@ -1106,7 +1106,7 @@ namespace Rewired.Utils
 				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "System.Byte");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer>.NativeClassPtr, false, ".ctor", "System.Void");
 				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.ByteComparer>.NativeClassPtr, "CachedInstance");
 			}
 
@@ -1253,7 +1253,7 @@ namespace Rewired.Utils
 				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_SByte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "SByte");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer>.NativeClassPtr, false, ".ctor", "System.Void");
 				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.SByteComparer>.NativeClassPtr, "CachedInstance");
 			}
 
@@ -1400,7 +1400,7 @@ namespace Rewired.Utils
 				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "System.Boolean");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer>.NativeClassPtr, false, ".ctor", "System.Void");
 				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.BooleanComparer>.NativeClassPtr, "CachedInstance");
 			}
 
@@ -1548,7 +1548,7 @@ namespace Rewired.Utils
 				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "IntPtr");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer>.NativeClassPtr, false, ".ctor", "System.Void");
 				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.IntPtrComparer>.NativeClassPtr, "CachedInstance");
 			}
 
@@ -1695,7 +1695,7 @@ namespace Rewired.Utils
 				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "Guid");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer>.NativeClassPtr, false, ".ctor", "System.Void");
 				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.GuidComparer>.NativeClassPtr, "CachedInstance");
 			}
 
@@ -1843,7 +1843,7 @@ namespace Rewired.Utils
 				NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Bytes20_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer>.NativeClassPtr, false, "GetHashCode", "System.Int32", "Bytes20");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_Equals_Private_Virtual_Final_New_Boolean_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_Equals", "System.Boolean", "System.Object", "System.Object");
 				NativeMethodInfoPtr_System_Collections_IEqualityComparer_GetHashCode_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer>.NativeClassPtr, false, "System_Collections_IEqualityComparer_GetHashCode", "System.Int32", "System.Object");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer>.NativeClassPtr, false, "_ctor", "System.Void");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer>.NativeClassPtr, false, ".ctor", "System.Void");
 				NativeFieldInfoPtr_CachedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Utils.EqualityComparerNoAlloc<T>.Bytes20Comparer>.NativeClassPtr, "CachedInstance");
 			}
 
