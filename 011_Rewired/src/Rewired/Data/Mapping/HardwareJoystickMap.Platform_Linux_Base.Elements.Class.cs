@@ -26,7 +26,7 @@ namespace Rewired.Data.Mapping
 					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.Elements>.NativeClassPtr);
 					NativeFieldInfoPtr_axes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.Elements>.NativeClassPtr, "axes");
 					NativeFieldInfoPtr_buttons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.Elements>.NativeClassPtr, "buttons");
-					NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Elements_Base_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.Elements>.NativeClassPtr, false, "CopyVars", "System.Void", "Elements", "Base");
+					NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Elements_Base_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.Elements>.NativeClassPtr, false, "CopyVars", "System.Void", "Elements_Base");
 					NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.Elements>.NativeClassPtr, false, ".ctor", "System.Void");
 				}
 			}
