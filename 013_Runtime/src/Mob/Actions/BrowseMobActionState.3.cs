@@ -41,12 +41,8 @@ public partial class BrowseMobActionState : BaseMobActionState
     /// <summary>
     /// For an item buying considerations / reports - on decide item.
     /// </summary>
-    public sealed class ScoredItem : Il2CppSystem.ValueType
+    public sealed class ScoredItem(nint pointer) : Il2CppSystem.ValueType(pointer)
     {
-        public ScoredItem(nint pointer) : base(pointer)
-        {
-        }
-
         /// <summary>
         /// Nullable, so a scored entry can exist without an item.
         /// </summary>
@@ -55,12 +51,8 @@ public partial class BrowseMobActionState : BaseMobActionState
     }
 
     // used for veto debugging
-    public sealed partial class BrowseTileDecisionReport : Il2CppSystem.ValueType
+    public sealed partial class BrowseTileDecisionReport(nint pointer) : Il2CppSystem.ValueType(pointer)
     {
-        public BrowseTileDecisionReport(nint pointer) : base(pointer)
-        {
-        }
-
         public int TotalItems { get; set; }
         /// <summary>
         /// Counts items on the tile rejected on price, alongside the total considered.

@@ -18,12 +18,8 @@ using Random=System.Random;
 
 namespace Runtime.Mob.Actions;
 
-public partial class BrowseMobActionState : BaseMobActionState
+public partial class BrowseMobActionState(IntPtr pointer) : BaseMobActionState(pointer)
 {
-	public BrowseMobActionState(IntPtr pointer) : base(pointer)
-	{
-	}
-
 	public static unsafe ModifiableFloat PositivePricingInfluenceMultiplier
 	{
 		get
