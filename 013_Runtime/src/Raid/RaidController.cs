@@ -3,7 +3,7 @@ using System;
 namespace Runtime.Raid
 {
     /// <summary>
-    /// Runs the raid's waves minute by minute and hears when an enemy gets through the last barrier.
+    /// Hears from a raid wave when an enemy gets through the last barrier and tells its listeners.
     /// </summary>
     public class RaidController : Singleton<RaidController>
     {
