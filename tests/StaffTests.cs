@@ -90,6 +90,46 @@ namespace Tests
         }
 
         [Fact]
+        public void RestoredMemberKeepsItsTemplateThroughTheNextSave()
+        {
+            StaffTemplate Template(string name)
+            {
+                var template = ScriptableObject.CreateInstance<StaffTemplate>();
+                SetSerialized(template, "_id", SerializableGuid.NewGuid());
+                SetSerialized(template, "<Prefab>k__BackingField", new GameObject(name).AddComponent<StaffMobObject>());
+                template._jobTypes = new[] { StaffJobType.Service };
+                return template;
+            }
+            var first = Template("First");
+            var second = Template("Second");
+            var managers = new List<StaffManager>();
+            StaffManager Start()
+            {
+                var manager = StartManager(new GameObject("Staff"), first);
+                SetSerialized(manager, "_templates", new[] { first, second });
+                managers.Add(manager);
+                return manager;
+            }
+            Singleton<TimeManager>._instance = new GameObject("Clock").AddComponent<TimeManager>();
+            try
+            {
+                var record = new Runtime.Save.Staff.StaffRecordV1 { NameTerm = "Ann", JobType = StaffJobType.Service, TemplateId = second.Id.ToString() };
+                var loaded = Start();
+                loaded.RestoreState(Newtonsoft.Json.Linq.JToken.FromObject(new StaffManagementSaveRecordV6 { staffRoster = new[] { record } }));
+
+                // Saved again, the member names its own template, not the first one a restore falls back to.
+                var again = Start();
+                again.RestoreState(Newtonsoft.Json.Linq.JToken.FromObject(loaded.CaptureState()));
+                Assert.Equal(second.Id.ToString(), again.Staff.Single().m_RuntimeData.TemplateId);
+            }
+            finally
+            {
+                managers.ForEach(manager => Object.Destroy(manager.gameObject));
+                Singleton<TimeManager>._instance = null;
+            }
+        }
+
+        [Fact]
         public void WageStepsTruncateTheTenPercent()
         {
             var view = new GameObject("StaffInfo").AddComponent<StaffInfoView>();

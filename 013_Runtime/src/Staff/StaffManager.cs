@@ -223,12 +223,13 @@ namespace Runtime.Staff
         }
 
         /// <summary>
-        /// Spawns the template's prefab with the given data and tracks it with the other staff, so
-        /// a later save finds it.
+        /// Spawns the template's prefab with the given data, marked with the template's id, and
+        /// tracks it with the other staff, so a later save finds it and its template.
         /// </summary>
         private StaffMobObject InstantiatePotentialStaffMember(StaffTemplate template, StaffRuntimeData data)
         {
             StaffMobObject staff = Instantiate(template.Prefab, transform);
+            data.TemplateId = template.Id.ToString();
             staff.m_RuntimeData = data;
             staff._spawnTime = Time.time;
             Staff.Add(staff);

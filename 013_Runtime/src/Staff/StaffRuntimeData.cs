@@ -18,6 +18,7 @@ public class StaffRuntimeData : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_DefaultBaseLevelUpRequirements;
 	private static readonly IntPtr NativeFieldInfoPtr_StaffId;
+	private static readonly IntPtr NativeFieldInfoPtr_TemplateId;
 	private static readonly IntPtr NativeFieldInfoPtr_Name;
 	private static readonly IntPtr NativeFieldInfoPtr_Portrait;
 	private static readonly IntPtr NativeFieldInfoPtr_Morale;
@@ -38,6 +39,7 @@ public class StaffRuntimeData : Il2CppSystem.Object
 		IntPtr classPtr = Il2CppClassPointerStore<StaffRuntimeData>.NativeClassPtr;
 		NativeFieldInfoPtr_DefaultBaseLevelUpRequirements = IL2CPP.GetIl2CppField(classPtr, "DefaultBaseLevelUpRequirements");
 		NativeFieldInfoPtr_StaffId = IL2CPP.GetIl2CppField(classPtr, "<StaffId>k__BackingField");
+		NativeFieldInfoPtr_TemplateId = IL2CPP.GetIl2CppField(classPtr, "<TemplateId>k__BackingField");
 		NativeFieldInfoPtr_Name = IL2CPP.GetIl2CppField(classPtr, "<Name>k__BackingField");
 		NativeFieldInfoPtr_Portrait = IL2CPP.GetIl2CppField(classPtr, "<Portrait>k__BackingField");
 		NativeFieldInfoPtr_Morale = IL2CPP.GetIl2CppField(classPtr, "<Morale>k__BackingField");
@@ -87,6 +89,13 @@ public class StaffRuntimeData : Il2CppSystem.Object
 		set => SetReference(NativeFieldInfoPtr_StaffId, IL2CPP.ManagedStringToIl2Cpp(value));
 	}
 
+	/// <summary>The id of the template the member was made from, which a restore spawns it from again.</summary>
+	public unsafe string TemplateId
+	{
+		get => IL2CPP.Il2CppStringToManaged(*Field<IntPtr>(NativeFieldInfoPtr_TemplateId));
+		set => SetReference(NativeFieldInfoPtr_TemplateId, IL2CPP.ManagedStringToIl2Cpp(value));
+	}
+
 	public unsafe string Name
 	{
 		get => IL2CPP.Il2CppStringToManaged(*Field<IntPtr>(NativeFieldInfoPtr_Name));
@@ -126,13 +135,14 @@ public class StaffRuntimeData : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// The save record of what this data holds: id, name, job type and wages.
+	/// The save record of what this data holds: id, template, name, job type and wages.
 	/// </summary>
 	public StaffRecordV1 ToRecord()
 	{
 		return new StaffRecordV1
 		{
 			StaffId = StaffId,
+			TemplateId = TemplateId,
 			NameTerm = Name,
 			JobType = JobType,
 			BaseWage = BaseWage,
