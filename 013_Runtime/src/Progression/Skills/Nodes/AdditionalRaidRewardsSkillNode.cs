@@ -11,12 +11,12 @@ namespace Runtime.Progression.Skills.Nodes
         public virtual int Value { get; private set; }
         
         public override void Unlock()
-	{
-		base.Unlock();
-	}
+        {
+            base.Unlock();
+        }
         public override void Reset()
-	{
-		base.Reset();
-	}
+        {
+            base.Reset();
+        }
     }
 }
