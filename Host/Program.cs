@@ -69,7 +69,7 @@ namespace Host
             game.Controller = new GameObject("Game").AddComponent<GameController>();
 
             scene.SetActive(true);
-            for (int frame = 0; frame < Frames && !EngineLoop.QuitRequested; frame++)
+            for (int frame = 0; frame < Frames; frame++)
                 EngineLoop.Step();
             Console.WriteLine($"Ran {Frames} frames; application state: {controller.State?.name}");
             return log.SawException ? 1 : 0;

@@ -17,16 +17,8 @@ namespace UnityEngine
 
         public static void LogFormat(string format, params object[] args) => Log(string.Format(format, args));
         public static void LogWarning(object message) => Console.WriteLine("Warning: " + message);
-        public static void LogWarning(object message, Object context) => LogWarning(message);
         public static void LogError(object message) => Console.Error.WriteLine("Error: " + message);
-        public static void LogError(object message, Object context) => LogError(message);
         public static void LogException(Exception exception) => Console.Error.WriteLine("Exception: " + exception);
-        public static void LogException(Exception exception, Object context) => LogException(exception);
-
-        public static void Assert(bool condition)
-        {
-            if (!condition) LogError("Assertion failed");
-        }
 
         public static void Assert(bool condition, object message)
         {
@@ -43,7 +35,6 @@ namespace UnityEngine
         public static double timeAsDouble => time;
         public static float unscaledTime { get; internal set; }
         public static double unscaledTimeAsDouble => unscaledTime;
-        public static float timeSinceLevelLoad => time;
         public static float realtimeSinceStartup => unscaledTime;
         public static int frameCount { get; internal set; }
         public static float timeScale { get; set; } = 1f;
@@ -64,11 +55,7 @@ namespace UnityEngine
         }
 
         public static bool isPlaying => true;
-        public static bool isEditor => false;
         public static string version => "0.0.0";
-        public static int targetFrameRate { get; set; } = -1;
-
-        public static void Quit() => EngineLoop.QuitRequested = true;
     }
 
     public sealed class Coroutine : YieldInstruction
@@ -109,8 +96,6 @@ namespace UnityEngine
     public static class EngineLoop
     {
         internal static event Action Frame;
-
-        public static bool QuitRequested { get; internal set; }
 
         public static void Step(float deltaTime = 1f / 60f)
         {
