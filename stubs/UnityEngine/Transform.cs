@@ -1,12 +1,11 @@
 // Stand-in for UnityEngine.Transform: the scene hierarchy and the position, rotation and scale it
 // is given. World values follow the parent's position; nothing is rendered.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class Transform : Component, IEnumerable
+    public class Transform : Component
     {
         internal readonly List<Transform> Children = new List<Transform>();
         private Transform _parent;
@@ -55,7 +54,6 @@ namespace UnityEngine
             Vector3 local = new Quaternion(-r.x, -r.y, -r.z, r.w) * (position - this.position);
             return new Vector3(local.x / localScale.x, local.y / localScale.y, local.z / localScale.z);
         }
-        public Vector3 right => rotation * Vector3.right;
         public Vector3 up => rotation * Vector3.up;
 
         public Transform parent
@@ -101,20 +99,11 @@ namespace UnityEngine
             _parent.Children.Add(this);
         }
 
-        public Transform Find(string name)
-        {
-            foreach (var child in Children)
-                if (child.gameObject.name == name) return child;
-            return null;
-        }
-
         public void SetPositionAndRotation(Vector3 position, Quaternion rotation)
         {
             this.position = position;
             this.rotation = rotation;
         }
-
-        public IEnumerator GetEnumerator() => Children.ToArray().GetEnumerator();
 
         internal void CopyFrom(Transform other)
         {
