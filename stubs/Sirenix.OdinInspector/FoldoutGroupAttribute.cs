@@ -1,5 +1,5 @@
 // Stand-in for Odin Inspector's FoldoutGroupAttribute (Sirenix.OdinInspector): an editor-only marker that groups
-// members under a foldout; it only keeps the group's name.
+// members under a foldout; it does nothing at run time.
 using System;
 
 namespace Sirenix.OdinInspector
@@ -7,11 +7,6 @@ namespace Sirenix.OdinInspector
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class FoldoutGroupAttribute : Attribute
     {
-        public string GroupName { get; }
-
-        public FoldoutGroupAttribute(string groupName)
-        {
-            GroupName = groupName;
-        }
+        public FoldoutGroupAttribute(string groupName) { }
     }
 }

@@ -1,8 +1,7 @@
-// Stand-in for Steamworks.NET's AppId_t: a store application id.
+// Stand-in for Steamworks.NET's AppId_t: a store application id, only held.
 namespace Steamworks
 {
     public struct AppId_t
     {
-        public uint m_AppId;
     }
 }

@@ -32,7 +32,5 @@ namespace UnityEngine
         public float endWidth { get; set; }
 
         public void SetPositions(Vector3[] positions) => System.Array.Copy(positions, _positions, System.Math.Min(positions.Length, _positions.Length));
-
-        public Vector3 GetPosition(int index) => _positions[index];
     }
 }
