@@ -17,7 +17,7 @@ namespace Tests
             var manager = new GameObject("Audio").AddComponent<AudioObjectPoolManager>();
             manager._persistentAudioSourcePrefab = new GameObject("Pooled Audio").AddComponent<PooledPersistentAudioSource>().gameObject;
             manager.SetAudioLimitingEnabled(true);
-            SceneManager.ReportLoaded("Game", LoadSceneMode.Single);
+            SceneManager.LoadSceneAsync("Game", LoadSceneMode.Single);
 
             var parent = new GameObject("Speaker").transform;
             var clip = new AudioClip();

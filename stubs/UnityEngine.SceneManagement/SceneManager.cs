@@ -15,9 +15,6 @@ namespace UnityEngine.SceneManagement
 
         public static event Action<Scene, LoadSceneMode> sceneLoaded;
 
-        /// <summary>The stand-in's own hook: the host reports a loaded scene.</summary>
-        public static void ReportLoaded(string name, LoadSceneMode mode) => sceneLoaded?.Invoke(new Scene { name = name }, mode);
-
         public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
         {
             if (mode == LoadSceneMode.Single) Loaded.Clear();
