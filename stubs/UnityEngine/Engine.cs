@@ -73,12 +73,11 @@ namespace UnityEngine
 
         internal void Step()
         {
-            if (!_done && _routine.Current is WaitUntil until && until.KeepWaiting) return;
-            if (_done) return;
-            if (_routine.Current is Coroutine inner && !inner._done) return;
-            if (_routine.Current is WaitForSeconds wait && wait.KeepWaiting) return;
+            if (_done || _routine.Current is YieldInstruction wait && wait.KeepWaiting) return;
             if (_owner.IsDestroyed || !_routine.MoveNext()) Stop();
         }
+
+        internal override bool KeepWaiting => !_done;
 
         internal void Stop()
         {
@@ -90,6 +89,8 @@ namespace UnityEngine
 
     public class YieldInstruction : Il2CppSystem.Object
     {
+        // Whether a coroutine that yielded this waits another frame.
+        internal virtual bool KeepWaiting => false;
     }
 
     /// <summary>The stand-in's frame loop: one step advances time and calls the live behaviours.</summary>

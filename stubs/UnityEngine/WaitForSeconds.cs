@@ -11,6 +11,6 @@ namespace UnityEngine
             _until = Time.time + seconds;
         }
 
-        internal bool KeepWaiting => Time.time < _until;
+        internal override bool KeepWaiting => Time.time < _until;
     }
 }

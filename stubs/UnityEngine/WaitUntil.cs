@@ -12,6 +12,6 @@ namespace UnityEngine
             _predicate = predicate;
         }
 
-        internal bool KeepWaiting => !_predicate();
+        internal override bool KeepWaiting => !_predicate();
     }
 }
