@@ -69,10 +69,9 @@ namespace Host
             game.Controller = new GameObject("Game").AddComponent<GameController>();
 
             scene.SetActive(true);
-            int frame = 0;
-            for (; frame < Frames && !EngineLoop.QuitRequested; frame++)
+            for (int frame = 0; frame < Frames; frame++)
                 EngineLoop.Step();
-            Console.WriteLine($"Ran {frame} frames; application state: {controller.State?.name}");
+            Console.WriteLine($"Ran {Frames} frames; application state: {controller.State?.name}");
             return log.SawException ? 1 : 0;
         }
 
