@@ -92,8 +92,8 @@ namespace Tests
             StaffTemplate Template(string name)
             {
                 var template = ScriptableObject.CreateInstance<StaffTemplate>();
-                SetSerialized(template, "_id", SerializableGuid.NewGuid());
-                SetSerialized(template, "<Prefab>k__BackingField", new GameObject(name).AddComponent<StaffMobObject>());
+                SetField(template, "_id", SerializableGuid.NewGuid());
+                SetField(template, "<Prefab>k__BackingField", new GameObject(name).AddComponent<StaffMobObject>());
                 template._jobTypes = new[] { StaffJobType.Service };
                 return template;
             }
@@ -103,7 +103,7 @@ namespace Tests
             StaffManager Start()
             {
                 var manager = StartManager(new GameObject("Staff"), first);
-                SetSerialized(manager, "_templates", new[] { first, second });
+                SetField(manager, "_templates", new[] { first, second });
                 managers.Add(manager);
                 return manager;
             }
