@@ -10,7 +10,6 @@ namespace Il2CppSystem
         public static IntPtr Of(string namespaze, string name, params System.Type[] arguments)
         {
             var open = IL2CPP.GetIl2CppClass("mscorlib.dll", namespaze, name);
-            if (arguments.Length == 0) return open;
             var classes = new IntPtr[arguments.Length];
             for (int i = 0; i < arguments.Length; i++)
             {

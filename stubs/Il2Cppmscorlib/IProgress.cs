@@ -9,9 +9,7 @@ namespace Il2CppSystem
     {
         static IProgress()
         {
-            var definition = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "IProgress`1");
-            var argument = Il2CppClassPointerStore<T>.NativeClassPtr;
-            Il2CppClassPointerStore<IProgress<T>>.NativeClassPtr = argument == IntPtr.Zero ? definition : IL2CPP.MakeGenericClass(definition, new[] { argument });
+            Il2CppClassPointerStore<IProgress<T>>.NativeClassPtr = GenericClass.Of("System", "IProgress`1", typeof(T));
         }
 
         public IProgress(IntPtr pointer) : base(pointer) { }

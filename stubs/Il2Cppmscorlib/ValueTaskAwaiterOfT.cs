@@ -9,9 +9,7 @@ namespace Il2CppSystem.Runtime.CompilerServices
     {
         static ValueTaskAwaiter()
         {
-            var definition = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Runtime.CompilerServices", "ValueTaskAwaiter`1");
-            var argument = Il2CppClassPointerStore<T>.NativeClassPtr;
-            Il2CppClassPointerStore<ValueTaskAwaiter<T>>.NativeClassPtr = argument == IntPtr.Zero ? definition : IL2CPP.MakeGenericClass(definition, new[] { argument });
+            Il2CppClassPointerStore<ValueTaskAwaiter<T>>.NativeClassPtr = GenericClass.Of("System.Runtime.CompilerServices", "ValueTaskAwaiter`1", typeof(T));
         }
 
         public ValueTaskAwaiter(IntPtr pointer) : base(pointer) { }

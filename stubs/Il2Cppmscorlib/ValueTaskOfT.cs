@@ -9,9 +9,7 @@ namespace Il2CppSystem.Threading.Tasks
     {
         static ValueTask()
         {
-            var definition = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Threading.Tasks", "ValueTask`1");
-            var argument = Il2CppClassPointerStore<T>.NativeClassPtr;
-            Il2CppClassPointerStore<ValueTask<T>>.NativeClassPtr = argument == IntPtr.Zero ? definition : IL2CPP.MakeGenericClass(definition, new[] { argument });
+            Il2CppClassPointerStore<ValueTask<T>>.NativeClassPtr = GenericClass.Of("System.Threading.Tasks", "ValueTask`1", typeof(T));
         }
 
         public ValueTask(IntPtr pointer) : base(pointer) { }

@@ -9,7 +9,7 @@ namespace Il2CppSystem.Collections
     {
         static IEnumerator()
         {
-            Il2CppClassPointerStore<IEnumerator>.NativeClassPtr = GenericClass.Of("System.Collections", "IEnumerator");
+            Il2CppClassPointerStore<IEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IEnumerator");
         }
 
         public IEnumerator(IntPtr pointer) : base(pointer) { }

@@ -8,7 +8,7 @@ namespace Il2CppSystem.Collections
     {
         static IList()
         {
-            Il2CppClassPointerStore<IList>.NativeClassPtr = GenericClass.Of("System.Collections", "IList");
+            Il2CppClassPointerStore<IList>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IList");
         }
 
         public IList(IntPtr pointer) : base(pointer) { }
