@@ -12,9 +12,5 @@ namespace Il2CppSystem
         }
 
         public Action(IntPtr pointer) : base(pointer) { }
-
-        public void Invoke(T1 arg1, T2 arg2, T3 arg3) => Call(arg1, arg2, arg3);
-
-        public static implicit operator Action<T1, T2, T3>(System.Action<T1, T2, T3> d) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3>>(d);
     }
 }

@@ -12,7 +12,5 @@ namespace Il2CppSystem
         }
 
         public EventArgs(IntPtr pointer) : base(pointer) { }
-
-        public EventArgs() { }
     }
 }

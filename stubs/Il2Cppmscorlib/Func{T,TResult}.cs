@@ -12,9 +12,5 @@ namespace Il2CppSystem
         }
 
         public Func(IntPtr pointer) : base(pointer) { }
-
-        public TResult Invoke(T arg) => Call(arg) is TResult result ? result : default;
-
-        public static implicit operator Func<T, TResult>(System.Func<T, TResult> d) => DelegateSupport.ConvertDelegate<Func<T, TResult>>(d);
     }
 }

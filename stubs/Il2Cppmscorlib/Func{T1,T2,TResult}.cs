@@ -12,9 +12,5 @@ namespace Il2CppSystem
         }
 
         public Func(IntPtr pointer) : base(pointer) { }
-
-        public TResult Invoke(T1 arg1, T2 arg2) => Call(arg1, arg2) is TResult result ? result : default;
-
-        public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> d) => DelegateSupport.ConvertDelegate<Func<T1, T2, TResult>>(d);
     }
 }

@@ -12,9 +12,5 @@ namespace Il2CppSystem
         }
 
         public Func(IntPtr pointer) : base(pointer) { }
-
-        public TResult Invoke() => Call() is TResult result ? result : default;
-
-        public static implicit operator Func<TResult>(System.Func<TResult> d) => DelegateSupport.ConvertDelegate<Func<TResult>>(d);
     }
 }

@@ -55,7 +55,5 @@ namespace Il2CppSystem
         }
 
         public Exception(IntPtr pointer) : base(pointer) { }
-
-        public Exception() { }
     }
 }

@@ -32,8 +32,6 @@ namespace Il2CppSystem.Collections.Generic
             }
         }
 
-        public int Count => Entries.Count;
-
         public TValue this[TKey key]
         {
             get => Entries[key];

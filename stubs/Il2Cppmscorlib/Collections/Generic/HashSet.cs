@@ -1,5 +1,5 @@
 // Stand-in for Il2CppSystem.Collections.Generic.HashSet<T>: a native set whose items are kept in
-// memory under its pointer, each once; its enumerator is only held.
+// memory under its pointer; its enumerator is only held.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -13,8 +13,6 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public HashSet(IntPtr pointer) : base(pointer) { }
-
-        public HashSet() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HashSet<T>>.NativeClassPtr)) { }
 
         /// <summary>
         /// A boxed copy of a native set enumerator (an async loot state machine holds one), only held.

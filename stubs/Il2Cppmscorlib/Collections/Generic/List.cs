@@ -28,10 +28,6 @@ namespace Il2CppSystem.Collections.Generic
 
         public void RemoveAt(int index) => Items.RemoveAt(index);
 
-        public void Insert(int index, T item) => Items.Insert(index, item);
-
-        public int IndexOf(T item) => Items.IndexOf(item);
-
         public void Sort(Comparison<T> comparison) => Items.Sort((x, y) => comparison.Invoke(x, y));
     }
 }

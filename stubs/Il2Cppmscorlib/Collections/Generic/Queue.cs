@@ -25,15 +25,5 @@ namespace Il2CppSystem.Collections.Generic
             Items.RemoveAt(0);
             return item;
         }
-
-        public bool TryDequeue(out T result)
-        {
-            result = default;
-            if (Items.Count == 0) return false;
-            result = Dequeue();
-            return true;
-        }
-
-        public T Peek() => Items.Count > 0 ? Items[0] : throw new InvalidOperationException("Queue empty.");
     }
 }

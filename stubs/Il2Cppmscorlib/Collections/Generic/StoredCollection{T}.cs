@@ -13,8 +13,6 @@ namespace Il2CppSystem.Collections.Generic
 
         protected StoredCollection(IntPtr pointer) : base(pointer) { }
 
-        protected StoredCollection() { }
-
         protected System.Collections.Generic.List<T> Items
         {
             get
