@@ -27,7 +27,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         }
     }
 
-    public abstract unsafe class Il2CppArrayBase<T> : Il2CppArrayBase, IList<T>, IReadOnlyList<T>
+    public abstract unsafe class Il2CppArrayBase<T> : Il2CppArrayBase, IReadOnlyList<T>
     {
         protected Il2CppArrayBase(IntPtr pointer) : base(pointer) { }
 
@@ -42,7 +42,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public abstract T this[int index] { get; set; }
 
         public int Count => Length;
-        public bool IsReadOnly => false;
 
         public IEnumerator<T> GetEnumerator()
         {
@@ -51,31 +50,11 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
-        public int IndexOf(T item)
-        {
-            for (int i = 0; i < Length; i++)
-                if (EqualityComparer<T>.Default.Equals(this[i], item)) return i;
-            return -1;
-        }
-
-        public bool Contains(T item) => IndexOf(item) >= 0;
-
-        public void CopyTo(T[] array, int arrayIndex)
-        {
-            for (int i = 0; i < Length; i++) array[arrayIndex + i] = this[i];
-        }
-
-        public void Add(T item) => throw new NotSupportedException();
-        public void Clear() => throw new NotSupportedException();
-        public void Insert(int index, T item) => throw new NotSupportedException();
-        public bool Remove(T item) => throw new NotSupportedException();
-        public void RemoveAt(int index) => throw new NotSupportedException();
-
         public static implicit operator T[](Il2CppArrayBase<T> array)
         {
             if (array == null) return null;
             var copy = new T[array.Length];
-            array.CopyTo(copy, 0);
+            for (int i = 0; i < copy.Length; i++) copy[i] = array[i];
             return copy;
         }
 
@@ -105,8 +84,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             get => *(T*)ElementAddress(index);
             set => *(T*)ElementAddress(index) = value;
         }
-
-        public static implicit operator Il2CppStructArray<T>(T[] array) => array == null ? null : new Il2CppStructArray<T>(array);
     }
 
     public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
@@ -133,12 +110,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     public unsafe class Il2CppStringArray : Il2CppArrayBase<string>
     {
         public Il2CppStringArray(IntPtr pointer) : base(pointer) { }
-        public Il2CppStringArray(long size) : base(AllocateArray(size, IntPtr.Size)) { }
-
-        public Il2CppStringArray(string[] array) : this(array.LongLength)
-        {
-            for (int i = 0; i < array.Length; i++) this[i] = array[i];
-        }
 
         protected override int ElementSize => IntPtr.Size;
 
@@ -147,7 +118,5 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)ElementAddress(index));
             set => *(IntPtr*)ElementAddress(index) = IL2CPP.ManagedStringToIl2Cpp(value);
         }
-
-        public static implicit operator Il2CppStringArray(string[] array) => array == null ? null : new Il2CppStringArray(array);
     }
 }
