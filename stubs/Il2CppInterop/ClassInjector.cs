@@ -13,8 +13,7 @@ namespace Il2CppInterop.Runtime.Injection
         private static void Register<T>()
         {
             if (Il2CppClassPointerStore<T>.NativeClassPtr != IntPtr.Zero) return;
-            var type = typeof(T);
-            Il2CppClassPointerStore<T>.NativeClassPtr = IL2CPP.GetIl2CppClass(type.Assembly.GetName().Name + ".dll", type.Namespace, type.Name);
+            Il2CppClassPointerStore<T>.NativeClassPtr = IL2CPP.GetIl2CppClass(typeof(T));
         }
 
         /// <summary>A new native object of the class, registered on first use.</summary>

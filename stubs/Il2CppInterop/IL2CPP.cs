@@ -101,6 +101,9 @@ namespace Il2CppInterop.Runtime
             return ClassByKey(string.IsNullOrEmpty(namespaze) ? className : namespaze + "." + className);
         }
 
+        /// <summary>The native class of a managed type that has no wrapper lookup of its own, by its name.</summary>
+        internal static IntPtr GetIl2CppClass(Type type) => GetIl2CppClass(type.Assembly.GetName().Name + ".dll", type.Namespace, type.Name);
+
         public static IntPtr GetIl2CppNestedType(IntPtr enclosingType, string nestedTypeName)
         {
             return ClassByKey(Class(enclosingType).Name + "/" + nestedTypeName);

@@ -14,11 +14,9 @@ namespace Il2CppInterop.Runtime
         {
             var type = typeof(T);
             if (!type.IsEnum) RuntimeHelpers.RunClassConstructor(type.TypeHandle);
-            if (_nativeClassPtr == IntPtr.Zero && (type.IsPrimitive || type == typeof(string) || type == typeof(void)))
-                NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", type.Namespace, type.Name);
-            // An enum has no static constructor of its own: its native class is found by its name.
-            else if (_nativeClassPtr == IntPtr.Zero && type.IsEnum)
-                NativeClassPtr = IL2CPP.GetIl2CppClass(type.Assembly.GetName().Name + ".dll", type.Namespace, type.Name);
+            // An enum has no static constructor of its own: its native class, like a System type's, is found by its name.
+            if (_nativeClassPtr == IntPtr.Zero && (type.IsPrimitive || type == typeof(string) || type == typeof(void) || type.IsEnum))
+                NativeClassPtr = IL2CPP.GetIl2CppClass(type);
         }
 
         public static IntPtr NativeClassPtr

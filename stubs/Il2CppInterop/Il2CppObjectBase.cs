@@ -20,7 +20,7 @@ namespace Il2CppInterop.Runtime.InteropTypes
         protected Il2CppObjectBase()
         {
             var type = GetType();
-            var klass = IL2CPP.GetIl2CppClass(type.Assembly.GetName().Name + ".dll", type.Namespace, type.Name);
+            var klass = IL2CPP.GetIl2CppClass(type);
             IL2CPP.BindManagedType(klass, type);
             Pointer = IL2CPP.il2cpp_object_new(klass);
             Il2CppObjectPool.Register(this, true);
