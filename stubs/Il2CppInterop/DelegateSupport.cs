@@ -66,7 +66,7 @@ namespace Il2CppInterop.Runtime
             if (value is Il2CppObjectBase native) result = native.Pointer;
             else
             {
-                result = IL2CPP.NewObject(IL2CPP.GetIl2CppClass("", "", "<blank>"));
+                result = IL2CPP.NewObject(IL2CPP.BlankClass);
                 if (value != null && value.GetType().IsValueType) Marshal.StructureToPtr(value, result + IL2CPP.ObjectHeaderSize, false);
             }
             return true;

@@ -326,7 +326,7 @@ namespace Il2CppInterop.Runtime
             return *(IntPtr*)(method + ObjectHeaderSize);
         }
 
-        private static readonly IntPtr BlankClass = GetIl2CppClass("", "", "<blank>");
+        internal static readonly IntPtr BlankClass = GetIl2CppClass("", "", "<blank>");
 
         /// <summary>
         /// The native bodies are the host's: nothing runs, the result is a blank object (a value
