@@ -144,11 +144,11 @@ namespace Il2CppInterop.Runtime
             const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
             var cleaned = new StringBuilder();
             foreach (char c in fieldName) cleaned.Append(char.IsLetterOrDigit(c) || c == '_' ? c : '_');
-            for (var type = wrapper; type != null && memberType == null; type = null)
+            if (wrapper != null)
             {
                 foreach (var name in new[] { fieldName, cleaned.ToString() })
                 {
-                    memberType = type.GetProperty(name, all)?.PropertyType ?? type.GetField(name, all)?.FieldType;
+                    memberType = wrapper.GetProperty(name, all)?.PropertyType ?? wrapper.GetField(name, all)?.FieldType;
                     if (memberType != null) break;
                 }
             }
@@ -306,7 +306,8 @@ namespace Il2CppInterop.Runtime
         public static IntPtr il2cpp_class_from_type(IntPtr type)
         {
             Refuse(type, "type");
-            return Class(type - 16) != null ? type - 16 : IntPtr.Zero;
+            Class(type - 16);
+            return type - 16;
         }
 
         private static readonly IntPtr ReflectionMethodClass = GetIl2CppClass("mscorlib.dll", "System.Reflection", "MethodInfo");
