@@ -3,6 +3,7 @@
 // a blank native object of that class.
 using System;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppInterop.Runtime.Injection
 {
@@ -23,8 +24,7 @@ namespace Il2CppInterop.Runtime.Injection
             return IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
         }
 
-        public static void DerivedConstructorBody(Il2CppObjectBase objectBase)
-        {
-        }
+        /// <summary>The new managed object lives as long as its native object, as the runtime keeps an injected one.</summary>
+        public static void DerivedConstructorBody(Il2CppObjectBase objectBase) => Il2CppObjectPool.Register(objectBase, true);
     }
 }
