@@ -1,5 +1,5 @@
 // Stand-in for the attributes of Il2CppInterop.Common and Il2CppInterop.Runtime: plain attributes
-// that only carry the metadata the generated wrappers were stamped with.
+// that the generated wrappers were stamped with; nothing reads them.
 using System;
 
 namespace Il2CppInterop.Common.Attributes
@@ -7,8 +7,7 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class CallerCountAttribute : Attribute
     {
-        public CallerCountAttribute(int count) { Count = count; }
-        public int Count { get; }
+        public CallerCountAttribute(int count) { }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
@@ -25,8 +24,7 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class ObfuscatedNameAttribute : Attribute
     {
-        public ObfuscatedNameAttribute(string obfuscatedName) { ObfuscatedName = obfuscatedName; }
-        public string ObfuscatedName { get; }
+        public ObfuscatedNameAttribute(string obfuscatedName) { }
     }
 }
 

@@ -3,6 +3,5 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo
 {
     public interface INativeFieldInfoStruct
     {
-        System.IntPtr Pointer { get; }
     }
 }

@@ -3,6 +3,5 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo
 {
     public interface INativeMethodInfoStruct
     {
-        System.IntPtr Pointer { get; }
     }
 }

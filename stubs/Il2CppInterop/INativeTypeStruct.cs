@@ -3,6 +3,5 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Type
 {
     public interface INativeTypeStruct
     {
-        System.IntPtr Pointer { get; }
     }
 }
