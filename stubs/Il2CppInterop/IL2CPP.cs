@@ -74,14 +74,16 @@ namespace Il2CppInterop.Runtime
             }
         }
 
-        private static ClassInfo Class(IntPtr klass)
+        private static T Known<T>(Dictionary<IntPtr, T> table, IntPtr handle, string what)
         {
-            Refuse(klass, "class");
+            Refuse(handle, what);
             lock (Lock)
             {
-                return Classes.TryGetValue(klass, out var info) ? info : throw new ArgumentException("IL2CPP: unknown class handle");
+                return table.TryGetValue(handle, out var info) ? info : throw new ArgumentException($"IL2CPP: unknown {what} handle");
             }
         }
+
+        private static ClassInfo Class(IntPtr klass) => Known(Classes, klass, "class");
 
         /// <summary>Records which managed wrapper stands for a native class.</summary>
         internal static void BindManagedType(IntPtr klass, Type type)
@@ -162,14 +164,7 @@ namespace Il2CppInterop.Runtime
             return (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf)).MakeGenericMethod(type).Invoke(null, null);
         }
 
-        private static FieldInfo Field(IntPtr field)
-        {
-            Refuse(field, "field");
-            lock (Lock)
-            {
-                return Fields.TryGetValue(field, out var info) ? info : throw new ArgumentException("IL2CPP: unknown field handle");
-            }
-        }
+        private static FieldInfo Field(IntPtr field) => Known(Fields, field, "field");
 
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
         {
