@@ -9,8 +9,6 @@ namespace Il2CppSystem.Collections.Generic
 {
     public class Dictionary<TKey, TValue> : Il2CppSystem.Object, System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<TKey, TValue>>
     {
-        private static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.Dictionary<TKey, TValue>> Stores = new();
-
         static Dictionary()
         {
             Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr = GenericClass.Of("System.Collections.Generic", "Dictionary`2", typeof(TKey), typeof(TValue));
@@ -20,17 +18,7 @@ namespace Il2CppSystem.Collections.Generic
 
         public Dictionary() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr)) { }
 
-        private System.Collections.Generic.Dictionary<TKey, TValue> Entries
-        {
-            get
-            {
-                lock (Stores)
-                {
-                    if (!Stores.TryGetValue(Pointer, out var entries)) Stores[Pointer] = entries = new System.Collections.Generic.Dictionary<TKey, TValue>();
-                    return entries;
-                }
-            }
-        }
+        private System.Collections.Generic.Dictionary<TKey, TValue> Entries => Contents<System.Collections.Generic.Dictionary<TKey, TValue>>.Of(Pointer);
 
         public TValue this[TKey key]
         {

@@ -9,21 +9,9 @@ namespace Il2CppSystem.Collections.Generic
 {
     public abstract class StoredCollection<T> : Object, System.Collections.Generic.IEnumerable<T>
     {
-        private static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.List<T>> Stores = new System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.List<T>>();
-
         protected StoredCollection(IntPtr pointer) : base(pointer) { }
 
-        protected System.Collections.Generic.List<T> Items
-        {
-            get
-            {
-                lock (Stores)
-                {
-                    if (!Stores.TryGetValue(Pointer, out var items)) Stores[Pointer] = items = new System.Collections.Generic.List<T>();
-                    return items;
-                }
-            }
-        }
+        protected System.Collections.Generic.List<T> Items => Contents<System.Collections.Generic.List<T>>.Of(Pointer);
 
         public int Count => Items.Count;
 
@@ -34,5 +22,20 @@ namespace Il2CppSystem.Collections.Generic
         public System.Collections.Generic.IEnumerator<T> GetEnumerator() => Items.ToArray().AsEnumerable().GetEnumerator();
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    // The managed contents of native collection objects (a list's items, a dictionary's entries), one per pointer.
+    internal static class Contents<TStore> where TStore : new()
+    {
+        private static readonly System.Collections.Generic.Dictionary<IntPtr, TStore> Stores = new System.Collections.Generic.Dictionary<IntPtr, TStore>();
+
+        public static TStore Of(IntPtr pointer)
+        {
+            lock (Stores)
+            {
+                if (!Stores.TryGetValue(pointer, out var store)) Stores[pointer] = store = new TStore();
+                return store;
+            }
+        }
     }
 }
