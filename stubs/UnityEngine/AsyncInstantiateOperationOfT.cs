@@ -9,9 +9,7 @@ namespace UnityEngine
     {
         static AsyncInstantiateOperation()
         {
-            var definition = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "AsyncInstantiateOperation`1");
-            var argument = Il2CppClassPointerStore<T>.NativeClassPtr;
-            Il2CppClassPointerStore<AsyncInstantiateOperation<T>>.NativeClassPtr = argument == IntPtr.Zero ? definition : IL2CPP.MakeGenericClass(definition, new[] { argument });
+            Il2CppClassPointerStore<AsyncInstantiateOperation<T>>.NativeClassPtr = GenericClass.Of(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "AsyncInstantiateOperation`1"), typeof(T));
         }
 
         public AsyncInstantiateOperation(IntPtr pointer) : base(pointer) { }

@@ -9,9 +9,7 @@ namespace UnityEngine
     {
         static Awaitable()
         {
-            var definition = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Awaitable`1");
-            var argument = Il2CppClassPointerStore<T>.NativeClassPtr;
-            Il2CppClassPointerStore<Awaitable<T>>.NativeClassPtr = argument == IntPtr.Zero ? definition : IL2CPP.MakeGenericClass(definition, new[] { argument });
+            Il2CppClassPointerStore<Awaitable<T>>.NativeClassPtr = GenericClass.Of(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Awaitable`1"), typeof(T));
         }
 
         public Awaitable(IntPtr pointer) : base(pointer) { }
