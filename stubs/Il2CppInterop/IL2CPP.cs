@@ -5,6 +5,7 @@
 // class, field or method handle is refused, as the native runtime would fail on one.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -113,9 +114,7 @@ namespace Il2CppInterop.Runtime
 
         internal static IntPtr MakeGenericClass(IntPtr genericClass, IntPtr[] argumentClasses)
         {
-            var names = new List<string>();
-            foreach (var argument in argumentClasses) names.Add(Class(argument).Name);
-            return ClassByKey(Class(genericClass).Name + "[" + string.Join(",", names) + "]");
+            return ClassByKey(Class(genericClass).Name + "[" + string.Join(",", argumentClasses.Select(argument => Class(argument).Name)) + "]");
         }
 
         public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName)
@@ -179,9 +178,7 @@ namespace Il2CppInterop.Runtime
         internal static IntPtr MakeGenericMethod(IntPtr method, IntPtr[] argumentClasses)
         {
             Refuse(method, "method");
-            var names = new List<string>();
-            foreach (var argument in argumentClasses) names.Add(Class(argument).Name);
-            return MethodByKey(method.ToString("x") + "<" + string.Join(",", names) + ">");
+            return MethodByKey(method.ToString("x") + "<" + string.Join(",", argumentClasses.Select(argument => Class(argument).Name)) + ">");
         }
 
         private static IntPtr MethodByKey(string key)

@@ -2,6 +2,7 @@
 // hold a native type or method handle as their first field, and close generic definitions over
 // type arguments.
 using System;
+using System.Linq;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
@@ -39,8 +40,7 @@ namespace Il2CppSystem
 
         public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
         {
-            var arguments = new IntPtr[typeArguments.Length];
-            for (int i = 0; i < arguments.Length; i++) arguments[i] = typeArguments[i].Class;
+            var arguments = typeArguments.Select(type => type.Class).ToArray();
             return internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.MakeGenericClass(Class, arguments)));
         }
     }
@@ -54,8 +54,7 @@ namespace Il2CppSystem.Reflection
 
         public MethodInfo MakeGenericMethod(Il2CppReferenceArray<Type> typeArguments)
         {
-            var arguments = new IntPtr[typeArguments.Length];
-            for (int i = 0; i < arguments.Length; i++) arguments[i] = typeArguments[i].Class;
+            var arguments = typeArguments.Select(type => type.Class).ToArray();
             var method = IL2CPP.MakeGenericMethod(IL2CPP.il2cpp_method_get_from_reflection(Pointer), arguments);
             return new MethodInfo(IL2CPP.il2cpp_method_get_object(method, IntPtr.Zero));
         }
