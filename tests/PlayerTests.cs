@@ -292,5 +292,25 @@ namespace Tests
             controller.gameObject.SetActive(false);
             clock.gameObject.SetActive(false);
         }
+    
+
+        [Fact]
+        public void FlamethrowerFlamesOnlyWhileTheFireButtonIsHeld()
+        {
+            var host = new GameObject("flamethrower");
+            host.SetActive(false);
+            var flamethrower = host.AddComponent<Runtime.Player.FlamethrowerFPSEquipment>();
+            flamethrower._fireProvider = new GameObject("fire").AddComponent<Runtime.Combat.Fire.ParticleSystemCollisionFireProvider>();
+            flamethrower._flameParticles = new GameObject("flames").AddComponent<ParticleSystem>();
+            flamethrower._startAudio = new GameObject("start").AddComponent<Runtime.Audio.AudioSourceController>();
+            flamethrower._loopAudio = new GameObject("loop").AddComponent<Runtime.Audio.AudioSourceController>();
+            host.SetActive(true);
+            Assert.False(flamethrower._flameParticles.gameObject.activeSelf);
+
+            flamethrower.OnFireButtonDown();
+            Assert.True(flamethrower._flameParticles.gameObject.activeSelf);
+            flamethrower.OnFireButtonUp();
+            Assert.False(flamethrower._flameParticles.gameObject.activeSelf);
+        }
     }
 }

@@ -53,6 +53,9 @@ namespace Runtime.Audio
         private static readonly nint NativeMethodInfoPtr_SetPitchCoroutine_Private_IEnumerator_Single_Single_0;
         private static readonly nint NativeMethodInfoPtr_CreatePersistentSource_Private_PersistentAudioSource_AudioClip_Boolean_0;
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_PlayOneShot_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_DelayedPlay_Public_Void_Single_AudioClip_0;
+        private static readonly nint NativeMethodInfoPtr_GetDuration_Public_Single_0;
 
         static AudioSourceController()
         {
@@ -113,6 +116,11 @@ namespace Runtime.Audio
             NativeMethodInfoPtr_SetPitchCoroutine_Private_IEnumerator_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674860);
             NativeMethodInfoPtr_CreatePersistentSource_Private_PersistentAudioSource_AudioClip_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674861);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674862);
+            // No tokens are recorded for the flamethrower's one-shot, delayed play and duration:
+            // they are resolved by name.
+            NativeMethodInfoPtr_PlayOneShot_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PlayOneShot", "System.Void");
+            NativeMethodInfoPtr_DelayedPlay_Public_Void_Single_AudioClip_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DelayedPlay", "System.Void", "System.Single", "UnityEngine.AudioClip");
+            NativeMethodInfoPtr_GetDuration_Public_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetDuration", "System.Single");
         }
 
         // Constructor
@@ -497,6 +505,27 @@ namespace Runtime.Audio
         public unsafe void Stop()
         {
             InvokeNative(this, NativeMethodInfoPtr_Stop_Public_Void_0, null);
+        }
+
+        public unsafe void PlayOneShot()
+        {
+            InvokeNative(this, NativeMethodInfoPtr_PlayOneShot_Public_Void_0, null);
+        }
+
+        /// <summary>
+        /// Plays after the delay, in seconds; Stop also stops a play that has not started yet.
+        /// </summary>
+        public unsafe void DelayedPlay(float delay, AudioClip clip)
+        {
+            nint* args = stackalloc nint[2];
+            args[0] = (nint)(&delay);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(clip);
+            InvokeNative(this, NativeMethodInfoPtr_DelayedPlay_Public_Void_Single_AudioClip_0, (void**)args);
+        }
+
+        public unsafe float GetDuration()
+        {
+            return *(float*)IL2CPP.il2cpp_object_unbox(InvokeNative(this, NativeMethodInfoPtr_GetDuration_Public_Single_0, null));
         }
         
         // Method

@@ -151,6 +151,8 @@ public class ParticleSystemCollisionFireProvider : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr_OnParticleCollision_Private_Void_GameObject_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_set_Enabled_Public_set_Void_Boolean_0;
+
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	public virtual unsafe IDamager Damager
@@ -177,6 +179,17 @@ public class ParticleSystemCollisionFireProvider : MonoBehaviour
 			IntPtr* obj = stackalloc IntPtr[1];
 			*obj = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Damager_Public_set_Void_IDamager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+	}
+
+	public unsafe bool Enabled
+	{
+		set
+		{
+			IntPtr* obj = stackalloc IntPtr[1];
+			*obj = (IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Enabled_Public_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -214,6 +227,8 @@ public class ParticleSystemCollisionFireProvider : MonoBehaviour
 		NativeMethodInfoPtr_set_Damager_Public_set_Void_IDamager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParticleSystemCollisionFireProvider>.NativeClassPtr, 100674752);
 		NativeMethodInfoPtr_OnParticleCollision_Private_Void_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParticleSystemCollisionFireProvider>.NativeClassPtr, 100674753);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParticleSystemCollisionFireProvider>.NativeClassPtr, 100674754);
+		// No token is recorded for the Enabled setter the flamethrower calls: it is resolved by name.
+		NativeMethodInfoPtr_set_Enabled_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystemCollisionFireProvider>.NativeClassPtr, false, "set_Enabled", "System.Void", "System.Boolean");
 	}
 
 	public ParticleSystemCollisionFireProvider(IntPtr pointer)
