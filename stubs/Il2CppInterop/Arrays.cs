@@ -111,6 +111,11 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     {
         public Il2CppStringArray(IntPtr pointer) : base(pointer) { }
 
+        public Il2CppStringArray(string[] array) : base(AllocateArray(array.LongLength, IntPtr.Size))
+        {
+            for (int i = 0; i < array.Length; i++) this[i] = array[i];
+        }
+
         protected override int ElementSize => IntPtr.Size;
 
         public override string this[int index]

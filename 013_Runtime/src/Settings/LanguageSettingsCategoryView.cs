@@ -1,15 +1,9 @@
 using System;
-using MelviTor.UI.Settings;
 using UnityEngine;
 using Runtime.UI.Settings;
 using Core.LocaleText;
 using I2.Loc;
-using Cysharp.Threading.Tasks.Linq;
 using Cysharp.Threading.Tasks;
-using Core.Settings;
-using Core.Settings.Video;
-using Core.Settings.GamePlay;
-using Core.Settings.Sound;
 using System.Linq;
 
 namespace Runtime.Settings

@@ -54,6 +54,8 @@ public class StringCarouselView : MonoBehaviour
 
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
+    private static readonly nint NativeMethodInfoPtr_Initialize_Public_Void_Action_1_Int32_Il2CppStringArray_Il2CppStringArray_0;
+
     /// <summary>
     /// Resolves the native class once and caches every field and method handle the wrappers below
     /// use. The class is initialised before any lookup so that static fields such as
@@ -113,6 +115,10 @@ public class StringCarouselView : MonoBehaviour
             IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StringCarouselView>.NativeClassPtr, 100664894);
         StringCarouselView.NativeMethodInfoPtr__ctor_Public_Void_0 =
             IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StringCarouselView>.NativeClassPtr, 100664895);
+        // No token is recorded for Initialize, which the language settings call: it is resolved by name.
+        StringCarouselView.NativeMethodInfoPtr_Initialize_Public_Void_Action_1_Int32_Il2CppStringArray_Il2CppStringArray_0 =
+            IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StringCarouselView>.NativeClassPtr, false, "Initialize",
+                "System.Void", "System.Action<System.Int32>", "System.String[]", "System.String[]");
     }
 
     [SpecialName]
@@ -168,6 +174,22 @@ public class StringCarouselView : MonoBehaviour
         void** param = null;
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StringCarouselView.NativeMethodInfoPtr_Awake_Private_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    /// <summary>
+    /// Entry i of values pairs with entry i of names; the changed callback takes the chosen index.
+    /// </summary>
+    public unsafe void Initialize(Action<int> changed, string[] values, string[] names)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IntPtr* ptr = stackalloc IntPtr[3];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action<int>)changed);
+        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(new Il2CppStringArray(values));
+        ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(new Il2CppStringArray(names));
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StringCarouselView.NativeMethodInfoPtr_Initialize_Public_Void_Action_1_Int32_Il2CppStringArray_Il2CppStringArray_0,
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
