@@ -336,6 +336,11 @@ public class PlayerController : MonoBehaviour
     }
 
     /// <summary>
+    /// Whether the player exists; false once it is gone, as during teardown.
+    /// </summary>
+    public static bool HasInstance => Instance != null;
+
+    /// <summary>
     /// Instance properties invoke the native accessors, so any logic in those accessors runs. The
     /// _..._k__BackingField properties below read memory directly and skip it.
     /// </summary>

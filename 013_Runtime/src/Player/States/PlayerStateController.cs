@@ -26,6 +26,22 @@ namespace Runtime.Player.States
 
         private BasePlayerState _currentState;
 
+        public PlayerStateController()
+        {
+        }
+
+        /// <summary>
+        /// The controller as the player's native StateController hands it back.
+        /// </summary>
+        public PlayerStateController(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        /// <summary>
+        /// The player's state of type T, among the states under the player, active or not.
+        /// </summary>
+        public T GetState<T>() where T : BasePlayerState => GetComponentInChildren<T>(true);
+
         private void Start()
         {
             SetState(_initialState);

@@ -12,13 +12,16 @@ namespace Runtime.Quest.Controllers
         private HoldingContainerPlayerState _holdingContainerPlayerState;
         private int _shelvedItems;
 
+        [SerializeField]
+        private ScriptableObject _shelfMaterialPreset;
+
         public override void OnEnable()
         {
             base.OnEnable();
 
             // Cached so OnDisable unsubscribes from the same state instance without going back
             // through the state machine.
-            _holdingContainerPlayerState = PlayerController.Instance.PlayerStateMachine.GetState<HoldingContainerPlayerState>();
+            _holdingContainerPlayerState = PlayerController.Instance.StateController.GetState<HoldingContainerPlayerState>();
             
             _holdingContainerPlayerState.ItemShelved += OnItemShelved;
         }
@@ -38,7 +41,7 @@ namespace Runtime.Quest.Controllers
         private void OnQuestCompleted(Quest quest)
         {
             // Shelving done later by the holding-container state uses this preset.
-            PlayerController.Instance.PlayerStateMachine.GetState<HoldingContainerPlayerState>().ShelveMaterialsPreset = _shelfMaterialPreset;
+            PlayerController.Instance.StateController.GetState<HoldingContainerPlayerState>().ShelveMaterialsPreset = _shelfMaterialPreset;
         }
 
         private void OnItemShelved()
