@@ -13,6 +13,7 @@ using Runtime.Application.Controllers;
 using Runtime.Application.View;
 using Runtime.Game;
 using Runtime.Menu;
+using Runtime.Platform;
 using Runtime.Settings;
 using Runtime.Splash;
 using Runtime.Utilities;
@@ -68,10 +69,14 @@ namespace Host
             menu.Controller = new GameObject("Menu").AddComponent<MenuController>();
             game.Controller = new GameObject("Game").AddComponent<GameController>();
 
+            // PlatformBootstrap installs the platform service in its native Awake, which
+            // the IL2CPP stand-in does not run: the host installs it.
+            PlatformServices.Set(new SteamPlatformServices());
+
             scene.SetActive(true);
             for (int frame = 0; frame < Frames; frame++)
                 EngineLoop.Step();
-            Console.WriteLine($"Ran {Frames} frames; application state: {controller.State?.name}");
+            Console.WriteLine($"Ran {Frames} frames; application state: {controller.State?.name}; platform: {PlatformServices.Current?.GetType().Name}");
             return log.SawException ? 1 : 0;
         }
 

@@ -233,6 +233,8 @@ namespace Tests
             restored.RestoreState(JToken.FromObject(door.CaptureState()));
             EngineLoop.Step();
             Assert.True(restored.IsOpened);
+            Object.Destroy(door.gameObject);
+            Object.Destroy(restored.gameObject);
         }
 
         [Fact]
@@ -266,6 +268,7 @@ namespace Tests
             Assert.True(restored.IsUnlocked);
             Assert.Equal(3, unlocked);
             Object.Destroy(persistence.gameObject);
+            foreach (var each in new[] { door, again, restored }) Object.Destroy(each.gameObject);
         }
 
         [Fact]

@@ -4,7 +4,14 @@ using System.IO;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Newtonsoft.Json.Linq;
+using Runtime;
+using Runtime.Common;
+using Runtime.Day;
+using Runtime.Events;
+using Runtime.Gambling;
 using Runtime.Save;
+using Runtime.Stage;
+using UnityEngine;
 using Xunit;
 
 namespace Tests
@@ -104,6 +111,56 @@ namespace Tests
             finally
             {
                 SaveService.Unregister(saveable);
+                File.Delete(SaveService.GetSlotPath(slot));
+            }
+        }
+
+        [Fact]
+        public void ScheduledEventsTheBackdoorAndTheDoorsComeBackFromASlot()
+        {
+            const int slot = 8103;
+            GameObject Scene()
+            {
+                var scene = new GameObject("Scene");
+                scene.AddComponent<TimeManager>();
+                scene.AddComponent<TimeSignals>();
+                scene.AddComponent<EventScheduler>();
+                scene.AddComponent<GamblerManager>();
+                Door<OpenableDoor>(scene, "Frontdoor");
+                Door<LockedDoor>(scene, "Backdoor")._id = SerializableGuid.NewGuid();
+                return scene;
+            }
+            T Door<T>(GameObject scene, string name) where T : Component
+            {
+                var door = new GameObject(name);
+                door.transform.SetParent(scene.transform);
+                return door.AddComponent<T>();
+            }
+            var saved = Scene();
+            try
+            {
+                EventScheduler.Instance.ScheduleEventAt(4, 6, 15, EventIds.MedicalAssistanceGift, "{}");
+                EventScheduler.Instance.ScheduleEventAt(5, 8, 0, EventIds.ForgivenCustomer, null);
+                GamblerManager.Instance.UnlockBackdoor();
+                saved.GetComponentInChildren<OpenableDoor>().Open();
+                saved.GetComponentInChildren<LockedDoor>().ForceUnlock();
+                EngineLoop.Step();
+                SaveService.SaveToSlot(slot, new SaveSummary(), new SaveGameSettings());
+                UnityEngine.Object.Destroy(saved);
+
+                saved = Scene();
+                Assert.True(SaveService.LoadFromSlot(slot));
+                EngineLoop.Step();
+                Assert.True(EventScheduler.Instance.TryGetPendingEvent(EventIds.MedicalAssistanceGift, out int day, out int hour, out int minute));
+                Assert.Equal((4, 6, 15), (day, hour, minute));
+                Assert.True(EventScheduler.Instance.HasPendingEvent(EventIds.ForgivenCustomer));
+                Assert.True(GamblerManager.Instance.IsBackdoorUnlocked);
+                Assert.True(saved.GetComponentInChildren<OpenableDoor>().IsOpened);
+                Assert.True(saved.GetComponentInChildren<LockedDoor>().IsUnlocked);
+            }
+            finally
+            {
+                UnityEngine.Object.Destroy(saved);
                 File.Delete(SaveService.GetSlotPath(slot));
             }
         }

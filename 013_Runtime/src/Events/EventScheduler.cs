@@ -11,7 +11,7 @@ using UnityEngine;
 
 namespace Runtime.Events;
 
-public class EventScheduler : Singleton<EventScheduler>
+public class EventScheduler : Singleton<EventScheduler>, ISaveableState
 {
     [Serializable]
     public class ScheduledEvent : Il2CppSystem.Object
@@ -39,6 +39,8 @@ public class EventScheduler : Singleton<EventScheduler>
 
     public Il2CppSystem.Collections.Generic.List<ScheduledEvent> _events { get; set; } = new Il2CppSystem.Collections.Generic.List<ScheduledEvent>();
 
+	private SaveableState _saveable;
+
 	protected override void Awake()
 	{
 		base.Awake();
@@ -46,6 +48,7 @@ public class EventScheduler : Singleton<EventScheduler>
 
 	private void OnEnable()
 	{
+		SaveService.Register(_saveable ??= new SaveableState(this));
 		TimeSignals.Instance.HourPassedSignal.AddListener(new Action(OnHourPassed));
 		TimeSignals.Instance.DayPassedSignal.AddListener(new Action(OnDayPassed));
 		TimeSignals.Instance.MinutePassedSignal.AddListener(new Action(OnMinutePassed));
@@ -53,6 +56,7 @@ public class EventScheduler : Singleton<EventScheduler>
 
 	private void OnDisable()
 	{
+		SaveService.Unregister(_saveable);
 		if (Singleton<TimeSignals>.Instance != null)
 		{
 			TimeSignals.Instance.HourPassedSignal.RemoveListener(new Action(OnHourPassed));
@@ -243,6 +247,9 @@ public class EventScheduler : Singleton<EventScheduler>
 		}
 		return MoreSerialization.ToIl2Cpp(eventSchedulerState);
 	}
+
+	// The save adapter takes a managed record: the native payload's JSON.
+	object ISaveableState.CaptureState() => MoreSerialization.ToJToken(CaptureState().Pointer);
 
 	public virtual void RestoreState(JToken state)
 	{

@@ -3,6 +3,7 @@ using Newtonsoft.Json.Linq;
 using Runtime.Day;
 using Runtime.Helpers;
 using Runtime.Player.Interactions;
+using Runtime.Save;
 using Runtime.Shared;
 using System.Collections;
 using System;
@@ -12,20 +13,24 @@ using UnityEngine;
 
 namespace Runtime.Gambling;
 
-public partial class GamblerManager : Singleton<GamblerManager>
+public partial class GamblerManager : Singleton<GamblerManager>, ISaveableState
 {
 	public static int GamblerArrivalTime;
 
 	public bool IsBackdoorUnlocked { get; private set; }
 
+	private SaveableState _saveable;
+
 	private void OnEnable()
 	{
+		SaveService.Register(_saveable ??= new SaveableState(this));
 		TimeManager.Instance.HourPassed += OnHourPassed;
 		TimeManager.Instance.OnDayPassed += OnDayPassed;
 	}
 
 	private void OnDisable()
 	{
+		SaveService.Unregister(_saveable);
 		// The time controller may already be destroyed during shutdown or scene unload, so
 		// unsubscribing is only attempted while it exists.
 		if (TimeManager.CheckInstanceAvailable())

@@ -21,10 +21,7 @@ namespace Runtime.Staff
         /// Id is read from the serialized GUID, so it stays stable across loads and renames of the
         /// asset.
         /// </summary>
-        public Guid Id => ToGuid(_id.Value);
-
-        // The native Guid has the managed one's 16-byte layout.
-        private static Guid ToGuid(Il2CppSystem.Guid value) => System.Runtime.CompilerServices.Unsafe.As<Il2CppSystem.Guid, Guid>(ref value);
+        public Guid Id => _id;
 
         [field: SerializeField] public StaffMobObject Prefab { get; private set; }
         [field: SerializeField] public StaffData Data { get; private set; }

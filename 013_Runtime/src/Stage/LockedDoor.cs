@@ -7,12 +7,13 @@ using Runtime.Player;
 using Runtime.Player.Interactions;
 using Runtime.Player.View;
 using Runtime.Common;
+using Runtime.Save;
 using UnityEngine;
 using UnityEngine.Events;
 
 namespace Runtime.Stage
 {
-    public partial class LockedDoor : BaseMeleeWeaponRequiredPlayerInteractable
+    public partial class LockedDoor : BaseMeleeWeaponRequiredPlayerInteractable, ISaveableState
     {
         public event Action StartedUnlocking;
         public event Action Unlocked;
@@ -50,11 +51,13 @@ namespace Runtime.Stage
         private void OnEnable()
         {
             if (PersistenceManager.HasInstance) PersistenceManager.Instance.Register(this);
+            InitializeSaveData(this);
         }
 
         private void OnDisable()
         {
             if (PersistenceManager.HasInstance) PersistenceManager.Instance.Unregister(this);
+            CleanupSaveData(this);
         }
 
         public void ForceUnlock()

@@ -9,6 +9,7 @@ using Runtime.Audio;
 using Runtime.Common;
 using Runtime.Player;
 using Runtime.Player.Interactions;
+using Runtime.Save;
 using Runtime.Utilities;
 using UnityEngine;
 using UnityEngine.Assertions;
@@ -16,7 +17,7 @@ using Sirenix.OdinInspector;
 #nullable enable
 
 namespace Runtime.Stage {
-    public class OpenableDoor : BasePlayerInteractable {
+    public class OpenableDoor : BasePlayerInteractable, ISaveableState {
         public event Action? Opened;
         public event Action? Closed;
 

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Runtime.Player.View;
+using Runtime.Save;
 using UnityEngine;
 using UnityEngine.Events;
 
@@ -261,10 +262,6 @@ public class BasePlayerInteractable : MonoBehaviour
 
     private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Protected_Virtual_New_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_InitializeSaveData_Protected_Void_Object_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_CleanupSaveData_Protected_Void_Object_0;
-
     private static readonly IntPtr NativeMethodInfoPtr_WaitForPlayerActionHolding_Protected_IEnumerator_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_RemoveAllPlayerActionInputs_Protected_Void_0;
@@ -310,8 +307,6 @@ public class BasePlayerInteractable : MonoBehaviour
         IntPtr classPtr = Il2CppClassPointerStore<BasePlayerInteractable>.NativeClassPtr;
         NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnEnable", "System.Void");
         NativeMethodInfoPtr_OnDisable_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnDisable", "System.Void");
-        NativeMethodInfoPtr_InitializeSaveData_Protected_Void_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InitializeSaveData", "System.Void", "System.Object");
-        NativeMethodInfoPtr_CleanupSaveData_Protected_Void_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CleanupSaveData", "System.Void", "System.Object");
         NativeMethodInfoPtr_WaitForPlayerActionHolding_Protected_IEnumerator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WaitForPlayerActionHolding", "System.Collections.IEnumerator");
         NativeMethodInfoPtr_RemoveAllPlayerActionInputs_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveAllPlayerActionInputs", "System.Void");
         NativeMethodInfoPtr_TryRemovePlayerActionInput_Protected_Boolean_PlayerInputAction_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TryRemovePlayerActionInput", "System.Boolean", "Runtime.Player.PlayerInputAction", "System.Boolean");
@@ -377,22 +372,20 @@ public class BasePlayerInteractable : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    private SaveableState _saveable;
+
     /// <summary>
-    /// Registers the saveable with the save data while it is enabled; CleanupSaveData takes it
+    /// Registers the saveable with the save system while it is enabled; CleanupSaveData takes it
     /// back out.
     /// </summary>
-    protected unsafe void InitializeSaveData(Il2CppSystem.Object saveable)
+    protected void InitializeSaveData(ISaveableState saveable)
     {
-        IntPtr arg = IL2CPP.Il2CppObjectBaseToPtr(saveable);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeSaveData_Protected_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&arg, out IntPtr exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+        SaveService.Register(_saveable ??= new SaveableState(saveable));
     }
 
-    protected unsafe void CleanupSaveData(Il2CppSystem.Object saveable)
+    protected void CleanupSaveData(ISaveableState saveable)
     {
-        IntPtr arg = IL2CPP.Il2CppObjectBaseToPtr(saveable);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanupSaveData_Protected_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&arg, out IntPtr exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+        SaveService.Unregister(_saveable);
     }
 
     /// <summary>

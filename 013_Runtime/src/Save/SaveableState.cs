@@ -1,8 +1,7 @@
 using Il2CppInterop.Runtime;
 using Newtonsoft.Json.Linq;
-using Runtime.Save;
 
-namespace Runtime.Staff
+namespace Runtime.Save
 {
     /// <summary>
     /// Registers a managed <see cref="ISaveableState"/> with the save system, which takes the native

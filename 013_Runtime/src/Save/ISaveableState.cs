@@ -1,6 +1,6 @@
 using Newtonsoft.Json.Linq;
 
-namespace Runtime.Staff
+namespace Runtime.Save
 {
     /// <summary>
     /// A managed object whose state is saved under an id and version: it hands back a record to
