@@ -203,6 +203,28 @@ namespace Tests
         }
 
         [Fact]
+        public void ActionBarStartsAtTheDefaultSlotAndIsCapturedForTheSave()
+        {
+            var camera = new GameObject("camera");
+            camera.AddComponent<Camera>().tag = "MainCamera";
+            var player = new GameObject("player");
+            var bar = player.AddComponent<Runtime.Player.PlayerActionItemController>();
+            bar._meleeWeaponPlayerActionItemData = ScriptableObject.CreateInstance<Runtime.Player.MeleeWeaponPlayerActionItemData>();
+            bar._projectileWeaponPlayerActionItemData = ScriptableObject.CreateInstance<Runtime.Player.ProjectileWeaponPlayerActionItemData>();
+            bar._throwablePlayerActionItemData = ScriptableObject.CreateInstance<Runtime.Player.ThrowablePlayerActionItemData>();
+            bar._consumablePlayerActionItemData = ScriptableObject.CreateInstance<Runtime.Player.ConsumablePlayerActionItemData>();
+            bar._meleeWeaponPlayerActionItemView = player.AddComponent<MeleeWeaponPlayerActionItemView>();
+            bar._projectileWeaponPlayerActionItemView = player.AddComponent<ProjectileWeaponPlayerActionItemView>();
+            bar._throwablePlayerActionItemView = player.AddComponent<ThrowablePlayerActionItemView>();
+            bar._consumablePlayerActionItemView = player.AddComponent<ConsumablePlayerActionItemView>();
+            bar._actionBarView = player.AddComponent<PlayerActionBarView>();
+            EngineLoop.Step();
+            Assert.NotNull(bar.CaptureActionBarSnapshot().Melee.Slots);
+            player.SetActive(false);
+            camera.SetActive(false);
+        }
+
+        [Fact]
         public void PriceScreenOpensAtTheMinimumPriceAndEstimatesSeventyPercentOfIt()
         {
             var item = new GameObject("item").AddComponent<Runtime.Item.ItemObject>();

@@ -1,12 +1,17 @@
 // Stand-in for Unity's value types and math (Vector2, Vector3, Vector4, Quaternion, Color, Mathf):
 // blittable structs laid out as the engine's, so wrappers read them straight from native memory.
 using System;
+using Il2CppInterop.Runtime;
 
 namespace UnityEngine
 {
     public struct Vector2
     {
         public float x, y;
+        static Vector2()
+        {
+            Il2CppClassPointerStore<Vector2>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Vector2");
+        }
         public Vector2(float x, float y) { this.x = x; this.y = y; }
         public static Vector2 one => new Vector2(1, 1);
         public override string ToString() => $"({x:F2}, {y:F2})";

@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime.Injection;
 using Runtime.Combat.Weapons;
 using Runtime.Player.Interactions;
 using UnityEngine;
@@ -10,6 +11,11 @@ namespace Runtime.Player;
 /// </summary>
 public class MeleeWeaponPlayerActionItemData : PlayerActionItemData
 {
+	static MeleeWeaponPlayerActionItemData()
+	{
+		ClassInjector.RegisterTypeInIl2Cpp<MeleeWeaponPlayerActionItemData>();
+	}
+
 	
 	public MeleeWeaponData DefaultMeleeWeaponData  { get; private set;}
 

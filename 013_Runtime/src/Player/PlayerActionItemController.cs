@@ -222,28 +222,29 @@ namespace Runtime.Player
                 Consumable = new PlayerActionBarV1.ConsumableGroup(),
             };
 
+            // An export without a slot list (a blank native result) has no slots.
             var melee = _meleeWeaponPlayerActionItem.SaveExport();
             snapshot.Melee.Selected = melee.Item1;
             snapshot.Melee.Slots = new Il2CppSystem.Collections.Generic.List<PlayerActionBarV1.MeleeSlot>();
-            foreach (var slot in melee.Item2)
+            foreach (var slot in melee.Item2 ?? new())
                 snapshot.Melee.Slots.Add(new PlayerActionBarV1.MeleeSlot { InstanceId = slot.Item1, Stack = slot.Item2 });
 
             var projectile = _projectileWeaponPlayerActionItem.SaveExport();
             snapshot.Projectile.Selected = projectile.Item1;
             snapshot.Projectile.Slots = new Il2CppSystem.Collections.Generic.List<PlayerActionBarV1.ProjectileSlot>();
-            foreach (var slot in projectile.Item2)
+            foreach (var slot in projectile.Item2 ?? new())
                 snapshot.Projectile.Slots.Add(new PlayerActionBarV1.ProjectileSlot { InstanceId = slot.Item1, Clip = slot.Item2 });
 
             var throwable = _throwablePlayerActionItem.SaveExport();
             snapshot.Throwable.Selected = throwable.Item1;
             snapshot.Throwable.Slots = new Il2CppSystem.Collections.Generic.List<PlayerActionBarV1.ThrowableSlot>();
-            foreach (var slot in throwable.Item2)
+            foreach (var slot in throwable.Item2 ?? new())
                 snapshot.Throwable.Slots.Add(new PlayerActionBarV1.ThrowableSlot { InstanceId = slot.Item1, Stack = slot.Item2 });
 
             var consumable = _consumablePlayerActionItem.SaveExport();
             snapshot.Consumable.Selected = consumable.Item1;
             snapshot.Consumable.Slots = new Il2CppSystem.Collections.Generic.List<PlayerActionBarV1.ConsumableSlot>();
-            foreach (var slot in consumable.Item2)
+            foreach (var slot in consumable.Item2 ?? new())
                 snapshot.Consumable.Slots.Add(new PlayerActionBarV1.ConsumableSlot { InstanceId = slot.Item1, Stack = slot.Item2 });
 
             return snapshot;

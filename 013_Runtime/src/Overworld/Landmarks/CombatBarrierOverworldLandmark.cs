@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Il2CppInterop.Runtime.Injection;
 using Runtime.Mob.Staff;
 using Runtime.Notification;
 using Runtime.Overworld.Landmarks.Data;
@@ -25,6 +26,11 @@ namespace Runtime.Overworld.Landmarks
 
         [SerializeField] private NotificationViewData _defeatedNotificationData;
         private NotificationHandle _notificationHandle;
+
+        static CombatBarrierOverworldLandmark()
+        {
+            ClassInjector.RegisterTypeInIl2Cpp<CombatBarrierOverworldLandmark>();
+        }
 
         public CombatBarrierOverworldLandmark()
         {

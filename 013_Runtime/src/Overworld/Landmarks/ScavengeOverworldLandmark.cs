@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using Il2CppInterop.Runtime.Injection;
 using Newtonsoft.Json;
 using Runtime.Extensions;
 using Runtime.Item;
@@ -17,6 +18,11 @@ namespace Runtime.Overworld.Landmarks
     {
         public ScavengeOverworldLandmarkData Data { get; private set; }
         public override BaseOverworldLandmarkData BaseData => Data;
+
+        static ScavengeOverworldLandmark()
+        {
+            ClassInjector.RegisterTypeInIl2Cpp<ScavengeOverworldLandmark>();
+        }
 
         public ScavengeOverworldLandmark()
         {
