@@ -185,5 +185,15 @@ namespace Tests
             Assert.False(thrown.gameObject.activeSelf);
             Assert.False(pool.Active.Contains(thrown));
         }
+
+        [Fact]
+        public void ADespawnedCustomerGoesBackToItsPool()
+        {
+            var pool = new ObjectPool<Runtime.Mob.Customer.CustomerMobObject>(() => new GameObject("Customer").AddComponent<Runtime.Mob.Customer.CustomerMobObject>(), null);
+            var customer = pool.Get();
+            customer.Despawn();
+            Assert.False(customer.gameObject.activeSelf);
+            Assert.Same(customer, pool.Get());
+        }
     }
 }

@@ -11,7 +11,7 @@ using UnityEngine;
 
 namespace Runtime.Mob.Customer
 {
-    public partial class CustomerMobObject : BaseMobObject
+    public partial class CustomerMobObject : BaseMobObject, IPoolable<CustomerMobObject>
     {
         public override string Name => _customerMobData.MobName;
 

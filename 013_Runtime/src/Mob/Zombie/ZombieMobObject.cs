@@ -14,7 +14,7 @@ using Random = UnityEngine.Random;
 
 namespace Runtime.Mob.Zombie
 {
-    public class ZombieMobObject : BaseMobObject
+    public class ZombieMobObject : BaseMobObject, IPoolable<ZombieMobObject>
     {
         public static readonly HashSet<ZombieMobObject> ActiveZombies = new();
         
