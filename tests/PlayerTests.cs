@@ -256,6 +256,9 @@ namespace Tests
             view.SetToEstimatedValue();
             EngineLoop.Step(0.5f);
             Assert.Equal("14", price.text);
+            // The run ends on the estimate itself.
+            EngineLoop.Step(2f);
+            Assert.Equal("10", price.text);
             // An emptied field reads 0.
             view.SetViaInputText("");
             Assert.Equal("0", price.text);

@@ -155,6 +155,7 @@ namespace Runtime.Player.View
                     // Animation complete
                     _currentPrice = _targetPrice;
                     _isAnimating = false;
+                    UpdatePriceTextInstantly();
                 }
                 else
                 {
