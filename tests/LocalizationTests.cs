@@ -44,12 +44,20 @@ namespace Tests
             return (label, localize, text, bridge);
         }
 
+        // The native localization raises its class's static delegate.
+        private static unsafe void RaiseLanguageChange()
+        {
+            System.IntPtr native;
+            IL2CPP.il2cpp_field_static_get_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalizationManager>.NativeClassPtr, "OnLocalizeEvent"), &native);
+            if (native != System.IntPtr.Zero) Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action>(native).Invoke();
+        }
+
         [Fact]
         public void LanguageChangeRelocalizesOnceInTheNextFrame()
         {
             var (label, _, text, _) = Label();
-            LocalizationManager.OnLocalizeEvent?.Invoke();
-            LocalizationManager.OnLocalizeEvent?.Invoke();
+            RaiseLanguageChange();
+            RaiseLanguageChange();
             Assert.Equal("stale", text.text);
             EngineLoop.Step();
             // The native runtime's text for the term is blank here.
@@ -72,7 +80,7 @@ namespace Tests
 
             localize.Prev_Valid = false;
             bridge.enabled = false;
-            LocalizationManager.OnLocalizeEvent?.Invoke();
+            RaiseLanguageChange();
             bridge.enabled = true;
             EngineLoop.Step();
             Assert.Equal("stale", text.text);

@@ -149,7 +149,7 @@ namespace Il2CppInterop.Runtime
             {
                 foreach (var name in new[] { fieldName, cleaned.ToString() })
                 {
-                    memberType = wrapper.GetProperty(name, all)?.PropertyType ?? wrapper.GetField(name, all)?.FieldType;
+                    memberType = wrapper.GetProperty(name, all)?.PropertyType ?? wrapper.GetField(name, all)?.FieldType ?? wrapper.GetEvent(name, all)?.EventHandlerType;
                     if (memberType != null) break;
                 }
             }
