@@ -159,6 +159,31 @@ namespace Tests
         }
 
         [Fact]
+        public void ABodyThatExplodesOnDeathLeavesOneExplosionAtItsSpawnPoint()
+        {
+            var prefab = new GameObject("Explosion").AddComponent<ExplosionObject>();
+            var mob = new GameObject("Mob").AddComponent<Runtime.Mob.Combat.BaseMobCombatant>();
+            var body = new GameObject("Body");
+            body.SetActive(false);
+            body.transform.SetParent(mob.transform);
+            var damageable = body.AddComponent<Damageable>();
+            SetField(damageable, "_maxHealth", 10f);
+            var exploder = body.AddComponent<ExplodeOnDeath>();
+            exploder._damageable = damageable;
+            exploder._explosionPrefab = prefab;
+            exploder._spawnPoint = new GameObject("SpawnPoint").transform;
+            exploder._spawnPoint.position = new Vector3(1f, 2f, 3f);
+            body.SetActive(true);
+            // The combatant above it, which Start finds in the scene.
+            SetField(damageable, "_owner", mob.Cast<ICombatant>());
+            damageable.Initialize(1f, 0f);
+
+            damageable.Kill();
+            var explosion = Assert.Single(Object.FindObjectsOfType<ExplosionObject>(), e => e != prefab);
+            Assert.Equal(new Vector3(1f, 2f, 3f), explosion.transform.position);
+        }
+
+        [Fact]
         public void TheRegistryRelaysADeathAndDropsTheDeadOneFrameLater()
         {
             var manager = new GameObject("Combat").AddComponent<CombatManager>();

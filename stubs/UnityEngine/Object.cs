@@ -109,8 +109,18 @@ namespace UnityEngine
                     var copy = component.gameObject.Clone(parent);
                     return (T)(Object)copy.GetComponent(component.GetType());
                 default:
-                    return (T)Activator.CreateInstance(original.GetType());
+                    return (T)New(original.GetType());
             }
+        }
+
+        // A wrapper of a native object, which has only its (IntPtr) constructor, is made as a new
+        // native object of its type's class, then wrapped, as Unity with Il2CppInterop does.
+        internal static object New(Type type)
+        {
+            if (type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null)
+                return Activator.CreateInstance(type, true);
+            var klass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
+            return Activator.CreateInstance(type, IL2CPP.il2cpp_object_new(klass));
         }
     }
 
@@ -159,7 +169,7 @@ namespace UnityEngine
         // before its Awake, as Unity does.
         private Component AddComponent(Type componentType, Component original)
         {
-            var component = (Component)Activator.CreateInstance(componentType, true);
+            var component = (Component)New(componentType);
             for (var type = componentType; original != null && type != null && type.Assembly != typeof(Object).Assembly; type = type.BaseType)
                 foreach (var field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     if (field.IsPublic || field.IsDefined(typeof(SerializeField))) field.SetValue(component, field.GetValue(original));
