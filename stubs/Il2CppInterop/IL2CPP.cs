@@ -124,14 +124,14 @@ namespace Il2CppInterop.Runtime
             {
                 if (info.Fields.TryGetValue(fieldName, out var existing)) return existing;
                 var (size, isReference) = FieldShape(info.ManagedType, fieldName);
-                int offset = _nextFieldOffset;
-                _nextFieldOffset += (Math.Max(size, 8) + 7) & ~7;
+                int offset = _nextFieldOffset, room = size == 0 ? UnknownFieldSize : size;
+                _nextFieldOffset += (Math.Max(room, 8) + 7) & ~7;
                 if (_nextFieldOffset > ObjectStride) throw new InvalidOperationException("IL2CPP: out of field room");
                 var field = NewHandle();
                 Fields[field] = new FieldInfo
                 {
                     Class = clazz, Name = fieldName, Offset = offset, Size = size, IsReference = isReference,
-                    StaticData = (IntPtr)NativeMemory.AllocZeroed((nuint)Math.Max(size, 8)),
+                    StaticData = (IntPtr)NativeMemory.AllocZeroed((nuint)Math.Max(room, 8)),
                 };
                 info.Fields[fieldName] = field;
                 return field;
@@ -153,17 +153,32 @@ namespace Il2CppInterop.Runtime
                     if (memberType != null) break;
                 }
             }
-            if (memberType == null) return (UnknownFieldSize, false);
-            if (!memberType.IsValueType) return (IntPtr.Size, true);
-            return (SizeOf(memberType), false);
+            return Shape(memberType);
         }
+
+        private static (int Size, bool IsReference) Shape(Type memberType) =>
+            memberType == null ? (0, false) : memberType.IsValueType ? (SizeOf(memberType), false) : (IntPtr.Size, true);
 
         internal static int SizeOf(Type type)
         {
             return (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf)).MakeGenericMethod(type).Invoke(null, null);
         }
 
-        private static FieldInfo Field(IntPtr field) => Known(Fields, field, "field");
+        // A field that no wrapper member is named after takes the size of the member that reads it:
+        // the wrapper's property whose accessor loads (ldsfld) the handle kept for the field.
+        private static FieldInfo Field(IntPtr field)
+        {
+            var info = Known(Fields, field, "field");
+            if (info.Size != 0) return info;
+            const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+            var wrapper = Class(info.Class).ManagedType;
+            var loads = wrapper?.GetFields(all).Where(f => f.IsStatic && f.FieldType == typeof(IntPtr) && (IntPtr)f.GetValue(null) == field)
+                .Select(f => new byte[] { 0x7E }.Concat(BitConverter.GetBytes(f.MetadataToken)).ToArray()).ToList();
+            var reader = wrapper?.GetProperties(all).FirstOrDefault(p => p.GetAccessors(true).Any(a => loads.Any(load => a.GetMethodBody()?.GetILAsByteArray().AsSpan().IndexOf(load) >= 0)));
+            var (size, isReference) = Shape(reader?.PropertyType);
+            (info.Size, info.IsReference) = (size == 0 ? UnknownFieldSize : Math.Min(size, UnknownFieldSize), isReference);
+            return info;
+        }
 
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
         {
