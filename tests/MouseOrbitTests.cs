@@ -31,5 +31,17 @@ namespace Tests
             Assert.Equal(Quaternion.identity, orbit.transform.rotation);
             orbit.gameObject.SetActive(false);
         }
+
+        [Fact]
+        public void AutoRotationTurnsTheCamera()
+        {
+            var orbit = new GameObject("camera").AddComponent<ETFXMouseOrbit>();
+            orbit.target = new GameObject("effect").transform;
+            orbit.InitializeAutoRotation();
+            EngineLoop.Step();
+            EngineLoop.Step();
+            Assert.NotEqual(Quaternion.identity, orbit.transform.rotation);
+            orbit.gameObject.SetActive(false);
+        }
     }
 }

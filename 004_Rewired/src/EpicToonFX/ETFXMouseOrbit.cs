@@ -112,9 +112,9 @@ public class ETFXMouseOrbit : MonoBehaviour
 		// The Lerp factor is smoothTime * deltaTime; at 2 and 60 fps that is about 0.033, so the
 		// camera covers about 3% of the gap per frame.
 		transform.position = Vector3.Lerp(transform.position, position, smoothTime * Time.deltaTime);
-		// While maxVelocityX is set and the speed is below it, this returns early, so the decay
+		// While maxVelocityX is set and the speed is above it, this returns early, so the decay
 		// and the per-frame velocity add below never run.
-		if (maxVelocityX > 0f && Mathf.Abs(velocityX) < maxVelocityX)
+		if (maxVelocityX > 0f && Mathf.Abs(velocityX) > maxVelocityX)
 		{
 			return;
 		}
