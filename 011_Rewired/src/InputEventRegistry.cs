@@ -194,6 +194,7 @@ public class InputEventRegistry : Il2CppSystem.Object
 		// The native class is resolved by assembly file, empty namespace and type name. Every
 		// field and method lookup below depends on this pointer.
 		Il2CppClassPointerStore<InputEventRegistry>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "iROorNAETNsUbUvnVZlNHfsRrnim");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputEventRegistry>.NativeClassPtr);
 		// Field handles are resolved by native name, exactly as written. A name that does not
 		// exist in the loaded assembly gives a handle that no accessor below can use.
 		InputEventRegistry.NativeFieldInfoPtr_SharedEntries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputEventRegistry>.NativeClassPtr, "HqyRiFNbOVptlpJvcZOuaMHsSPhE");
