@@ -366,10 +366,24 @@ public sealed partial class Player : Il2CppSystem.Object
                 }
 
                 /// <summary>
-                /// This auto-property is held on the managed wrapper only. It reads and writes no
-                /// native field, unlike the other properties here.
+                /// Reads and writes the native reference field at its offset, like the other
+                /// properties here.
                 /// </summary>
-                public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo> Enumerator { get; set; }
+                public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo> Enumerator
+                {
+                    get
+                    {
+                        var __pointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
+                        var __result = *(IntPtr*)__pointer;
+                        return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>>(__result);
+                    }
+                    set
+                    {
+                        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                        var __pointer = (nint)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __pointer, IL2CPP.Il2CppObjectBaseToPtr(value));
+                    }
+                }
             }
         }
     }
