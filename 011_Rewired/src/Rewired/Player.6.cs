@@ -8,6 +8,8 @@ public sealed partial class Player : Object
 {
     public sealed partial class ControllerHelper : Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_GetLastActiveController_Generic_0;
+
         private static readonly IntPtr NativeFieldInfoPtr_BExXAtHHYdhOCjOAfuWXwAwfFwoX;
         private static readonly IntPtr NativeFieldInfoPtr_BJfTKKuGQZMMjUtESIsYqMLLbxuE;
         private static readonly IntPtr NativeFieldInfoPtr_OAIdPGPVHGsNoejZuRazdapUaqLj;
@@ -144,15 +146,15 @@ public sealed partial class Player : Object
             NativeMethodInfoPtr_ClearControllersOfType_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100667454);
             NativeMethodInfoPtr_ClearControllersOfType_Public_Void_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100667455);
             NativeMethodInfoPtr_ClearAllControllers_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100667456);
-            // GetLastActiveController is bound twice with the identical name suffix
-            // Public_Controller_0, on tokens 100667457 and 100667460. The second assignment, on
-            // the later line, overwrites the first, so the handle ends up holding token 100667460.
+            // GetLastActiveController has two overloads with the identical name suffix
+            // Public_Controller_0, on tokens 100667457 and 100667460. The generic one on 100667460
+            // is kept in its own handle, so this handle keeps holding token 100667457.
             NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100667457);
             NativeMethodInfoPtr_GetLastActiveController_Public_Controller_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100667458);
             // Parameters marked byref are passed as pointers to storage. Here that is a Controller
             // and a Double, which the native method can write back into.
             NativeMethodInfoPtr_ZnWfAupVxSQgozNygHRymnwlhecU_Private_Void_ControllerType_byref_Controller_byref_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100667459);
-            NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100667460);
+            NativeMethodInfoPtr_GetLastActiveController_Generic_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100667460);
             NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100667461);
             NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100667462);
             NativeMethodInfoPtr_RemoveLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100667463);
