@@ -54,6 +54,7 @@ public class UpdateLoopRegistry : Il2CppSystem.Object
         // Resolves the native class by assembly and class name. Every field and method lookup
         // below reads this pointer, so it has to be set first.
         Il2CppClassPointerStore<UpdateLoopRegistry>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "kzWPUsaiOsOgbtknexbLmBafCtzE");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UpdateLoopRegistry>.NativeClassPtr);
         // Fields are looked up by their native names, which must match the loaded assembly
         // exactly.
         UpdateLoopRegistry.NativeFieldInfoPtr_DefaultCapacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UpdateLoopRegistry>.NativeClassPtr, "BMGZWJGeGLvlExGZRevqkpULumHs");
