@@ -28,6 +28,7 @@ public class InputType : Il2CppSystem.Object
         // The class pointer must be stored first, because every field and method lookup below
         // takes it. The static constructor runs before any other member of this type is used.
         Il2CppClassPointerStore<InputType>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "enZixCusrVgNDWIMZtqgvycVuvfJ");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputType>.NativeClassPtr);
         NativeFieldInfoPtr_SharedEntries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputType>.NativeClassPtr, "OZmZKplZdqurOTmWLlcuJUFdJrjx");
         NativeFieldInfoPtr_StoredEntries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputType>.NativeClassPtr, "xsMOkuNJXdfnEgNvZAaEFwklURLEb");
         // Methods are looked up by metadata token rather than by name. Each token must match this
