@@ -47,6 +47,9 @@ public class KeyboardInputSource : Il2CppSystem.Object
 		// and method lookup below depends on this pointer, so it must be set first. If the name
 		// does not match, every later lookup fails with it.
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<KeyboardInputSource>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "uUsdzbglKBSibkNEcDBTYLrlBlyDb");
+		// The native class is initialized explicitly so its static fields are set up before
+		// the static getters below read them.
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<KeyboardInputSource>.NativeClassPtr);
 		// Field handles are looked up once by native name and cached. The property names on this
 		// wrapper are local labels; only the strings passed here bind them to native fields.
 		NativeFieldInfoPtr_DefaultPriority = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<KeyboardInputSource>.NativeClassPtr, "MexaYCliYsTVRlMpcOsZENbQVSNP");
