@@ -68,6 +68,7 @@ public struct SignedHandle
         // The class and field names are matched as exact strings against the loaded assembly;
         // renaming any of them here breaks the lookup.
         Il2CppClassPointerStore<SignedHandle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "YGntEYEhjHNLkFaNRCSfgrCzisPu");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SignedHandle>.NativeClassPtr);
         NativeFieldInfoPtr_Value32 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SignedHandle>.NativeClassPtr, "hxBlEzqwvINZylBAvEPvELzFjlVJA");
         NativeFieldInfoPtr_Value64 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SignedHandle>.NativeClassPtr, "mQqvqGaCUVlDLRSqxaYyJfVvpaFb");
         NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SignedHandle>.NativeClassPtr, "VyfqfUuTDTkzCTPgtUgAxiFwGavF");
