@@ -48,6 +48,15 @@ namespace Tests
         }
 
         [Fact]
+        public void AnIdOutsideTheCatalogueReadsAsLockedAndIsNotReset()
+        {
+            var manager = StartManager();
+            Assert.False(manager.IsUnlocked("missing"));
+            Assert.Equal(0, manager.GetProgress("missing"));
+            manager.ResetAchievement("missing");
+        }
+
+        [Fact]
         public void SavedStateRulesAndResetAll()
         {
             File.WriteAllText(AchievementManager.FilePath,

@@ -55,6 +55,7 @@ namespace Runtime.Achievements
         public int GetProgress(string id)
         {
             var rt = GetOrCreate(id);
+            if (rt == null) return 0;
             return rt.Progress;
         }
 
@@ -67,6 +68,7 @@ namespace Runtime.Achievements
         public bool IsUnlocked(string id)
         {
             var rt = GetOrCreate(id);
+            if (rt == null) return false;
             return rt.Unlocked;
         }
 
@@ -109,6 +111,7 @@ namespace Runtime.Achievements
         public void ResetAchievement(string id)
         {
             var rt = GetOrCreate(id);
+            if (rt == null) return;
             rt.Progress = 0;
             rt.Unlocked = false;
             WriteBackToSave(rt);
