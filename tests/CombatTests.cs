@@ -206,6 +206,20 @@ namespace Tests
         }
 
         [Fact]
+        public void ADamageableReaddedBeforeItsDeferredRemovalStaysActive()
+        {
+            var manager = new GameObject("Combat").AddComponent<CombatManager>();
+            var damageable = NewDamageable(10f);
+            manager.AddActiveDamageable(damageable);
+
+            damageable.Kill();
+            manager.AddActiveDamageable(damageable);
+            EngineLoop.Step();
+            Assert.Contains(damageable, manager._activeDamageables);
+            Assert.Empty(manager._awaitingRemovalDamageables);
+        }
+
+        [Fact]
         public void PathRequestsRunThreePerFrameAndANewRequestReplacesTheOwnersOld()
         {
             var navigation = new GameObject("Navigation").AddComponent<NavigationManager>();

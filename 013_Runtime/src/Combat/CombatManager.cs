@@ -31,6 +31,7 @@ namespace Runtime.Combat
         {
             // Since this is a HashSet, adding the same damageable twice leaves a single entry.
             _activeDamageables.Add(damageable);
+            _awaitingRemovalDamageables.Remove(damageable);
             
             // Subscribe to incase it dies and we need to remove from the hashset
             damageable.Died += OnDamageableDied;
@@ -49,6 +50,7 @@ namespace Runtime.Combat
         public void AddActiveSharedPoolDamageable(SharedPoolDamageable damageable)
         {
             _activeSharedPoolDamageables.Add(damageable);
+            _awaitingRemovalSharedPoolDamageables.Remove(damageable);
             
             // Subscribe to incase it dies and we need to remove from the hashset
             damageable.Died += OnSharedPoolDamageableDied;
@@ -86,9 +88,9 @@ namespace Runtime.Combat
         {
             // We do this so that the pool doesn't accidentally catch and despawn if the frame misses spawning on the next
             await UniTask.Yield();
-            // Both sets are cleared together, so after this point the damageable is in neither.
-            _activeDamageables.Remove(damageable);
-            _awaitingRemovalDamageables.Remove(damageable);
+            // Only a removal still pending is applied; a damageable re-added meanwhile stays active.
+            if (_awaitingRemovalDamageables.Remove(damageable))
+                _activeDamageables.Remove(damageable);
         }
 
         void OnSharedPoolDamageableDied(DiedEventArgs diedEventArgs)
@@ -113,8 +115,8 @@ namespace Runtime.Combat
         {
             // We do this so that the pool doesn't accidentally catch and despawn if the frame misses spawning on the next
             await UniTask.Yield();
-            _activeSharedPoolDamageables.Remove(damageable);
-            _awaitingRemovalSharedPoolDamageables.Remove(damageable);
+            if (_awaitingRemovalSharedPoolDamageables.Remove(damageable))
+                _activeSharedPoolDamageables.Remove(damageable);
         }
     }
 }
