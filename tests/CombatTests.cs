@@ -220,6 +220,21 @@ namespace Tests
         }
 
         [Fact]
+        public void ARemoteChargeDestroyedDuringItsDelayDoesNotExplode()
+        {
+            var prefab = new GameObject("Explosion").AddComponent<ExplosionObject>();
+            var charge = new GameObject("Charge").AddComponent<Runtime.Combat.Remote.RemoteDetonation>();
+            charge._explosionPrefab = prefab;
+            int explosions = Object.FindObjectsOfType<ExplosionObject>().Length;
+
+            charge.Detonate(1f);
+            Object.Destroy(charge.gameObject);
+            EngineLoop.Step(1.5f);
+            Assert.Equal(explosions, Object.FindObjectsOfType<ExplosionObject>().Length);
+            Object.Destroy(prefab.gameObject);
+        }
+
+        [Fact]
         public void PathRequestsRunThreePerFrameAndANewRequestReplacesTheOwnersOld()
         {
             var navigation = new GameObject("Navigation").AddComponent<NavigationManager>();

@@ -44,6 +44,8 @@ namespace Runtime.Combat.Remote
         private async UniTaskVoid DetonateAsync(float delay)
         {
             await UniTask.WaitForSeconds(delay);
+            // An item destroyed during the delay does not explode.
+            if (this == null) return;
             Explode();
         }
 
