@@ -34,10 +34,16 @@ namespace Runtime.Common {
             // Null lists stay null; ComputeValue and Add treat null as empty.
             if (additiveModifiers != null) {
                 _additiveModifiers = new List<IAdditiveIntModifier>(additiveModifiers);
+                foreach (var mod in _additiveModifiers) {
+                    mod.Changed.Connect(Recalculate, _signalProperty);
+                }
             }
             
             if (multiplicativeModifiers != null) {
                 _multiplicativeModifiers = new List<IMultiplicativeIntModifier>(multiplicativeModifiers);    
+                foreach (var mod in _multiplicativeModifiers) {
+                    mod.Changed.Connect(Recalculate, _signalProperty);
+                }
             }
             
             Recalculate();
