@@ -70,16 +70,28 @@ public class MedicalAssistanceGiftSpawner : Singleton<MedicalAssistanceGiftSpawn
             
             if (giftObject.InteractableAsLootableObject.Loot is ItemLootData itemLootData)
             {
-                if (itemLootData.ItemData != giftTable.ItemGifts[i].GiftItem)
+                if (giftTable.ItemGifts.Count == 0)
                 {
-                    itemLootData.ItemData = giftTable.ItemGifts[i].GiftItem;
+                    continue;
+                }
+
+                ItemData giftItem = giftTable.ItemGifts[i % giftTable.ItemGifts.Count].GiftItem;
+                if (itemLootData.ItemData != giftItem)
+                {
+                    itemLootData.ItemData = giftItem;
                 }
             }
             else if (giftObject.InteractableAsLootableObject.Loot is CurrencyLootData currencyLootData)
             {
-                if (currencyLootData.CurrencyData != giftTable.CurrencyGifts[i].GiftCurrency)
+                if (giftTable.CurrencyGifts.Count == 0)
                 {
-                    currencyLootData.CurrencyData = giftTable.CurrencyGifts[i].GiftCurrency;
+                    continue;
+                }
+
+                CurrencyData giftCurrency = giftTable.CurrencyGifts[i % giftTable.CurrencyGifts.Count].GiftCurrency;
+                if (currencyLootData.CurrencyData != giftCurrency)
+                {
+                    currencyLootData.CurrencyData = giftCurrency;
                 }
             }
             else
