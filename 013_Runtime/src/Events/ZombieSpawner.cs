@@ -98,7 +98,7 @@ namespace Runtime.Events
                     }
 
                     // Key time is (i + offset) / 1439, so keys start near 0 and can run past 1.
-                    this._zombieSpawnCurve.AddKey((i + point) / (24 * 60 / minutesPerRefresh - minutesPerRefresh), value);
+                    this._zombieSpawnCurve.AddKey((i + point) / (float)(24 * 60 / minutesPerRefresh - minutesPerRefresh), value);
                 }
             }
 
