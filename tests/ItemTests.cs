@@ -117,5 +117,27 @@ namespace Tests
             Assert.Equal(7f, crate.transform.localPosition.x, 3);
             Object.Destroy(hand);
         }
+
+        [Fact]
+        public void ADroppedContainerPickedUpElsewhereTakesAFreshBaseline()
+        {
+            var hand = new GameObject("Hand");
+            var crate = new GameObject("Crate");
+            crate.SetActive(false);
+            crate.transform.SetParent(hand.transform);
+            crate.AddComponent<HoldableContainerObject>()._interactableCollider = crate.AddComponent<BoxCollider>();
+            var advection = crate.AddComponent<ContainerCarryAdvection>();
+            crate.SetActive(true);
+            var fixedUpdate = typeof(ContainerCarryAdvection).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.NonPublic);
+
+            crate.transform.SetParent(null);
+            fixedUpdate.Invoke(advection, null);
+            hand.transform.position = new Vector3(20f, 0f, 0f);
+            crate.transform.SetParent(hand.transform);
+            var pickedUpAt = crate.transform.localPosition;
+            fixedUpdate.Invoke(advection, null);
+            Assert.Equal(pickedUpAt, crate.transform.localPosition);
+            Object.Destroy(hand);
+        }
     }
 }

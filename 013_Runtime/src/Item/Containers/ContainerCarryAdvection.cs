@@ -53,12 +53,17 @@ namespace Runtime.Item.Containers
         {
             if (!_container) return;
             if (_container._planted) return;
-            if (_onlyWhileHeld && transform.parent == null) return;
+            if (_onlyWhileHeld && transform.parent == null)
+            {
+                _initialized = false;
+                return;
+            }
 
             var parent = transform.parent;
             if (parent == null)
             {
                 Debug.Log($"[ContainerCarryAdvection] {name} FixedUpdate but parent is null (only={_onlyWhileHeld}).");
+                _initialized = false;
                 return;
             }
 
