@@ -104,12 +104,12 @@ namespace Runtime.Item
 
             // While the crafter is working, its current job is kept across SetCrafter and put back
             // on the crafter so the running job is not lost.
+            CraftingJob job = CurrentJob;
+            // SetCrafter removes the completion and stop handlers before adding them, so calling
+            // it again on one crafter still runs each handler once.
+            SetCrafter(CurrentCrafter);
             if (CurrentCrafter.IsCrafting)
             {
-                CraftingJob job = CurrentJob;
-                // Each call adds the completion and stop handlers again without removing them
-                // first, so calling it twice on one crafter runs each handler twice.
-                SetCrafter(CurrentCrafter);
                 CurrentCrafter.CraftingJob = job;
             }
 
@@ -148,6 +148,8 @@ namespace Runtime.Item
         public virtual void SetCrafter(ICrafter crafter)
         {
             CurrentCrafter = crafter;
+            CurrentCrafter.OnCraftingNoLongerPossible -= OnCrafterStopped;
+            CurrentCrafter.OnJobCompleted -= OnJobCompleted;
             CurrentCrafter.OnCraftingNoLongerPossible += OnCrafterStopped;
             CurrentCrafter.OnJobCompleted += OnJobCompleted;
             CurrentCrafter.CrafterPosition = CrafterPosition;
