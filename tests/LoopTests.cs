@@ -41,6 +41,17 @@ namespace Tests
         }
 
         [Fact]
+        public void ShelfWhoseEntriesAreAllEmptyInfersNothing()
+        {
+            ItemData a = NewItem(), b = NewItem();
+            var shelf = new ShelfStockingConfiguration();
+
+            shelf.UpdateInference(new Dictionary<ItemData, int> { [a] = 0, [b] = 0 });
+            Assert.Null(shelf.GetPrimaryItem());
+            Assert.Equal(10f, shelf.GetItemPriorityScore(a));
+        }
+
+        [Fact]
         public void IntStatRejectsAModifierAddedTwice()
         {
             var stat = new ModifiableInt(4, null, null);

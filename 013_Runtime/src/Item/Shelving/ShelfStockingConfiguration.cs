@@ -47,8 +47,13 @@ namespace Runtime.Item.Shelving
                 ClearInference();
                 return;
             }
-            // If all counts are zero, the shares divide by zero and come out as NaN.
+            // Several entries that are all zero give nothing to infer from.
             int totalItems = currentStock.Sum(kvp => kvp.Value);
+            if (totalItems == 0 && currentStock.Count > 1)
+            {
+                ClearInference();
+                return;
+            }
             _stockBreakdown = currentStock.Select(kvp => new StockEntry
             {
                 Item = kvp.Key, 
