@@ -33,7 +33,7 @@ namespace Runtime.Mob.Actions
             // spot that just went away.
             var target = ResolveClosestAndReserveBossPosition(mobBehaviour.transform.position, removedPosition);
             _target = target;
-            _reservedByThisState = false;
+            _reservedByThisState = target != null;
         }
         
         private Transform ResolveHighestThreatTransform()
@@ -99,6 +99,7 @@ namespace Runtime.Mob.Actions
                 {
                     var target = ResolveClosestAndReserveBossPosition(mobBehaviour.transform.position, _target);
                     _target = target;
+                    _reservedByThisState = target != null;
                 }
 
                 if (!_target) return;
