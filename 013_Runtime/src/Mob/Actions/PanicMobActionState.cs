@@ -31,6 +31,9 @@ namespace Runtime.Mob.Actions
             // delay, so the value left from a previous panic is zero or below.
             _blackboardController.TryGetVariable(BlackboardController.StartPanicDuration, out _startPanicDuration);
 
+            _blackboardController.TryGetVariable("PanicDuration", out _panicDuration);
+            _panicAudioLoopPlayed = false;
+
             _mobPanicProvider = FindMobPanicProvider();
 
             _staminaController.SpendStamina(_staminaDrain);
@@ -106,9 +109,9 @@ namespace Runtime.Mob.Actions
                 if (_mobPanicProvider != null)
                 {
                     var distance = Vector3.Distance(_transform.position, _mobPanicProvider.PanicSourceTransform.position);
-                    // This points from the mob toward the provider. The flee target below is
+                    // This points from the provider toward the mob. The flee target below is
                     // offset along it by the computed distance.
-                    var fromTargetView = (_mobPanicProvider.PanicSourceTransform.position - _transform.position).normalized;
+                    var fromTargetView = (_transform.position - _mobPanicProvider.PanicSourceTransform.position).normalized;
 
                     // Within 1/1.1 of the max distance, the flee step is capped at max/1.2, so the
                     // target stays short of the limit. Example: max 12 means any distance from
@@ -123,15 +126,14 @@ namespace Runtime.Mob.Actions
                 if (!_panicAudioLoopPlayed)
                 {
                     _panicAudioLoopPlayed = true;
-                    _panicAudioSourceController?.Play(false);
+                    if (_panicAudioSourceController != null)
+                        _panicAudioSourceController.Play(false);
+                    else
+                        _audioSystem.TryPlayAudio3D(_mobVoiceData.characterAudioLibrary.PanicLoop, false, AudioCategory.SFX, _panicAudioSourceController, 1f, 1f);
                 }
                 else if (_panicAudioSourceController != null)
                 {
                     _panicAudioSourceController.transform.position = _pelvisTransform.position;
-                }
-                else
-                {
-                    _audioSystem.TryPlayAudio3D(_mobVoiceData.characterAudioLibrary.PanicLoop, false, AudioCategory.SFX, _panicAudioSourceController, 1f, 1f);
                 }
 
                 _panicDuration -= deltaTime;
