@@ -138,6 +138,19 @@ namespace Tests
         }
 
         [Fact]
+        public void AScavengeGoalIsPursuedThroughTheCollectionStateNotTheAwaitHireState()
+        {
+            var body = new GameObject("Scavenger");
+            body.SetActive(false);
+            var controller = body.AddComponent<MobGoalStateController>();
+            controller._awaitHireMobGoal = body.AddComponent<AwaitHireGoalState>();
+            controller._collectionLandmarkMobGoalState = body.AddComponent<CollectionLandmarkMobGoalState>();
+
+            controller.GoToState(typeof(ScavengeLandmarkMobGoal));
+            Assert.Same(controller._collectionLandmarkMobGoalState, controller._currentGoalState);
+        }
+
+        [Fact]
         public void ABriberOwesAFifthOfThePlayersBatteriesRoundedDownTakenAtOnceAndDroppedWhereItStandsIfNotHandedOver()
         {
             var host = new GameObject("Batteries");

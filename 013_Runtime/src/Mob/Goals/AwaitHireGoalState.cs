@@ -10,7 +10,7 @@ using UnityEngine;
 
 namespace Runtime.Mob.Goals
 {
-	public partial class AwaitHireGoalState : BaseMobGoalState<ScavengeLandmarkMobGoal>
+	public partial class AwaitHireGoalState : BaseMobGoalState<AwaitHireMobGoal>
 	{
 		public static float SpeechCooldown { get; }
 
