@@ -70,7 +70,7 @@ public class SellItemsMobGoalState : BaseMobGoalState<SellItemMobGoal>
 
     public void OnExitStoreMobActionStateCompleted(BaseMobActionCompletedEventArgs successData)
     {
+        _checkoutMobActionState.Completed -= OnExitStoreMobActionStateCompleted;
         _exitStoreMobActionState.Enter();
-        _exitStoreMobActionState.Completed -= OnExitStoreMobActionStateCompleted;
     }
 }
