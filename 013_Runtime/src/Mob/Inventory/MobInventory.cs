@@ -274,10 +274,9 @@ namespace Runtime.Mob.Inventory
 		public MobInventorySnapshot GetSnapshot()
 		{
 			MobInventorySnapshot mobInventorySnapshot = new MobInventorySnapshot();
-			// The equipped weapon is kept out of this list and stored separately below, so
-			// restoring does not add it twice. Matching is by asset GUID, so any carried copy
-			// sharing that GUID is left out too.
-			foreach (BaseWeaponData baseWeaponData in Enumerable.Where<BaseWeaponData>(this.Weapons, (BaseWeaponData w) => this._equippedWeapon == null || w.AssetGuid != this._equippedWeapon.Data.AssetGuid))
+			// Every carried weapon, the equipped one included, is listed here; the equipped
+			// weapon's GUID is also stored separately below so it can be looked up on restore.
+			foreach (BaseWeaponData baseWeaponData in this.Weapons)
 			{
 				mobInventorySnapshot.WeaponAssetIds.Add(baseWeaponData.AssetGuid);
 			}
