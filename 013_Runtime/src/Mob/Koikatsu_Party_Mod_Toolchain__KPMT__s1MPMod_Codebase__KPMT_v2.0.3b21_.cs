@@ -26,9 +26,15 @@ namespace Runtime.Mob
         public virtual Vector3 GrabOffset => _grabOffset;
 
         /// <summary>
-        /// Colliders and rigidbody are cached only in OnValidate, so Grab and Drop rely on these
+        /// Colliders and rigidbody are cached in Awake and OnValidate, so Grab and Drop rely on these
         /// cached references.
         /// </summary>
+        private void Awake()
+        {
+            _colliders = GetComponentsInChildren<Collider>();
+            _rigidbody = GetComponent<Rigidbody>();
+        }
+
         private void OnValidate()
         {
             _colliders = GetComponentsInChildren<Collider>();
