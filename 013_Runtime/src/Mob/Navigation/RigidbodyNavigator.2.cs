@@ -92,16 +92,16 @@ namespace Runtime.Mob.Navigation
             // body is held still.
             rb.velocity = ValidPath ? (Forward * MovingSpeed) : Vector3.zero;
             // Speed decays by the body's drag per fixed step; with drag 0 (as set when the body is
-            // added in Awake) MovingSpeed never decays here. Nothing clamps it, so it can go below
-            // zero when drag is positive.
-            MovingSpeed -= rb.drag * Time.fixedDeltaTime;
+            // added in Awake) MovingSpeed never decays here. It is clamped so it never goes below
+            // zero, so it stops at zero when drag is positive.
+            MovingSpeed = Mathf.Max(0f, MovingSpeed - rb.drag * Time.fixedDeltaTime);
             CheckStuck();
         }
         
         public void OnCollisionStay(Collision other)
         {
             //to prevent from being pushed into the terrain and launching into the air
-            if (Equals(rb.gameObject, other.gameObject) || other.gameObject.name.ToLowerInvariant().Contains("terrain") || Vector3.Dot(transform.forward, (rb.transform.position - other.transform.position)) < 0f
+            if (Equals(rb.gameObject, other.gameObject) || other.gameObject.name.ToLowerInvariant().Contains("terrain") || Vector3.Dot(transform.forward, (rb.transform.position - other.transform.position)) > 0f
             || MovingSpeed > 0f && Vector3.Dot(Forward, (other.transform.position - rb.transform.position)) < 0f)
             {
                 return;
@@ -170,7 +170,7 @@ namespace Runtime.Mob.Navigation
             {
                 //Mathematics.cross product of forward vector of object and line between objects to target
                 //then get angle between said direction and the downwards pointing y axis to get angle of target around agents left and right
-                Vector3 rightAxis = Vector3Extension.Rotate(transform.position, transform.forward);
+                Vector3 rightAxis = transform.right;
                 //get positions of agent, and path point
                 Vector3 currentPos = rb.position;
                 // PathIndex is only incremented here and is read without a bounds check, so
@@ -186,8 +186,8 @@ namespace Runtime.Mob.Navigation
                 float angleAroundRightAxis = Vector3.SignedAngle(currentForwards, directionToTarget, -rightAxis);
                 //point out of view of agent, its not visible or not in agent's cone of vision
                 bool haveToTurn = Mathf.Abs(angleAroundRightAxis) > Mathf.Abs(SteerForce);
-                // Sign of the turn angle picks the side to rotate toward; it also scales the
-                // forward nudge below, so a negative sign moves the agent backwards while turning.
+                // Sign of the turn angle scales the forward nudge below, so a negative sign moves
+                // the agent backwards while turning.
                 float num = angleAroundRightAxis.Sign();
                 Vector3 result;
                 if (haveToTurn)
@@ -203,7 +203,7 @@ namespace Runtime.Mob.Navigation
                     result = isFlying ? pathPoint : snappedPathPoint;
                 }
                 //turn towards target
-                rb.MoveRotation(Quaternion.LookRotation(Vector3.RotateTowards(currentForwards, (num * currentForwards), Mathf.Abs(SteerForce) * Time.fixedDeltaTime * Mathf.Deg2Rad, 0f)));
+                rb.MoveRotation(Quaternion.LookRotation(Vector3.RotateTowards(currentForwards, directionToTarget, Mathf.Abs(SteerForce) * Time.fixedDeltaTime * Mathf.Deg2Rad, 0f)));
                 //move towards target
                 rb.MovePosition(Vector3.Lerp(currentPos, result, Time.fixedDeltaTime * (2f * -Drag + MovementLogic.MaxAcceleration)));
                 //has reached point
