@@ -121,7 +121,7 @@ namespace Runtime.Mob.Navigation
         private bool _isPathCalculationInProgress;
         private int _setDestinationVersion;
         private Coroutine _knockbackCoroutine;
-        private float _lastKnockbackTime;
+        private float _lastKnockbackTime = float.NegativeInfinity;
         private float _idleNoPathTimer;
         private float _lastJumpTime;
         
@@ -263,10 +263,10 @@ namespace Runtime.Mob.Navigation
                 }
 
                 float currentDistanceToWaypoint = Vector3.Distance(transform.position, targetWaypoint);
-                // Progress of less than 0.1 units per physics step toward the waypoint adds to the
+                // Progress of less than 0.1 units per second toward the waypoint adds to the
                 // stuck timer. IsStuck turns true once the timer reaches _repathTimeThreshold. Any
                 // larger change, including moving away, resets it.
-                if (Mathf.Abs(_lastDistanceToWaypoint - currentDistanceToWaypoint) < 0.1f)
+                if (Mathf.Abs(_lastDistanceToWaypoint - currentDistanceToWaypoint) < 0.1f * Time.fixedDeltaTime)
                 {
                     _stuckTimer += Time.fixedDeltaTime;
                     D(3, $"FixedUpdate stuck check: stuckTimer={_stuckTimer}");
@@ -411,13 +411,12 @@ namespace Runtime.Mob.Navigation
                         path.Add(transform.position);
                     }
 
-                    // If the route does not start near the body, it is collapsed to a single point
-                    // at the current position. The limit is a squared distance of 2, so about 1.41
+                    // If the route does not start near the body, its first point is moved to the
+                    // current position. The limit is a squared distance of 2, so about 1.41
                     // units.
                     if ((path[0] - transform.position).sqrMagnitude > 2f)
                     {
-                            path.Clear();
-                        path.Add(transform.position);
+                        path[0] = transform.position;
                         D(2, $"SetDestination adjusted only first path to pos:{transform.position}");
                     }
 
@@ -625,7 +624,7 @@ namespace Runtime.Mob.Navigation
             // Running is only set when the combined speeds exceed the 0.45 dead zone. The check
             // also requires the body's parent to carry an animation provider, so a body without a
             // parent cannot pass it.
-            if ((_rigidbody.linearVelocity.magnitude + _currentVelocity.magnitude > _animSpeedDeadZone || _animSpeedDeadZone <= 0.01f) && _rigidbody.transform.parent.gameObject.HasComponentThatImplements<IAnimationProvider>())
+            if ((_rigidbody.linearVelocity.magnitude + _currentVelocity.magnitude > _animSpeedDeadZone || _animSpeedDeadZone <= 0.01f) && _rigidbody.transform.parent != null && _rigidbody.transform.parent.gameObject.HasComponentThatImplements<IAnimationProvider>())
             {
                if (_currentVelocity.magnitude > 0)
                {
@@ -864,17 +863,17 @@ namespace Runtime.Mob.Navigation
                             Vector3 groundOffsetPosition;
                             if (rand == 0 && leftClear)
                             {
-                                // InverseTransformPoint yields an offset in the creature's local
-                                // space, which is then added to the world position.
-                                groundOffsetPosition = transform.InverseTransformPoint(leftEndpoint);
+                                // The world-space offset from the creature to the endpoint is
+                                // then added to the world position.
+                                groundOffsetPosition = leftEndpoint - transform.position;
                             }
                             else if (rand == 1 && rightClear)
                             {
-                                groundOffsetPosition = transform.InverseTransformPoint(rightEndpoint);
+                                groundOffsetPosition = rightEndpoint - transform.position;
                             }
                             else if(rand ==2 && backwardClear)
                             {
-                                groundOffsetPosition = transform.InverseTransformPoint(backwardEndpoint);
+                                groundOffsetPosition = backwardEndpoint - transform.position;
                             }
                             else
                             {
