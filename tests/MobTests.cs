@@ -208,5 +208,22 @@ namespace Tests
             Assert.False(customer.gameObject.activeSelf);
             Assert.Same(customer, pool.Get());
         }
+
+        [Fact]
+        public void AZombieTakenFromItsPoolPursuesTheGoalsItIsGiven()
+        {
+            var pool = new ObjectPool<ZombieMobObject>(() =>
+            {
+                var body = new GameObject("Zombie");
+                body.AddComponent<MobGoalStateController>()._goHomeMobGoalState = body.AddComponent<GoHomeMobGoalState>();
+                return body.AddComponent<ZombieMobObject>();
+            }, null);
+            var zombie = pool.Get();
+            RuntimeHelpers.RunClassConstructor(typeof(GoHomeMobGoal).TypeHandle);
+            var goal = new GoHomeMobGoal(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GoHomeMobGoal>.NativeClassPtr));
+
+            zombie.AddNewGoal(goal);
+            Assert.Same(goal, zombie.GetComponent<MobGoalStateController>().CurrentGoal);
+        }
     }
 }

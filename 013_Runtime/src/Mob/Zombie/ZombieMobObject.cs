@@ -89,11 +89,10 @@ namespace Runtime.Mob.Zombie
 
         public virtual void OnRetrieved()
         {
-            // This uses the field directly, so it needs _goalStateController to have been set
-            // earlier, for example through GoalStateController; otherwise it throws. The order
+            // This goes through GoalStateController, which fetches the controller on first use. The order
             // leaves the mob with only its execute goals running when it is reused.
-            _goalStateController.DeactivateIdleGoals();
-            _goalStateController.ActivateExecuteGoals();
+            GoalStateController.DeactivateIdleGoals();
+            GoalStateController.ActivateExecuteGoals();
         }
 
         public virtual void OnPooled()
@@ -107,9 +106,8 @@ namespace Runtime.Mob.Zombie
 
         public virtual void AddNewGoal(BaseMobGoal goal)
         {
-            // This reads the field directly, so it throws if the controller has not yet been
-            // fetched through GoalStateController.
-            _goalStateController.AddNewGoal(goal);
+            // This goes through GoalStateController, which fetches the controller on first use.
+            GoalStateController.AddNewGoal(goal);
         }
 
         protected override void OnDied(DiedEventArgs diedEventArgs)
@@ -139,7 +137,7 @@ namespace Runtime.Mob.Zombie
 
         void OnNewHighestThreat(ICombatant combatant)
         {
-            var brain = _goalStateController._brain;
+            var brain = GoalStateController._brain;
             // Only one target stays in memory, and it is replaced by the combatant with the
             // highest threat.
             brain.RemoveMemory<ITarget>();
