@@ -72,7 +72,7 @@ namespace Runtime.Navigation
         protected override void Awake()
         {
             base.Awake();
-            _defaultQueryFilter = new NavMeshQueryFilter();
+            _defaultQueryFilter = new NavMeshQueryFilter { areaMask = NavMesh.AllAreas };
         }
         
         public async UniTask<NavMeshPath> CalculatePathAsync(Vector3 start, Vector3 end, object requestOwner)
