@@ -586,7 +586,7 @@ namespace Runtime.Overworld
             _fpsCamera.SetActive(false);
 
             bool noneVisible = !_landmarks.Any(l => l.IsVisible);
-            if (noneVisible)
+            if (!noneVisible)
             {
                 int originalCullingMask = _mainCamera.cullingMask;
 
