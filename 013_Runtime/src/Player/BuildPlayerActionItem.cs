@@ -135,12 +135,11 @@ namespace Runtime.Player
                         meshMaterialSetter.gameObject.SetActive(true);
                     }
 
-                    // The mode-switch hint is rebuilt only on the frame placement turns from
-                    // invalid to valid. Updating _wasPlacementValid right after makes it fire once
-                    // per transition, not every frame.
-                    if (isPlacementValid && !_wasPlacementValid)
+                    // The hint label is rebuilt every frame. The mode-switch hint is included
+                    // while placement is valid, followed by the speed hint below.
+                    UIReferenceObject.HintLabel.ResetText();
+                    if (isPlacementValid)
                     {
-                        UIReferenceObject.HintLabel.ResetText();
                         UIReferenceObject.HintLabel.AppendHintWithKeyCodes(TextReferenceObject.BuildableInteractionHint._ModeWasSwitchedHints,
                             ("{build_toggle}", KeyBindingReferenceObject._BuildPlacementMode.Binding));
 
@@ -1064,6 +1063,10 @@ namespace Runtime.Player
 
                         if (DependencyContainer.Instance.Get<JobManager>().PushGoal(BuildablePlacementJob.Instance))
                         {
+                            _currentJob = BuildablePlacementJob.Instance;
+                            BuildablePlacementJob.Instance._OnJobCompleted += OnJobCompleted;
+                            BuildablePlacementJob.Instance._OnJobCancelled += OnJobCancelled;
+
                             foreach (var nearbyBuildableFarmingCrop in nearbyBuildableFarmingCrops)
                             {
                                 var audioMono = DependencyContainer.Instance.Get<AudioManager>()._AudioMonos.Rent();
