@@ -29,6 +29,7 @@ namespace Runtime.Player.Building
 
         private void Start()
         {
+            _renderer = GetComponent<SpriteRenderer>();
             _startYSize = _renderer.size.y;
 
             RootResolver.GameContainer.Resolve<MapManager>().EnteredTerritory += territory =>
