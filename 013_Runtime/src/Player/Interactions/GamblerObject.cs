@@ -34,11 +34,10 @@ namespace Runtime.Player.Interactions
 
         public override void Interact(PlayerActionItemController controller, Il2CppSystem.Collections.Generic.IEnumerable<PlayerActionItemInputEntry> inputs)
         {
-            // The base interaction runs only when meat is nearby, and the cost is paid from it first.
-            // Otherwise the warning is pushed and nothing else happens.
-            if (AreItemsSufficient(GetItemsPresent()))
+            // The base interaction runs only when the nearby meat covers the cost, which is paid from
+            // it first. Otherwise the warning is pushed and nothing else happens.
+            if (AreItemsSufficient(GetItemsPresent()) && ConsumeCost())
             {
-                ConsumeCost();
                 base.Interact(controller, inputs);
             }
             else
@@ -69,6 +68,12 @@ namespace Runtime.Player.Interactions
         {
             var itemsPresent = GetItemsPresent();
             var remainingCost = (float)_cost;
+
+            if (itemsPresent.Where(item => item.Data == _meatItemData)
+                .Sum(item => item.Data.Value * CostMultiplier.Value) < remainingCost)
+            {
+                return false;
+            }
 
             foreach (var item in itemsPresent)
             {
