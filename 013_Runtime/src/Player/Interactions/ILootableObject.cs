@@ -174,9 +174,8 @@ namespace Runtime.Player.Interactions {
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(lootEntries);
             // The id goes in as a pointer to the unboxed value inside its boxed native object
             // rather than as the object itself, because the native method takes the nullable by
-            // value. The argument is read through a NotNull conversion, so this path expects a
-            // wrapper object in id.
-            intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(id));
+            // value. A null id is passed as a zero-filled payload, which reads as no value.
+            intPtr[1] = IL2CPP.il2cpp_object_unbox(id != null ? IL2CPP.Il2CppObjectBaseToPtrNotNull(id) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.Guid>>.NativeClassPtr));
             nativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_IEnumerable_1_LootEntry_Nullable_1_Guid_0 = ILootableObject.NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_IEnumerable_1_LootEntry_Nullable_1_Guid_0;
             IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), nativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_IEnumerable_1_LootEntry_Nullable_1_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -194,7 +193,7 @@ namespace Runtime.Player.Interactions {
             // As in the two-argument overload, the nullable id is passed as a pointer to its
             // unboxed payload, in the third slot, matching the native parameter order (data,
             // entries, id).
-            intPtr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(id));
+            intPtr[2] = IL2CPP.il2cpp_object_unbox(id != null ? IL2CPP.Il2CppObjectBaseToPtrNotNull(id) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.Guid>>.NativeClassPtr));
             nativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_LootableData_IEnumerable_1_LootEntry_Nullable_1_Guid_0 = ILootableObject.NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_LootableData_IEnumerable_1_LootEntry_Nullable_1_Guid_0;
             IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), nativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_LootableData_IEnumerable_1_LootEntry_Nullable_1_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
