@@ -45,8 +45,12 @@ public class NotesObject : BasePlayerInteractable
     {
         var playerManager = controller.PlayerManager;
         var questService = Service<QuestService>.Get();
-        // Same value as the unlock day. With four or fewer quests this indexes past the end and
-        // throws.
+        // Same value as the unlock day. With four or fewer quests there may be no entry at that
+        // index, and then the interaction does nothing.
+        if (_quests.Length <= UnlocksAtDay)
+        {
+            return;
+        }
         var quest = _quests[UnlocksAtDay];
 
         if (quest.QuestStatus == QuestStatus.Completeable)
