@@ -336,9 +336,8 @@ namespace Runtime.Player.Interactions {
             void** __args = stackalloc void*[2];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(loot);
             // The Nullable Guid is passed unboxed as a value pointer; with the default argument,
-            // id is a default struct and not a null object, so the NotNull conversion is expected
-            // to find a wrapper to unbox.
-            __args[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(id));
+            // id is null, so a zeroed native value (no Guid) is passed in its place.
+            __args[1] = (void*)IL2CPP.il2cpp_object_unbox(id != null ? IL2CPP.Il2CppObjectBaseToPtrNotNull(id) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.Guid>>.NativeClassPtr));
             // Virtual dispatch keeps the native override chain intact for loot initialization,
             // even though this method is already an override on the managed side.
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), nativeMethodInfoPtr_InitializeInternal_Protected_Virtual_Void_IEnumerable_1_LootEntry_Nullable_1_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
