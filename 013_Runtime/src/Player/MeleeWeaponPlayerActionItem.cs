@@ -217,7 +217,7 @@ namespace Runtime.Player
             _fpsEquipment!.Hidden = true;
             HealthTooltip.DrawBothArmor = true;
 
-            _currentFocusedInteractables?.Clear();
+            UnfocusAllInteractables();
 
             _view.OnUnequip();
         }
@@ -282,7 +282,7 @@ namespace Runtime.Player
                     s.Weapon != null &&
                     s.Weapon.Durability01 > 0f);
 
-            if (!anyAlive)
+            if (!anyAlive && Current?.Weapon != null)
                 UnequipWeapon();
 
             // Assigns only when the value changes, to avoid redundant setter work each fixed tick.
