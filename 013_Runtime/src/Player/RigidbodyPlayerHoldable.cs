@@ -314,7 +314,7 @@ namespace Runtime.Player
                 maxModelRadius = Mathf.Max(dist, maxModelRadius);
             }
 
-            _boundingSphereRadius = maxModelRadius * maxTransformScale;
+            _boundingSphereRadius = maxModelRadius;
         }
         
         /// <inheritdoc />
