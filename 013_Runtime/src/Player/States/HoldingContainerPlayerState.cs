@@ -116,6 +116,12 @@ namespace Runtime.Player.States
             _consecutiveInteractions = Mathf.Clamp(_consecutiveInteractions - 1, 0, int.MaxValue);
             _timeSinceLastInteraction += deltaTime;
 
+            // Remote-player proxies host this state without a held container.
+            if (_container is null)
+            {
+                return;
+            }
+
             // The held container's item UI is shown only while the focused container is the held
             // one; any other focus, including none, hides and disables it.
             bool hasFocusedContainerChanged =
