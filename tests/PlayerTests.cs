@@ -70,17 +70,21 @@ namespace Tests
         }
 
         [Fact]
-        public void EachHourResetsToTheDefaultStateExceptWhileAsleep()
+        public void EachHourResetsToTheDefaultStateExceptWhileAsleepOrDead()
         {
             var (controller, damageable, clock, states, _) = CreatePlayer();
             EngineLoop.Step();
 
-            damageable.Kill();
-            Assert.Same(states["dead"], controller.CurrentState);
-            // An hour of game minutes passes: even the dead state is replaced.
+            controller.SetState(states["other"]);
+            // An hour of game minutes passes: the state is replaced by the default one.
             EngineLoop.Step(60f);
             Assert.Same(states["default"], controller.CurrentState);
             Assert.Equal(1, clock.HourCounter);
+
+            // The dead state stays; it hands on itself when its death sequence ends.
+            damageable.Kill();
+            EngineLoop.Step(60f);
+            Assert.Same(states["dead"], controller.CurrentState);
 
             controller.SetState(states["sleep"]);
             EngineLoop.Step(60f);

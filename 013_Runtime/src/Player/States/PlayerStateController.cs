@@ -104,9 +104,9 @@ namespace Runtime.Player.States
 
         private void OnHourPassed()
         {
-            // Every state other than the sleep state, the dead state included, is replaced by the
+            // Every state other than the sleep state and the dead state is replaced by the
             // default state on each hour.
-            if (CurrentState != _sleepState)
+            if (CurrentState != _sleepState && CurrentState != _deadState)
                 SetState(_defaultState);
         }
     }
