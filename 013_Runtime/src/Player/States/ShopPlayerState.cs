@@ -60,7 +60,7 @@ namespace Runtime.Player.States
             }
             
             // Entries are grouped by item name, so two distinct entries sharing a name yield one
-            // generation call using only the first entry's count.
+            // generation call using the summed count of those entries.
             var mergedList = new Il2CppSystem.Collections.Generic.List<ShopItemEntry>();
             foreach (var itemCount in itemCounts)
             {
@@ -80,7 +80,12 @@ namespace Runtime.Player.States
             for (var index = 0; index < mergedList.Count; index++)
             {
                 var shopItemEntry = mergedList[index];
-                var amount = itemCounts[shopItemEntry];
+                var amount = 0;
+                foreach (var itemCount in itemCounts)
+                {
+                    if (itemCount.Key.ShopItem.itemName == shopItemEntry.ShopItem.itemName)
+                        amount += itemCount.Value;
+                }
                 var boughtItem = shopItemEntry.ShopItem;
                 var gen = boughtItem.ItemGenerator;
                 gen.generate_item_Internal(amount, true);
