@@ -77,6 +77,7 @@ namespace Runtime.Player.View
             _daySummaryView.Initilaize(PlayerStateSystem.Instance.Fatigue.maxState.CurrentState.Name, PlayerStateSystem.Instance.CurrentState.Model.Type, PlayerStateSystem.Instance.Fatigue);
             
             await _fader.Wait(1, 0.5f);   
+            _saveIndicator.SetActive(false);
             await UniTask.WaitForSeconds(1f);
             
             DaySummaryController.Instance.ResetSleepingState();
