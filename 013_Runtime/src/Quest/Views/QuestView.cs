@@ -127,8 +127,13 @@ namespace Runtime.Quest.Views
                 _audioSourceController.Play(_questCompleteClip);
 
             _onCompleteCallback = onComplete;
-            // StartCoroutine needs an active object, so this coroutine cannot start while the view
-            // is still hidden from Awake.
+            // StartCoroutine needs an active object, so the view is activated first (with the fader
+            // hidden) when it is still hidden from Awake.
+            if (!gameObject.activeSelf)
+            {
+                _fader.HideImmediately();
+                gameObject.SetActive(true);
+            }
             _coroutine = StartCoroutine(PlayAnimationThenCallback());
         }
 
