@@ -9,8 +9,10 @@ namespace Runtime.Raid;
 [Serializable]
 public class AuthoredEnemyCount : Il2CppSystem.Object
 {
+    [field: SerializeField]
     public RaidEnemyType EnemyType { get; private set; }
 
+    [field: SerializeField]
     public int Count { get; private set; }
 
     public AuthoredEnemyCount()
