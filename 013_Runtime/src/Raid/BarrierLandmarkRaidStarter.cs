@@ -33,8 +33,8 @@ public class BarrierLandmarkRaidStarter : MonoBehaviour
 
     private void OnLandmarkUnlocked()
     {
-        // A draft raid is built only when the landmark's term has a translation; otherwise the
-        // unlock handler throws.
+        // A draft raid is built only when the landmark's term has a translation; otherwise a
+        // warning is logged.
         if (LocalizationManager.HasTranslation(_landmark.HasFriendlyNamedTerm))
         {
             _raidDefinition = new AuthoredRaidDefinition();
@@ -42,6 +42,6 @@ public class BarrierLandmarkRaidStarter : MonoBehaviour
             _raidDefinition.Definition = _raidDefinition.RaidId.GenerateDraftRaidInformationFromLandmark(_landmark);
              return;
         }
-        throw new ArgumentException("Old version, no localized to check");
+        Debug.LogWarning("Old version, no localized to check", this);
     }
 }
