@@ -22,6 +22,8 @@ namespace Runtime.Raid
         [SerializeField] private AudioClip[] _lightningAudioClips;
         [SerializeField] private Volume _lightningVolume;
 
+        private Coroutine _lightningCoroutine;
+
         private void Start()
         {
             TimeManager.Instance.OnDayPassed += OnDayPassed;
@@ -73,10 +75,17 @@ namespace Runtime.Raid
                     SetProfile(_raidProfile);
                     break;
                 case RaidState.Ongoing:
-                    StartCoroutine(LightningStrikeCoroutine());
+                    if (_lightningCoroutine != null)
+                        StopCoroutine(_lightningCoroutine);
+                    _lightningCoroutine = StartCoroutine(LightningStrikeCoroutine());
                     break;
                 case RaidState.WaveComplete:
                     SetProfile(_defaultProfile);
+                    if (_lightningCoroutine != null)
+                    {
+                        StopCoroutine(_lightningCoroutine);
+                        _lightningCoroutine = null;
+                    }
                     break;
             }
         }
