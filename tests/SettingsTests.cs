@@ -68,6 +68,10 @@ namespace Tests
                 manager.ApplySettings();
                 Assert.Equal(8, urp.msaaSampleCount);
                 Assert.Equal(4, QualitySettings.antiAliasing);
+                // Off turns the pipeline's MSAA off too (URP's 1 sample).
+                manager.Data.MsaaSamples = 0;
+                manager.ApplySettings();
+                Assert.Equal(1, urp.msaaSampleCount);
             }
             finally
             {

@@ -186,6 +186,10 @@ namespace Runtime.Settings
             if (msaaSamples <= 0)
             {
                 QualitySettings.antiAliasing = 0;
+                if (QualitySettings.renderPipeline is UnityEngine.Rendering.Universal.UniversalRenderPipelineAsset offAsset)
+                {
+                    offAsset.msaaSampleCount = 1;
+                }
                 return;
             }
 
