@@ -191,6 +191,10 @@ namespace Tests
             var later = new ShopLandmarkWorldStaffJob(new[] { a, a, b }, 0, null, 0, null);
             Assert.True(later.TryReserveStock());
             Assert.Equal(new[] { a }, later.Items);
+            // A job dropped before it reserved anything gives back none of the stock that is out.
+            new ShopLandmarkWorldStaffJob(new[] { a }, 0, null, 0, null).Dispose();
+            Assert.Equal(2, WorldInventory.Allocate(a));
+            WorldInventory.Free(new[] { a });
             later.Dispose();
             // Nothing left after halving: no reservation, and nothing to free.
             var empty = new ShopLandmarkWorldStaffJob(new[] { b }, 0, null, 0, null);

@@ -108,7 +108,7 @@ namespace Runtime.Staff
             }
             
             // Goods not collected go back to the shared world inventory.
-            if (!_collected)
+            if (_reserved && !_collected)
             {
                 WorldInventory.Free(Items);
             }
