@@ -127,6 +127,30 @@ namespace Tests
         }
 
         [Fact]
+        public void FiredMemberLeavesTheSavedRoster()
+        {
+            var template = ScriptableObject.CreateInstance<StaffTemplate>();
+            Singleton<TimeManager>._instance = new GameObject("Clock").AddComponent<TimeManager>();
+            var manager = StartManager(new GameObject("Staff"), template);
+            try
+            {
+                var ann = Member("Ann", 120, hired: true, found: true);
+                manager.Staff.Add(ann);
+                var fired = new List<StaffMobObject>();
+                manager.StaffFired += fired.Add;
+                typeof(StaffManager).GetMethod("OnStaffMemberFired", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(manager, new object[] { ann });
+
+                Assert.Equal(new[] { ann }, fired);
+                Assert.Empty(((StaffManagementSaveRecordV6)manager.CaptureState()).staffRoster);
+            }
+            finally
+            {
+                Object.Destroy(manager.gameObject);
+                Singleton<TimeManager>._instance = null;
+            }
+        }
+
+        [Fact]
         public void WageStepsTruncateTheTenPercent()
         {
             var view = new GameObject("StaffInfo").AddComponent<StaffInfoView>();

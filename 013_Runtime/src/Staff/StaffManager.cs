@@ -252,6 +252,7 @@ namespace Runtime.Staff
             // Removing from the candidate set is harmless when the member was hired, since
             // HashSet.Remove just returns false.
             _potentialStaff.Remove(staff);
+            Staff.Remove(staff);
 
             // Only zones that hold work stations have a claim to release. Other zone types, or no
             // zone at all, skip this step.
