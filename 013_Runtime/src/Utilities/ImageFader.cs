@@ -34,12 +34,12 @@ namespace Runtime.Utilities
 		public async UniTask FadeInAsync()
 		{
 			CancelFading();
-			_fadeTaskCompletionSource = new UniTaskCompletionSource();
+			var tcs = _fadeTaskCompletionSource = new UniTaskCompletionSource();
 			_isFading = true;
 
 			var color = _image.color;
 
-			while (color.a < 1.0f)
+			while (color.a < 1.0f && tcs == _fadeTaskCompletionSource)
 			{
 				// At speed 1.0 and 60 fps, each frame adds about 0.0167, so a full fade takes
 				// about one second. The last step can leave alpha slightly above 1.
@@ -48,23 +48,27 @@ namespace Runtime.Utilities
 				await UniTask.Yield();
 			}
 
+			if (tcs != _fadeTaskCompletionSource)
+				return;
 			_fadeTaskCompletionSource.TrySetResult();
 			_isFading = false;
 		}
 		public async UniTask FadeOutAsync()
 		{
 			CancelFading();
-			_fadeTaskCompletionSource = new UniTaskCompletionSource();
+			var tcs = _fadeTaskCompletionSource = new UniTaskCompletionSource();
 			_isFading = true;
 
 			var color = _image.color;
-			while (color.a > 0.0f)
+			while (color.a > 0.0f && tcs == _fadeTaskCompletionSource)
 			{
 				color.a -= _fadeSpeed * Time.deltaTime;
 				_image.color = color;
 				await UniTask.Yield();
 			}
 
+			if (tcs != _fadeTaskCompletionSource)
+				return;
 			_fadeTaskCompletionSource.TrySetResult();
 			_isFading = false;
 		}
