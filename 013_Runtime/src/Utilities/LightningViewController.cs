@@ -161,7 +161,7 @@ namespace Runtime.Utilities
                 {
                     // Dist based Displacement
                     int end = (int)(DISTANCE_BASED_DISPLACEMENT_MIN_DISTANCE + (DISTANCE_BASED_DISPLACEMENT_MAX_DISTANCE - DISTANCE_BASED_DISPLACEMENT_MIN_DISTANCE) * dist);
-                    point = (_endPoint - _startPoint) * ((float)i / end) + _startPoint;
+                    point = (_endPoint - _startPoint) * ((float)i / currentPoints) + _startPoint;
                 }
                 
                 // Halving keeps each point within half the displacement on either side of the
@@ -191,7 +191,7 @@ namespace Runtime.Utilities
                 GetRandomOffsets();
                 float offset = (1f / _totalTiles) * 0.8f;
                 UpdateMaterial(_index, _index, this._materialInstance);
-                int tileIndex = _offsets.Length - 1;
+                int tileIndex = _index;
                 float xLength = _offsets[tileIndex].x + _size.x + offset;
                 Vector2 materialOffset = new Vector2(xLength, _offsets[tileIndex].y);
                 _materialInstance.mainTextureOffset = materialOffset;
