@@ -580,7 +580,7 @@ namespace Runtime.Player.Interactions
             *array = IL2CPP.Il2CppObjectBaseToPtr(loot);
             // Value-type arguments are passed by address. The Nullable is unboxed so the native
             // side receives a pointer to its raw data.
-            array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(id));
+            array[1] = IL2CPP.il2cpp_object_unbox(id != null ? IL2CPP.Il2CppObjectBaseToPtrNotNull(id) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.Guid>>.NativeClassPtr));
             // Invoked directly without virtual resolution. This overload always runs the base
             // method, even on subclasses.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_IEnumerable_1_LootEntry_Nullable_1_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
@@ -597,7 +597,7 @@ namespace Runtime.Player.Interactions
             *array = IL2CPP.Il2CppObjectBaseToPtr(data);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(loot);
             // Same by-address rule applies to the id argument in this three-argument overload.
-            array[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(id));
+            array[2] = IL2CPP.il2cpp_object_unbox(id != null ? IL2CPP.Il2CppObjectBaseToPtrNotNull(id) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.Guid>>.NativeClassPtr));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_LootableData_IEnumerable_1_LootEntry_Nullable_1_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -610,7 +610,7 @@ namespace Runtime.Player.Interactions
             IntPtr exc;
             var array = stackalloc IntPtr[2];
             *array = IL2CPP.Il2CppObjectBaseToPtr(loot);
-            array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(id));
+            array[1] = IL2CPP.il2cpp_object_unbox(id != null ? IL2CPP.Il2CppObjectBaseToPtrNotNull(id) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.Guid>>.NativeClassPtr));
             // Dispatches through the instance's virtual table, so a subclass override of
             // InitializeInternal runs. Calling the handle directly would run only the base body.
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitializeInternal_Protected_Virtual_New_Void_IEnumerable_1_LootEntry_Nullable_1_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
