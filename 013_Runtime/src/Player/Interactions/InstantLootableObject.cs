@@ -1148,7 +1148,7 @@ namespace Runtime.Player.Interactions
             *ptr = ((lootEntries == null) ? IntPtr.Zero : ((Il2CppObjectBase)lootEntries).Pointer);
             // Passes the address inside the boxed Nullable, matching the by-value struct parameter
             // the native method expects.
-            ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(id));
+            ptr[1] = IL2CPP.il2cpp_object_unbox(id != null ? IL2CPP.Il2CppObjectBaseToPtrNotNull(id) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.Guid>>.NativeClassPtr));
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_IEnumerable_1_LootEntry_Nullable_1_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -1161,7 +1161,7 @@ namespace Runtime.Player.Interactions
             IntPtr* ptr = stackalloc IntPtr[3];
             *ptr = ((data == null) ? IntPtr.Zero : ((Il2CppObjectBase)data).Pointer);
             ptr[1] = ((lootEntries == null) ? IntPtr.Zero : ((Il2CppObjectBase)lootEntries).Pointer);
-            ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(id));
+            ptr[2] = IL2CPP.il2cpp_object_unbox(id != null ? IL2CPP.Il2CppObjectBaseToPtrNotNull(id) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.Guid>>.NativeClassPtr));
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_LootableData_IEnumerable_1_LootEntry_Nullable_1_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
