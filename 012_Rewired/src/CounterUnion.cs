@@ -78,6 +78,7 @@ public struct CounterUnion
 	static CounterUnion()
 	{
 		Il2CppClassPointerStore<CounterUnion>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "ExrmUREImAIyUgfxdgedXNqstQrKA");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CounterUnion>.NativeClassPtr);
 		NativeFieldInfoPtr_AsUInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CounterUnion>.NativeClassPtr, "TVrVGjisrwdXQUhpCIdMDccCdtWS");
 		NativeFieldInfoPtr_AsULong = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CounterUnion>.NativeClassPtr, "EkURhrzvwVTjnBDdTJgWqxGxaIQL");
 		NativeFieldInfoPtr_AsNativeInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CounterUnion>.NativeClassPtr, "zsvatkGkGYeuHolsjMzqRSsnZMcZ");
