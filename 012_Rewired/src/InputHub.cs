@@ -224,6 +224,7 @@ public class InputHub : InteropHandle
         // field and method handle below is resolved against this class pointer, so this line must
         // stay first.
         Il2CppClassPointerStore<InputHub>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "gqgcRvezviZDcxDqvBDlUIvJqHoy");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputHub>.NativeClassPtr);
         // Field handles are looked up by their native names, so a renamed native field leaves the
         // handle unresolved. Every accessor using it will then fail at run time, not at compile
         // time.
