@@ -37,6 +37,7 @@ public class InputManager : InteropHandle
 		// Resolves the native class by its mangled name in Rewired_Windows.dll; every field and
 		// method pointer below is looked up against this class, so it must be set first.
 		Il2CppClassPointerStore<InputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "JftWeofCVDFdugPAVzmlBEiMHIjWA");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputManager>.NativeClassPtr);
 		NativeFieldInfoPtr_Shared = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputManager>.NativeClassPtr, "WMdvjXWAWZguxmPPCVWSibVSacmS");
 		NativeFieldInfoPtr_InputMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputManager>.NativeClassPtr, "jvfoOFQIPeaOIEsdWpvayoYtgVgT");
 		NativeFieldInfoPtr_ChangeHandler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputManager>.NativeClassPtr, "KGoRxKZLpqguseeJyttCQdqFrfBA");
