@@ -73,6 +73,7 @@ public struct IntLongLayout
         // Lookup is by assembly, an empty namespace and the native class name. These strings must
         // match the loaded module exactly.
         Il2CppInterop.Runtime.Il2CppClassPointerStore<IntLongLayout>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "TZpNrpeCodelNVDmqmllgmXqsdsy");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<IntLongLayout>.NativeClassPtr);
         NativeFieldInfoPtr_LeadingInt = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<IntLongLayout>.NativeClassPtr, "vLjdFPSqDkoQgMmgwCzwiQaDoDNe");
         NativeFieldInfoPtr_TrailingLong = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<IntLongLayout>.NativeClassPtr, "aoxBOzbBJKuKMMvqYjrtBnFcPdoKc");
         NativeFieldInfoPtr_ActiveFlag = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<IntLongLayout>.NativeClassPtr, "VNxweVzQrVqMUvOxRobCeozKedXgA");
