@@ -1481,6 +1481,7 @@ public class ManagerHandle : Il2CppSystem.Object
 	static ManagerHandle()
 	{
 		Il2CppClassPointerStore<ManagerHandle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "VjHAZpNUlSHiRPGjvWOaAJkadQaiA");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ManagerHandle>.NativeClassPtr);
 		NativeFieldInfoPtr_Entries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagerHandle>.NativeClassPtr, "VfrJWUheqIectsWEyitsAdDntDbMA");
 		NativeFieldInfoPtr_ReadonlyEntries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagerHandle>.NativeClassPtr, "JHLIeshnbYQKpsbeBTCWeNFGtMaT");
 		NativeFieldInfoPtr_PendingItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagerHandle>.NativeClassPtr, "aSCDBXZtCRppDCEgfaxzgOgoxuZlA");
