@@ -345,6 +345,7 @@ public abstract class NativeControllerRegistry : Il2CppSystem.Object
 		// Every handle below is resolved against this class pointer, so this assignment has to
 		// come first.
 		Il2CppClassPointerStore<NativeControllerRegistry>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "syxBJJuKdPZmQEdtGLiPMGRRnLqH");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeControllerRegistry>.NativeClassPtr);
 		IntPtr classPtr = Il2CppClassPointerStore<NativeControllerRegistry>.NativeClassPtr;
 		NativeControllerRegistry.NativeFieldInfoPtr_ControllerGroups = IL2CPP.GetIl2CppField(classPtr, "EkGBWncdixbfoPQNwEleIefbqlyC");
 		NativeControllerRegistry.NativeFieldInfoPtr_ControllerIndex = IL2CPP.GetIl2CppField(classPtr, "YTnQSnGhoBToGdmMzsgqgvyeMCyr");
