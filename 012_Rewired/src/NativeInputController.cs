@@ -606,6 +606,7 @@ public class NativeInputController : Il2CppSystem.Object
 		// The class pointer must be resolved first, because every field and method lookup below is
 		// made against it.
 		Il2CppClassPointerStore<NativeInputController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "tjQzPcympSqsBdCTNVFRAElxRLlc");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeInputController>.NativeClassPtr);
 		// Field lookups match the native field names exactly as written. Renaming a string breaks
 		// only the accessor that uses it.
 		NativeFieldInfoPtr_Registry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputController>.NativeClassPtr, "USnklACawpaBDhTxIWxCHlqnWbkeA");
