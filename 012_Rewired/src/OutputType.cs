@@ -69,6 +69,7 @@ public partial struct OutputType
 	static OutputType()
 	{
 		Il2CppClassPointerStore<OutputType>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "JgUPUkPDHoBGbJcHccwPcDArXkIFA");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OutputType>.NativeClassPtr);
 		NativeFieldInfoPtr_Data = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OutputType>.NativeClassPtr, "ortymgnIvHmqrpHcnfPrIBmSuGQwA");
 		NativeFieldInfoPtr_SharedObjectsFormat = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OutputType>.NativeClassPtr, "PYFIryZwwmfxnNltwsIhbfHPKdvQ");
 		// Interface accessors are resolved by metadata token rather than name; the tokens must
