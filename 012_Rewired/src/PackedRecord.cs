@@ -78,6 +78,7 @@ public struct PackedRecord
 	static PackedRecord()
 	{
 		Il2CppClassPointerStore<PackedRecord>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "fzsBeuPRvNUeLJZssdqnaDeWYHfA");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PackedRecord>.NativeClassPtr);
 		NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PackedRecord>.NativeClassPtr, "LssqWyFmeRoSyTWPJpJRWArqWFlT");
 		NativeFieldInfoPtr_IsReady = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PackedRecord>.NativeClassPtr, "AYNnMVzceyarHwGaLgbifGygerbQ");
 		NativeFieldInfoPtr_Handle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PackedRecord>.NativeClassPtr, "WKOIKXdHVLczzHSSnZJoiEHJluYDA");
