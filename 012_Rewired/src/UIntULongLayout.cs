@@ -73,6 +73,7 @@ public struct UIntULongLayout
         // The class is resolved by name in the module's global namespace, so the strings must
         // match the loaded assembly exactly.
         Il2CppInterop.Runtime.Il2CppClassPointerStore<UIntULongLayout>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "EitJJOSDfYjnADlMiSaxVzpemplj");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UIntULongLayout>.NativeClassPtr);
         NativeFieldInfoPtr_LeadingUInt = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UIntULongLayout>.NativeClassPtr, "FrXsRiPlBnRYyByiztAsChNxGLbB");
         NativeFieldInfoPtr_TrailingULong = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UIntULongLayout>.NativeClassPtr, "yKZcHQaUlSRdaSIBslKCOMFmJggT");
         NativeFieldInfoPtr_IsReady = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UIntULongLayout>.NativeClassPtr, "sFZMSPqjPGMVPsnGCckeziYNEZgJ");
