@@ -60,6 +60,7 @@ public struct UnsignedHandle
         // Binds the managed struct to its native class by exact assembly, namespace and class
         // name; the empty namespace string is passed as given.
         Il2CppClassPointerStore<UnsignedHandle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "HezQNekJgmPFcfPTEYiOxSsDsphh");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnsignedHandle>.NativeClassPtr);
         NativeFieldInfoPtr_Value32 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnsignedHandle>.NativeClassPtr, "VVHdZaWbqZGdZsdjRTBeSNbSZVkp");
         NativeFieldInfoPtr_Value64 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnsignedHandle>.NativeClassPtr, "rziUFtdMhXdsnEKUJmkwCvtbiEtt");
         NativeFieldInfoPtr_IsSupported = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnsignedHandle>.NativeClassPtr, "eDLFiQCKuPaJUfZJVssaJRfwGVBvA");
