@@ -72,6 +72,7 @@ public struct XznnoYziKayYYgjgMIJUpICehYCH
 	static XznnoYziKayYYgjgMIJUpICehYCH()
 	{
 		Il2CppClassPointerStore<XznnoYziKayYYgjgMIJUpICehYCH>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "XznnoYziKayYYgjgMIJUpICehYCH");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<XznnoYziKayYYgjgMIJUpICehYCH>.NativeClassPtr);
 		NativeFieldInfoPtr_AsInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XznnoYziKayYYgjgMIJUpICehYCH>.NativeClassPtr, "LhlYTmcdjDlVNhBaTJLYoPzLihmh");
 		NativeFieldInfoPtr_AsLong = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XznnoYziKayYYgjgMIJUpICehYCH>.NativeClassPtr, "IXOeMugDWNFhLZOvlDmJmmINCgXFA");
 		NativeFieldInfoPtr_AsNativeInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XznnoYziKayYYgjgMIJUpICehYCH>.NativeClassPtr, "bEPFYITUKTzmSmWOurnBUXQOElem");
