@@ -186,6 +186,7 @@ public struct Vector4
 		// The class must be resolved first: every field and method lookup below passes this
 		// pointer, so moving this line later would make them search a null class.
 		Il2CppClassPointerStore<Vector4>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "AAmRqhpzkfPnRacpYmXtJReMVtfV");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Vector4>.NativeClassPtr);
 		// Native fields are looked up by their stored names, which differ from the managed names;
 		// the managed names are kept as they stand.
 		NativeFieldInfoPtr_X = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vector4>.NativeClassPtr, "rsKBAeHqqBcbYIsCUqPKtiJhsAjw");
