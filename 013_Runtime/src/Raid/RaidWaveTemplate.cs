@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using UnityEngine;
 
 namespace Runtime.Raid
 {
@@ -10,12 +11,12 @@ namespace Runtime.Raid
         /// Every setter is private, so code outside this class can read these settings but cannot
         /// assign them.
         /// </summary>
-        public List<RaidEnemyType> AllowedEnemies { get; private set; }
-        public int SpawnDelay { get; private set; }
-        public int SpawnDelayVariance { get; private set; }
-        public int PostWaveDelay { get; private set; }
-        public float WaveBudget { get; private set; }
-        public bool PrioritiseHigherDifficultyEnemies { get; private set; }
+        [field: SerializeField] public List<RaidEnemyType> AllowedEnemies { get; private set; }
+        [field: SerializeField] public int SpawnDelay { get; private set; }
+        [field: SerializeField] public int SpawnDelayVariance { get; private set; }
+        [field: SerializeField] public int PostWaveDelay { get; private set; }
+        [field: SerializeField] public float WaveBudget { get; private set; }
+        [field: SerializeField] public bool PrioritiseHigherDifficultyEnemies { get; private set; }
 
         public RaidWaveTemplate()
         {
