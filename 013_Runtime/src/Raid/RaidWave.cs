@@ -12,7 +12,7 @@ namespace Runtime.Raid
     [System.Serializable]
     public class RaidWave : Il2CppSystem.Object
     {
-        public RaidWaveBarrierSpawnEntry[] BarrierSpawns { get; private set; }
+        [field: SerializeField] public RaidWaveBarrierSpawnEntry[] BarrierSpawns { get; private set; }
 
         public RaidWave()
         {
@@ -36,11 +36,11 @@ namespace Runtime.Raid
             {
             }
 
-            public RaidBarrier Barrier { get; private set; }
-            public List<RaidEnemyEntry> Enemies { get; private set; }
-            public float StartDelay { get; private set; } = 0f;
-            public float SpawnDelay { get; private set; } = 0.5f;
-            public float SpawnDelayVariance { get; private set; } = 0.15f;
+            [field: SerializeField] public RaidBarrier Barrier { get; private set; }
+            [field: SerializeField] public List<RaidEnemyEntry> Enemies { get; private set; }
+            [field: SerializeField] public float StartDelay { get; private set; } = 0f;
+            [field: SerializeField] public float SpawnDelay { get; private set; } = 0.5f;
+            [field: SerializeField] public float SpawnDelayVariance { get; private set; } = 0.15f;
 
             // --- runtime state ---
             internal int _spawnedCount = 0;
@@ -138,7 +138,7 @@ namespace Runtime.Raid
         public int GetRemainingForBarrier(RaidBarrier barrier) =>
             _barrierRemaining.TryGetValue(barrier, out var r) ? r : 0;
 
-        public float PostWaveDelay { get; private set; } = 0f;
+        [field: SerializeField] public float PostWaveDelay { get; private set; } = 0f;
 
         float _waveTimeElapsed = 0f;          
 
