@@ -138,6 +138,19 @@ namespace Tests
         }
 
         [Fact]
+        public void AScavengeGoalIsPursuedThroughTheCollectionStateNotTheAwaitHireState()
+        {
+            var body = new GameObject("Scavenger");
+            body.SetActive(false);
+            var controller = body.AddComponent<MobGoalStateController>();
+            controller._awaitHireMobGoal = body.AddComponent<AwaitHireGoalState>();
+            controller._collectionLandmarkMobGoalState = body.AddComponent<CollectionLandmarkMobGoalState>();
+
+            controller.GoToState(typeof(ScavengeLandmarkMobGoal));
+            Assert.Same(controller._collectionLandmarkMobGoalState, controller._currentGoalState);
+        }
+
+        [Fact]
         public void ABriberOwesAFifthOfThePlayersBatteriesRoundedDownTakenAtOnceAndDroppedWhereItStandsIfNotHandedOver()
         {
             var host = new GameObject("Batteries");
@@ -194,6 +207,23 @@ namespace Tests
             customer.Despawn();
             Assert.False(customer.gameObject.activeSelf);
             Assert.Same(customer, pool.Get());
+        }
+
+        [Fact]
+        public void AZombieTakenFromItsPoolPursuesTheGoalsItIsGiven()
+        {
+            var pool = new ObjectPool<ZombieMobObject>(() =>
+            {
+                var body = new GameObject("Zombie");
+                body.AddComponent<MobGoalStateController>()._goHomeMobGoalState = body.AddComponent<GoHomeMobGoalState>();
+                return body.AddComponent<ZombieMobObject>();
+            }, null);
+            var zombie = pool.Get();
+            RuntimeHelpers.RunClassConstructor(typeof(GoHomeMobGoal).TypeHandle);
+            var goal = new GoHomeMobGoal(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GoHomeMobGoal>.NativeClassPtr));
+
+            zombie.AddNewGoal(goal);
+            Assert.Same(goal, zombie.GetComponent<MobGoalStateController>().CurrentGoal);
         }
     }
 }

@@ -127,6 +127,30 @@ namespace Tests
         }
 
         [Fact]
+        public void FiredMemberLeavesTheSavedRoster()
+        {
+            var template = ScriptableObject.CreateInstance<StaffTemplate>();
+            Singleton<TimeManager>._instance = new GameObject("Clock").AddComponent<TimeManager>();
+            var manager = StartManager(new GameObject("Staff"), template);
+            try
+            {
+                var ann = Member("Ann", 120, hired: true, found: true);
+                manager.Staff.Add(ann);
+                var fired = new List<StaffMobObject>();
+                manager.StaffFired += fired.Add;
+                typeof(StaffManager).GetMethod("OnStaffMemberFired", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(manager, new object[] { ann });
+
+                Assert.Equal(new[] { ann }, fired);
+                Assert.Empty(((StaffManagementSaveRecordV6)manager.CaptureState()).staffRoster);
+            }
+            finally
+            {
+                Object.Destroy(manager.gameObject);
+                Singleton<TimeManager>._instance = null;
+            }
+        }
+
+        [Fact]
         public void WageStepsTruncateTheTenPercent()
         {
             var view = new GameObject("StaffInfo").AddComponent<StaffInfoView>();
@@ -191,6 +215,10 @@ namespace Tests
             var later = new ShopLandmarkWorldStaffJob(new[] { a, a, b }, 0, null, 0, null);
             Assert.True(later.TryReserveStock());
             Assert.Equal(new[] { a }, later.Items);
+            // A job dropped before it reserved anything gives back none of the stock that is out.
+            new ShopLandmarkWorldStaffJob(new[] { a }, 0, null, 0, null).Dispose();
+            Assert.Equal(2, WorldInventory.Allocate(a));
+            WorldInventory.Free(new[] { a });
             later.Dispose();
             // Nothing left after halving: no reservation, and nothing to free.
             var empty = new ShopLandmarkWorldStaffJob(new[] { b }, 0, null, 0, null);
