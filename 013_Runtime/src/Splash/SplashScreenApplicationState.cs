@@ -19,8 +19,7 @@ namespace Runtime.Splash
                 // parent.
                 Controller.transform.SetAsLastSibling();
                 Controller.PlayLogo();
-                var controller = (SplashScreenController)Controller;
-                controller.OnSplashScreenCompleted.AddListener((UnityEngine.Events.UnityAction)OnSplashScreenCompleted);
+                Controller.OnSplashScreenCompleted.AddListener(OnSplashScreenCompleted);
             });
         }
 

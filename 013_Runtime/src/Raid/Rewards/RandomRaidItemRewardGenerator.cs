@@ -33,7 +33,7 @@ public class RandomRaidItemRewardGenerator : BaseRaidItemRewardGenerator
 			ItemData data = itemGeneratorEntry.Tradeable;
 			dictionary.TryAdd(data, 0);
 			int num = UnityEngine.Random.Range(itemGeneratorEntry.MinAmount, itemGeneratorEntry.MaxAmount + 1);
-			if ((float)num > _currentBudget)
+			if (num > _currentBudget)
 			{
 				// A pick is cut to the whole budget left. For example, a roll of 30 against 20
 				// remaining gives 20.
