@@ -17,11 +17,11 @@ public class RandomRaidItemRewardGenerator : BaseRaidItemRewardGenerator
 
 	public override Dictionary<ItemData, int> Generate()
 	{
-		Dictionary<ItemData, int> dictionary = new Dictionary<ItemData, int>();
+		Dictionary<ItemData, int> rewards = new Dictionary<ItemData, int>();
 		_candidates = _entries.ToList();
 		if (_candidates.Count == 0)
 		{
-			return dictionary;
+			return rewards;
 		}
 		_currentBudget = _startingBudget;
 		// The loop stops only when the budget is positive but below 5% of the start. For example,
@@ -29,18 +29,18 @@ public class RandomRaidItemRewardGenerator : BaseRaidItemRewardGenerator
 		// picking until the candidates run out.
 		while (_candidates.Count > 0 && (!(_currentBudget < _startingBudget * 0.05f) || !(_currentBudget > 0f)))
 		{
-			ItemGeneratorEntry itemGeneratorEntry = ItemGeneratorHelper.PickRandomWeighted(_candidates);
-			ItemData data = itemGeneratorEntry.Tradeable;
-			dictionary.TryAdd(data, 0);
-			int num = UnityEngine.Random.Range(itemGeneratorEntry.MinAmount, itemGeneratorEntry.MaxAmount + 1);
-			if (num > _currentBudget)
+			ItemGeneratorEntry entry = ItemGeneratorHelper.PickRandomWeighted(_candidates);
+			ItemData data = entry.Tradeable;
+			rewards.TryAdd(data, 0);
+			int amount = UnityEngine.Random.Range(entry.MinAmount, entry.MaxAmount + 1);
+			if (amount > _currentBudget)
 			{
 				// A pick is cut to the whole budget left. For example, a roll of 30 against 20
 				// remaining gives 20.
-				num = (int)_currentBudget;
+				amount = (int)_currentBudget;
 			}
-			dictionary[data] += num;
-			_currentBudget -= num;
+			rewards[data] += amount;
+			_currentBudget -= amount;
 			if (_currentBudget <= 0f)
 			{
 				// Once the budget is spent, each later pick adds nothing and removes its own
@@ -48,6 +48,6 @@ public class RandomRaidItemRewardGenerator : BaseRaidItemRewardGenerator
 				_candidates.RemoveAll((ItemGeneratorEntry e) => e.Tradeable.Id.Equals(data.Id));
 			}
 		}
-		return dictionary;
+		return rewards;
 	}
 }
