@@ -24,8 +24,7 @@ namespace Runtime.Player
             {
                 // Below Epsilon the speed is left unchanged, so it stays 0 until the player first
                 // moves.
-                bool flag = this._playerDeltaPosition.sqrMagnitude > FPSCameraShaker.Epsilon;
-                if (flag)
+                if (this._playerDeltaPosition.sqrMagnitude > FPSCameraShaker.Epsilon)
                 {
                     // Shake rate scales with movement; a delta of 2 units gives speed 0.3.
                     this._animator.speed = this._playerDeltaPosition.magnitude * 0.15f;
