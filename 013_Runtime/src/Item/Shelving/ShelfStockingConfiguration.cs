@@ -58,7 +58,7 @@ namespace Runtime.Item.Shelving
             {
                 Item = kvp.Key, 
                 Count = kvp.Value, 
-                Percentage = (float)kvp.Value / (float)totalItems * 100f
+                Percentage = (float)kvp.Value / totalItems * 100f
             }).ToList();
             // Any single entry gives full confidence even when its count is zero, since the
             // zero-count check comes only after this branch.
@@ -87,7 +87,7 @@ namespace Runtime.Item.Shelving
                 _inferredSpecificItem = dominant.Key;
                 _inferredItemTypeBacking = dominant.Key.Type;
                 _hasInferredItemType = true;
-                _inferenceConfidence = (float)dominant.Value / (float)totalItems;
+                _inferenceConfidence = (float)dominant.Value / totalItems;
                 return;
             }
             // Four or more stocked products: counts are summed per type and the shelf is read as
@@ -115,7 +115,7 @@ namespace Runtime.Item.Shelving
                 }
             }
             _inferredSpecificItem = key;
-            _inferenceConfidence = (float)typeCount / (float)totalItems;
+            _inferenceConfidence = (float)typeCount / totalItems;
         }
         
         private void ClearInference()
@@ -192,7 +192,7 @@ namespace Runtime.Item.Shelving
             }
             // Rank 0, or a single-entry cache, scores 10; other ranks score 10 - rank with a floor
             // of 1, so an item missing from the cache (rank 999) scores 1.
-            baseScore = ((rank != 0) ? ((float)Mathf.Max(10 - rank, 1)) : 10f);
+            baseScore = ((rank != 0) ? Mathf.Max(10 - rank, 1) : 10f);
             // Confidence scales the score from 0.7 to 1.0, e.g. confidence 0.5 gives 10 * 0.85 =
             // 8.5; with no inference the score is left unscaled.
             return baseScore * ((!_hasInferredItemType) ? 1f : (0.7f + _inferenceConfidence * 0.3f));
