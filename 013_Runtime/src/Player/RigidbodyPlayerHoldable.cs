@@ -302,7 +302,6 @@ namespace Runtime.Player
             Vector3[] vertices = mesh.sharedMesh.vertices;
             // An empty vertex array leaves the radius at 0.
             float maxModelRadius = 0f;
-            float maxTransformScale = GetMaxScale(transform);
             
             foreach (var vertex in vertices)
             {

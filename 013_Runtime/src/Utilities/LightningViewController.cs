@@ -160,7 +160,6 @@ namespace Runtime.Utilities
                 else
                 {
                     // Dist based Displacement
-                    int end = (int)(DISTANCE_BASED_DISPLACEMENT_MIN_DISTANCE + (DISTANCE_BASED_DISPLACEMENT_MAX_DISTANCE - DISTANCE_BASED_DISPLACEMENT_MIN_DISTANCE) * dist);
                     point = (_endPoint - _startPoint) * ((float)i / currentPoints) + _startPoint;
                 }
                 
