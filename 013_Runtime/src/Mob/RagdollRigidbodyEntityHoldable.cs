@@ -29,11 +29,7 @@ namespace Runtime.Mob
         /// Colliders and rigidbody are cached in Awake and OnValidate, so Grab and Drop rely on these
         /// cached references.
         /// </summary>
-        private void Awake()
-        {
-            _colliders = GetComponentsInChildren<Collider>();
-            _rigidbody = GetComponent<Rigidbody>();
-        }
+        private void Awake() => OnValidate();
 
         private void OnValidate()
         {
