@@ -44,13 +44,13 @@ namespace Rewired
                     // The field offset is asked of the runtime on every access instead of being
                     // cached here. Il2CppObjectBaseToPtrNotNull throws if this wrapper has no live
                     // native object behind it.
-                    return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.KeyboardMapsPtr));
+                    return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_vvGxuhITLvCmjopMuhGDpckQtOcy));
                 }
                 // Value-type fields are written straight into native memory with no write barrier,
                 // because a bool holds no reference the collector must track.
                 set
                 {
-                    *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.KeyboardMapsPtr)) = value;
+                    *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_vvGxuhITLvCmjopMuhGDpckQtOcy)) = value;
                 }
             }
 
@@ -209,11 +209,11 @@ namespace Rewired
                 {
                     // This reads a 4-byte int at the field's offset. The setter does no range
                     // check, so any value, negatives included, is stored as given.
-                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.LastActiveControllerPtr));
+                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ojbDtpjDFJWTzvaxbSLyjmkqvOdE));
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.LastActiveControllerPtr)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ojbDtpjDFJWTzvaxbSLyjmkqvOdE)) = value;
                 }
             }
 
