@@ -69,8 +69,10 @@ namespace Rewired
                 private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_String_Boolean_0;
                 private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_String_String_Boolean_0;
                 private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_1;
                 private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Int32_Boolean_0;
                 private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_1;
                 private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_String_Boolean_0;
                 private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_ControllerType_Int32_Boolean_0;
                 private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_ControllerType_String_Boolean_0;
@@ -503,8 +505,8 @@ namespace Rewired
                     NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667829);
                     NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667830);
                     NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667831);
-                    NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667832);
-                    NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667833);
+                    NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667832);
+                    NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667833);
                     NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667834);
                     NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667835);
                     NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_ControllerType_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667836);
