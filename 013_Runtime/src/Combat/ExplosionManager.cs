@@ -142,7 +142,7 @@ namespace Runtime.Combat
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(req);
+            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(req));
             IntPtr intPtr;
             IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ExplosionManager.NativeMethodInfoPtr_ProcessExplosion_Private_Void_byref_ExplosionRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
