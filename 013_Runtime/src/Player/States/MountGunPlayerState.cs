@@ -51,6 +51,7 @@ public class MountGunPlayerState : BasePlayerState
             _controller.OnOperationCancelled -= OnOperationCancelled;
         }
 
+        _cursorHandle?.Dispose();
         _cursorHandle = null;
         PlayerController.MouseSensitivity = _baseMouseSensitivity;
         _baseMouseSensitivity = 0f;
