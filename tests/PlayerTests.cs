@@ -192,7 +192,7 @@ namespace Tests
         }
 
         [Fact]
-        public void CameraShakeKeepsARunningShakeAgainstAWeakerOne()
+        public void CameraShakeKeepsARunningShakeAgainstAWeakerOneAndResetsToTheCamerasOwnGains()
         {
             var (shake, brain, vcam, noise, all) = CreateShakeRig();
             brain.ActivateCamera(vcam);
@@ -202,7 +202,10 @@ namespace Tests
             Assert.InRange(noise.m_FrequencyGain, 2.9f, 3.1f);
             shake.ShakeCamera(1f, 3f);
             Assert.InRange(noise.m_FrequencyGain, 4.4f, 4.6f);
+            // Shakes started or reset while one runs leave the camera's own gains as its defaults.
             shake.ResetShake();
+            Assert.Equal(1f, noise.m_AmplitudeGain);
+            Assert.Equal(0.5f, noise.m_FrequencyGain);
             foreach (var go in all) go.SetActive(false);
         }
 

@@ -66,13 +66,14 @@ namespace Runtime.Player.View
         public void ResetShake()
         {
             // Stopping the coroutine first keeps it from overwriting the restored gains on a later
-            // frame.
+            // frame. A running shake holds shaken gains, so defaults are cached only when none runs.
             if (_shakeCoroutine != null) 
                 StopCoroutine(_shakeCoroutine);
+            else
+                CacheDefaultsIfPossible();
 
             _shakeCoroutine = null;
             _currentShakeIntensity = 0f;
-            CacheDefaultsIfPossible();
             RestoreCurrentVCamDefaults();
         }
 
@@ -102,7 +103,9 @@ namespace Runtime.Player.View
             if (_currentVCam == null)
                 _currentVCam = (CinemachineVirtualCamera)UnityEngine.Camera.main.GetComponent<CinemachineBrain>().ActiveVirtualCamera;
 
-            CacheDefaultsIfPossible();
+            // A running shake holds shaken gains; the defaults cached before it stay.
+            if (_shakeCoroutine == null)
+                CacheDefaultsIfPossible();
 
             // A weaker shake never interrupts a running one. An equal or stronger shake stops it
             // and starts over with its own duration.
