@@ -200,15 +200,15 @@ namespace Runtime.Player.States
 
         public override void FixedUpdateTick(float deltaTime)
         {
-            // Eases the camera transform toward a point offset forward and up from itself; the
-            // target moves with it, so this runs every physics step rather than settling.
-            var position = _cameraTransform.transform.position;
-            var targetPosition = position + (_cameraTransform.transform.forward * _spawnForwardOffset) +
+            // Eases the held container's equipment toward a point offset forward and up from the
+            // camera; the camera itself is left where it is, so the equipment settles there.
+            var position = _fpsEquipmentPrefab.transform.position;
+            var targetPosition = _cameraTransform.transform.position + (_cameraTransform.transform.forward * _spawnForwardOffset) +
                                  (_cameraTransform.transform.up * _spawnUpOffset);
 
             // Each step covers fixedDeltaTime * followSpeed of the gap; for example 0.02 * 10
             // moves it 20% of the way.
-            _cameraTransform.transform.position =
+            _fpsEquipmentPrefab.transform.position =
                 Vector3.Lerp(position, targetPosition, Time.fixedDeltaTime * hardStats.followSpeed);
         }
 
