@@ -114,6 +114,8 @@ namespace Tests
             view.StickToTarget(target);
             Assert.Equal(Vector3.zero, view._rb.velocity);
             Assert.Equal(0.3f, Vector3.Distance(go.transform.position, target.position), 3);
+            // On the side it came from, not behind the target.
+            Assert.Equal(0.3f, go.transform.position.x, 3);
             Assert.Same(target, go.transform.parent);
 
             typeof(FireExplosionViewComponent).GetMethod("OnCollisionEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { new Collision() });

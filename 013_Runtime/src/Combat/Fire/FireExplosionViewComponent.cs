@@ -40,10 +40,10 @@ namespace Runtime.Combat.Fire
             _rb.velocity = Vector3.zero;
 
             // Places the object 0.3 units from the target's pivot, on the side it came from: the
-            // offset is the unit vector from the target toward the current position, negated.
-            // Example: target at origin, object at (2,0,0) gives (-0.3,0,0). Coincident positions
+            // offset is the unit vector from the target toward the current position.
+            // Example: target at origin, object at (2,0,0) gives (0.3,0,0). Coincident positions
             // normalize to zero, leaving it at the pivot.
-            transform.position = target.position + (-(transform.position - target.position).normalized) * 0.3f;
+            transform.position = target.position + (transform.position - target.position).normalized * 0.3f;
             transform.parent = target;
         }
 
