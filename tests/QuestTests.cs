@@ -78,8 +78,7 @@ namespace Tests
             Assert.Equal(1, completions);
         }
 
-        [Fact]
-        public void GroupShowsActiveQuestsByPriorityThenActivation()
+        private static (QuestGroupView, Transform) MakeGroup(bool displayMultiple)
         {
             // The quest view prefab, kept under an inactive root as an asset is.
             var assets = new GameObject("Assets");
@@ -106,7 +105,21 @@ namespace Tests
             groupObject.SetActive(true);
             group.SetGroupData(new QuestGroup());
             // The group asset's "display multiple quests" flag.
-            SetField(group, "_displayMultipleQuests", true);
+            SetField(group, "_displayMultipleQuests", displayMultiple);
+            return (group, parent);
+        }
+
+        private static List<Quest> Shown(Transform parent)
+        {
+            var shown = new List<Quest>();
+            for (var i = 0; i < parent.childCount; i++) shown.Add(parent.GetChild(i).gameObject.GetComponent<QuestView>().Quest);
+            return shown;
+        }
+
+        [Fact]
+        public void GroupShowsActiveQuestsByPriorityThenActivation()
+        {
+            var (group, parent) = MakeGroup(displayMultiple: true);
 
             var low = MakeQuest(3, priority: 2);
             var first = MakeQuest(3, priority: 1);
@@ -124,12 +137,28 @@ namespace Tests
             group.EnqueueQuest(hidden);
             group.EnqueueQuest(first);
 
-            var shown = new List<Quest>();
-            for (var i = 0; i < parent.childCount; i++) shown.Add(parent.GetChild(i).gameObject.GetComponent<QuestView>().Quest);
-            Assert.Equal(new[] { first, second, low }, shown);
+            Assert.Equal(new[] { first, second, low }, Shown(parent));
             Assert.True(parent.GetChild(0).gameObject.activeSelf);
             // Each shown quest tells the listeners; so does the hidden one, dropped from the queue.
             Assert.Equal(4, changes);
+        }
+
+        [Fact]
+        public void DisplayingASecondQuestQueuesItInASingleGroupAndShowsItInAMultipleOne()
+        {
+            var quests = new[] { MakeQuest(3), MakeQuest(3) };
+            foreach (var quest in quests) quest.SetProgress(1);
+            var (single, singleParent) = MakeGroup(displayMultiple: false);
+            var (multiple, multipleParent) = MakeGroup(displayMultiple: true);
+
+            foreach (var quest in quests)
+            {
+                single.DisplayQuest(quest);
+                multiple.DisplayQuest(quest);
+            }
+
+            Assert.Equal(new[] { quests[0] }, Shown(singleParent));
+            Assert.Equal(2, multipleParent.childCount);
         }
     }
 }

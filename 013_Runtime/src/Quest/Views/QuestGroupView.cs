@@ -95,13 +95,13 @@ namespace Runtime.Quest.Views
 
 		public void DisplayQuest(Quest quest)
 		{
-			if (quest.IsDisplayed)
+			if (quest.IsDisplayed && !_displayMultipleQuests && _currentQuestView == null)
 			{
 				ShowQuest(quest);
 			}
 
-			// An active quest is shown and also queued; the queued copy is only pulled after the
-			// shown one completes.
+			// An active quest is shown at once only by a single-mode group that shows none, and is
+			// also queued; the queued copy is only pulled after the shown one completes.
 			EnqueueQuest(quest);
 		}
 
