@@ -160,5 +160,19 @@ namespace Tests
             Assert.Equal(new[] { quests[0] }, Shown(singleParent));
             Assert.Equal(2, multipleParent.childCount);
         }
+
+        [Fact]
+        public void GroupKeepsItsQuestViewWhenHiddenAndShownAgain()
+        {
+            var quest = MakeQuest(3);
+            quest.SetProgress(1);
+            var (group, parent) = MakeGroup(displayMultiple: false);
+            group.EnqueueQuest(quest);
+
+            group.gameObject.SetActive(false);
+            group.gameObject.SetActive(true);
+
+            Assert.Equal(new[] { quest }, Shown(parent));
+        }
     }
 }

@@ -67,8 +67,6 @@ namespace Runtime.Quest.Views
 			_defaultIconColor = _questGroupImage.color;
 		}
 
-		private void OnDisable() => UnsubscribeAll();
-
 		private void OnDestroy() => UnsubscribeAll();
 
 		public void SetGroupData(QuestGroup group)
