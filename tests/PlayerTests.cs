@@ -297,6 +297,21 @@ namespace Tests
         }
 
         [Fact]
+        public void ServingTellsEachPleaOutcome()
+        {
+            var serving = new GameObject("serving").AddComponent<ServingPlayerState>();
+            var events = new List<string>();
+            serving.PleaAccepted += () => events.Add("accepted");
+            serving.PleaRejected += () => events.Add("rejected");
+
+            serving.AcceptPlea();
+            serving.RejectPlea();
+
+            Assert.Equal(new[] { "accepted", "rejected" }, events);
+            serving.gameObject.SetActive(false);
+        }
+
+        [Fact]
         public void PaintingPutsTheEquipmentInHandAndCompletingHandsBackToTheDefaultState()
         {
             var (controller, _, clock, states, _) = CreatePlayer();
