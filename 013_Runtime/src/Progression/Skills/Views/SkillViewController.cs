@@ -219,6 +219,9 @@ namespace Runtime.Progression.Skills.Views
 
             _selectedNode = node;
 
+            // Redrawing the tree first, as ShowSkill does before it selects, takes the node selected
+            // before back to its own border (green once unlocked), so only this node shows white.
+            _currentTree.UpdateView();
             _selectedNodeView = view;
             _selectedNodeView.SetBorderColor(Color.white);
 
