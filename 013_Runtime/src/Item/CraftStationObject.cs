@@ -212,8 +212,9 @@ namespace Runtime.Item
                 }
             }
 
-            // The spawn offset comes from the expected quantity, but only one spawn call is made.
-            ItemManager.Spawn(CurrentJob.ExpectedItem.ItemData.Id, SpawnPoint.position + GetSpawnOffset(CurrentJob.ExpectedItem.Quantity), SpawnPoint.rotation);
+            // One item is spawned for each unit of the expected quantity.
+            for (int i = 0; i < CurrentJob.ExpectedItem.Quantity; i++)
+                ItemManager.Spawn(CurrentJob.ExpectedItem.ItemData.Id, SpawnPoint.position + GetSpawnOffset(CurrentJob.ExpectedItem.Quantity), SpawnPoint.rotation);
             _craftedAudioSource.Play();
             ItemCrafted?.Invoke(CurrentJob.ExpectedItem.ItemData);
         }

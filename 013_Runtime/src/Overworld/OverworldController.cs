@@ -144,7 +144,7 @@ namespace Runtime.Overworld
         private void Awake()
         {
             ServiceLocator.For(this).Get<ScavengeOverworldLandmarkView>().ScavengeSelected += OnScavengeInfoStateRequested;
-            ServiceLocator.For(this).Get<BarrierOverworldLandmarkView>().Selected += OnCurrentBarrierInfoStateCompleted;
+            ServiceLocator.For(this).Get<BarrierOverworldLandmarkView>().Selected += OnBarrierInfoStateRequested;
             ServiceLocator.For(this).Get<CombatBarrierOverworldLandmarkView>().Selected += OnCombatBarrierInfoStateFightRequested;
 
             // Fixed set of five landmarks used for the visibility check and the nearest-landmark
@@ -465,6 +465,25 @@ namespace Runtime.Overworld
             // receives the state being left.
             GameController.Instance.Go(_scavengeInfoState);
             _scavengeInfoState.ReturnFrom(_demolitionCrewInfoState);
+        }
+
+        /// <summary>
+        /// Selecting a barrier opens its info state; completing or cancelling that state runs the
+        /// handlers below.
+        /// </summary>
+        private void OnBarrierInfoStateRequested(BarrierOverworldLandmark barrier)
+        {
+            HideAllLandmarkViews();
+            if (_currentBarrierInfoState != null)
+            {
+                _currentBarrierInfoState.Completed -= OnCurrentBarrierInfoStateCompleted;
+                _currentBarrierInfoState.Cancelled -= OnCurrentBarrierInfoStateCancelled;
+            }
+
+            _currentBarrierInfoState = barrier.BarrierInfoState;
+            _currentBarrierInfoState.Completed += OnCurrentBarrierInfoStateCompleted;
+            _currentBarrierInfoState.Cancelled += OnCurrentBarrierInfoStateCancelled;
+            GameController.Instance.Go(_currentBarrierInfoState);
         }
 
         private void OnCurrentBarrierInfoStateCancelled()

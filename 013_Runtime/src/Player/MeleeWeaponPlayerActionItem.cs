@@ -384,13 +384,13 @@ namespace Runtime.Player
                         if (slot.IsStackable) continue;
 
                         var old = slot.Weapon.Data;
-                        // The replacement starts a new stack of toTake. The old weapon drops a
-                        // single unit, not its whole stack.
+                        // The replacement starts a new stack of toTake. The old weapon drops its
+                        // whole stack.
                         _slots[slotIndex] = new Slot { Weapon = pickedMelee, StackCount = toTake };
 
                         // Drop the replaced weapon into the world.
                         if (old != null)
-                            HandleDropItem(Position, old, 1);
+                            HandleDropItem(Position, old, slot.StackCount);
                     }
 
                     placed = true;
@@ -408,11 +408,12 @@ namespace Runtime.Player
                     if (replaceIndex >= 0)
                     {
                         var old = _slots[replaceIndex].Weapon.Data;
+                        int oldStackCount = _slots[replaceIndex].StackCount;
                         _slots[replaceIndex] = new Slot { Weapon = pickedMelee, StackCount = toTake };
                         _currentSlot = replaceIndex;
 
                         if (old != null)
-                            HandleDropItem(Position, old, 1);
+                            HandleDropItem(Position, old, oldStackCount);
                     }
                     else
                     {

@@ -15,6 +15,8 @@ namespace Runtime.Player.Building
         private SpriteRenderer _renderer;
         private float _startYSize;
         private int _exitedFrame;
+        private System.Action<int> _onEnteredTerritory;
+        private System.Action<int> _onExitedTerritory;
 
         private void OnValidate()
         {
@@ -32,7 +34,7 @@ namespace Runtime.Player.Building
             _renderer = GetComponent<SpriteRenderer>();
             _startYSize = _renderer.size.y;
 
-            RootResolver.GameContainer.Resolve<MapManager>().EnteredTerritory += territory =>
+            RootResolver.GameContainer.Resolve<MapManager>().EnteredTerritory += _onEnteredTerritory = territory =>
             {
                 if (territory == 0)
                 {
@@ -53,7 +55,7 @@ namespace Runtime.Player.Building
                 }
             };
 
-            RootResolver.GameContainer.Resolve<MapManager>().ExitedTerritory += territory =>
+            RootResolver.GameContainer.Resolve<MapManager>().ExitedTerritory += _onExitedTerritory = territory =>
             {
                 _exitedFrame = Time.frameCount;
 
@@ -65,6 +67,9 @@ namespace Runtime.Player.Building
 
             RootResolver.GameContainer.Resolve<FlagManager>().RegisterOnInvalidatedFlagsAtHome(() =>
             {
+               // The flag manager offers no unregistering, so a destroyed view ignores the call.
+               if (this == null)
+                    return;
                // Refreshes the overlay by the same rule as entering a territory, clearing it in
                // territory 0.
                if (MapManager.Territory != 0)
@@ -83,6 +88,9 @@ namespace Runtime.Player.Building
         private void OnDestroy()
         {
             Visible = false;
+            var mapManager = RootResolver.GameContainer.Resolve<MapManager>();
+            mapManager.EnteredTerritory -= _onEnteredTerritory;
+            mapManager.ExitedTerritory -= _onExitedTerritory;
         }
 
         public void UpdateVisibility()
