@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using I2.Loc;
 using Il2CppInterop.Runtime;
 using Runtime.Audio;
@@ -173,6 +175,33 @@ namespace Tests
             group.gameObject.SetActive(true);
 
             Assert.Equal(new[] { quest }, Shown(parent));
+        }
+
+        // The teardown a group handed to the tween engine, which calls it 0.3 s later.
+        private static System.Action DelayedCall(QuestGroupView group)
+        {
+            var targets = (Dictionary<System.IntPtr, System.Delegate>)typeof(DelegateSupport).GetField("Targets", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            lock (targets) return (System.Action)targets.Values.Last(d => d.Target?.GetType().GetField("<>4__this")?.GetValue(d.Target) == (object)group);
+        }
+
+        [Fact]
+        public void AGroupDestroyedWithinTheCompletionDelaySkipsItsTeardown()
+        {
+            foreach (var multiple in new[] { false, true })
+            {
+                var quest = MakeQuest(2);
+                quest.SetProgress(1);
+                var (group, _) = MakeGroup(multiple);
+                group.EnqueueQuest(quest);
+                var changes = 0;
+                group.DisplayedQuestsChanged += _ => changes++;
+
+                quest.SetProgress(2);
+                Object.Destroy(group.gameObject);
+                DelayedCall(group)();
+
+                Assert.Equal(0, changes);
+            }
         }
     }
 }

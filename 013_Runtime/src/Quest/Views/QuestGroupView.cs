@@ -221,6 +221,9 @@ namespace Runtime.Quest.Views
 			// two quests at once.
 			LeanTween.delayedCall(0.3f, () =>
 			{
+				// A group destroyed during the delay has already released its views.
+				if (this == null)
+					return;
 				Destroy(finishedView.gameObject);
 				_activeQuestViews.Remove(finishedQuest);
 				AfterQuestTeardown();
@@ -237,6 +240,8 @@ namespace Runtime.Quest.Views
 
 			LeanTween.delayedCall(0.3f, () =>
 			{
+				if (this == null)
+					return;
 				Destroy(questView.gameObject);
 				_activeQuestViews.Remove(quest);
 				AfterQuestTeardownMulti();
