@@ -56,7 +56,10 @@ namespace Tests
             var rigidbody = body.AddComponent<Rigidbody>();
             var navigator = body.AddComponent<RigidbodyNavigator>();
             SetField(navigator, "_rigidbody", rigidbody);
+            SetField(navigator, "_rotator", body.AddComponent<ObjectRotator>());
+            SetField(navigator, "_defaultSpeed", 1.5f);
             body.SetActive(true);
+            Assert.Equal(1.5f, navigator.Speed);
             EngineLoop.Step(1f);
 
             navigator.ApplyKnockback(new Vector3(1, 0, 0), 1f);
@@ -67,6 +70,11 @@ namespace Tests
             EngineLoop.Step(0.5f);
             navigator.SetDestination(false, new Vector3(3, 0, 0));
             Assert.Equal(new Vector3(3, 0, 0), navigator.DestinationPosition);
+
+            // The body moves toward the destination at the speed a caller sets.
+            navigator.Speed = 2f;
+            typeof(RigidbodyNavigator).GetMethod("MoveAlongPath", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(navigator, null);
+            Assert.Equal(new Vector3(2, 0, 0), rigidbody.linearVelocity);
         }
 
         [Fact]

@@ -158,6 +158,7 @@ namespace Runtime.Mob.Navigation
             _avoidanceTime = 0f;
             _lastDistanceToWaypoint = Mathf.Infinity;
             _isPathCalculationInProgress = false;
+            Speed = _defaultSpeed;
             _rigidbody.interpolation = RigidbodyInterpolation.Interpolate;
         }
 
@@ -592,9 +593,9 @@ namespace Runtime.Mob.Navigation
                 return;
             }
             
-            // Velocity is overwritten each step rather than accumulated, so _acceleration acts as
-            // the cruising speed.
-            _currentVelocity = direction * _acceleration;
+            // Velocity is overwritten each step rather than accumulated, so the body cruises at
+            // Speed.
+            _currentVelocity = direction * Speed;
             if (Vector3.Distance(_rigidbody.position, end) < 0.5f)
             {
                 if (_currentVelocity == Vector3.zero)
