@@ -181,11 +181,14 @@ namespace Tests
             brain.ActivateCamera(vcam);
 
             shake.ShakeCamera(0.1f, 2f);
-            // Frequency is intensity times the frequency per intensity, within 0.1; amplitude falls off.
+            // Frequency is intensity times the frequency per intensity, within 0.1; amplitude starts
+            // at the intensity and falls off by _shakeFallOff per second.
             Assert.InRange(noise.m_FrequencyGain, 2.9f, 3.1f);
-            Assert.Equal(0.5f, noise.m_AmplitudeGain);
+            Assert.Equal(2f, noise.m_AmplitudeGain);
+            EngineLoop.Step(0.05f);
+            Assert.InRange(noise.m_AmplitudeGain, 1.9f, 1.999f);
 
-            for (int i = 0; i < 4; i++) EngineLoop.Step(0.05f);
+            for (int i = 0; i < 3; i++) EngineLoop.Step(0.05f);
             Assert.Equal(1f, noise.m_AmplitudeGain);
             Assert.Equal(0.5f, noise.m_FrequencyGain);
             foreach (var go in all) go.SetActive(false);

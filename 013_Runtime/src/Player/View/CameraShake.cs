@@ -130,13 +130,13 @@ namespace Runtime.Player.View
 
         private IEnumerator ShakeRoutine(float duration)
         {
-            float initialIntensity = _noise.m_AmplitudeGain;
+            float initialIntensity = _currentShakeIntensity;
             float elapsed = 0;
             while (elapsed < duration)
             {
-                // Amplitude is the amplitude at the start of the shake times _shakeFallOff,
-                // written every frame. For example, 1 × 0.5 = 0.5.
-                _noise.m_AmplitudeGain = initialIntensity * _shakeFallOff;
+                // Amplitude starts at the shake's intensity and falls off by _shakeFallOff per
+                // second, down to 0. For example, intensity 2 with _shakeFallOff 0.5 is 1.5 after 1 s.
+                _noise.m_AmplitudeGain = Mathf.MoveTowards(initialIntensity, 0f, _shakeFallOff * elapsed);
                 elapsed += Time.deltaTime;
                 yield return null;
             }
