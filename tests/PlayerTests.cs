@@ -209,6 +209,23 @@ namespace Tests
             shake.ResetShake();
             Assert.Equal(1f, noise.m_AmplitudeGain);
             Assert.Equal(0.5f, noise.m_FrequencyGain);
+
+            // A camera switch mid-shake restores the old camera and leaves the new one's gains alone.
+            var other = new GameObject("other vcam");
+            var otherNoise = other.AddComponent<CinemachineBasicMultiChannelPerlin>();
+            shake.ShakeCamera(1f, 2f);
+            brain.ActivateCamera(other.AddComponent<CinemachineVirtualCamera>());
+            for (int i = 0; i < 30; i++) EngineLoop.Step(0.05f);
+            Assert.Equal((1f, 0.5f), (noise.m_AmplitudeGain, noise.m_FrequencyGain));
+            Assert.Equal((1f, 1f), (otherNoise.m_AmplitudeGain, otherNoise.m_FrequencyGain));
+            // So does going back to the default camera mid-shake.
+            SetField(shake, "_defaultVCam", vcam);
+            shake.ShakeCamera(1f, 2f);
+            shake.ResetVCam();
+            for (int i = 0; i < 30; i++) EngineLoop.Step(0.05f);
+            Assert.Equal((1f, 0.5f), (noise.m_AmplitudeGain, noise.m_FrequencyGain));
+            Assert.Equal((1f, 1f), (otherNoise.m_AmplitudeGain, otherNoise.m_FrequencyGain));
+            other.SetActive(false);
             foreach (var go in all) go.SetActive(false);
         }
 

@@ -48,10 +48,12 @@ namespace Runtime.Player.View
 
         public void SetVCam(CinemachineVirtualCamera vCam)
         {
-            // Re-selecting the same camera keeps the current noise reference.
+            // Re-selecting the same camera keeps the current noise reference. A switch first ends
+            // a running shake, restoring the old camera's gains.
             if (_currentVCam == vCam)
                 return;
 
+            ResetShake();
             _currentVCam = vCam;
             _noise = vCam.GetCinemachineComponent<CinemachineBasicMultiChannelPerlin>();
         }
@@ -59,6 +61,7 @@ namespace Runtime.Player.View
         public void ResetVCam()
         {
             if (_defaultVCam == null) return;
+            if (_currentVCam != _defaultVCam) ResetShake();
             _currentVCam = _defaultVCam;
             _noise = _defaultVCam.GetCinemachineComponent<CinemachineBasicMultiChannelPerlin>();
         }
